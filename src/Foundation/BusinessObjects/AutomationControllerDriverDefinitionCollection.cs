@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using Torvonix.Foundation.Common;
+using Torvonix.Foundation.Common.Base;
+using Torvonix.Foundation.Common.IoTAutomation;
+
+namespace Torvonix.Foundation.BusinessObjects
+{
+    /// <summary>
+    /// Represents an collection of AutomationControllerDriverDefinition.
+    /// </summary>
+    [Serializable]
+    [CollectionDataContract(Namespace = "", ItemName = "ItemOf")]
+    [XmlInclude(typeof(AutomationControllerDriverDefinition))]
+    public class AutomationControllerDriverDefinitionCollection : List<AutomationControllerDriverDefinition>
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using Torvonix.Foundation.Common.Abstractions;
+using Torvonix.Foundation.Common.Serializer;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+
+namespace Torvonix.Foundation.BusinessObjects.Cultures
+{
+    /// <summary>
+    /// Class for collection of type Culture
+    /// </summary>
+    public class CultureCollection : List<Culture>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Torvonix.Foundation.BusinessObjects
+{
+    /// <summary>
+    /// Collection of currentEntityState objects
+    /// </summary>
+    public class CurrentEntityStateCollection : List<CurrentEntityState>
+    {
+    }
+}

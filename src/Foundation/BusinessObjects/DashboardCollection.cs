@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using Torvonix.Foundation.Common;
+using Torvonix.Foundation.Common.Base;
+using Torvonix.Foundation.Common.Dashboarding;
+
+
+namespace Torvonix.Foundation.BusinessObjects
+{
+    /// <summary>
+    /// Represents an collection of Dashboard.
+    /// </summary>
+    [Serializable]
+    [CollectionDataContract(Namespace = "", ItemName = "ItemOf")]
+    [XmlInclude(typeof(Dashboard))]
+    public class DashboardCollection : List<Dashboard>
+    {
+    }
+}

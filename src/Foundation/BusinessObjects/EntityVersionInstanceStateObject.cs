@@ -1,0 +1,9 @@
+namespace Torvonix.Foundation.BusinessObjects
+{
+    /// <summary>
+    /// Business object representing an EntityVersionInstanceStateObject object.
+    /// </summary>
+    public class EntityVersionInstanceStateObject
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Torvonix.Foundation.BusinessObjects
+{
+    /// <summary>
+    /// Collection of FabLiveLayer objects
+    /// </summary>
+    public class FabLiveLayerCollection : List<FabLiveLayer>
+    {
+    }
+}

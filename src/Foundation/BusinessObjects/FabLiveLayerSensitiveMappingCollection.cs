@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Torvonix.Foundation.BusinessObjects
+{
+    /// <summary>
+    /// Collection of FabLiveLayerSensitiveMapping objects
+    /// </summary>
+    public class FabLiveLayerSensitiveMappingCollection : List<FabLiveLayerSensitiveMapping>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Torvonix.Foundation.BusinessObjects
+{
+    /// <summary>
+    /// Collection of FabLiveMappedDashboardProperty objects
+    /// </summary>
+    public class FabLiveMappedDashboardPropertyCollection : List<FabLiveMappedDashboardProperty>
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using Torvonix.Foundation.Common.Abstractions;
+using Torvonix.Foundation.Common.Serializer;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+
+namespace Torvonix.Foundation.BusinessObjects.GenericTables
+{
+    /// <summary>
+    /// Class for collection of type GenericTable
+    /// </summary>
+    public class GenericTableCollection : List<GenericTable>
+    {
+    }
+}

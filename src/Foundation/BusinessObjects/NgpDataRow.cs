@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using Torvonix.Foundation.Common.Abstractions;
+using Torvonix.Foundation.Common.Serializer;
+using System.ComponentModel.DataAnnotations;
+
+
+namespace Torvonix.Foundation.BusinessObjects
+{
+    /// <summary>
+    ///  DataTable row modeling, column name to value
+    /// </summary>
+    public class NgpDataRow : Dictionary<string, object>
+    {
+    }
+}

@@ -1,0 +1,30 @@
+using Torvonix.Foundation.BusinessOrchestration.ReportingManagement.InputObjects;
+using Torvonix.Foundation.BusinessOrchestration.ReportingManagement.RSSoapService;
+using System.ComponentModel.DataAnnotations;
+using Torvonix.Foundation.Common;
+using Torvonix.Foundation.Common.Abstractions;
+using Torvonix.Foundation.Common.Base;
+using Torvonix.Foundation.Common.ControlObjects;
+using Torvonix.Foundation.Common.Serializer;
+using System.Xml.Serialization;
+using System.ServiceModel;
+using Torvonix.Foundation.Common.Exceptions;
+using Newtonsoft.Json;
+
+namespace Torvonix.Foundation.BusinessObjects.Reports
+{
+    /// <summary>
+    /// Class with Parameters for a specific report intented to be shown on a dashboard.
+    /// </summary>
+    public class ReportParametersForDashboards
+    {
+        /// <summary>
+        /// Name of the report
+        /// </summary>
+        public string Name { get; set; }
+        /// <summary>
+        /// Collection of parameters with their names and datatypes for a dashboard
+        /// </summary>
+        public ParameterReferences ParameterReference { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Torvonix.Foundation.BusinessObjects
+{
+    /// <summary>
+    /// Collection of ScalarType objects
+    /// </summary>
+    public class ScalarTypeCollection : List<ScalarType>
+    {
+    }
+}

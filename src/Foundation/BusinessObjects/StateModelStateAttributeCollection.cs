@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Torvonix.Foundation.BusinessObjects
+{
+    /// <summary>
+    /// Collection of StateModelStateAttribute objects
+    /// </summary>
+    public class StateModelStateAttributeCollection : List<StateModelStateAttribute>
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Xml.Serialization;
+using Torvonix.Foundation.Common;
+using Torvonix.Foundation.Common.Base;
+using Torvonix.Foundation.BusinessObjects;
+
+namespace Torvonix.Foundation.BusinessObjects
+{
+    /// <summary>
+    /// Represents an collection of UIPage.
+    /// </summary>
+    public class UIPageCollection : List<UIPage>
+    {
+    }
+}

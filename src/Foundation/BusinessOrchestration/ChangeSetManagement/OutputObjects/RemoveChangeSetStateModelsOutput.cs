@@ -1,0 +1,16 @@
+using Torvonix.Foundation.BusinessObjects.Cultures;
+using Torvonix.Foundation.Common;
+
+namespace Torvonix.Foundation.BusinessOrchestration.ChangeSetManagement.OutputObjects
+{
+    /// <summary>
+    /// Represents an output for the RemoveChangeSetStateModels operation.
+    /// </summary>
+    public class RemoveChangeSetStateModelsOutput : BaseOutput
+    {
+        /// <summary>
+        /// Gets or sets Change Set.
+        /// </summary>
+        public BusinessObjects.ChangeSet ChangeSet { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using Torvonix.Foundation.BusinessObjects.Cultures;
+using Torvonix.Foundation.Common;
+
+namespace Torvonix.Foundation.BusinessOrchestration.ChangeSetManagement.OutputObjects
+{
+    /// <summary>
+    /// Represents an output for the SetChangeSetItems operation.
+    /// </summary>
+    public class SetChangeSetItemsOutput : BaseOutput
+    {
+    }
+}

@@ -1,0 +1,17 @@
+namespace Torvonix.Foundation.BusinessOrchestration.ChecklistManagement.OutputObjects
+{
+    using System.Web;
+    
+    using Torvonix.Foundation.BusinessObjects;
+    /// <summary>
+    /// Business Orchestration Output for GetValidChecklistItems
+    /// </summary>
+    public partial class GetValidChecklistItemsOutput : BaseOutput
+    {
+        /// <summary>
+        /// Gets or sets the Checklist
+        /// </summary>
+        public Torvonix.Foundation.BusinessObjects.Checklist Checklist { get; set; }
+        
+    }
+}

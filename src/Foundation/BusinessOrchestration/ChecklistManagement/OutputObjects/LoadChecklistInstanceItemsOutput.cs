@@ -1,0 +1,17 @@
+namespace Torvonix.Foundation.BusinessOrchestration.ChecklistManagement.OutputObjects
+{
+    using System.Web;
+    
+    using Torvonix.Foundation.BusinessObjects;
+    /// <summary>
+    /// Business Orchestration Output for LoadChecklistInstanceItems
+    /// </summary>
+    public partial class LoadChecklistInstanceItemsOutput : BaseOutput
+    {
+        /// <summary>
+        /// Gets or sets the ChecklistInstance
+        /// </summary>
+        public Torvonix.Foundation.BusinessObjects.ChecklistInstance ChecklistInstance { get; set; }
+        
+    }
+}

@@ -1,0 +1,25 @@
+using Torvonix.Foundation.BusinessObjects;
+using Torvonix.Foundation.BusinessOrchestration.ConfigurationManagement.OutputObjects;
+using Torvonix.Foundation.Common;
+
+namespace Torvonix.Foundation.BusinessOrchestration.ConfigurationManagement.InputObjects
+{
+    /// <summary>
+    /// Represents an input for the GetAllConfigs operation.
+    /// </summary>
+    public class GetAllConfigsInput : BaseInput
+    {
+        /// <summary>
+        /// Method that Calls GetAllConfigs method of Proxy ConfigurationManagementClient class.
+        /// </summary>
+        /// <returns>GetAllConfigsOutput</returns>
+        public GetAllConfigsOutput GetAllConfigsSync()
+        {
+            // Each call builds its own client, so no channel is shared between calls.
+            Torvonix.Proxy.LightweightBusinessObjects.ConfigurationManagementClient proxy = new Torvonix.Proxy.LightweightBusinessObjects.ConfigurationManagementClient();
+            // Only BaseInput members are sent, since this input has no fields of its own. This
+            // blocks until the reply.
+            return proxy.GetAllConfigs(this);
+        }
+    }
+}

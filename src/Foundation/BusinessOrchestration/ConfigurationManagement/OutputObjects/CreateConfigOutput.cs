@@ -1,0 +1,16 @@
+using Torvonix.Foundation.BusinessObjects;
+using Torvonix.Foundation.Common;
+
+namespace Torvonix.Foundation.BusinessOrchestration.ConfigurationManagement.OutputObjects
+{
+    /// <summary>
+    /// Represents an output for the CreateConfig operation.
+    /// </summary>
+    public class CreateConfigOutput : BaseOutput
+    {
+        /// <summary>
+        /// Gets or sets the configuration.
+        /// </summary>
+        public Configuration.Config Config { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using Torvonix.Foundation.BusinessObjects;
+using Torvonix.Foundation.Common;
+
+namespace Torvonix.Foundation.BusinessOrchestration.ConfigurationManagement.OutputObjects
+{
+    /// <summary>
+    /// Represents an output for the FullUpdateConfig operation.
+    /// </summary>
+    public class FullUpdateConfigOutput : BaseOutput
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using Torvonix.Foundation.BusinessObjects;
+using Torvonix.Foundation.Common;
+
+namespace Torvonix.Foundation.BusinessOrchestration.ConfigurationManagement.OutputObjects
+{
+    /// <summary>
+    /// Represents an output for the GetConfigsForPath operation.
+    /// </summary>
+    public class GetConfigsForPathOutput : BaseOutput
+    {
+        /// <summary>
+        /// Gets or sets the configurations.
+        /// </summary>
+        public Configuration.ConfigCollection Configs { get; set; }
+    }
+}

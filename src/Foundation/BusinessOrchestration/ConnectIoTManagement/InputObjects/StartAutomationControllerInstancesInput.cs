@@ -1,0 +1,21 @@
+using Torvonix.Foundation.BusinessObjects;
+
+namespace Torvonix.Foundation.BusinessOrchestration.ConnectIoTManagement.InputObjects;
+
+/// <summary>
+/// Starts every controller instance in the collection in one request.
+/// </summary>
+public class StartAutomationControllerInstancesInput : BaseInput
+{
+    public AutomationControllerInstanceCollection AutomationControllerInstances { get; set; }
+
+    /// <summary>
+    /// Blocks until the service replies, using a new client for each call.
+    /// </summary>
+    public OutputObjects.StartAutomationControllerInstancesOutput StartAutomationControllerInstancesSync()
+    {
+        Proxy.LightweightBusinessObjects.ConnectIoTManagementClient lightweightObject = new Proxy.LightweightBusinessObjects.ConnectIoTManagementClient();
+
+        return lightweightObject.StartAutomationControllerInstances(this);
+    }
+}

@@ -1,0 +1,20 @@
+namespace Torvonix.Foundation.BusinessOrchestration.DashboardManagement.InputObjects
+{
+    /// <summary>
+    /// Request that drops the given dashboard's subscriptions to the listed dashboard properties.
+    /// </summary>
+    public class RemoveSubscribedDashboardPropertiesInput : BaseInput
+    {
+        public Torvonix.Foundation.BusinessObjects.Dashboard Dashboard { get; set; }
+        public Torvonix.Foundation.BusinessObjects.SubscribedDashboardPropertyCollection SubscribedDashboardProperties { get; set; }
+    
+        /// <summary>
+        /// Each call builds a new client and waits for the reply before returning.
+        /// </summary>
+        public Torvonix.Foundation.BusinessOrchestration.DashboardManagement.OutputObjects.RemoveSubscribedDashboardPropertiesOutput RemoveSubscribedDashboardPropertiesSync()
+        {
+            Torvonix.Proxy.LightweightBusinessObjects.DashboardManagementClient proxy = new Torvonix.Proxy.LightweightBusinessObjects.DashboardManagementClient();
+            return proxy.RemoveSubscribedDashboardProperties(this);
+        }
+    }
+}

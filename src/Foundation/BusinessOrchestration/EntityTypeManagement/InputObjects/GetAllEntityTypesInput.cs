@@ -1,0 +1,9 @@
+namespace Torvonix.Foundation.BusinessOrchestration.EntityTypeManagement.InputObjects
+{
+    /// <summary>
+    /// GetAllEntityTypes Input
+    /// </summary>
+    public class GetAllEntityTypesInput : BaseInput
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System.Net.Http;
+using Torvonix.Foundation.Common.Base;
+using Newtonsoft.Json;
+
+namespace Torvonix.Foundation.BusinessOrchestration.ErpManagement.OutputObjects
+{
+    /// <summary>
+    /// The IDoc schema comes back as a plain string.
+    /// </summary>
+    public class GetIDocSchemaOutput : BaseOutput
+    {
+        public string Schema { get; set; }
+    }
+}

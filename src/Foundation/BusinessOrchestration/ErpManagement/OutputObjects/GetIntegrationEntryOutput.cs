@@ -1,0 +1,19 @@
+using System.Net.Http;
+using Torvonix.Foundation.Common.Base;
+using Newtonsoft.Json;
+using Torvonix.Foundation.BusinessObjects;
+using Torvonix.Foundation.BusinessOrchestration.FabLiveManagement.InputObjects;
+
+namespace Torvonix.Foundation.BusinessOrchestration.ErpManagement.OutputObjects
+{
+    /// <summary>
+    /// Output object for GetIntegrationEntry BO.
+    /// </summary>
+    public class GetIntegrationEntryOutput : BaseOutput
+    {
+        /// <summary>
+        /// Gets or sets the Integration Entries.
+        /// </summary>
+        public IntegrationEntry IntegrationEntry { get; set; }
+    }
+}

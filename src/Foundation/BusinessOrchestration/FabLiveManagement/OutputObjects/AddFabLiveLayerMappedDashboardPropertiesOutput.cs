@@ -1,0 +1,16 @@
+using Torvonix.Foundation.BusinessObjects;
+using Torvonix.Foundation.Common.Base;
+
+namespace Torvonix.Foundation.BusinessOrchestration.FabLiveManagement.OutputObjects
+{
+    /// <summary>
+    /// AddFabLiveLayerMappedDashboardPropertiesOutput
+    /// </summary>
+    public class AddFabLiveLayerMappedDashboardPropertiesOutput : BaseOutput
+    {
+        /// <summary>
+        /// GetProperty / SetProperty FabLiveLayer
+        /// </summary>
+        public FabLiveLayer FabLiveLayer { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using Torvonix.Foundation.BusinessObjects;
+using Torvonix.Foundation.Common.Base;
+
+namespace Torvonix.Foundation.BusinessOrchestration.FabLiveManagement.OutputObjects
+{
+    /// <summary>
+    /// RemoveFabLiveLayersOutput
+    /// </summary>
+    public class RemoveFabLiveLayersOutput : BaseOutput
+    {
+        /// <summary>
+        /// GetProperty / SetProperty FabLive
+        /// </summary>
+        public FabLive FabLive { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using Torvonix.Foundation.BusinessObjects;
+using Torvonix.Foundation.Common.Base;
+
+namespace Torvonix.Foundation.BusinessOrchestration.FabLiveManagement.OutputObjects
+{
+    /// <summary>
+    /// RemoveFabLiveMappedDashboardPropertyOutput
+    /// </summary>
+    public class RemoveFabLiveMappedDashboardPropertyOutput : BaseOutput
+    {
+        /// <summary>
+        /// GetProperty / SetProperty FabLiveMappedDashboardProperty
+        /// </summary>
+        public FabLiveMappedDashboardProperty FabLiveMappedDashboardProperty { get; set; }
+    }
+}

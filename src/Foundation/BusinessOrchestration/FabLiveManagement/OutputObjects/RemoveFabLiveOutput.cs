@@ -1,0 +1,12 @@
+using Torvonix.Foundation.BusinessObjects;
+using Torvonix.Foundation.Common.Base;
+
+namespace Torvonix.Foundation.BusinessOrchestration.FabLiveManagement.OutputObjects
+{
+    /// <summary>
+    /// RemoveFabLiveOutput
+    /// </summary>
+    public class RemoveFabLiveOutput : BaseOutput
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using Torvonix.Foundation.Common;
+
+using System.Collections.ObjectModel;
+
+namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.OutputObjects
+{
+   /// <summary>
+   /// Output for <see cref="AddObjectsRelations"/> action
+   /// </summary>
+   public class AddObjectsRelationsOutput : BaseOutput
+   {
+      /// <summary>
+      /// Gets or sets the list of entities.
+      /// </summary>
+      public Collection<object> Objects { get; set; }
+   }
+}

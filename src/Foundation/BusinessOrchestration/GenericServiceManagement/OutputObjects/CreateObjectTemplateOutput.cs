@@ -1,0 +1,15 @@
+using Torvonix.Foundation.Common;
+
+namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.OutputObjects
+{
+   /// <summary>
+   /// Output for <see cref="CreateObjectTemplate"/> action
+   /// </summary>
+   public class CreateObjectTemplateOutput : BaseOutput
+   {
+      /// <summary>
+      /// Gets or sets the container object value.
+      /// </summary>
+      public object Object { get; set; }
+   }
+}

@@ -1,0 +1,15 @@
+using Torvonix.Foundation.Common;
+namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.OutputObjects
+{
+   /// <summary>
+   /// Output for <see cref="SetObjectVersionEffectiveOutput"/> action
+   /// </summary>
+   public class SetObjectVersionEffectiveOutput : BaseOutput
+   {
+      /// <summary>
+       /// Gets or sets the container object value.
+       /// </summary>
+      public object Object { get; set; }
+
+   }
+}

@@ -1,0 +1,15 @@
+using Torvonix.Foundation.Common;
+using System.Collections.ObjectModel;
+namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.OutputObjects
+{
+   /// <summary>
+   /// Output for <see cref="SpecialUnlockObjects"/> action
+   /// </summary>
+   public class SpecialUnlockObjectsOutput : BaseOutput
+   {
+      /// <summary>
+      /// Gets or sets the Objects.
+      /// </summary>
+      public Collection<object> Objects { get; set; }
+   }
+}

@@ -1,0 +1,17 @@
+using Torvonix.Foundation.Common;
+
+using System.Collections.ObjectModel;
+
+namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.OutputObjects
+{
+   /// <summary>
+   /// Output for <see cref="TerminateObject"/> action
+   /// </summary>
+   public class TerminateObjectsOutput : BaseOutput
+   {
+      /// <summary>
+      /// Gets or sets the Objects.
+      /// </summary>
+      public Collection<object> Objects { get; set; }
+   }
+}

@@ -1,0 +1,16 @@
+using Torvonix.Foundation.Common;
+using System.Collections.ObjectModel;
+
+namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.OutputObjects
+{
+   /// <summary>
+   /// Output for <see cref="UnterminateObject"/> action
+   /// </summary>
+   public class UnterminateObjectsOutput : BaseOutput
+   {
+      /// <summary>
+      /// Gets or sets the list of entities.
+      /// </summary>
+      public Collection<object> Objects { get; set; }
+   }
+}

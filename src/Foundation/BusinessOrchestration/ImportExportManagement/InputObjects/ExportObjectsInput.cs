@@ -1,0 +1,41 @@
+using Torvonix.Foundation.BusinessObjects;
+using Torvonix.Foundation.BusinessObjects.Abstractions;
+using Torvonix.Foundation.BusinessObjects.QueryObject;
+using Torvonix.Foundation.BusinessOrchestration.ImportExportManagement.OutputObjects;
+using Torvonix.Foundation.Common;
+using Torvonix.Foundation.Common.Base;
+using Torvonix.Foundation.Common.Exceptions;
+using Torvonix.Foundation.Common.LocalizationService;
+using Torvonix.Foundation.Configuration;
+using Torvonix.Foundation.ConnectionManager.Connections;
+using Torvonix.Foundation.Services.InformationModel.Abstractions;
+using Torvonix.Foundation.Services.InformationModel.MaskHandlers;
+using Torvonix.Proxy.LightweightBusinessObjects;
+using System.Windows;
+
+namespace Torvonix.Foundation.BusinessOrchestration.ImportExportManagement.InputObjects
+{
+    /// <summary>
+    /// ExportObjectsInput
+    /// </summary>
+    public class ExportObjectsInput : BaseInput
+    {
+        /// <summary>
+        /// GetProperty / SetProperty Objects
+        /// </summary>
+        public CoreBaseCollection Objects { get; set; }
+
+        /// <summary>
+        /// ExportObjectsSync
+        /// </summary>
+        public ExportObjectsOutput ExportObjectsSync()
+        {
+            // Objects is sent as it is, and a null or empty collection is not caught here. The
+            // output returns the export as a string in Xml, which ImportObjectsInput and
+            // ValidateImportObjectsInput take as their own Xml. A new ImportExportManagementClient
+            // is made per call.
+            ImportExportManagementClient importExportManagementClient = new ImportExportManagementClient();
+            return importExportManagementClient.ExportObjects(this);
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using Torvonix.Foundation.BusinessObjects;
+using Torvonix.Foundation.BusinessObjects.Abstractions;
+using Torvonix.Foundation.BusinessOrchestration.LoadBalancingManagement.OutputObjects;
+using Torvonix.Foundation.Common;
+using Torvonix.Foundation.Common.Exceptions;
+using Torvonix.Foundation.Common.LocalizationService;
+using Torvonix.Foundation.Services.InformationModel.Abstractions;
+using Torvonix.Foundation.Services.InformationModel.MaskHandlers;
+using Torvonix.Proxy.LightweightBusinessObjects;
+using System.Windows;
+
+namespace Torvonix.Foundation.BusinessOrchestration.LoadBalancingManagement.InputObjects
+{
+    /// <summary>
+    /// GetHostPipelineCounterInput
+    /// </summary>
+    public class GetHostPipelineCounterInput : BaseInput
+    {
+        /// <summary>
+        /// GetHostPipelineCounterSync
+        /// </summary>
+        public GetHostPipelineCounterOutput GetHostPipelineCounterSync()
+        {
+            // No fields of its own are sent; which host's counter comes back is not chosen by
+            // anything shown here. The result is an int PipelineCounter. A new client is made for
+            // every call.
+            LoadBalancingManagementClient loadBalancingManagementClient = new LoadBalancingManagementClient();
+            return loadBalancingManagementClient.GetHostPipelineCounter(this);
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using Torvonix.Foundation.BusinessObjects;
+using Torvonix.Foundation.Common.Base;
+
+namespace Torvonix.Foundation.BusinessOrchestration.LoadBalancingManagement.OutputObjects
+{
+    /// <summary>
+    /// DisableHostOutput
+    /// </summary>
+    public class DisableHostOutput : BaseOutput
+    {
+        /// <summary>
+        /// GetProperty / SetProperty Host
+        /// </summary>
+        public LoadBalancingHost Host { get; set; }
+    }
+}

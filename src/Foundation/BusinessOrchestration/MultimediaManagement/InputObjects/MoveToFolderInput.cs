@@ -1,0 +1,46 @@
+using Torvonix.Foundation.BusinessObjects;
+using Torvonix.Foundation.BusinessObjects.Abstractions;
+using Torvonix.Foundation.BusinessObjects.QueryObject;
+using Torvonix.Foundation.BusinessOrchestration.MultimediaManagement.OutputObjects;
+using Torvonix.Foundation.Common;
+using Torvonix.Foundation.Common.Base;
+using Torvonix.Foundation.Common.Exceptions;
+using Torvonix.Foundation.Common.LocalizationService;
+using Torvonix.Foundation.Configuration;
+using Torvonix.Foundation.ConnectionManager.Connections;
+using Torvonix.Foundation.Services.InformationModel.Abstractions;
+using Torvonix.Foundation.Services.InformationModel.MaskHandlers;
+using Torvonix.Proxy.LightweightBusinessObjects;
+using System.Collections.Generic;
+using System.Windows;
+
+namespace Torvonix.Foundation.BusinessOrchestration.MultimediaManagement.InputObjects
+{
+    /// <summary>
+    /// MoveToFolderInput
+    /// </summary>
+    public class MoveToFolderInput : BaseInput
+    {
+        /// <summary>
+        /// GetProperty / SetProperty Folder
+        /// </summary>
+        public Folder Folder { get; set; }
+
+        /// <summary>
+        /// GetProperty / SetProperty Objects
+        /// </summary>
+        public List<object> Objects { get; set; }
+
+        /// <summary>
+        /// MoveToFolderSync
+        /// </summary>
+        public MoveToFolderOutput MoveToFolderSync()
+        {
+            // Folder and Objects are sent as they are, with nothing checked here. Objects is a
+            // List of object, so the compiler accepts items of any type; anything wrong is only
+            // seen when the service answers or fails. A new client is created per call.
+            MultimediaManagementClient multimediaManagementClient = new MultimediaManagementClient();
+            return multimediaManagementClient.MoveToFolder(this);
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using Torvonix.Foundation.BusinessObjects;
+using Torvonix.Foundation.Common;
+
+namespace Torvonix.Foundation.BusinessOrchestration.NameGeneratorManagement.OutputObjects
+{
+    /// <summary>
+    /// Output object for GetNameGeneratorByName
+    /// </summary>
+    public class GetNameGeneratorByNameOutput: BaseOutput
+    {
+        /// <summary>
+        /// The NameGenerator object instance to be retrieved.
+        /// </summary>
+        public NameGenerator NameGenerator { get; set; }
+    }
+}

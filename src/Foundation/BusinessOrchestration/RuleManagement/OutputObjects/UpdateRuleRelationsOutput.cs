@@ -1,0 +1,15 @@
+using Torvonix.Foundation.BusinessObjects;
+
+namespace Torvonix.Foundation.BusinessOrchestration.RuleManagement.OutputObjects
+{
+    /// <summary>
+    /// Class responsible to handle the output of UpdateRuleRelations service
+    /// </summary>
+    public class UpdateRuleRelationsOutput : BaseOutput
+    {
+        /// <summary>
+        /// Gets or sets the Rule containing the data loaded
+        /// </summary>
+        public Rule Rule { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+using Torvonix.Foundation.Common;
+using Torvonix.Foundation.Security;
+using Torvonix.Foundation.BusinessOrchestration.SecurityManagement.OutputObjects;
+using Torvonix.Proxy.LightweightBusinessObjects;
+
+namespace Torvonix.Foundation.BusinessOrchestration.SecurityManagement.InputObjects
+{
+   /// <summary>
+   /// Input for GetAllUsers operations.
+   /// </summary>
+   public class GetAllUsersInput : BaseInput
+   {
+      /// <summary>
+      /// Synchronous call with no filters of its own; it builds a new client each time.
+      /// </summary>
+      public GetAllUsersOutput GetAllUsersSync()
+      {
+         SecurityManagementClient client = new SecurityManagementClient();
+
+         return client.GetAllUsers(this);
+      }
+   }
+}

@@ -1,0 +1,15 @@
+using Torvonix.Foundation.BusinessObjects.SmartTables;
+
+namespace Torvonix.Foundation.BusinessOrchestration.TableManagement.OutputObjects
+{
+    /// <summary>
+    /// Class responsible to handle the output of LoadSmartTableData service
+    /// </summary>
+    public class LoadSmartTableDataOutput : BaseOutput
+    {
+        /// <summary>
+        /// Gets or sets the SmartTable containing the data loaded.
+        /// </summary>
+        public SmartTable SmartTable { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using Torvonix.Foundation.BusinessObjects.GenericTables;
+
+namespace Torvonix.Foundation.BusinessOrchestration.TableManagement.OutputObjects
+{
+    /// <summary>
+    /// Class responsible to handle the output of UpdateGenericTable service
+    /// </summary>
+    public class UpdateGenericTableOutput : BaseOutput
+    {
+        /// <summary>
+        /// Gets or sets the GenericTable containing the updated data
+        /// </summary>
+        public GenericTable GenericTable { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Torvonix.Foundation.BusinessOrchestration.TimerManagement.OutputObjects
+{
+    /// <summary>
+    /// Execute torvonix timer output
+    /// </summary>
+    public class ExecuteTorvonixTimerOutput : BaseOutput
+    {
+    }
+}

@@ -1,0 +1,16 @@
+namespace Torvonix.Foundation.Common.Fusion
+{
+	/// <summary>
+	/// The values are single bits and can be combined with OR.
+	/// </summary>
+	public enum ASM_DISPLAY_FLAGS
+	{
+		VERSION = 0x1,
+		CULTURE = 0x2,
+		PUBLIC_KEY_TOKEN = 0x4,
+		PUBLIC_KEY = 0x8,
+		CUSTOM = 0x10,
+		PROCESSORARCHITECTURE = 0x20,
+		LANGUAGEID = 0x40
+	}
+}

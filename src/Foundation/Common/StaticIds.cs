@@ -1,0 +1,63 @@
+namespace Torvonix.Foundation.Common
+{
+	/// <summary>
+	/// Every ID is negative except EntityDocumentation, which is positive 10054. Values -10028 and
+	/// -10027 are unused.
+	/// </summary>
+	public enum StaticIds
+	{
+		EntityDocumentation = 10054,
+		FabLiveLayerFilterableProperty = -10053,
+		Config = -10052,
+		License = -10051,
+		ActionGroupAction = -10050,
+		ActionGroup = -10049,
+		Action = -10048,
+		User = -10047,
+		ApplicationService = -10046,
+		Role = -10045,
+		SecurityInvalidate = -10044,
+		Functionality = -10043,
+		DataGroupRoleAccessMode = -10042,
+		DataGroup = -10041,
+		ErpTrigger = -10040,
+		ErpServiceMapping = -10039,
+		ErpFunction = -10038,
+		ErpExpression = -10037,
+		StateModelTransition = -10036,
+		StateModelStateAttribute = -10035,
+		StateModelState = -10034,
+		StateModel = -10033,
+		SmartTable = -10032,
+		ServiceProtocol = -10031,
+		ServiceContract = -10030,
+		ServiceAssembly = -10029,
+		QueryObject = -10026,
+		NameGenerator = -10025,
+		GeneratorToken = -10024,
+		GeneratorContext = -10023,
+		LookupTableValue = -10022,
+		LookupTable = -10021,
+		GenericTableProperty = -10020,
+		GenericTable = -10019,
+		ShapePolygon = -10018,
+		Shape = -10017,
+		ObjectGraphicalRepresentation = -10016,
+		FabLiveMappedDashboardProperty = -10015,
+		FabLiveLayerSensitiveMapping = -10014,
+		FabLiveLayer = -10013,
+		FabLive = -10012,
+		Operation = -10011,
+		EntityTypeProperty = -10010,
+		EntityType = -10009,
+		WidgetProperty = -10008,
+		WidgetAction = -10007,
+		Widget = -10006,
+		DashboardWidget = -10005,
+		DashboardProperty = -10004,
+		DashboardDashboard = -10003,
+		Dashboard = -10002,
+		LocalizedMessage = -10001,
+		Culture = -10000
+	}
+}

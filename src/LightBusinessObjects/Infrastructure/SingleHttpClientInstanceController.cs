@@ -1,0 +1,161 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Net.Http;
+
+namespace Torvonix.LightBusinessObjects.Infrastructure
+{
+    /// <summary>
+    /// Provides a static locking HttpClient instance 
+    /// </summary>
+    public sealed class SingleHttpClientInstanceController
+    {
+        private static readonly object padlock = new object();
+        /// <summary>
+        /// Volatile so the double-checked lock never hands out a partly constructed instance.
+        /// </summary>
+        private static volatile SingleHttpClientInstanceController instance;
+        /// <summary>
+        /// Keyed by absolute URI, so one client per endpoint lives for the whole process with the
+        /// headers fixed at creation.
+        /// </summary>
+        private Dictionary<string, HttpClient> httpClient;
+        private readonly IClientConfigurationProvider clientConfigurationProvider;
+
+        /// <summary>
+        /// Instance of singleton pattern
+        /// </summary>
+        public static SingleHttpClientInstanceController Instance
+        {
+            get
+            {
+                if (instance == null)
+                {
+                    lock (padlock)
+                    {
+                        if (instance == null)
+                        {
+                            instance = new SingleHttpClientInstanceController();
+                        }
+                    }
+                }
+                return instance;
+            }
+        }
+
+        /// <summary>
+        /// Gets the client configuration from the configuration provider.
+        /// </summary>
+        protected ClientConfiguration clientConfiguration => clientConfigurationProvider?.ClientConfiguration;
+
+
+        /// <summary>
+        /// Gets the client configuration.
+        /// </summary>
+        protected ClientConfiguration ClientConfiguration => clientConfiguration;
+
+        private SingleHttpClientInstanceController() : this(ClientConfigurationProvider.DiscoverConfigurationProvider())
+        {
+        }
+
+        private SingleHttpClientInstanceController(IClientConfigurationProvider configurationProvider)
+        {
+            clientConfigurationProvider = configurationProvider;
+            httpClient = new Dictionary<string, HttpClient>();
+        }
+
+        /// <summary>
+        ///  Get an exsiting HTTP client instance, created for the Torvonix.ApplicationServer authority component
+        /// </summary>
+        /// <param name="endpoint">The address of a declared server from the load balancer component</param>
+        /// <returns>Cached HttpClient instance</returns>
+        public HttpClient GetHttpClient(Uri endpoint)
+        {
+            HttpClient result = null;
+
+            // The dictionary is not locked; concurrent first calls for the same endpoint can race
+            // and Add may throw on a duplicate key.
+            if (!httpClient.TryGetValue(endpoint.AbsoluteUri, out result))
+            {
+                result = CreateClient(endpoint);
+                // Clients cached before login keep no Authorization header, since headers are set
+                // only once here.
+                httpClient.Add(endpoint.AbsoluteUri, result);
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Creates the client.
+        /// </summary>
+        /// <param name="hostAddress">Address host.</param>
+        protected HttpClient CreateClient(Uri hostAddress)
+        {
+            // ensure the user has configured a client config instance.
+            var configuration = ClientConfiguration;
+            if (configuration == null)
+            {
+                throw new OAuthClientException(ErrorMessages.ClientConfigurationNotProvided);
+            }
+
+            configuration.EnsureDefaults();
+            configuration.Validate();
+
+            HttpClient httpClient = null;
+            if(!(configuration.DelegatingHandler is null))
+            {
+                httpClient = new HttpClient(configuration.DelegatingHandler);
+            }
+            else
+            {
+                httpClient = new HttpClient();
+            }
+
+            httpClient.BaseAddress = hostAddress;
+
+            var now = DateTime.Now;
+            var currentTZ = TimeZone.CurrentTimeZone;
+            var utcOffset = currentTZ.GetUtcOffset(now);
+
+            httpClient.DefaultRequestHeaders.Add("Torvonix_RequestedTimeZone", currentTZ.StandardName);
+            httpClient.DefaultRequestHeaders.Add("Torvonix_UtcOffset", utcOffset.TotalMinutes.ToString(CultureInfo.InvariantCulture));
+            httpClient.DefaultRequestHeaders.Add("X-OverrideTypeConverters", "true");
+            httpClient.DefaultRequestHeaders.Add("Torvonix_CurrentCulture", "en-US");
+            httpClient.DefaultRequestHeaders.Add("Torvonix_HostName", System.Environment.MachineName);
+
+            // Same check as the other builder, but read through the property; configuration was
+            // already checked for null above.
+            if (!string.IsNullOrEmpty(ClientConfiguration.ClientTenantName))
+            {
+                httpClient.DefaultRequestHeaders.Add("Torvonix_ClientTenantName", ClientConfiguration.ClientTenantName);
+            }
+
+            var accessTokenProvider = ClientConfigurationProvider.DiscoverAccessTokenProvider();
+            // Reading AccessToken triggers a login when none has happened yet, so creating the
+            // first client can block on the network.
+            if (!string.IsNullOrWhiteSpace(accessTokenProvider.AccessToken))
+            {
+                // TryAddWithoutValidation accepts a null session id or user name without throwing.
+                httpClient.DefaultRequestHeaders.TryAddWithoutValidation("Torvonix_SessionId", accessTokenProvider.SessionId);
+                httpClient.DefaultRequestHeaders.TryAddWithoutValidation("Torvonix_RequestedUserName", accessTokenProvider.UserName);
+                httpClient.DefaultRequestHeaders.TryAddWithoutValidation("Authorization", $"Bearer {accessTokenProvider.AccessToken}");
+            }
+
+            httpClient.DefaultRequestHeaders.ConnectionClose = false;
+
+            if (string.IsNullOrWhiteSpace(configuration.RequestTimeout))
+            {
+                httpClient.Timeout = new TimeSpan(0, 11, 0);
+            }
+            else
+            {
+                // Same timeout rule as AuthenticationService; an unparsable string throws
+                // FormatException here.
+                httpClient.Timeout = TimeSpan.Parse(configuration.RequestTimeout);
+            }
+
+            return httpClient;
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using Torvonix.LightBusinessObjects.Infrastructure;
+using Torvonix.MessageBus.Client;
+using System;
+using System.Linq;
+using System.Net.Http;
+
+namespace Torvonix.LightBusinessObjects.Infrastructure
+{
+    /// <summary>
+    /// Generic http client to handle schedulings, quereing, request messaging from Torvonix messagebus
+    /// </summary>
+    public class TorvonixHttpClientBase 
+    {
+        readonly IClientConfigurationProvider _clientConfigurationProvider;
+        
+        /// <summary>
+        /// Builds a new insatnce of <see cref="TorvonixHttpClientBase"/> class
+        /// </summary>
+        /// <param name="clientConfiguration">Configuration to be stored</param>
+        public TorvonixHttpClientBase(ClientConfiguration clientConfiguration) 
+            : this(new ConstantClientConfigurationProvider(clientConfiguration))
+        {
+        }
+
+        /// <summary>
+        /// Builds a new insatnce of <see cref="TorvonixHttpClientBase"/> class
+        /// </summary>
+        public TorvonixHttpClientBase() : this(ClientConfigurationProvider.DiscoverConfigurationProvider())
+        {
+        }
+
+        /// <summary>
+        /// Builds an instance of <see cref="TorvonixHttpClientBase"/> class given the configuration provider.
+        /// </summary>
+        public TorvonixHttpClientBase(IClientConfigurationProvider clientConfigurationProvider)
+        {
+            // A null provider makes ClientConfiguration null rather than throwing.
+            _clientConfigurationProvider = clientConfigurationProvider;
+        }
+
+        /// <summary>
+        /// Gets the client configuration.
+        /// </summary>
+        protected ClientConfiguration ClientConfiguration => _clientConfigurationProvider?.ClientConfiguration;
+
+        /// <summary>
+        /// Get the http client instance from the IClientConfigurationProvider which provides that
+        /// </summary>
+        /// <returns>HttpClient instance from IClientConfigurationProvider</returns>
+        protected HttpClient GetHttpClientInstance()
+        {
+            // Retrieve the default end point provider.
+            var endpointProvider = ClientConfigurationProvider.DiscoverEndPointProvider();
+            Uri endpoint = null;
+
+            // Each call asks the endpoint provider for its next endpoint, then reuses the cached
+            // client for that address.
+            endpoint = endpointProvider.GetNextEndpoint();
+
+            HttpClient client = SingleHttpClientInstanceController.Instance.GetHttpClient(endpoint);
+
+            return client;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Torvonix.Navigo.BusinessObjects
+{
+	/// <summary>
+	/// AutoApproval is 0, the default mode.
+	/// </summary>
+	public enum ApprovalMode
+	{
+		AutoApproval,
+		ManualApproval
+	}
+}

@@ -1,0 +1,11 @@
+namespace Torvonix.Navigo.BusinessObjects
+{
+	/// <summary>
+	/// BeforeAssembly is 0, the default mode.
+	/// </summary>
+	public enum BOMTrackOutLossesMode
+	{
+		BeforeAssembly,
+		AfterAssembly
+	}
+}

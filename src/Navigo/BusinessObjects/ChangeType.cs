@@ -1,0 +1,11 @@
+namespace Torvonix.Navigo.BusinessObjects
+{
+	/// <summary>
+	/// Replace is 0, the default change type.
+	/// </summary>
+	public enum ChangeType
+	{
+		Replace,
+		AddOrSubtract
+	}
+}

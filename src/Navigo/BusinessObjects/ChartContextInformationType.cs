@@ -1,0 +1,12 @@
+namespace Torvonix.Navigo.BusinessObjects
+{
+	/// <summary>
+	/// FreeText is 0, the default information type.
+	/// </summary>
+	public enum ChartContextInformationType
+	{
+		FreeText,
+		LookupTable,
+		Object
+	}
+}

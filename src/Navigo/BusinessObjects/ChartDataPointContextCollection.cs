@@ -1,0 +1,12 @@
+namespace Torvonix.Navigo.BusinessObjects
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// A T List of Entity Instance objects
+    /// </summary>
+    public class ChartDataPointContextCollection : List<ChartDataPointContext>
+    {
+        // Inherits standard List
+    }
+}

@@ -1,0 +1,9 @@
+namespace Torvonix.Navigo.BusinessObjects
+{
+    /// <summary>
+    /// Data Type for complexReworkParameters result
+    /// </summary>
+    public class ComplexReworkParametersResult
+    {
+    }
+}

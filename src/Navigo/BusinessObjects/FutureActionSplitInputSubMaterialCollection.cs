@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Torvonix.Navigo.BusinessObjects
+{
+    /// <summary>
+    /// Collection of <see cref="FutureActionSplitInputSubMaterial"/>
+    /// </summary>
+    public class FutureActionSplitInputSubMaterialCollection : List<FutureActionSplitInputSubMaterial>
+    {
+    }
+}

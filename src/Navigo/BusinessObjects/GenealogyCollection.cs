@@ -1,0 +1,16 @@
+namespace Torvonix.Navigo.BusinessObjects
+{
+    #region Using Directives
+    using System.Collections.Generic;
+    using Torvonix.Foundation.BusinessObjects;
+    using Torvonix.Foundation.BusinessObjects.Abstractions;
+    #endregion
+
+
+    /// <summary>
+    /// A collection of Genealogy business object.
+    /// </summary>
+    public class GenealogyCollection : List<Genealogy>
+    {
+    }
+}

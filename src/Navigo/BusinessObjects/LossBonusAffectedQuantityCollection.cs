@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Torvonix.Navigo.BusinessObjects
+{
+    /// <summary>
+    /// LossBonusAffectedQuantityCollection
+    /// </summary>
+    public class LossBonusAffectedQuantityCollection : List<LossBonusAffectedQuantity>
+    {
+    }
+}

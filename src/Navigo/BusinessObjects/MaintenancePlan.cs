@@ -1,0 +1,45 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Torvonix.Foundation.BusinessObjects;
+using Torvonix.Foundation.Common;
+using Torvonix.Foundation.Common.Base;
+using Torvonix.Foundation.Common.Exceptions;
+using Torvonix.Foundation.Common.MultilanguageSupport;
+using Torvonix.Foundation.Security.ObjectLevelSecurity;
+using Torvonix.Navigo.BusinessObjects.Abstractions;
+using Torvonix.Navigo.Common;
+using Torvonix.Navigo.Common.Extensions;
+using Torvonix.Navigo.Common.NavigoEntityTypeActions;
+using Torvonix.Navigo.Common.Resources.Properties;
+using Torvonix.Navigo.Common.Utilities;
+using Torvonix.Navigo.BusinessObjects.BillOfMaterials;
+using Torvonix.Foundation.BusinessOrchestration.ObjectManagement;
+using Torvonix.LightBusinessObjects.Infrastructure.BaseTypes;
+using Torvonix.Foundation.Common.Localization.Exceptions;
+
+namespace Torvonix.Navigo.BusinessObjects
+{
+    /// <summary>
+    /// MaintenancePlan Class, used to define the maintenance activities to be performed.
+    /// </summary>
+    public class MaintenancePlan : EntityVersion
+    {
+        /// <summary>
+        /// Gets or sets type.
+        /// </summary>
+        public string Type { get; set; }
+        /// <summary>
+        /// Gets or sets maintenance Activities list.
+        /// </summary>
+        public MaintenanceActivityCollection MaintenanceActivities { get; set; }
+    }
+
+    /// <summary>
+    /// Maintenance Plan Collection.
+    /// </summary>
+    [CollectionDataContract(Name = "MaintenancePlanList", ItemName = "MaintenancePlan", Namespace = Constants.TorvonixSchema)]
+    public class MaintenancePlanCollection : List<MaintenancePlan>
+    {
+    }
+}

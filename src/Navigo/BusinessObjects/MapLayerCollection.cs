@@ -1,0 +1,18 @@
+namespace Torvonix.Navigo.BusinessObjects
+{
+    #region Using Directives
+
+    using System.Collections.Generic;
+
+    using Torvonix.Foundation.BusinessObjects;
+    using Torvonix.Foundation.BusinessObjects.Abstractions;
+
+    #endregion
+
+    /// <summary>
+    /// A collection of MapLayer business object.
+    /// </summary>
+    public class MapLayerCollection : List<MapLayer>
+    {
+    }
+}

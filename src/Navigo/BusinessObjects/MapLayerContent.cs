@@ -1,0 +1,35 @@
+namespace Torvonix.Navigo.BusinessObjects
+{
+    #region Using Directives
+
+    using System;
+
+    using Torvonix.Foundation.BusinessObjects;
+    using Torvonix.Foundation.BusinessObjects.Abstractions;
+
+    #endregion
+
+    /// <summary>
+    /// Business Object representing a Map Layer Content
+    /// </summary>
+    public class MapLayerContent : EntityInstance
+    {
+        #region Fields
+
+        /// <summary>
+        /// Gets and sets the Leading State Model State Reason
+        /// </summary> 
+        public System.String MainStateModelStateReason { get; set; }
+
+        #endregion
+
+        #region Properties
+
+        /// <summary>
+        /// Content
+        /// </summary>
+        public System.Byte[] Content { get; set; }
+
+        #endregion
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Torvonix.Navigo.BusinessObjects
+{
+    /// <summary>
+    /// MaterialEligibleForSplitByProductCollection
+    /// </summary>
+    public class MaterialEligibleForSplitByProductCollection : List<MaterialEligibleForSplitByProduct>
+    {
+    }
+}

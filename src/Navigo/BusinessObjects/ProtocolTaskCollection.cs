@@ -1,0 +1,18 @@
+namespace Torvonix.Navigo.BusinessObjects
+{
+    #region Using Directives
+
+    using System.Collections.Generic;
+
+    using Torvonix.Foundation.BusinessObjects;
+    using Torvonix.Foundation.BusinessObjects.Abstractions;
+
+    #endregion
+
+    /// <summary>
+    /// A collection of ProtocolTask business object.
+    /// </summary>
+    public class ProtocolTaskCollection : List<ProtocolTask>
+    {
+    }
+}

@@ -1,0 +1,27 @@
+namespace Torvonix.Navigo.BusinessObjects
+{
+	using Torvonix.Foundation.BusinessObjects;
+	using Torvonix.Foundation.BusinessObjects.Abstractions;
+	using Torvonix.Foundation.BusinessObjects.QueryObject;
+	using Torvonix.Foundation.Common;
+	using Torvonix.Foundation.Common.Base;
+	using Torvonix.Foundation.Configuration;
+	using Torvonix.Foundation.ExtensionEngine;
+	using Torvonix.Foundation.Security;
+	using Torvonix.Navigo.BusinessObjects.Abstractions;
+
+	public class SortRuleSet : EntityInstance
+	{
+		//Attributes
+
+		public SortRuleSetScope Scope { get; set; }
+
+		/// <summary>
+		/// Scope is a non-nullable enum, so it holds the default member when unset.
+		/// </summary>
+		public string Type { get; set; }
+
+		//Children
+		public SortRuleSetRuleCollection SortRuleSetRules { get; set; }
+	}
+}

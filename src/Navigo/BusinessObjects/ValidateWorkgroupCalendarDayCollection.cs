@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Torvonix.Navigo.BusinessObjects
+{
+    /// <summary>
+    /// ValidateWorkgroupCalendarDayCollection
+    /// </summary>
+    public class ValidateWorkgroupCalendarDayCollection : List<ValidateWorkgroupCalendarDay>
+    {
+    }
+}

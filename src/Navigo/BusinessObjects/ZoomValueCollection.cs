@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Torvonix.Navigo.BusinessObjects
+{
+    /// <summary>
+    /// ZoomValueCollection
+    /// </summary>
+    public class ZoomValueCollection : List<ZoomValue>
+    {
+    }
+}

@@ -1,0 +1,19 @@
+namespace Torvonix.Navigo.BusinessOrchestration.CertificationManagement.OutputObjects
+{
+    using Torvonix.Navigo.BusinessObjects;
+
+    /// <summary>
+    /// Output object for the method: AssignEmployees.
+    /// </summary>
+    public class AssignEmployeesOutput : Torvonix.Foundation.BusinessOrchestration.BaseOutput
+    {
+        #region Properties
+
+        /// <summary>
+        /// Gets or sets the Certification property.
+        /// </summary>
+        public Torvonix.Navigo.BusinessObjects.Certification Certification { get; set; }
+
+        #endregion Properties
+    }
+}

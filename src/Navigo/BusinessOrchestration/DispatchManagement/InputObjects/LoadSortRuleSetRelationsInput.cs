@@ -1,0 +1,69 @@
+namespace Torvonix.Navigo.BusinessOrchestration.DispatchManagement.InputObjects
+{
+    using System.Collections.ObjectModel;
+    using Torvonix.Foundation.BusinessObjects;
+    using Torvonix.Navigo.BusinessObjects;
+    using Torvonix.Navigo.BusinessOrchestration.DispatchManagement.OutputObjects;
+    using Torvonix.Proxy.LightweightBusinessObjects;
+
+    /// <summary>
+    /// LoadSortRuleSetRelationsInput orchestration input
+    /// </summary>
+    public class LoadSortRuleSetRelationsInput : Torvonix.Foundation.BusinessOrchestration.BaseInput
+    {
+        #region Get Input Parameters
+
+        /// <summary>
+        /// Gets or sets the SortRuleSet
+        /// </summary>
+        public SortRuleSet SortRuleSet { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether it is source
+        /// </summary>
+        public bool IsSource { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether it is target
+        /// </summary>
+        public bool IsTarget { get; set; }
+
+        /// <summary>
+        /// Gets or sets the relation type name collection
+        /// </summary>
+        public Collection<string> RelationTypeNames { get; set; }
+
+        /// <summary>
+        /// Gets or sets the related entity types
+        /// </summary>
+        public EntityTypeCollection RelatedEntityTypes { get; set; }
+
+        /// <summary>
+        /// Gets or sets the related entities
+        /// </summary>
+        public EntityCollection RelatedEntities { get; set; }
+
+        /// <summary>
+        /// Gets or sets the levels to load
+        /// </summary>
+        public int LevelsToLoad { get; set; }
+
+        /// <summary>
+        /// Executes the synchronous orchestration to load sort rule set relations
+        /// </summary>
+        /// <returns>LoadSortRuleSetRelationsOutput</returns>
+        public LoadSortRuleSetRelationsOutput LoadSortRuleSetRelationsSync()
+        {
+            // A fresh client is built per call, so the filter settings on this input are the only
+            // state sent.
+            DispatchManagementClient dispatchManagementClient = new DispatchManagementClient();
+
+            // IsSource, IsTarget, RelationTypeNames, RelatedEntityTypes, RelatedEntities and
+            // LevelsToLoad travel unchanged with SortRuleSet; the booleans and LevelsToLoad
+            // default to false and zero when unset, and the call blocks until the output returns.
+            return dispatchManagementClient.LoadSortRuleSetRelations(this);
+        }
+
+        #endregion
+    }
+}

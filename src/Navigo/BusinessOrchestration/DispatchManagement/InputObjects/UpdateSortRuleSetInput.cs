@@ -1,0 +1,39 @@
+namespace Torvonix.Navigo.BusinessOrchestration.DispatchManagement.InputObjects
+{
+    using Torvonix.Navigo.BusinessObjects;
+    using Torvonix.Navigo.BusinessOrchestration.DispatchManagement.OutputObjects;
+    using Torvonix.Proxy.LightweightBusinessObjects;
+
+    /// <summary>
+    /// UpdateSortRuleSetInput orchestration input
+    /// </summary>
+    public class UpdateSortRuleSetInput : Torvonix.Foundation.BusinessOrchestration.BaseInput
+    {
+        #region Get Input Parameters
+
+        /// <summary>
+        /// Gets or sets the SortRuleSet
+        /// </summary>
+        public SortRuleSet SortRuleSet { get; set; }
+
+        #endregion
+
+        #region Call Service
+
+        /// <summary>
+        /// Executes the synchronous orchestration to update sort rule set
+        /// </summary>
+        /// <returns>UpdateSortRuleSetOutput</returns>
+        public UpdateSortRuleSetOutput UpdateSortRuleSetSync()
+        {
+            // A fresh client is built for this one update call.
+            DispatchManagementClient dispatchManagementClient = new DispatchManagementClient();
+
+            // This input, carrying SortRuleSet, is sent as the request; the call blocks until the
+            // output returns or throws.
+            return dispatchManagementClient.UpdateSortRuleSet(this);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,45 @@
+namespace Torvonix.Navigo.BusinessOrchestration.DispatchManagement.InputObjects
+{
+    using Torvonix.Foundation.BusinessObjects;
+    using Torvonix.Navigo.BusinessObjects;
+    using Torvonix.Navigo.BusinessOrchestration.DispatchManagement.OutputObjects;
+    using Torvonix.Proxy.LightweightBusinessObjects;
+
+    /// <summary>
+    /// UpdateSortRuleSetRelationsInput orchestration input
+    /// </summary>
+    public class UpdateSortRuleSetRelationsInput : Torvonix.Foundation.BusinessOrchestration.BaseInput
+    {
+        #region Get Input Parameters
+
+        /// <summary>
+        /// Gets or sets the SortRuleSet
+        /// </summary>
+        public SortRuleSet SortRuleSet { get; set; }
+
+        /// <summary>
+        /// Gets or sets the relations
+        /// </summary>
+        public EntityRelationCollection Relations { get; set; }
+
+        #endregion
+
+        #region Call Service
+
+        /// <summary>
+        /// Executes the synchronous orchestration to update sort rule set relations
+        /// </summary>
+        /// <returns>UpdateSortRuleSetRelationsOutput</returns>
+        public UpdateSortRuleSetRelationsOutput UpdateSortRuleSetRelationsSync()
+        {
+            // Each call builds its own client and keeps no reference to it afterwards.
+            DispatchManagementClient dispatchManagementClient = new DispatchManagementClient();
+
+            // Relations are sent with SortRuleSet for update in one request; the call blocks until
+            // the output returns or throws.
+            return dispatchManagementClient.UpdateSortRuleSetRelations(this);
+        }
+
+        #endregion
+    }
+}

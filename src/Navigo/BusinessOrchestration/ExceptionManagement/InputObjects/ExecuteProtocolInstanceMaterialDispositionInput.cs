@@ -1,0 +1,44 @@
+using Torvonix.Foundation;
+using Torvonix.Foundation.BusinessOrchestration;
+using Torvonix.Foundation.Common;
+using Torvonix.Foundation.BusinessObjects;
+using Torvonix.Foundation.Common.Base;
+using Torvonix.Foundation.Common.LookupTables;
+using Torvonix.Foundation.Configuration;
+using Torvonix.Foundation.Security;
+using Torvonix.Navigo.Common;
+using Torvonix.Navigo.BusinessObjects;
+using Torvonix.Navigo.BusinessOrchestration.ExceptionManagement.OutputObjects;
+using Torvonix.Proxy.LightweightBusinessObjects;
+
+namespace Torvonix.Navigo.BusinessOrchestration.ExceptionManagement.InputObjects
+{
+	/// <summary>
+	/// Input class for ExecuteProtocolInstanceMaterialDisposition extension.
+	/// </summary> 
+	public class ExecuteProtocolInstanceMaterialDispositionInput : BaseInput
+	{
+		#region Properties
+		/// <summary>
+		/// Gets or sets the ProtocolMaterialCollection object.
+		/// </summary>
+		public ProtocolMaterialCollection ProtocolMaterialCollection { get; set; }
+		#endregion
+
+		#region Public Methods
+
+		/// <summary>
+		/// Executes ExecuteProtocolInstanceMaterialDisposition BOE
+		/// </summary>
+		public ExecuteProtocolInstanceMaterialDispositionOutput ExecuteProtocolInstanceMaterialDispositionSync()
+		{
+			// The whole ProtocolMaterialCollection goes in one request; null or empty handling is
+			// decided by the server. A new client is made per call and not closed here.
+			var proxyExceptionManagementClient = new ExceptionManagementClient();
+			// Blocks until the reply arrives; faults surface as exceptions.
+			return proxyExceptionManagementClient.ExecuteProtocolInstanceMaterialDisposition(this);
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,44 @@
+using Torvonix.Foundation;
+using Torvonix.Foundation.BusinessOrchestration;
+using Torvonix.Foundation.Common;
+using Torvonix.Foundation.BusinessObjects;
+using Torvonix.Foundation.Common.Base;
+using Torvonix.Foundation.Common.LookupTables;
+using Torvonix.Foundation.Configuration;
+using Torvonix.Foundation.Security;
+using Torvonix.Navigo.Common;
+using Torvonix.Navigo.BusinessObjects;
+using Torvonix.Navigo.BusinessOrchestration.ExceptionManagement.OutputObjects;
+using Torvonix.Proxy.LightweightBusinessObjects;
+
+namespace Torvonix.Navigo.BusinessOrchestration.ExceptionManagement.InputObjects
+{
+	/// <summary>
+	/// Input class for LoadProtocolExecutedPaths extension.
+	/// </summary> 
+	public class LoadProtocolExecutedPathsInput : BaseInput
+	{
+		#region Properties
+		/// <summary>
+		/// Gets or sets a value indicating a reference to ProtocolInstance object.
+		/// </summary>
+		public ProtocolInstance ProtocolInstance { get; set; }
+		#endregion
+
+		#region Public Methods
+
+		/// <summary>
+		/// Executes LoadProtocolExecutedPaths BOE
+		/// </summary>
+		public LoadProtocolExecutedPathsOutput LoadProtocolExecutedPathsSync()
+		{
+			// A new client per call, not reused or closed here; the ProtocolInstance is sent as
+			// set.
+			var proxyExceptionManagementClient = new ExceptionManagementClient();
+			// Blocks until the reply arrives; faults surface as exceptions.
+			return proxyExceptionManagementClient.LoadProtocolExecutedPaths(this);
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,16 @@
+using Torvonix.Foundation.BusinessOrchestration;
+using Torvonix.Navigo.BusinessObjects;
+
+namespace Torvonix.Navigo.BusinessOrchestration.ExperimentManagement.OutputObjects
+{
+    /// <summary>
+    /// CreateExperimentDefinitionVersion output.
+    /// </summary>
+    public class CreateExperimentDefinitionVersionOutput : BaseOutput
+    {
+        /// <summary>
+        /// Gets or sets the experiment definition object.
+        /// </summary>
+        public ExperimentDefinition ExperimentDefinition { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using Torvonix.Foundation.BusinessObjects;
+using System;
+
+namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.AreaManagement.OutputObjects
+{
+    /// <summary>
+    /// Object Orchestration Output class describing <c>UpdateAreaOutput</c>.
+    /// </summary>
+    public class UpdateAreaOutput : Torvonix.Foundation.BusinessOrchestration.BaseOutput
+    {
+        /// <summary>
+        /// Gets or sets the area.
+        /// </summary>
+        public Torvonix.Navigo.BusinessObjects.Area Area
+        {  get; set; }
+
+    }
+}

@@ -1,0 +1,21 @@
+using System.ServiceModel;
+using Torvonix.Foundation.BusinessOrchestration;
+using Torvonix.Foundation.Common;
+using Torvonix.Foundation.Common.Exceptions;
+using Torvonix.Foundation.BusinessObjects;
+using Torvonix.Foundation.BusinessObjects.QueryObject;
+using Torvonix.Navigo.BusinessObjects;
+
+namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.CalendarManagement.OutputObjects
+{
+    /// <summary>
+    /// Output object to the load calendar attributes orchestration
+    /// </summary>
+    public class LoadCalendarAttributesOutput : BaseOutput
+    {
+        /// <summary>
+        /// Gets or sets the calendar object with the loaded attributes.
+        /// </summary>
+        public Calendar Calendar { get; set; }
+    }
+}

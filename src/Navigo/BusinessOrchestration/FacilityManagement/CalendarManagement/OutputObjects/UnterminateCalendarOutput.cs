@@ -1,0 +1,21 @@
+using System.ServiceModel;
+using Torvonix.Foundation.BusinessOrchestration;
+using Torvonix.Foundation.Common;
+using Torvonix.Foundation.Common.Exceptions;
+using Torvonix.Foundation.BusinessObjects;
+using Torvonix.Foundation.BusinessObjects.QueryObject;
+using Torvonix.Navigo.BusinessObjects;
+
+namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.CalendarManagement.OutputObjects
+{
+    /// <summary>
+    /// Output object to the unterminate calendar orchestration
+    /// </summary>
+    public class UnterminateCalendarOutput : BaseOutput
+    {
+        /// <summary>
+        /// Gets or sets the calendar.
+        /// </summary>
+        public Calendar Calendar { get; set; }
+    }
+}

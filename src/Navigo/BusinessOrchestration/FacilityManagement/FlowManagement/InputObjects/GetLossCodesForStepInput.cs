@@ -1,0 +1,22 @@
+using System.ServiceModel;
+using Torvonix.Foundation.BusinessOrchestration;
+using Torvonix.Foundation.Common;
+using Torvonix.Foundation.Common.Exceptions;
+using Torvonix.Foundation.BusinessObjects;
+using Torvonix.Foundation.BusinessObjects.QueryObject;
+using Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects;
+using Torvonix.Navigo.BusinessObjects;
+
+namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.InputObjects
+{
+    /// <summary>
+    /// Input object to the Get loss codes for step orchestration
+    /// </summary>
+    public class GetLossCodesForStepInput : BaseInput
+    {
+        /// <summary>
+        /// Gets or sets the step that we want the loss codes associated with
+        /// </summary>
+        public Step Step { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using Torvonix.Navigo.BusinessObjects;
+using Torvonix.Foundation.BusinessOrchestration;
+
+
+namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.ProductManagement.OutputObjects
+{
+    /// <summary>
+    /// Output for LoadProductMapDefinitionContexts method
+    /// </summary>
+    public class LoadProductMapDefinitionContextsOutput : BaseOutput
+    {
+        /// <summary>
+        /// Gets or Sets the Product
+        /// </summary>
+        public Product Product { get; set; }
+    }
+}

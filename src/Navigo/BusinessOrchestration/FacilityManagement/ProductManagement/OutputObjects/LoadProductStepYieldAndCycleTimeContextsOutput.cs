@@ -1,0 +1,17 @@
+using Torvonix.Foundation.BusinessOrchestration;
+using Torvonix.Foundation.BusinessObjects;
+using Torvonix.Navigo.BusinessObjects;
+
+namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.ProductManagement.OutputObjects
+{
+    /// <summary>
+    /// Output for LoadProductStepYieldAndCycleTimeContexts method
+    /// </summary>
+    public class LoadProductStepYieldAndCycleTimeContextsOutput : BaseOutput
+    {
+        /// <summary>
+        /// Gets or Sets the Product
+        /// </summary>
+        public Product Product { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using Torvonix.Foundation.BusinessOrchestration;
+using Torvonix.Foundation.BusinessObjects;
+using Torvonix.Navigo.BusinessObjects;
+
+namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.ProductManagement.OutputObjects
+{
+    /// <summary>
+    /// Output for UpdateProductUnitConversionFactors method
+    /// </summary>
+    public class UpdateProductUnitConversionFactorsOutput : BaseOutput
+    {
+
+        /// <summary>
+        /// Gets or Sets the Product
+        /// </summary>
+        public Product Product { get; set; }
+    }
+}

@@ -1,0 +1,26 @@
+using Torvonix.Foundation.BusinessOrchestration;
+using System.ServiceModel;
+using Newtonsoft.Json;
+using Torvonix.Foundation.BusinessObjects;
+using Torvonix.Foundation.BusinessObjects.QueryObject;
+using Torvonix.Foundation.Common.ControlerObjects;
+using Torvonix.Navigo.BusinessObjects;
+
+namespace Torvonix.Navigo.BusinessOrchestration.KPIManagement.OutputObjects
+{
+    /// <summary>
+    /// Output Object used in GetDataForTimeFrames
+    /// </summary>
+    public class GetDataForTimeFramesOutput : BaseOutput
+    {
+        /// <summary>
+        /// gets or sets the data
+        /// </summary>
+        public NgpDataSet Results { get; set; }
+
+        /// <summary>
+        /// gets or sets the latest time frame
+        /// </summary>
+        public KPITimeFrame LatestTimeFrame { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using Torvonix.Foundation.BusinessOrchestration;
+using System.ServiceModel;
+using Newtonsoft.Json;
+
+namespace Torvonix.Navigo.BusinessOrchestration.KPIManagement.OutputObjects
+{
+    /// <summary>
+    /// Output Object used in ManageTimeFrameKPIs
+    /// </summary>
+    public class ManageTimeFrameKPIsOutput : BaseOutput
+    {
+    }
+}

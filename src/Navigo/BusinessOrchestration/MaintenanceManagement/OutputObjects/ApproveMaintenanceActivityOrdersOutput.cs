@@ -1,0 +1,15 @@
+using Torvonix.Navigo.BusinessObjects;
+
+namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.OutputObjects
+{
+	/// <summary>
+	/// <para>Contains a set of ApproveMaintenanceActivityOrdersOutput.</para>
+	/// </summary>
+	public class ApproveMaintenanceActivityOrdersOutput : Foundation.BusinessOrchestration.BaseOutput
+    {
+        /// <summary>
+        /// <para>MAOs list.</para>
+        /// </summary>
+        public MaintenanceActivityOrderCollection MaintenanceActivityOrders { get; set; }
+    }
+}

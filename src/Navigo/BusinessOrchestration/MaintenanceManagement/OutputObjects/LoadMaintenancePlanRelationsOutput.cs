@@ -1,0 +1,15 @@
+using Torvonix.Navigo.BusinessObjects;
+
+namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.OutputObjects
+{
+	/// <summary>
+	/// <para>Contains a set of LoadMaintenancePlanRelationsOutput.</para>
+	/// </summary>
+	public class LoadMaintenancePlanRelationsOutput : Foundation.BusinessOrchestration.BaseOutput
+	{
+		/// <summary>
+		/// <para>Maintenance Plan.</para>
+		///</summary>
+		public MaintenancePlan MaintenancePlan { get; set; }
+	}
+}

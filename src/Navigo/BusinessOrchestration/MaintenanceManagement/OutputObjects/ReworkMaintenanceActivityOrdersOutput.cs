@@ -1,0 +1,25 @@
+using Torvonix.Navigo.BusinessObjects;
+
+namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.OutputObjects
+{
+	/// <summary>
+	/// <para>Contains a set of ReworkMaintenanceActivityOrdersOutput.</para>
+	/// </summary>
+	public class ReworkMaintenanceActivityOrdersOutput : Foundation.BusinessOrchestration.BaseOutput
+    {
+        /// <summary>
+        /// <para>MAOs list.</para>
+        /// </summary>
+        public MaintenanceActivityOrderCollection MaintenanceActivityOrders { get; set; }
+
+        /// <summary>
+        /// <para>Post Chart Data Point Result Collection.</para>
+        /// </summary>
+        public PostChartDataPointResultCollection PostChartDataPointResults { get; set; }
+
+        /// <summary>
+        /// <para>New MAOs collection.</para>
+        /// </summary>
+        public MaintenanceActivityOrderCollection NewMaintenanceActivityOrders { get; set; }
+    }
+}

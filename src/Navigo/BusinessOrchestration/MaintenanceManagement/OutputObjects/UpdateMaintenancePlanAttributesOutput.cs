@@ -1,0 +1,15 @@
+using Torvonix.Navigo.BusinessObjects;
+
+namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.OutputObjects
+{
+	/// <summary>
+	/// <para>Contains a set of UpdateMaintenancePlanAttributesOutput.</para>
+	/// </summary>
+	public class UpdateMaintenancePlanAttributesOutput : Foundation.BusinessOrchestration.BaseOutput
+	{
+		/// <summary>
+		/// <para>Maintenance Plan.</para>
+		///</summary>
+		public MaintenancePlan MaintenancePlan { get; set; }
+	}
+}

@@ -1,0 +1,16 @@
+using Torvonix.Foundation.BusinessOrchestration;
+using Torvonix.Navigo.BusinessObjects;
+
+namespace Torvonix.Navigo.BusinessOrchestration.MappingManagement.OutputObjects
+{
+    /// <summary>
+    /// Contains output for the ChangeMapUnits
+    /// </summary>
+    public class ChangeMapUnitsOutput : BaseOutput
+    {
+        /// <summary>
+        /// Map Layer that has the unit changed
+        /// </summary>
+        public MapLayer MapLayer { get; set; }
+    }
+}

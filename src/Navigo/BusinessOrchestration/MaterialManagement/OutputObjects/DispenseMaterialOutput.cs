@@ -1,0 +1,13 @@
+using Torvonix.Foundation.BusinessOrchestration;
+using Torvonix.Navigo.BusinessObjects;
+
+namespace Torvonix.Navigo.BusinessOrchestration.MaterialManagement.OutputObjects
+{
+    /// <summary>
+    /// Carries the material after it has been dispensed.
+    /// </summary>
+    public class DispenseMaterialOutput : BaseOutput
+    {
+        public Material Material { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using Torvonix.Foundation.BusinessOrchestration;
+
+namespace Torvonix.Navigo.BusinessOrchestration.MaterialManagement.OutputObjects
+{
+    /// <summary>
+    /// Container to hold LoadContainersForMaterial return output
+    /// </summary>
+    public class LoadContainersForMaterialOutput : BaseOutput
+    {
+        #region Properties
+
+        /// <summary>
+        /// Gets or sets the Material
+        /// </summary>
+        public Torvonix.Navigo.BusinessObjects.Material Material { get; set; }
+        #endregion
+    }
+}

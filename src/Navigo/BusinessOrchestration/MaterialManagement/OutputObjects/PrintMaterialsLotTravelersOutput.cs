@@ -1,0 +1,18 @@
+using Torvonix.Navigo.BusinessObjects;
+
+namespace Torvonix.Navigo.BusinessOrchestration.MaterialManagement.OutputObjects
+{
+    /// <summary>
+    /// Class to hold the output for the 'PrintMaterialsLotTravelers' business object.
+    /// </summary>
+    public class PrintMaterialsLotTravelersOutput : Foundation.BusinessOrchestration.BaseOutput
+    {
+        /// <summary>
+        /// Gets or sets the materials.
+        /// </summary>
+        /// <value>
+        /// The materials.
+        /// </value>
+        public MaterialCollection Materials { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+using Torvonix.Foundation.BusinessOrchestration;
+
+namespace Torvonix.Navigo.BusinessOrchestration.MaterialManagement.OutputObjects
+{
+    using Torvonix.Navigo.BusinessObjects;
+
+    /// <summary>
+    /// Container to hold RecordMaterialsLoss return output.
+    /// </summary>
+    public class RecordMaterialsLossOutput : BaseOutput
+    {
+        #region Properties
+        /// <summary>
+        /// Gets or sets the materials.
+        /// </summary>
+        public MaterialCollection Materials { get; set; }
+        #endregion
+    }
+}

@@ -1,0 +1,18 @@
+using Torvonix.Navigo.BusinessObjects;
+
+namespace Torvonix.Navigo.BusinessOrchestration.MaterialManagement.OutputObjects
+{
+    /// <summary>
+    /// Class to hold the output for the SpecialManageFutureActions business object.
+    /// </summary>
+    public class SpecialManageFutureActionsOutput : Foundation.BusinessOrchestration.BaseOutput
+    {
+        /// <summary>
+        /// Gets or sets the future actions.
+        /// </summary>
+        /// <value>
+        /// The future actions.
+        /// </value>
+        public FutureActionCollection FutureActions { get; set; }
+    }
+}

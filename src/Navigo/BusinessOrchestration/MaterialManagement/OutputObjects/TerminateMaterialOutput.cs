@@ -1,0 +1,20 @@
+using Torvonix.Foundation.BusinessObjects;
+using Torvonix.Foundation.BusinessOrchestration;
+using Torvonix.Navigo.BusinessObjects;
+
+namespace Torvonix.Navigo.BusinessOrchestration.MaterialManagement.OutputObjects
+{
+    /// <summary>
+    /// Container to hold TerminateMaterial return output
+    /// </summary>
+    public class TerminateMaterialOutput : BaseOutput
+    {
+        #region Properties
+
+        /// <summary>
+        /// Gets or sets the Material
+        /// </summary>
+        public Torvonix.Navigo.BusinessObjects.Material Material { get; set; }
+        #endregion
+    }
+}

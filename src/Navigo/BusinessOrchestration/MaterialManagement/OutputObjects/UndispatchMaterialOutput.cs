@@ -1,0 +1,21 @@
+using Torvonix.Foundation.BusinessObjects;
+using Torvonix.Foundation.BusinessOrchestration;
+using Torvonix.Navigo.BusinessObjects;
+
+namespace Torvonix.Navigo.BusinessOrchestration.MaterialManagement.OutputObjects
+{
+    /// <summary>
+    /// Container to hold UndispatchMaterial return output
+    /// </summary>
+    public class UndispatchMaterialOutput : BaseOutput
+    {
+        #region Properties
+
+        /// <summary>
+        /// Gets or sets the Material
+        /// </summary>
+        public Torvonix.Navigo.BusinessObjects.Material Material { get; set; }
+
+        #endregion
+    }
+}

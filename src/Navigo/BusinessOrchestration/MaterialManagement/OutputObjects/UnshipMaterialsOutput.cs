@@ -1,0 +1,13 @@
+using Torvonix.Foundation.BusinessOrchestration;
+using Torvonix.Navigo.BusinessObjects;
+
+namespace Torvonix.Navigo.BusinessOrchestration.MaterialManagement.OutputObjects
+{
+    /// <summary>
+    /// Carries the materials after they have been unshipped.
+    /// </summary>
+    public class UnshipMaterialsOutput : BaseOutput
+    {
+        public MaterialCollection Materials { get; set; }
+    }
+}

@@ -1,0 +1,54 @@
+using Torvonix.Foundation.BusinessOrchestration;
+using Torvonix.Navigo.BusinessObjects;
+using Torvonix.Navigo.BusinessOrchestration.PrintManagement.OutputObjects;
+
+namespace Torvonix.Navigo.BusinessOrchestration.PrintManagement.InputObjects
+{
+    /// <summary>
+    /// Input Object used to Print <see cref="PrintableDocumentCollection">PrintableDocuments</see>.
+    /// </summary>
+    public class PrintPrintableDocumentsInput : BaseInput
+    {
+        #region Properties
+
+        /// <summary>
+        /// Gets or sets a collection of <see cref="PrintableDocument">PrintableDocuments</see>
+        /// </summary>
+        public PrintableDocumentCollection PrintableDocuments { get; set; }
+
+        /// <summary>
+        /// Gets or sets whether or not to print documents as one large document
+        /// </summary>
+        public bool MergeDocuments { get; set; }
+
+        /// <summary>
+        /// Gets or sets a set of parameters for each Printable Document
+        /// </summary>
+        public System.Collections.Generic.Dictionary<int, System.Collections.Generic.Dictionary<string, object>> Parameters { get; set; }
+
+        /// <summary>
+        /// Gets or sets an optional Entity that will be required to print documents
+        /// </summary>
+        public Torvonix.Foundation.BusinessObjects.Entity AppliesToValue { get; set; }
+
+        #endregion Properties
+
+        /// <summary>
+        /// Process the Input by calling its proxy
+        /// </summary>
+        /// <returns>
+        /// A process result that specifies whether the process executed successfully or not as well as any eventual exceptions thrown during the process.
+        /// </returns>
+        public PrintPrintableDocumentsOutput PrintPrintableDocumentsSync()
+        {
+            // A new print management client is created for every print request.
+            Proxy.LightweightBusinessObjects.PrintManagementClient printManagementClient = new Proxy.LightweightBusinessObjects.PrintManagementClient();
+
+            // The whole input is sent as the request. AppliesToValue may stay null, and
+            // MergeDocuments defaults to false when unset.
+            return printManagementClient.PrintPrintableDocuments(this);
+        }
+
+    }
+
+}

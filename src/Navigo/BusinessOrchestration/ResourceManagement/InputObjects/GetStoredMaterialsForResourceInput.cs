@@ -1,0 +1,35 @@
+using Torvonix.Navigo.BusinessObjects;
+using Torvonix.Navigo.BusinessOrchestration.ResourceManagement.OutputObjects;
+using Torvonix.Foundation.BusinessOrchestration;
+using Torvonix.Proxy.LightweightBusinessObjects;
+
+namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
+{
+    /// <summary>
+    /// Represents the input for the <see cref="Torvonix.Navigo.BusinessOrchestration.ResourceManagement.GetStoredMaterialsForResource"/> class
+    /// </summary>
+    public class GetStoredMaterialsForResourceInput : BaseInput
+    {
+        /// <summary>
+        /// Gets or sets a resource
+        /// </summary>
+        public Resource Resource { get; set; }
+
+        /// <summary>
+        /// Gets or sets the levels to load.
+        /// </summary>
+        public int LevelsToLoad { get; set; }
+
+        /// <summary>
+        /// Gets the material for a resource.
+        /// </summary>
+        /// <returns></returns>
+        public GetStoredMaterialsForResourceOutput GetStoredMaterialsForResourceSync()
+        {
+            // A fresh client per call; the call blocks until the server replies.
+            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            // Only Resource and LevelsToLoad are sent; a LevelsToLoad left unset goes out as 0.
+            return l_Operation.GetStoredMaterialsForResource(this);
+        }
+    }
+}

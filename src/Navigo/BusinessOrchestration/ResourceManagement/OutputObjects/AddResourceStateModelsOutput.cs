@@ -1,0 +1,22 @@
+namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.OutputObjects
+{
+    using Torvonix.Foundation.BusinessObjects;
+    using Torvonix.Foundation.BusinessOrchestration;
+    using Torvonix.Navigo.BusinessObjects;
+
+    /// <summary>
+    /// <para>Represents the output parameters for the Add Resource State Models business logic</para>
+    /// </summary>
+    public class AddResourceStateModelsOutput : BaseOutput
+    {
+        #region Properties
+
+        /// <summary>
+        /// <para>Gets or sets the Resource instance</para>
+        /// </summary>
+        public Resource Resource { get; set; }
+
+        #endregion
+
+    }
+}

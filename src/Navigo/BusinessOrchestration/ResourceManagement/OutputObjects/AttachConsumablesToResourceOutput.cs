@@ -1,0 +1,24 @@
+using Torvonix.Navigo.BusinessObjects;
+
+namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.OutputObjects
+{
+    /// <summary>
+    /// Represents the output object of the <see cref="ResourceManagement.AttachConsumablesToResource"/> business orchestration.
+    /// </summary>
+    public class AttachConsumablesToResourceOutput : Foundation.BusinessOrchestration.BaseOutput
+    {
+        #region Properties
+
+        /// <summary>
+        /// Gets or sets the resource business object
+        /// </summary>
+        public Resource Resource { get; set; }
+
+        /// <summary>
+        /// Gets or sets the collection of materials business objects
+        /// </summary>
+        public MaterialCollection Materials { get; set; }
+
+        #endregion
+    }
+}

@@ -1,0 +1,22 @@
+namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.OutputObjects
+{
+    using Torvonix.Foundation.BusinessObjects;
+    using Torvonix.Foundation.BusinessOrchestration;
+    using Torvonix.Navigo.BusinessObjects;
+
+    /// <summary>
+    /// <para>Represents the output parameters for the Remove Resource Relations business logic</para>
+    /// </summary>
+    public class RemoveResourceRelationsOutput : BaseOutput
+    {
+        #region Properties
+
+        /// <summary>
+        /// <para>Gets or sets the resource instance</para>
+        /// </summary>
+        public Resource Resource { get; set; }
+
+        #endregion
+
+    }
+}

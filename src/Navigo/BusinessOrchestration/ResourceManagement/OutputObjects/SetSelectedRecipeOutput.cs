@@ -1,0 +1,16 @@
+using Torvonix.Navigo.BusinessObjects;
+
+namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.OutputObjects
+{
+    /// <summary>
+    /// Represents the output object of the <see cref="ResourceManagement.SetSelectedRecipe"/> business orchestration.
+    /// </summary>
+    public class SetSelectedRecipeOutput : Foundation.BusinessOrchestration.BaseOutput
+    {
+        /// <summary>
+        /// Gets or sets the resource business object.
+        /// </summary>
+        public Resource Resource { get; set; }
+
+    }
+}

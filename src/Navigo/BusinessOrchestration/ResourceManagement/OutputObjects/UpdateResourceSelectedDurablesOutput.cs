@@ -1,0 +1,15 @@
+using Torvonix.Navigo.BusinessObjects;
+
+namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.OutputObjects
+{
+    /// <summary>
+    /// Represents the output object of the <see cref="ResourceManagement.UpdateResourceSelectedDurables"/> business orchestration.
+    /// </summary>
+    public class UpdateResourceSelectedDurablesOutput : Foundation.BusinessOrchestration.BaseOutput
+    {
+        /// <summary>
+        /// Gets or sets the resource business object
+        /// </summary>
+        public Resource Resource { get; set; }
+    }
+}

@@ -1,0 +1,30 @@
+namespace Torvonix.Navigo.BusinessOrchestration.SchedulingManagement.OutputObjects
+{
+	using Torvonix.Foundation.BusinessOrchestration;
+
+	/// <summary>
+	/// Information used to adjust a schedule scenario
+	/// </summary>
+	public class GenerateScheduleScenarioInformationForAdjustOutput : BaseOutput
+	{
+		/// <summary>
+		/// Gets or sets the file path.
+		/// </summary>
+		public string FilePath { get; set; }
+
+		/// <summary>
+		/// Gets or sets the time round.
+		/// </summary>
+		public int Timeround { get; set; }
+
+		/// <summary>
+		/// Gets or sets the  Start Date
+		/// </summary>
+		public System.DateTime StartDate { get; set; }
+
+		/// <summary>
+		/// Gets or sets the  Number of Days
+		/// </summary>
+		public int NumberOfDays { get; set; }
+	}
+}

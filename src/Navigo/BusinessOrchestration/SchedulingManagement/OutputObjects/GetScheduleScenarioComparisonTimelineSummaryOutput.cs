@@ -1,0 +1,16 @@
+namespace Torvonix.Navigo.BusinessOrchestration.SchedulingManagement.OutputObjects
+{
+	using Torvonix.Foundation.BusinessObjects;
+	using Torvonix.Foundation.BusinessOrchestration;
+
+	/// <summary>
+	/// Repository for the operation GetScheduleScenarioComparisonTimelineSummary
+	/// </summary>
+	public class GetScheduleScenarioComparisonTimelineSummaryOutput : BaseOutput
+	{
+		/// <summary>
+		/// Gets or sets the result
+		/// </summary>
+		public NgpDataSet Result { get; set; }
+	}
+}

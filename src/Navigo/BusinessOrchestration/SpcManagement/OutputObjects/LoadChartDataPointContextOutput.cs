@@ -1,0 +1,17 @@
+using Torvonix.Foundation.BusinessObjects;
+using Torvonix.Foundation.BusinessOrchestration;
+using Torvonix.Navigo.BusinessObjects;
+
+namespace Torvonix.Navigo.BusinessOrchestration.SpcManagement.OutputObjects
+{
+    /// <summary>
+    /// Output for The LoadChartDataPointContext Business Orchestration
+    /// </summary>
+    public class LoadChartDataPointContextOutput : BaseOutput
+    {
+        /// <summary>
+        /// Sets or gets the ChartDataPoint
+        /// </summary>
+        public ChartDataPoint ChartDataPoint { get; set; }
+    }
+}

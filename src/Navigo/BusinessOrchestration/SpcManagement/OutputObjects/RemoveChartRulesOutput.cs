@@ -1,0 +1,16 @@
+using Torvonix.Foundation.BusinessOrchestration;
+
+
+namespace Torvonix.Navigo.BusinessOrchestration.SpcManagement.OutputObjects
+{
+    /// <summary>
+    /// Output for The RemoveChartRules Business Orchestration
+    /// </summary>
+    public class RemoveChartRulesOutput : BaseOutput
+    {
+        /// <summary>
+        /// Sets or gets the Chart
+        /// </summary>
+        public Navigo.BusinessObjects.Chart Chart { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using Torvonix.Foundation.BusinessOrchestration;
+
+namespace Torvonix.Navigo.BusinessOrchestration.SpcManagement.OutputObjects
+{
+    /// <summary>
+    /// Output for The RemoveLogicalCharts Business Orchestration
+    /// </summary>
+    public class RemoveLogicalChartsOutput : BaseOutput
+    {
+        /// <summary>
+        /// Sets or gets the Chart
+        /// </summary>
+        public Navigo.BusinessObjects.Chart Chart { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using Torvonix.Foundation.BusinessOrchestration;
+
+
+namespace Torvonix.Navigo.BusinessOrchestration.SpcManagement.OutputObjects
+{
+    /// <summary>
+    /// Output for The UpdateChartRules Business Orchestration
+    /// </summary>
+    public class UpdateChartRulesOutput : BaseOutput
+    {
+        /// <summary>
+        /// Sets or gets the Chart
+        /// </summary>
+        public Navigo.BusinessObjects.Chart Chart { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+namespace Torvonix.Navigo.BusinessOrchestration.WarehouseManagement.OutputObjects
+{
+    using Torvonix.Foundation.BusinessOrchestration;
+    using Torvonix.Navigo.BusinessObjects;
+
+    /// <summary>
+    /// Defines the output parameters needed for the CancelMaterialTransfer BusinessOrchestration Service.
+    /// </summary>
+    /// <seealso cref="Torvonix.Foundation.BusinessOrchestration.BaseOutput" />
+    public class CancelMaterialTransferOutput : BaseOutput
+    {
+        /// <summary>
+        /// The Resulting Material Transfer.
+        /// </summary>
+        public MaterialTransfer MaterialTransfer { get; set; }
+    }
+}
