@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Torvonix.Foundation.Common;
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.IoTAutomation;
 
 namespace Torvonix.Foundation.BusinessObjects
 {

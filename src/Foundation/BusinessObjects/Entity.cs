@@ -35,7 +35,7 @@ namespace Torvonix.Foundation.BusinessObjects
         /// <summary>
         /// Gets or sets the "RelationCollection" value.
         /// </summary>
-        public Torvonix.Foundation.Common.TorvonixEntityRelationCollection RelationCollection { get; set; }
+        public Torvonix.Foundation.BusinessObjects.TorvonixEntityRelationCollection RelationCollection { get; set; }
         #endregion
     }
 }

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Torvonix.Foundation.Common.Abstractions;
-using Torvonix.Foundation.Common.Serializer;
 using System.ComponentModel.DataAnnotations;
 
 

@@ -4,7 +4,6 @@ namespace Torvonix.Navigo.BusinessObjects
 
     using System;
     using Torvonix.Foundation.BusinessObjects;
-    using Torvonix.Foundation.BusinessObjects.Abstractions;
 
     #endregion
 

@@ -3,7 +3,6 @@ namespace Torvonix.Navigo.BusinessObjects
     #region Using Directives
     using System;
     using Torvonix.Foundation.BusinessObjects;
-    using Torvonix.Foundation.BusinessObjects.Abstractions;
     #endregion
 
     /// <summary>

@@ -5,7 +5,6 @@ namespace Torvonix.Navigo.BusinessObjects
     using System.Collections.Generic;
 
     using Torvonix.Foundation.BusinessObjects;
-    using Torvonix.Foundation.BusinessObjects.Abstractions;
 
     #endregion
 

@@ -1,7 +1,4 @@
 using Torvonix.Foundation.BusinessObjects;
-using Torvonix.Foundation.BusinessObjects.Abstractions;
-using Torvonix.Foundation.Common.Exceptions;
-using Torvonix.Foundation.Common.Resources.Properties;
 
 namespace Torvonix.Navigo.BusinessObjects
 {

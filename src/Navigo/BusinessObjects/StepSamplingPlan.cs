@@ -1,5 +1,4 @@
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.BaseInterfaces;
 
 namespace Torvonix.Navigo.BusinessObjects
 {

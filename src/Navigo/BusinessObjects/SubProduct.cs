@@ -1,7 +1,5 @@
 using System;
 using Torvonix.Foundation.BusinessObjects;
-using Torvonix.Foundation.Common.Exceptions;
-using Torvonix.Foundation.Common.Resources.Properties;
 
 namespace Torvonix.Navigo.BusinessObjects
 {

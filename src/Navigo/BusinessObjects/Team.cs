@@ -1,14 +1,11 @@
 namespace Torvonix.Navigo.BusinessObjects
 {
 	using Torvonix.Foundation.BusinessObjects;
-	using Torvonix.Foundation.BusinessObjects.Abstractions;
 	using Torvonix.Foundation.BusinessObjects.QueryObject;
 	using Torvonix.Foundation.Common;
 	using Torvonix.Foundation.Common.Base;
 	using Torvonix.Foundation.Configuration;
-	using Torvonix.Foundation.ExtensionEngine;
 	using Torvonix.Foundation.Security;
-	using Torvonix.Navigo.BusinessObjects.Abstractions;
 
 	/// <summary>
 	/// Team points to a Calendar, which is not a child, so a null Calendar is allowed here.

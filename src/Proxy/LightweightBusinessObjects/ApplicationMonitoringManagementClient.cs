@@ -11,16 +11,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
     using Torvonix.Foundation.Common;
     using Torvonix.Foundation.Common.Base;
     using Torvonix.Foundation.BusinessOrchestration;
-    using Torvonix.Foundation.BusinessOrchestration.GenericDataCollectionManagement.InputObjects;
     using Torvonix.Foundation.Security;
     using Torvonix.LightBusinessObjects.Infrastructure;
-    using Torvonix.LightBusinessObjects.Common;
     using Torvonix.Foundation.BusinessOrchestration.ApplicationMonitoringManagement.InputObjects;
     using Torvonix.Foundation.BusinessOrchestration.ApplicationMonitoringManagement.OutputObjects;
     using System.Net.Http.Formatting;
     using Newtonsoft.Json;
-    using Torvonix.LightBusinessObjects.Infrastructure.Errors;
-    using Torvonix.Foundation.Common.BusinessObjects;
 
     /// <summary>
     ///  ApplicationMonitoringManagement client

@@ -9,7 +9,6 @@ using System.Net.Http.Formatting;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using Torvonix.Navigo.BusinessOrchestration.FacilityManagement;
-using Torvonix.Navigo.BusinessEntities.FacilityManagement;
 
 using Torvonix.Navigo.BusinessOrchestration.FacilityManagement.CalendarManagement.InputObjects;
 using Torvonix.Navigo.BusinessOrchestration.FacilityManagement.CalendarManagement.OutputObjects;
@@ -19,7 +18,6 @@ using Torvonix.Navigo.BusinessOrchestration.FacilityManagement.CalendarManagemen
 using Torvonix.LightBusinessObjects.Infrastructure;
 
 using Newtonsoft.Json;
-using Torvonix.Foundation.Common.InteractionHistory;
 
 namespace Torvonix.Proxy.LightweightBusinessObjects
 {

@@ -7,8 +7,6 @@ using System.Net.Http.Formatting;
 using System.ServiceModel;
 
 using Torvonix.LightBusinessObjects.Infrastructure;
-using Torvonix.LightBusinessObjects.Infrastructure.SelectionCriteria;
-using Torvonix.LightBusinessObjects.Infrastructure.UserAccessControl;
 using Newtonsoft.Json;
 using Torvonix.Navigo.BusinessOrchestration.CertificationManagement.InputObjects;
 using Torvonix.Navigo.BusinessOrchestration.CertificationManagement.OutputObjects;

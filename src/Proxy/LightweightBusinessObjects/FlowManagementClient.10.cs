@@ -12,13 +12,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 	using Torvonix.LightBusinessObjects.Infrastructure;
 
 	using Torvonix.Navigo;
-	using Torvonix.Navigo.BusinessEntities;
 	using Torvonix.Navigo.Common;
 	using Torvonix.Navigo.BusinessOrchestration;
 	using Torvonix.Navigo.BusinessObjects;
 	using Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.InputObjects;
 	using Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects;
-	using Torvonix.Navigo.MessageBus;
 
 	public partial class FlowManagementClient : TorvonixHttpClientBase
 	{

@@ -7,8 +7,6 @@ using Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.In
 using Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects;
 using Torvonix.Navigo.BusinessObjects;
 using Torvonix.Foundation.BusinessObjects;
-using Torvonix.LightBusinessObjects.Infrastructure.Common;
-using Torvonix.Navigo.Common.Base;
 
 namespace Torvonix.Proxy.LightweightBusinessObjects
 {

@@ -10,13 +10,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
     using Torvonix.LightBusinessObjects;
     using Torvonix.LightBusinessObjects.Infrastructure;
     using Torvonix.Foundation.Common;
-    using Torvonix.Navigo.BusinessOrchestration.FacilityManagement.Collections;
-    using Torvonix.Navigo.BusinessOrchestration.FacilityManagement.Filters;
-    using Torvonix.Navigo.BusinessOrchestration.FacilityManagement.InputObjects;
-    using Torvonix.Navigo.BusinessOrchestration.FacilityManagement.OutputObjects;
 	using Torvonix.Navigo.BusinessObjects;
     using Newtonsoft.Json;
-    using Torvonix.LightBusinessObjects.Infrastructure.Errors.UserMessageError;
 
     /// <summary>
     /// Lightweight client for FlowManagement

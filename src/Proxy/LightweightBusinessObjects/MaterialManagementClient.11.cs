@@ -3,7 +3,6 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
     using System.Collections.Generic;
     using System.ServiceModel;
 
-    using Torvonix.Navigo.BusinessOrchestration.MaterialManagement.BusinessObjects;
     using Torvonix.Navigo.BusinessOrchestration.MaterialManagement.InputObjects;
     using Torvonix.Navigo.BusinessOrchestration.MaterialManagement.OutputObjects;
 

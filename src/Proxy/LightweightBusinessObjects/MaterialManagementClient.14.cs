@@ -6,14 +6,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
     using System.Net.Http.Formatting;
     using System.ServiceModel;
 
-    using Torvonix.Common.Simplex.OutputObjects;
     using Torvonix.LightBusinessObjects.Infrastructure;
     using Torvonix.Navigo.BusinessOrchestration.MaterialManagement.InputObjects;
     using Torvonix.Navigo.BusinessOrchestration.MaterialManagement.OutputObjects;
     using Torvonix.Navigo.BusinessObjects;
 
     using Newtonsoft.Json;
-    using Torvonix.Navigo.BusinessOrchestration.MaterialManagement.Common.OutputObjects;
 
     /// <summary>
     /// Light Business Object Client for MaterialManagement namespace.

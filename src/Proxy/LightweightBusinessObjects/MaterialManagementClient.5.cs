@@ -8,7 +8,6 @@ using Torvonix.LightBusinessObjects.Infrastructure;
 using Torvonix.Navigo.BusinessOrchestration.MaterialManagement.InputObjects;
 using Torvonix.Navigo.BusinessOrchestration.MaterialManagement.OutputObjects;
 using Torvonix.Navigo.BusinessObjects;
-using Torvonix.Navigo.BusinessObjects.Abstractions;
 using Torvonix.Navigo.Common;
 using Newtonsoft.Json;
 namespace Torvonix.Proxy.LightweightBusinessObjects

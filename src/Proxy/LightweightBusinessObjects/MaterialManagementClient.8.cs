@@ -10,7 +10,6 @@ using System.Net.Http.Headers;
 using Torvonix.Foundation;
 using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Foundation.BusinessObjects.Cultures;
-using Torvonix.Foundation.BusinessObjects.ExceptionHandling;
 using Torvonix.LightBusinessObjects.Infrastructure;
 
 using Torvonix.Navigo.BusinessOrchestration.MaterialManagement.InputObjects;

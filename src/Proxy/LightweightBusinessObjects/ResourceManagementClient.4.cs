@@ -1,12 +1,10 @@
 using System;
 
-using Torvonix.Navigo.OperationsManagement;
 using System.ServiceModel;
 using System.Collections.Generic;
 using System.Net.Http;
 using Torvonix.Navigo.BusinessOrchestration.ResourceManagement.OutputObjects;
 using Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects;
-using Torvonix.Navigo.BusinessOrchestration.ResourceManagement.BusinessObjects;
 using Newtonsoft.Json;
 using Torvonix.LightBusinessObjects.Infrastructure;
 

@@ -1,13 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Torvonix.Common.WebApi;
-using Torvonix.Common.WebApi.Business_Objects;
-using Torvonix.Common.Utilities;
-using Torvonix.Common.WebApi.WebClient;
 using Newtonsoft.Json.Linq;
-using Torvonix.Common.WebApi.Filters;
 using System.ServiceModel;
-using Torvonix.MessageBus.MessagePublisher;
 
 namespace Torvonix.Proxy.LightweightBusinessObjects
 {

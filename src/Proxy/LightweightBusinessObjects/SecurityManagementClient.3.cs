@@ -19,41 +19,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 	using Torvonix.Foundation.BusinessObjects;
 	using Torvonix.Foundation.Common;
 	using Torvonix.Foundation.Common.Base;
-	using Torvonix.Foundation.Common.Controllers;
-	using Torvonix.Foundation.Common.DomainSpecifications;
-	using Torvonix.Foundation.Common.ErrorHandling;
-	using Torvonix.Foundation.Common.LocalizationService;
-	using Torvonix.Foundation.Common.ValueObjectGroups;
-	using Torvonix.Foundation.BusinessObjects.Controllers;
-	using Torvonix.Foundation.BusinessObjects.Filters;
 	using Torvonix.Foundation.BusinessObjects.QueryObject;
-	using Torvonix.Foundation.BusinessObjects.QueryObject.Filters;
-	using Torvonix.Foundation.BusinessObjects.QueryObject.OrderBy;
-	using Torvonix.Foundation.BusinessObjects.RelatedObjects;
 	using Torvonix.Foundation.Configuration;
-	using Torvonix.Services.SecurityManagement;
-	using Torvonix.Services.SecurityManagement.Input;
-	using Torvonix.Services.SecurityManagement.Outputs;
 	using Torvonix.Foundation.Security;
-	using Torvonix.Foundation.Security.Input;
-	using Torvonix.Foundation.Security.OutputObject;
-	using Torvonix.Foundation.Common.UserEntitlement.Input;
-	using Torvonix.Foundation.Common.UserEntitlement.OutputObject;
-	using Torvonix.Services.Security;
-	using Torvonix.Services.Security.Input;
-	using Torvonix.Services.Security.OutputObject;
-	using Torvonix.Foundation.LocalizationService;
-	using Torvonix.Foundation.LocalizationService.Input;
-	using Torvonix.Foundation.LocalizationService.Outputs;
-	using Torvonix.Foundation.ConfigurationObjects;
-	using Torvonix.Foundation.ConfigurationObjects.GenericTableObjects;
-	using Torvonix.Foundation.ConfigurationObjects.InstalledProductsObjects;
-	using Torvonix.Foundation.ConfigurationObjects.KeySetupObjects;
-	using Torvonix.Foundation.ConfigurationObjects.Localization;
-	using Torvonix.Foundation.ConfigurationObjects.MessageManagement;
-	using Torvonix.Foundation.ConfigurationObjects.NumberRangeObjects;
-	using Torvonix.Foundation.ConfigurationObjects.Objects;
-	using Torvonix.Services.SecurityManagement.Input;
 	
 	public partial class SecurityManagementClient : TorvonixHttpClientBase
 	{

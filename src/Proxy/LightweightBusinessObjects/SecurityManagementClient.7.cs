@@ -8,7 +8,6 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
     using System.Net.Http.Formatting;
     using System.ServiceModel;
     using Torvonix.LightBusinessObjects.Infrastructure;
-    using Torvonix.LightBusinessObjects.Infrastructure.LoadBalancing;
     using Newtonsoft.Json;
 
 

@@ -11,8 +11,6 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
     using System.Collections.Generic;
     using System.Net.Http;
     using Torvonix.Foundation.BusinessOrchestration.SecurityManagement.OutputObjects;
-    using Torvonix.Foundation.Common.Controls.ControlInterfaces;
-    using Torvonix.Foundation.Common.Exceptions;
 
     /// <summary>
     /// Security Management service client

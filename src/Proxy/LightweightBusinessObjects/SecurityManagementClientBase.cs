@@ -1,7 +1,6 @@
 using Torvonix.LightBusinessObjects.Infrastructure;
 using Torvonix.Foundation.BusinessOrchestration.SecurityManagement.InputObjects;
 using Torvonix.Foundation.BusinessOrchestration.SecurityManagement.OutputObjects;
-using Torvonix.LightBusinessObjects.Infrastructure.Security;
 using System;
 using System.Collections.Generic;
 using System.Net.Http;

@@ -6,20 +6,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
     using System.Net.Http.Formatting;
     using System.ServiceModel;
 
-    using Torvonix.Foundation.Business;
     using Torvonix.Foundation.BusinessObjects;
-    using Torvonix.Foundation.BusinessObjects.Abstractions;
     using Torvonix.Foundation.BusinessObjects.QueryObject;
     using Torvonix.Foundation.Common;
     using Torvonix.Foundation.Common.Base;
-    using Torvonix.Foundation.Common.ControlObjects;
-    using Torvonix.Foundation.Common.Localization;
     using Torvonix.Foundation.Configuration;
-    using Torvonix.Foundation.ConfigurationObjects.SecurityObjects;
-    using Torvonix.Foundation.Services;
-    using Torvonix.Foundation.Services.Security;
     using Torvonix.LightBusinessObjects.Infrastructure;
-    using Torvonix.LightBusinessObjects.Infrastructure.Configuration;
     using Newtonsoft.Json;
 
     using HttpMethod = System.Net.Http.HttpMethod;

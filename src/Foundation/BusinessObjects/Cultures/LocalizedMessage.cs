@@ -1,6 +1,4 @@
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.Abstractions;
-using Torvonix.Foundation.Common.Serializer;
 
 namespace Torvonix.Foundation.BusinessObjects.Cultures
 {

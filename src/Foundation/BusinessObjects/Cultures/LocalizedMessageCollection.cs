@@ -1,5 +1,3 @@
-using Torvonix.Foundation.Common.Abstractions;
-using Torvonix.Foundation.Common.Serializer;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 

@@ -1,11 +1,6 @@
 using System;
 using Torvonix.Foundation.Common;
-using Torvonix.Foundation.Common.Abstractions;
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.ControlObjects;
-using Torvonix.Foundation.Common.ControlObjects.EventArgs;
-using Torvonix.Foundation.Common.Exceptions;
-using Torvonix.Foundation.Common.Serializer;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using System.ComponentModel.DataAnnotations;

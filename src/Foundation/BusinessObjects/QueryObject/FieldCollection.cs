@@ -1,7 +1,4 @@
-using Torvonix.Foundation.Common.Abstractions;
 using Torvonix.Foundation.Common;
-using Torvonix.Foundation.Common.Exceptions;
-using Torvonix.Foundation.Common.Serializer;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 

@@ -1,5 +1,3 @@
-using Torvonix.Foundation.Common.Abstractions;
-using Torvonix.Foundation.Common.Serializer;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
 

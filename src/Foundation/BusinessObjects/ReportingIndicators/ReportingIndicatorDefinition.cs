@@ -1,6 +1,4 @@
 using System;
-using Torvonix.Foundation.Common.Abstractions;
-using Torvonix.Foundation.Common.Serializer;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
 

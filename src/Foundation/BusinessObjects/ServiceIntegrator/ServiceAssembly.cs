@@ -1,7 +1,4 @@
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.Abstractions;
-using Torvonix.Foundation.Common.Serializer;
-using Torvonix.Foundation.Common.FileManagementService.DataContracts;
 using Torvonix.Foundation.BusinessObjects.ServiceIntegrator;
 using Newtonsoft.Json;
 using System;

@@ -3,14 +3,10 @@
 using System.ServiceModel;
 using Torvonix.Foundation.Common;
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.BusinessObjects;
-using Torvonix.Foundation.Common.DynamicExecutionEngine;
-using Torvonix.Foundation.Common.ExecutionLogManagement;
 using Torvonix.Foundation.Configuration;
 
 using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Foundation.BusinessOrchestration;
-using Torvonix.Foundation.BusinessOrchestration.InputObjects;
 using Torvonix.Foundation.BusinessOrchestration.DataMiningManagement.InputObjects;
 using Torvonix.Foundation.BusinessOrchestration.DataMiningManagement.OutputObjects;
 using Torvonix.Foundation.DataMining;

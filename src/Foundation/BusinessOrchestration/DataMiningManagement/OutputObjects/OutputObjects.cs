@@ -5,10 +5,6 @@ using System.ServiceModel;
 using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Foundation.Common;
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.BusinessObjects;
-using Torvonix.Foundation.Common.DynamicExecutionEngine;
-using Torvonix.Foundation.Common.Exceptions;
-using Torvonix.Foundation.Common.ExecutionLogManagement;
 using Torvonix.Foundation.Configuration;
 using Torvonix.Foundation.DataMining;
 

@@ -24,8 +24,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.EntityTypeManagement.OutputO
     using Torvonix.Foundation.BusinessObjects.Cultures;
     using Torvonix.Foundation.BusinessObjects.QueryObject;
     using Torvonix.Foundation.Common;
-    using Torvonix.Foundation.Common.ObjectHistories;
-    using Torvonix.Foundation.Common.ObjectOwnerships;
     using Torvonix.Foundation.Configuration;
 
     /// <summary>
@@ -505,7 +503,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.EntityTypeManagement.InputOb
     using System.Collections.Generic;
     using Torvonix.Foundation.Configuration;
     using Torvonix.Foundation.BusinessObjects;
-    using Torvonix.Foundation.Common.ContentTransfer;
 
     /// <summary>
     /// Request that adds and removes attachments of one entity in a single call.

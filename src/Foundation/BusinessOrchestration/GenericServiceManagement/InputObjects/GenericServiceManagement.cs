@@ -56,7 +56,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using Torvonix.Foundation.BusinessObjects;
     using Torvonix.Foundation.BusinessOrchestration;
     using Torvonix.Foundation.Common;
-    using Torvonix.Foundation.Common.Exceptions;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -93,7 +92,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using Torvonix.Foundation.BusinessOrchestration;
     using Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.OutputObjects;
     using Torvonix.Foundation.Common;
-    using Torvonix.Foundation.Common.Exceptions;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -118,10 +116,7 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System.Collections.ObjectModel;
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
-    using Torvonix.Foundation.BusinessObjects.Abstractions;
     using Torvonix.Foundation.Common;
-    using Torvonix.Foundation.Common.Exceptions;
-    using Torvonix.Foundation.Logger;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -153,7 +148,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using Torvonix.Foundation.BusinessObjects;
     using Torvonix.Foundation.BusinessOrchestration;
     using Torvonix.Foundation.Common;
-    using Torvonix.Foundation.Common.Exceptions;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -189,7 +183,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System.Collections.ObjectModel;
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
-    using Torvonix.Foundation.Common.Exceptions;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -217,7 +210,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System.Collections.ObjectModel;
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
-    using Torvonix.Foundation.Common.Exceptions;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -242,7 +234,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
     using Torvonix.Foundation.Common;
-    using Torvonix.Foundation.Common.Exceptions;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -271,12 +262,8 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System.Collections.ObjectModel;
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
-    using Torvonix.Foundation.BusinessObjects.Abstractions;
     using Torvonix.Foundation.BusinessObjects.QueryObject;
     using Torvonix.Foundation.Common;
-    using Torvonix.Foundation.Common.Exceptions;
-    using Torvonix.Foundation.BusinessOrchestration.BusinessComponentManagement.InputObjects;
-    using Torvonix.Foundation.BusinessOrchestration.BusinessComponentManagement.OutputObjects;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -300,13 +287,8 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System.Collections.ObjectModel;
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
-    using Torvonix.Foundation.BusinessObjects.Abstractions;
     using Torvonix.Foundation.BusinessObjects.QueryObject;
     using Torvonix.Foundation.Common;
-    using Torvonix.Foundation.Common.Exceptions;
-    using Torvonix.Foundation.Common.ObjectOwnerships;
-    using Torvonix.Foundation.BusinessOrchestration.BusinessComponentManagement.InputObjects;
-    using Torvonix.Foundation.BusinessOrchestration.BusinessComponentManagement.OutputObjects;
     using Torvonix.Foundation.Configuration;
     using System.ServiceModel.Web;
 
@@ -344,7 +326,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System.Collections.ObjectModel;
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
-    using Torvonix.Foundation.Common.Exceptions;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -368,7 +349,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System.Collections.ObjectModel;
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
-    using Torvonix.Foundation.Common.Exceptions;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -393,7 +373,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
     using Torvonix.Foundation.Common;
-    using Torvonix.Foundation.Common.Exceptions;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -430,7 +409,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System.Collections.ObjectModel;
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
-    using Torvonix.Foundation.Common.Exceptions;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -453,7 +431,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System;
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
-    using Torvonix.Foundation.Common.Exceptions;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -478,7 +455,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System;
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
-    using Torvonix.Foundation.Common.Exceptions;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -505,7 +481,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
     using Torvonix.Foundation.Common;
-    using Torvonix.Foundation.Common.Exceptions;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -530,7 +505,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System;
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
-    using Torvonix.Foundation.Common.Exceptions;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -560,7 +534,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
     using Torvonix.Foundation.Common;
-    using Torvonix.Foundation.Common.Exceptions;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -585,7 +558,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System;
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
-    using Torvonix.Foundation.Common.Exceptions;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -611,7 +583,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
     using Torvonix.Foundation.Common;
-    using Torvonix.Foundation.Common.Exceptions;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -635,7 +606,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System;
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
-    using Torvonix.Foundation.Common.Exceptions;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -659,7 +629,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
     using Torvonix.Foundation.Common;
-    using Torvonix.Foundation.Common.Exceptions;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -684,9 +653,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
     using Torvonix.Foundation.Common;
-    using Torvonix.Foundation.Common.Exceptions;
-    using Torvonix.Foundation.BusinessOrchestration.BusinessComponentManagement.InputObjects;
-    using Torvonix.Foundation.BusinessOrchestration.BusinessComponentManagement.OutputObjects;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -717,9 +683,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
     using Torvonix.Foundation.Common;
-    using Torvonix.Foundation.Common.Exceptions;
-    using Torvonix.Foundation.BusinessOrchestration.BusinessComponentManagement.InputObjects;
-    using Torvonix.Foundation.BusinessOrchestration.BusinessComponentManagement.OutputObjects;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -745,9 +708,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
     using Torvonix.Foundation.Common;
-    using Torvonix.Foundation.Common.Exceptions;
-    using Torvonix.Foundation.BusinessOrchestration.BusinessComponentManagement.InputObjects;
-    using Torvonix.Foundation.BusinessOrchestration.BusinessComponentManagement.OutputObjects;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -774,9 +734,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
     using Torvonix.Foundation.Common;
-    using Torvonix.Foundation.Common.Exceptions;
-    using Torvonix.Foundation.BusinessOrchestration.BusinessComponentManagement.InputObjects;
-    using Torvonix.Foundation.BusinessOrchestration.BusinessComponentManagement.OutputObjects;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -807,9 +764,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
     using Torvonix.Foundation.Common;
-    using Torvonix.Foundation.Common.Exceptions;
-    using Torvonix.Foundation.BusinessOrchestration.BusinessComponentManagement.InputObjects;
-    using Torvonix.Foundation.BusinessOrchestration.BusinessComponentManagement.OutputObjects;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -837,9 +791,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
     using Torvonix.Foundation.Common;
-    using Torvonix.Foundation.Common.Exceptions;
-    using Torvonix.Foundation.BusinessOrchestration.BusinessComponentManagement.InputObjects;
-    using Torvonix.Foundation.BusinessOrchestration.BusinessComponentManagement.OutputObjects;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -865,7 +816,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System.Collections.ObjectModel;
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
-    using Torvonix.Foundation.Common.Exceptions;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -890,7 +840,6 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System.Collections.ObjectModel;
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
-    using Torvonix.Foundation.Common.Exceptions;
     using System.ServiceModel.Web;
 
     /// <summary>
@@ -915,9 +864,7 @@ namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.Inp
     using System.Collections.ObjectModel;
     using System.Collections.Generic;
     using Torvonix.Foundation.BusinessObjects;
-    using Torvonix.Foundation.BusinessOrchestration.BusinessRuleManagement.OutputObjects;
     using Torvonix.Foundation.Common;
-    using Torvonix.Foundation.Common.Exceptions;
     using System.ServiceModel.Web;
 
     /// <summary>

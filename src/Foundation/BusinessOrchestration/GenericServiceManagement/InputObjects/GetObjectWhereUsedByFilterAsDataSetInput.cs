@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Foundation.Common;
-using Torvonix.Foundation.Common.DynamicTypesHelper;
 using Torvonix.Proxy.LightweightBusinessObjects;
 
 namespace Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.InputObjects

@@ -1,6 +1,5 @@
 using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Foundation.Common;
-using Torvonix.Foundation.Common.DynamicTypesHelper;
 using Torvonix.Proxy.LightweightBusinessObjects;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using Torvonix.Foundation.BusinessObjects.Abstractions;
 using Torvonix.Foundation.Common.Base;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

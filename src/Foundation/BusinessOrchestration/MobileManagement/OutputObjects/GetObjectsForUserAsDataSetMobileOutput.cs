@@ -1,4 +1,3 @@
-using Torvonix.Foundation.BusinessObjects.Abstractions;
 using Torvonix.Foundation.Common.Base;
 
 namespace Torvonix.Foundation.BusinessOrchestration.MobileManagement.OutputObjects

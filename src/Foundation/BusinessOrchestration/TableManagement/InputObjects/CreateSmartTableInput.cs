@@ -1,8 +1,6 @@
 using Torvonix.Foundation.Common;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Foundation.BusinessObjects.SmartTables;
-using Torvonix.Foundation.BusinessOrchestration.SmartTables.InputObjects;
-using Torvonix.Foundation.BusinessOrchestration.SmartTables.OutputObjects;
 using Torvonix.Foundation.BusinessOrchestration.TableManagement.OutputObjects;
 
 namespace Torvonix.Foundation.BusinessOrchestration.TableManagement.InputObjects

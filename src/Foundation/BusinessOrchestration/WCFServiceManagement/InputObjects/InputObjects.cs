@@ -1,11 +1,8 @@
 using Torvonix.Foundation.Common;
-using Torvonix.Foundation.Common.GenericExceptions;
 using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Foundation.BusinessObjects.ServiceIntegrator;
 using Torvonix.Foundation.BusinessOrchestration.WCFServiceManagement.OutputObjects;
-using Torvonix.Foundation.BusinessOrchestration.GenericObjects.OutputObjects;
-using Torvonix.Foundation.BusinessOrchestration.GenericObjects.InputObjects;
 using Torvonix.Proxy.LightweightBusinessObjects;
 
 namespace Torvonix.Foundation.BusinessOrchestration.WCFServiceManagement.InputObjects

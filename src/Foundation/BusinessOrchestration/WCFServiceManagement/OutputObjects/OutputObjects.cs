@@ -1,5 +1,4 @@
 using Torvonix.Foundation.Common;
-using Torvonix.Foundation.Common.GenericExceptions;
 using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Foundation.BusinessObjects.ServiceIntegrator;

@@ -2,7 +2,6 @@ using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Foundation.BusinessOrchestration;
 using Torvonix.Foundation.Common;
 using Torvonix.Navigo.BusinessObjects;
-using Torvonix.Navigo.Common.BaseObjects;
 using System;
 namespace Torvonix.Navigo.BusinessOrchestration.ExceptionManagement.InputObjects
 {

@@ -2,7 +2,6 @@ using System;
 using Torvonix.Foundation.BusinessOrchestration;
 using Torvonix.Foundation.Common;
 using Torvonix.Navigo.BusinessObjects;
-using Torvonix.Foundation.Common.TransactionManagement;
 using Torvonix.Foundation.BusinessObjects;
 
 namespace Torvonix.Navigo.BusinessOrchestration.ExceptionManagement.InputObjects

@@ -3,7 +3,6 @@ using System.ServiceModel;
 using Newtonsoft.Json;
 using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
-using Torvonix.Foundation.Common.ControlerObjects;
 using Torvonix.Navigo.BusinessObjects;
 
 namespace Torvonix.Navigo.BusinessOrchestration.KPIManagement.OutputObjects

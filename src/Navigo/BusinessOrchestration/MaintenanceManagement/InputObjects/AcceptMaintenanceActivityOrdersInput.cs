@@ -1,12 +1,10 @@
 using System;
 using Torvonix.Foundation.Common;
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.Exceptions;
 using Torvonix.Navigo.BusinessObjects;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Foundation.BusinessOrchestration;
 using Torvonix.Foundation.BusinessObjects;
-using Torvonix.Navigo.BusinessObjects.QueryObjects;
 using Torvonix.MessageBus.Client;
 
 namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjects

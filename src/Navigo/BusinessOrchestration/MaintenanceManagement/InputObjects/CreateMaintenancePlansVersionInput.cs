@@ -6,9 +6,7 @@ using Torvonix.MessageBus.Client;
 using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.Exceptions;
 using Torvonix.Foundation.Common;
-using Torvonix.Navigo.BusinessObjects.QueryObjects;
 using Torvonix.Foundation.Security;
 
 namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjects

@@ -5,9 +5,7 @@ using Torvonix.MessageBus.Client;
 using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.Exceptions;
 using Torvonix.Foundation.Common;
-using Torvonix.Navigo.BusinessObjects.QueryObjects;
 
 namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjects
 {

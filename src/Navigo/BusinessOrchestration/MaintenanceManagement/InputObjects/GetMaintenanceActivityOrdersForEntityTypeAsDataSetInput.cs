@@ -2,9 +2,7 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
 {
     using System;
     using Torvonix.Foundation.BusinessObjects.QueryObject;
-    using Torvonix.Foundation.Common.Exceptions;
     using Torvonix.Navigo.BusinessObjects;
-    using Torvonix.Navigo.BusinessObjects.QueryObjects;
     using Torvonix.Foundation.BusinessObjects;
 
     /// <summary>

@@ -2,7 +2,6 @@ using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Foundation.Common;
 using Torvonix.Foundation.Security;
 using Torvonix.Navigo.BusinessObjects;
-using Torvonix.Navigo.BusinessObjects.QueryObjects;
 using System;
 
 namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjects

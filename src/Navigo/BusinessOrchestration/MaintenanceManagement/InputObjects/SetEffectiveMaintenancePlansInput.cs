@@ -3,7 +3,6 @@ using Torvonix.Foundation.Common;
 using Torvonix.Foundation.Security;
 using Torvonix.MessageBus.Client;
 using Torvonix.Navigo.BusinessObjects;
-using Torvonix.Navigo.BusinessObjects.QueryObjects;
 using Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.OutputObjects;
 using System.Collections.ObjectModel;
 

@@ -4,7 +4,6 @@ using Torvonix.Foundation.Common;
 using Torvonix.Foundation.Security;
 using Torvonix.MessageBus.Client;
 using Torvonix.Navigo.BusinessObjects;
-using Torvonix.Navigo.BusinessObjects.QueryObjects;
 using System;
 
 namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjects

@@ -1,5 +1,4 @@
 using Torvonix.Foundation.BusinessObjects;
-using Torvonix.Foundation.BusinessObjects.Abstractions;
 using Torvonix.Navigo.BusinessObjects;
 using Torvonix.Navigo.BusinessOrchestration.MaterialManagement.OutputObjects;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Foundation.BusinessOrchestration;
-using Torvonix.Foundation.BusinessOrchestration.SecurityService.OutputObjects;
 using Torvonix.Navigo.BusinessObjects;
 using System.Collections.Generic;
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Foundation.BusinessOrchestration;
-using Torvonix.Foundation.BusinessOrchestration.CommonObjects;
 using Torvonix.Navigo.BusinessObjects;
 using Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects;
 using Torvonix.Proxy.LightweightBusinessObjects;

@@ -1,5 +1,4 @@
 using Torvonix.Foundation.BusinessOrchestration;
-using Torvonix.Foundation.BusinessOrchestration.CommonObjects;
 using Torvonix.Foundation.Common;
 using Torvonix.Foundation.Common.Base;
 using Torvonix.Navigo.BusinessObjects;

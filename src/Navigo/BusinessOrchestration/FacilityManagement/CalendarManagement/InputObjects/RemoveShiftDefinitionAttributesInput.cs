@@ -3,12 +3,10 @@ using System.Collections.ObjectModel;
 using System.ServiceModel;
 using Torvonix.Foundation.BusinessOrchestration;
 using Torvonix.Foundation.Common;
-using Torvonix.Foundation.Common.Exceptions;
 using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Navigo.BusinessObjects;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Navigo.BusinessOrchestration.FacilityManagement.CalendarManagement.OutputObjects;
-using Torvonix.LightBusinessObjects.Infrastructure.Integration;
 
 namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.CalendarManagement.InputObjects
 {

@@ -1,7 +1,6 @@
 using System.ServiceModel;
 using Torvonix.Foundation.BusinessOrchestration;
 using Torvonix.Foundation.Common;
-using Torvonix.Foundation.Common.Exceptions;
 using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Navigo.BusinessObjects;

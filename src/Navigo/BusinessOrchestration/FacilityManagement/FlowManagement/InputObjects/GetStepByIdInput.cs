@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using Torvonix.Foundation.BusinessOrchestration;
 using Torvonix.Foundation.Common;
-using Torvonix.Foundation.Common.Exceptions;
 using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects;

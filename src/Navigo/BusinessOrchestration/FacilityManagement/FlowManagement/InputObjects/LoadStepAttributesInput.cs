@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using Torvonix.Foundation.Common;
-using Torvonix.Foundation.Common.Exceptions;
 using Torvonix.Foundation.BusinessOrchestration;
 using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects;
