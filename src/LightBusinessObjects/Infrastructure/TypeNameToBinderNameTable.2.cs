@@ -9,13 +9,6 @@ namespace Torvonix.LightBusinessObjects.Infrastructure
     public partial class TypeNameToBinderNameTable
     {
         /// <summary>
-        /// Maps a business-object type name to its serializer name; the reverse table maps the
-        /// serializer name back, so both must be kept consistent.
-        /// </summary>
-        readonly Dictionary<string, string> _entries;
-        readonly Dictionary<string, string> _reverseEntries;
-
-        /// <summary>
         /// Gets an instance of the <see cref="TypeNameToBinderNameTable"/> class.
         /// </summary>        
         public static TypeNameToBinderNameTable Current

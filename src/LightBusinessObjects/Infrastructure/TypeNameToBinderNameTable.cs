@@ -8,12 +8,12 @@ namespace Torvonix.LightBusinessObjects.Infrastructure
     public partial class TypeNameToBinderNameTable
     {
         /// <summary>
-        /// Maps each type name to its logical binder name.
+        /// Maps each type name to its logical binder name; kept consistent with _reverseEntries.
         /// </summary>
-        private readonly Dictionary<string, string> _entries;
+        private readonly Dictionary<string, string> _entries = new Dictionary<string, string>();
         /// <summary>
         /// Inverse of _entries, mapping binder names back to type names.
         /// </summary>
-        private readonly Dictionary<string, string> _reverseEntries; 
+        private readonly Dictionary<string, string> _reverseEntries = new Dictionary<string, string>();
     }
 }
