@@ -26,7 +26,8 @@ namespace Torvonix.LightBusinessObjects.Infrastructure
         /// </summary>
         private static readonly JsonSerializerSettings _serializerSettings = new JsonSerializerSettings
         {
-            TypeNameHandling = TypeNameHandling.Auto
+            TypeNameHandling = TypeNameHandling.Auto,
+            ContractResolver = new AllMembersContractResolver()
         };
 
         /// <summary>
