@@ -1,0 +1,9 @@
+namespace Torvonix.Foundation.Common.DynamicExecutionEngine
+{
+    /// <summary>
+    /// 
+    /// </summary>
+    public class InputParameter
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Torvonix.Foundation.Common.DynamicExecutionEngine.TextEditor
+{
+    /// <summary>
+    /// 
+    /// </summary>
+    public class ActionAutoCompleteItem
+    {
+    }
+}
