@@ -1,8 +1,9 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 using System;
+using Torvonix.Foundation.BusinessObjects.QueryObject;
 
-namespace Torvonix.Foundation.BusinessObjects.QueryObject
+namespace Torvonix.Foundation.Common.Serializer
 {
     /// <summary>
     /// class QueryJsonConverter to write and read the Query of a QueryObject so that the values of

@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
-namespace Torvonix.Foundation.BusinessObjects.QueryObject
+namespace Torvonix.Foundation.Common.Serializer
 {
     /// <summary>
     /// Binds the type names read by <see cref="QueryJsonConverter"/>: only this library's types,

@@ -1,9 +1,0 @@
-namespace Torvonix.Foundation.Common.DynamicExecutionEngine
-{
-    /// <summary>
-    /// 
-    /// </summary>
-    public class InputParameter
-    {
-    }
-}

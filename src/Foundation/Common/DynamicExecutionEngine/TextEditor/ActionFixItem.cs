@@ -1,9 +1,0 @@
-namespace Torvonix.Foundation.Common.DynamicExecutionEngine.TextEditor
-{
-    /// <summary>
-    /// 
-    /// </summary>
-    public class ActionFixItem
-    {
-    }
-}
