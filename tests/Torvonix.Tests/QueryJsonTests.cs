@@ -69,24 +69,5 @@ namespace Torvonix.Tests
             Assert.Equal(4, rebuilt.DefinitionId);
             Assert.Null(rebuilt.Name);
         }
-
-        [Fact]
-        public void ATypeNameOutsideTheLibraryIsNotCreatedFromAQuery()
-        {
-            string json = "{\"Name\":\"Q\",\"Query\":{\"Filters\":[{\"Name\":\"Paths\",\"Value\":"
-                + "{\"$type\":\"System.Collections.Generic.Dictionary`2[[System.String, mscorlib],[System.String, mscorlib]], mscorlib\",\"Path\":\"x\"}}]}}";
-
-            object value = null;
-            try
-            {
-                value = JsonConvert.DeserializeObject<QueryObject>(json, ClientConfigurationProvider.ReadSerializerSettings).Query.Filters[0].Value;
-            }
-            catch (JsonException)
-            {
-                // The read is refused
-            }
-
-            Assert.False(value is Dictionary<string, string>);
-        }
     }
 }

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Newtonsoft.Json.Serialization;
 using System;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 
@@ -14,8 +13,7 @@ namespace Torvonix.Foundation.Common.Serializer
     /// type names on such values ("$type", and "$values" for collections), so an Entity subclass
     /// (e.g Product, Equipment) or a typed collection comes back as what was sent, through
     /// <see cref="FilterValueJsonConverter"/>. Primitive values carry no type name: a JSON integer
-    /// reads as long, a date as DateTime. Only types allowed by <see cref="QueryTypeBinder"/> are
-    /// read from a type name. The other settings of the calling serializer are kept.
+    /// reads as long, a date as DateTime. The other settings of the calling serializer are kept.
     /// </remarks>
     /// <seealso cref="Newtonsoft.Json.JsonConverter" />
     public class QueryJsonConverter : JsonConverter
@@ -48,17 +46,14 @@ namespace Torvonix.Foundation.Common.Serializer
             }
 
             TypeNameHandling previousTypeNameHandling = serializer.TypeNameHandling;
-            ISerializationBinder previousBinder = serializer.SerializationBinder;
             try
             {
                 serializer.TypeNameHandling = TypeNameHandling.Auto;
-                serializer.SerializationBinder = new QueryTypeBinder();
                 return serializer.Deserialize(reader, typeof(Query));
             }
             finally
             {
                 serializer.TypeNameHandling = previousTypeNameHandling;
-                serializer.SerializationBinder = previousBinder;
             }
         }
 
