@@ -4,7 +4,6 @@ using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Navigo.BusinessObjects.Abstractions;
 using Torvonix.Foundation.BusinessOrchestration;
 using Torvonix.Foundation.BusinessOrchestration.GenericInputOutput;
-using Torvonix.Navigo.BusinessOrchestration.ReportingManagement.OutputObjects;
 using Torvonix.Navigo.BusinessObjects.QueryObject;
 using Torvonix.Navigo.BusinessOrchestration.WarehouseManagement.OutputObjects;
 using Torvonix.Proxy.LightweightBusinessObjects;
