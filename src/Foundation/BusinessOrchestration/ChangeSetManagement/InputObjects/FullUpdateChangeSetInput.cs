@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.ComponentModel;
 using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Foundation.BusinessOrchestration.ChangeSetManagement.OutputObjects;
 using Torvonix.Proxy.LightweightBusinessObjects;

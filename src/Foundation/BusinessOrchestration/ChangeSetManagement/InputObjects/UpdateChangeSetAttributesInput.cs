@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Foundation.BusinessOrchestration.ChangeSetManagement.OutputObjects;
 using Torvonix.Proxy.LightweightBusinessObjects;

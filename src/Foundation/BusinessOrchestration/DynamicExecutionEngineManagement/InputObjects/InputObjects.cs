@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Torvonix.Foundation.Common.Base;
 using Torvonix.Foundation.Common.DynamicExecutionEngine;
 using Torvonix.Foundation.BusinessOrchestration.DynamicExecutionEngineManagement.OutputObjects;
-using Torvonix.Foundation.BusinessOrchestration.InputObjects;
 #endregion
  
 namespace Torvonix.Foundation.BusinessOrchestration.DynamicExecutionEngineManagement.InputObjects

@@ -2,7 +2,6 @@ using System;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Foundation.BusinessObjects.GenericTables;
 using Torvonix.Foundation.BusinessOrchestration.TableManagement.OutputObjects;
-using Torvonix.Foundation.BusinessOrchestration.GenericTables.InputObjects;
 using Torvonix.Foundation.Common;
 using Torvonix.Foundation.Common.Helpers;
 

@@ -2,7 +2,6 @@ using System;
 using Torvonix.Foundation.Common;
 using Torvonix.Foundation.Common.Helpers;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
-using Torvonix.Foundation.BusinessOrchestration.GenericTables.OutputObjects;
 using Torvonix.Foundation.BusinessOrchestration.TableManagement.OutputObjects;
 
 namespace Torvonix.Foundation.BusinessOrchestration.TableManagement.InputObjects

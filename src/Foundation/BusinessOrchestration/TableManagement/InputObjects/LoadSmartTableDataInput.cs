@@ -1,6 +1,5 @@
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Foundation.BusinessObjects.SmartTables;
-using Torvonix.Foundation.BusinessOrchestration.SmartTables.InputObjects;
 using Torvonix.Foundation.BusinessOrchestration.TableManagement.OutputObjects;
 using Torvonix.Foundation.Common;
 using Torvonix.Foundation.Common.Helpers;
