@@ -3,7 +3,6 @@ using Torvonix.Foundation.Common;
 using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Foundation.BusinessOrchestration.Administration.OutputObjects;
 using Torvonix.Proxy.LightweightBusinessObjects;
-using System.ComponentModel;
 
 namespace Torvonix.Foundation.BusinessOrchestration.Administration.InputObjects
 {

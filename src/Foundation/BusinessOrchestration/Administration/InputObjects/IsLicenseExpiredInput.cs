@@ -2,7 +2,6 @@ using System;
 using Torvonix.Foundation.Common;
 using Torvonix.Proxy.LightweightBusinessObjects;
 using Torvonix.Foundation.BusinessOrchestration.Administration.OutputObjects;
-using System.ComponentModel;
 
 namespace Torvonix.Foundation.BusinessOrchestration.Administration.InputObjects
 {
