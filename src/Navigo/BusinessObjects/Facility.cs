@@ -10,7 +10,6 @@ namespace Torvonix.Navigo.BusinessObjects
 	using Torvonix.Foundation.Configuration;
 	using Torvonix.Foundation.ExtensionEngine;
 	using Torvonix.Foundation.Security;
-	using Torvonix.Navigo.BusinessObjects.Abstractions;
 
 	/// <summary>
 	/// CustomRelations and ShippingFacilities are relation collections and may be null when they

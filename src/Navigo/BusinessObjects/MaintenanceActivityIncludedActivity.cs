@@ -7,9 +7,6 @@ using Torvonix.Foundation.Common.Base;
 using Torvonix.Foundation.Common.Exceptions;
 using Torvonix.Foundation.Common.MultilanguageSupport;
 using Torvonix.Navigo.Common;
-using Torvonix.Navigo.Common.Extensions;
-using Torvonix.Navigo.Common.Resources.Properties;
-using Torvonix.Navigo.Common.Utilities;
 
 namespace Torvonix.Navigo.BusinessObjects
 {

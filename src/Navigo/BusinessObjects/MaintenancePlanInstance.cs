@@ -6,7 +6,6 @@ using Torvonix.Foundation.Common.Exceptions;
 using Torvonix.Foundation.Common.OperationsManagement;
 using Torvonix.Foundation.Security;
 using Torvonix.Navigo.Common;
-using Torvonix.Navigo.Common.Extensions;
 using Torvonix.Foundation.Common.Localization.Exceptions;
 using Torvonix.Foundation.Common.Utilities;
 using Torvonix.Foundation.ConfigurationManagement.ObjectTypeManagement.BusinessObjects;
@@ -14,7 +13,6 @@ using Torvonix.MessageBus.Messages;
 using Torvonix.Foundation.ConfigurationManagement.ObjectTypeManagement.BusinessObjects.ObjectActions;
 using Torvonix.Foundation.BusinessOrchestration.TimerManagement;
 using Torvonix.LightBusinessObjects.Infrastructure.Operations;
-using Torvonix.Navigo.Common.Utilities;
 
 namespace Torvonix.Navigo.BusinessObjects
 {

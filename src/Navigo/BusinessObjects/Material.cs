@@ -15,12 +15,7 @@ using Torvonix.Foundation.Security;
 using Torvonix.Foundation.Security.ObjectLevelSecurity;
 using Torvonix.LightBusinessObjects.Infrastructure.BaseTypes;
 using Torvonix.LightBusinessObjects.Infrastructure.Operations;
-using Torvonix.Navigo.BusinessObjects.Abstractions;
 using Torvonix.Navigo.Common;
-using Torvonix.Navigo.Common.Extensions;
-using Torvonix.Navigo.Common.InstanceQuery;
-using Torvonix.Navigo.Common.NavigoEntityTypeActions;
-using Torvonix.Navigo.Common.Resources.Properties;
 
 namespace Torvonix.Navigo.BusinessObjects
 {

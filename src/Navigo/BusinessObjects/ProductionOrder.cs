@@ -15,18 +15,7 @@ using Torvonix.Foundation.ConfigurationManagement.ObjectTypeManagement.BusinessO
 using Torvonix.Foundation.Security;
 using Torvonix.LightBusinessObjects.Infrastructure.Operations;
 using Torvonix.Navigo.BusinessObjects;
-using Torvonix.Navigo.BusinessObjects.Abstractions;
 using Torvonix.Navigo.Common;
-using Torvonix.Navigo.Common.Extensions;
-using Torvonix.Navigo.Common.InstanceQuery;
-using Torvonix.Navigo.Common.NavigoEntityTypeActions;
-using Torvonix.Navigo.Common.QueryObject;
-using Torvonix.Navigo.Common.Resources.Properties;
-using Materials = Torvonix.Navigo.BusinessObjects.Materials;
-using Steps = Torvonix.Navigo.BusinessObjects.Steps;
-using Torvonix.Navigo.Layout;
-using Torvonix.Navigo.BusinessObjects.Hierarchies;
-using Torvonix.Navigo.Common.Utilities;
 using Torvonix.Foundation.Security.ObjectLevelSecurity;
 using Torvonix.Foundation.BusinessOrchestration.TimerManagement;
 

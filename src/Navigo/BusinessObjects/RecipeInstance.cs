@@ -11,9 +11,7 @@ using Torvonix.Foundation.Common.MultilanguageSupport;
 using Torvonix.Foundation.ConfigurationManagement.Abstractions;
 using Torvonix.Foundation.ConfigurationManagement.BusinessObjects;
 using Torvonix.LightBusinessObjects.Infrastructure.Operations;
-using Torvonix.Navigo.BusinessObjects.Abstractions;
 using Torvonix.Navigo.Common;
-using Torvonix.Navigo.Common.Extensions;
 
 namespace Torvonix.Navigo.BusinessObjects
 {

@@ -7,7 +7,6 @@ using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Foundation.Common.Base;
 using Torvonix.Foundation.Common.Exceptions;
 using Torvonix.Navigo.Common;
-using Torvonix.Navigo.Common.Extensions;
 
 namespace Torvonix.Navigo.BusinessObjects
 {

@@ -8,10 +8,7 @@ using Torvonix.Foundation.Common.Exceptions;
 using Torvonix.Foundation.Common.MultilanguageSupport;
 using Torvonix.Foundation.ConfigurationManagement.BusinessObjects;
 using Torvonix.Foundation.ConfigurationManagement.BusinessObjects.ObjectActions.Interfaces;
-using Torvonix.Navigo.BusinessObjects.Abstractions;
 using Torvonix.Navigo.Common;
-using Torvonix.Navigo.Common.BaseTypes;
-using Torvonix.Navigo.Common.Extensions;
 
 namespace Torvonix.Navigo.BusinessObjects
 {

@@ -14,9 +14,6 @@ using Torvonix.Foundation.Security.ObjectLevelSecurity;
 using Torvonix.LightBusinessObjects.Infrastructure.Operations;
 using Torvonix.MessageBus.Messages;
 using Torvonix.Navigo.Common;
-using Torvonix.Navigo.Common.Extensions;
-using Torvonix.Navigo.Common.Resources.Properties;
-using Torvonix.Navigo.Common.Utilities;
 
 namespace Torvonix.Navigo.BusinessObjects
 {

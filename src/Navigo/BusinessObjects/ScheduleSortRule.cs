@@ -10,7 +10,6 @@ namespace Torvonix.Navigo.BusinessObjects
 	using Torvonix.Foundation.Configuration;
 	using Torvonix.Foundation.ExtensionEngine;
 	using Torvonix.Foundation.Security;
-	using Torvonix.Navigo.BusinessObjects.Abstractions;
 
 	public class ScheduleSortRule : EntityInstance
 	{

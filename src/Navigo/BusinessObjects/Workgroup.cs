@@ -8,7 +8,6 @@ namespace Torvonix.Navigo.BusinessObjects
 	using Torvonix.Foundation.Configuration;
 	using Torvonix.Foundation.ExtensionEngine;
 	using Torvonix.Foundation.Security;
-	using Torvonix.Navigo.BusinessObjects.Abstractions;
 
 	/// <summary>
 	/// The ShiftPlan back reference makes a cycle with ShiftPlan.WorkgroupCollection, so

@@ -10,7 +10,6 @@ using Torvonix.Foundation.BusinessObjects.Abstractions;
 using Torvonix.Foundation.BusinessObjects.Cultures;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Foundation.Configuration;
-using Torvonix.Navigo.BusinessEngines;
 
 namespace Torvonix.Navigo.Common
 {
