@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Torvonix.Foundation.Common;
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.Dashboarding;
 
 
 namespace Torvonix.Foundation.BusinessObjects

@@ -3,12 +3,10 @@ namespace Torvonix.Navigo.BusinessObjects
 	using System;
 
 	using Torvonix.Foundation.BusinessObjects;
-	using Torvonix.Foundation.BusinessObjects.Abstractions;
 	using Torvonix.Foundation.BusinessObjects.QueryObject;
 	using Torvonix.Foundation.Common;
 	using Torvonix.Foundation.Common.Base;
 	using Torvonix.Foundation.Configuration;
-	using Torvonix.Foundation.ExtensionEngine;
 	using Torvonix.Foundation.Security;
 
 	public class Employee : EntityInstance

@@ -6,7 +6,6 @@ namespace Torvonix.Navigo.BusinessObjects
     using System.Collections.Generic;
 
     using Torvonix.Foundation.BusinessObjects;
-    using Torvonix.Foundation.BusinessObjects.Abstractions;
 
     #endregion
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Torvonix.Foundation.BusinessObjects;
-using Torvonix.Foundation.BusinessObjects.SecureObjects;
 
 namespace Torvonix.Navigo.BusinessObjects
 {

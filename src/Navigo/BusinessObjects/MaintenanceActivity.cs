@@ -1,9 +1,7 @@
 using Torvonix.Foundation.Security;
 using Torvonix.Foundation.BusinessObjects;
-using Torvonix.LightBusinessObjects.Infrastructure.BusinessObjects;
 using System;
 using System.Collections.Generic;
-using Torvonix.LightBusinessObjects.Infrastructure.Exceptions;
 
 namespace Torvonix.Navigo.BusinessObjects
 {

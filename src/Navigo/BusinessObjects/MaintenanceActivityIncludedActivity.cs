@@ -4,8 +4,6 @@ using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Foundation.Common;
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.Exceptions;
-using Torvonix.Foundation.Common.MultilanguageSupport;
 using Torvonix.Navigo.Common;
 
 namespace Torvonix.Navigo.BusinessObjects

@@ -4,13 +4,7 @@ using System.Runtime.Serialization;
 using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Foundation.Common;
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.Exceptions;
-using Torvonix.Foundation.Common.MultilanguageSupport;
-using Torvonix.Foundation.Security.ObjectLevelSecurity;
 using Torvonix.Navigo.Common;
-using Torvonix.Foundation.BusinessOrchestration.ObjectManagement;
-using Torvonix.LightBusinessObjects.Infrastructure.BaseTypes;
-using Torvonix.Foundation.Common.Localization.Exceptions;
 
 namespace Torvonix.Navigo.BusinessObjects
 {

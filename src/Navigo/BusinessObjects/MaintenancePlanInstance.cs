@@ -2,17 +2,9 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.Exceptions;
-using Torvonix.Foundation.Common.OperationsManagement;
 using Torvonix.Foundation.Security;
 using Torvonix.Navigo.Common;
-using Torvonix.Foundation.Common.Localization.Exceptions;
-using Torvonix.Foundation.Common.Utilities;
-using Torvonix.Foundation.ConfigurationManagement.ObjectTypeManagement.BusinessObjects;
-using Torvonix.MessageBus.Messages;
-using Torvonix.Foundation.ConfigurationManagement.ObjectTypeManagement.BusinessObjects.ObjectActions;
 using Torvonix.Foundation.BusinessOrchestration.TimerManagement;
-using Torvonix.LightBusinessObjects.Infrastructure.Operations;
 
 namespace Torvonix.Navigo.BusinessObjects
 {

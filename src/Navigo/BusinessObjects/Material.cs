@@ -3,18 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using Torvonix.Foundation.BusinessObjects;
-using Torvonix.Foundation.BusinessObjects.Abstractions;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Foundation.Common;
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.Exceptions;
-using Torvonix.Foundation.Common.Localization.Exceptions;
-using Torvonix.Foundation.Common.MultilanguageSupport;
-using Torvonix.Foundation.ConfigurationManagement.BusinessObjects;
 using Torvonix.Foundation.Security;
-using Torvonix.Foundation.Security.ObjectLevelSecurity;
-using Torvonix.LightBusinessObjects.Infrastructure.BaseTypes;
-using Torvonix.LightBusinessObjects.Infrastructure.Operations;
 using Torvonix.Navigo.Common;
 
 namespace Torvonix.Navigo.BusinessObjects

@@ -1,6 +1,5 @@
 using Torvonix.Foundation.BusinessObjects;
 using System.Collections.Generic;
-using Torvonix.LightBusinessObjects.Infrastructure.Exceptions;
 
 namespace Torvonix.Navigo.BusinessObjects
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Torvonix.Foundation.BusinessObjects;
-using Torvonix.Foundation.ConfigurationObjects;
 using Torvonix.Foundation.BusinessObjects.GenericTables;
 
 namespace Torvonix.Navigo.BusinessObjects

@@ -3,20 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using Torvonix.Foundation.BusinessObjects;
-using Torvonix.Foundation.BusinessObjects.Abstractions;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Foundation.Common;
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.Exceptions;
-using Torvonix.Foundation.Common.Localization.Exceptions;
-using Torvonix.Foundation.Common.MultilanguageSupport;
-using Torvonix.Foundation.ConfigurationManagement.BusinessObjects;
-using Torvonix.Foundation.ConfigurationManagement.ObjectTypeManagement.BusinessObjects;
 using Torvonix.Foundation.Security;
-using Torvonix.LightBusinessObjects.Infrastructure.Operations;
 using Torvonix.Navigo.BusinessObjects;
 using Torvonix.Navigo.Common;
-using Torvonix.Foundation.Security.ObjectLevelSecurity;
 using Torvonix.Foundation.BusinessOrchestration.TimerManagement;
 
 namespace Torvonix.Navigo.BusinessObjects

@@ -1,5 +1,4 @@
 using Torvonix.Foundation.BusinessObjects;
-using Torvonix.Foundation.Common.Localization.Exceptions;
 
 namespace Torvonix.Navigo.BusinessObjects
 {

@@ -1,16 +1,9 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Torvonix.Foundation.BusinessObjects;
-using Torvonix.Foundation.BusinessObjects.Abstractions;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
-using Torvonix.Foundation.BusinessOrchestration.LogManagement;
 using Torvonix.Foundation.Common;
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.Exceptions;
-using Torvonix.Foundation.Common.MultilanguageSupport;
-using Torvonix.Foundation.ConfigurationManagement.Abstractions;
-using Torvonix.Foundation.ConfigurationManagement.BusinessObjects;
-using Torvonix.LightBusinessObjects.Infrastructure.Operations;
 using Torvonix.Navigo.Common;
 
 namespace Torvonix.Navigo.BusinessObjects

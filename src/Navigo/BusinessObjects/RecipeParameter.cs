@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using Torvonix.Foundation.BusinessObjects;
-using Torvonix.Foundation.ConfigurationObjects;
 
 namespace Torvonix.Navigo.BusinessObjects
 {

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Torvonix.Foundation.BusinessObjects;
-using Torvonix.Foundation.BusinessObjects.Abstractions;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.Exceptions;
 using Torvonix.Navigo.Common;
 
 namespace Torvonix.Navigo.BusinessObjects

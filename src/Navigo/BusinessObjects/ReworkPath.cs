@@ -4,10 +4,6 @@ using System.Runtime.Serialization;
 using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Foundation.Common;
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.Exceptions;
-using Torvonix.Foundation.Common.MultilanguageSupport;
-using Torvonix.Foundation.ConfigurationManagement.BusinessObjects;
-using Torvonix.Foundation.ConfigurationManagement.BusinessObjects.ObjectActions.Interfaces;
 using Torvonix.Navigo.Common;
 
 namespace Torvonix.Navigo.BusinessObjects

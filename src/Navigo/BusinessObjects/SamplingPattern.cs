@@ -2,17 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Torvonix.Foundation.BusinessObjects;
-using Torvonix.Foundation.BusinessObjects.Abstractions;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Foundation.Common;
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.Exceptions;
-using Torvonix.Foundation.Common.MultilanguageSupport;
-using Torvonix.Foundation.ConfigurationManagement.BusinessObjects;
 using Torvonix.Foundation.Security;
-using Torvonix.Foundation.Security.ObjectLevelSecurity;
-using Torvonix.LightBusinessObjects.Infrastructure.Operations;
-using Torvonix.MessageBus.Messages;
 using Torvonix.Navigo.Common;
 
 namespace Torvonix.Navigo.BusinessObjects

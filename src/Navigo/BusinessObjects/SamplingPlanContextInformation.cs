@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.BaseInterfaces;
 using Torvonix.Foundation.BusinessObjects;
 
 namespace Torvonix.Navigo.BusinessObjects

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.BaseInterfaces;
 using Torvonix.Foundation.BusinessObjects;
 
 namespace Torvonix.Navigo.BusinessObjects

@@ -1,7 +1,6 @@
 using Torvonix.Foundation.BusinessObjects;
 using System;
 using System.Collections.Generic;
-using Torvonix.LightBusinessObjects.Infrastructure.Exceptions;
 
 namespace Torvonix.Navigo.BusinessObjects
 {

@@ -5,7 +5,6 @@ namespace Torvonix.Navigo.BusinessObjects
     using System;
 
     using Torvonix.Foundation.BusinessObjects;
-    using Torvonix.Foundation.BusinessObjects.Abstractions;
 
     #endregion
 

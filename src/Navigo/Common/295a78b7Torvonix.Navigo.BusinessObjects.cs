@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using Torvonix.Navigo;
 using Torvonix.Navigo.BusinessObjects;
 
-using Torvonix.Common;
 using Torvonix.Foundation.Common;
 using Torvonix.Foundation.BusinessObjects;
-using Torvonix.Foundation.BusinessObjects.Abstractions;
 using Torvonix.Foundation.BusinessObjects.Cultures;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Foundation.Configuration;

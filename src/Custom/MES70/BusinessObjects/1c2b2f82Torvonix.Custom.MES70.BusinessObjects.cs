@@ -1,9 +1,6 @@
 using System.Collections.Generic;
-using Torvonix.Common;
 using Torvonix.Foundation.Common;
-using Torvonix.Foundation.Common.ControlsUtilities;
 using Torvonix.Foundation.BusinessObjects;
-using Torvonix.Foundation.BusinessObjects.Abstractions;
 using Torvonix.Foundation.BusinessObjects.Cultures;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Foundation.Configuration;

@@ -1,6 +1,5 @@
 using System;
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.Abstractions;
 using Torvonix.Foundation.Common.Serializer;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;

@@ -1,5 +1,4 @@
 using System.Net.Http;
-using Torvonix.Common.WcfInfra;
 using Torvonix.Foundation.Common.Base;
 using Newtonsoft.Json;
 using Torvonix.Foundation.BusinessObjects;

@@ -1,11 +1,6 @@
 using Torvonix.Foundation.BusinessObjects;
-using Torvonix.Foundation.BusinessObjects.Abstractions;
 using Torvonix.Foundation.BusinessOrchestration.MultimediaManagement.OutputObjects;
 using Torvonix.Foundation.Common;
-using Torvonix.Foundation.Common.Exceptions;
-using Torvonix.Foundation.Common.LocalizationService;
-using Torvonix.Foundation.Services.InformationModel.Abstractions;
-using Torvonix.Foundation.Services.InformationModel.MaskHandlers;
 using Torvonix.Proxy.LightweightBusinessObjects;
 using System.Windows;
 

@@ -1,15 +1,9 @@
 using Torvonix.Foundation.BusinessObjects;
-using Torvonix.Foundation.BusinessObjects.Abstractions;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Foundation.BusinessOrchestration.MultimediaManagement.OutputObjects;
 using Torvonix.Foundation.Common;
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.Exceptions;
-using Torvonix.Foundation.Common.LocalizationService;
 using Torvonix.Foundation.Configuration;
-using Torvonix.Foundation.ConnectionManager.Connections;
-using Torvonix.Foundation.Services.InformationModel.Abstractions;
-using Torvonix.Foundation.Services.InformationModel.MaskHandlers;
 using Torvonix.Proxy.LightweightBusinessObjects;
 using System.Collections.Generic;
 using System.Windows;

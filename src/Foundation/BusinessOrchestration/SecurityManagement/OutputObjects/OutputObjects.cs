@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Torvonix.Foundation.BusinessObjects;
-using Torvonix.Foundation.Common.GenericExceptions;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Foundation.Common;
 using Torvonix.Foundation.BusinessObjects.Reports;

@@ -1,6 +1,5 @@
 using System;
 using Torvonix.Foundation.Common;
-using Torvonix.Foundation.Common.Helpers;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Foundation.BusinessOrchestration.TableManagement.OutputObjects;
 

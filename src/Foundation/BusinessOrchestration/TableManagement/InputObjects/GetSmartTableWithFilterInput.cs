@@ -2,7 +2,6 @@ using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Foundation.BusinessObjects.SmartTables;
 using Torvonix.Foundation.BusinessOrchestration.TableManagement.OutputObjects;
 using Torvonix.Foundation.Common;
-using Torvonix.Foundation.Common.Helpers;
 
 namespace Torvonix.Foundation.BusinessOrchestration.TableManagement.InputObjects
 {

@@ -3,7 +3,6 @@ using Torvonix.Foundation.BusinessOrchestration;
 using Torvonix.Foundation.Common;
 using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.LookupTables;
 using Torvonix.Foundation.Configuration;
 using Torvonix.Foundation.Security;
 using Torvonix.Navigo.Common;

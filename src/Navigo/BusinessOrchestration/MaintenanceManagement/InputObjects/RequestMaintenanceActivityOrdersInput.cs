@@ -2,12 +2,10 @@ using System;
 using System.Collections.ObjectModel;
 using Torvonix.Foundation.Common;
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.Exceptions;
 using Torvonix.Navigo.BusinessObjects;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Foundation.BusinessOrchestration;
 using Torvonix.Foundation.BusinessObjects;
-using Torvonix.Navigo.BusinessObjects.QueryObjects;
 using Torvonix.MessageBus.Client;
 
 namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjects

@@ -1,9 +1,6 @@
 using Torvonix.Navigo.BusinessObjects;
 using Torvonix.Foundation.BusinessObjects;
-using Torvonix.Navigo.BusinessObjects.Abstractions;
 using Torvonix.Foundation.BusinessOrchestration;
-using Torvonix.Foundation.BusinessOrchestration.GenericInputOutput;
-using Torvonix.Navigo.BusinessObjects.QueryObject;
 using Torvonix.Navigo.BusinessOrchestration.WarehouseManagement.OutputObjects;
 using Torvonix.Proxy.LightweightBusinessObjects;
 
