@@ -5,7 +5,7 @@ namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagemen
     /// <summary>
     /// Request body for AddReworkPaths; it carries one layout, while the output returns an array.
     /// </summary>
-    public  class AddReworkPathsInput
+    public partial class AddReworkPathsInput
     {
                 #region NewRework Layout
         /// <summary>

@@ -15,7 +15,7 @@ namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagemen
     /// <summary>
     /// Input object to the load flow childs orchestration
     /// </summary>
-    public class LoadFlowChildsInput : BaseInput
+    public partial class LoadFlowChildsInput : BaseInput
     {
         #region Properties
         /// <summary>
@@ -96,7 +96,7 @@ namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagemen
     /// <summary>
     /// Input object to the load rework paths orchestration
     /// </summary>
-    public class LoadReworkPathsInput : BaseInput
+    public partial class LoadReworkPathsInput : BaseInput
     {
         #region Properties
         /// <summary>
@@ -132,7 +132,7 @@ namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagemen
     /// <summary>
     /// Input object for the add rework paths orchestration
     /// </summary>
-    public class AddReworkPathsInput : BaseInput
+    public partial class AddReworkPathsInput : BaseInput
     {
         #region Properties
         /// <summary>
@@ -166,7 +166,7 @@ namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagemen
     /// <summary>
     /// Input object for the remove rework paths orchestration
     /// </summary>
-    public class RemoveReworkPathsInput : BaseInput
+    public partial class RemoveReworkPathsInput : BaseInput
     {
         #region Properties
         /// <summary>
@@ -199,7 +199,7 @@ namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagemen
     /// <summary>
     /// Input object for the update rework path orchestration
     /// </summary>
-    public class UpdateReworkPathsInput : BaseInput
+    public partial class UpdateReworkPathsInput : BaseInput
     {
         #region Properties
         /// <summary>

@@ -6,7 +6,7 @@ namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagemen
     /// Query-style request for LoadFlowChilds: an entity type, the attributes to return, filter
     /// expressions and a sort order.
     /// </summary>
-    public class LoadFlowChildsInput
+    public partial class LoadFlowChildsInput
     {
         #region Properties
         /// <summary>

@@ -6,7 +6,7 @@ namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagemen
     /// Request body for LoadReworkPaths. LoadRecursive asks for every flow together with all of its
     /// flow steps.
     /// </summary>
-    public class LoadReworkPathsInput
+    public partial class LoadReworkPathsInput
     {
         #region Properties
 

@@ -6,7 +6,7 @@ namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagemen
     /// Request body for RemoveReworkPaths. The output has no members, so nothing comes back on
     /// success.
     /// </summary>
-    public class RemoveReworkPathsInput
+    public partial class RemoveReworkPathsInput
     {
         #region Properties
 

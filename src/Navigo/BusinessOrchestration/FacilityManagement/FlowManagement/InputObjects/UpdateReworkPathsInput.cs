@@ -6,7 +6,7 @@ namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagemen
     /// Request body for UpdateReworkPaths; the changed layouts come back in
     /// UpdateReworkPathsOutput.
     /// </summary>
-    public class UpdateReworkPathsInput
+    public partial class UpdateReworkPathsInput
     { 
         #region Properties
 

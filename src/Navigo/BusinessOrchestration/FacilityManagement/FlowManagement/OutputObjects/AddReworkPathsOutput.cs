@@ -5,7 +5,7 @@ namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagemen
     /// <summary>
     /// Layouts created by AddReworkPaths, as returned by the service.
     /// </summary>
-    public class AddReworkPathsOutput
+    public partial class AddReworkPathsOutput
     {
         #region Properties
         /// <summary>

@@ -152,7 +152,7 @@ namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagemen
     /// <summary>
     /// LoadFlowChilds object that will be output from LoadFlowChilds
     /// </summary>
-    public class LoadFlowChildsOutput : Foundation.BusinessOrchestration.BaseOutput
+    public partial class LoadFlowChildsOutput : Foundation.BusinessOrchestration.BaseOutput
     {
         /// <summary>
         /// Flow Object related with its children.
@@ -162,7 +162,7 @@ namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagemen
     /// <summary>
     /// LoadFlowChilds object that will be output from LoadAllFlowChildren (Orchestration that can return Steps AND SubFlows)
     /// </summary>
-    public class LoadAllFlowChildrenOutput : Foundation.BusinessOrchestration.BaseOutput
+    public partial class LoadAllFlowChildrenOutput : Foundation.BusinessOrchestration.BaseOutput
     {
         /// <summary>
         /// Flow Object related with Steps AND SubFlows.
@@ -172,7 +172,7 @@ namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagemen
     /// <summary>
     /// LoadReworkPaths object that will be output from LoadReworkPaths
     /// </summary>
-    public class LoadReworkPathsOutput : Foundation.BusinessOrchestration.BaseOutput
+    public partial class LoadReworkPathsOutput : Foundation.BusinessOrchestration.BaseOutput
     {
         /// <summary>
         /// Flow Object related with ReworkPaths.
@@ -182,7 +182,7 @@ namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagemen
     /// <summary>
     /// AddReworkPaths object that will be output from AddReworkPaths
     /// </summary>
-    public class AddReworkPathsOutput : Foundation.BusinessOrchestration.BaseOutput
+    public partial class AddReworkPathsOutput : Foundation.BusinessOrchestration.BaseOutput
     {
         /// <summary>
         /// Flow Object related with ReworkPaths.
@@ -202,7 +202,7 @@ namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagemen
     /// <summary>
     /// UpdateReworkPaths object that will be output from UpdateReworkPaths
     /// </summary>
-    public class UpdateReworkPathsOutput : Foundation.BusinessOrchestration.BaseOutput
+    public partial class UpdateReworkPathsOutput : Foundation.BusinessOrchestration.BaseOutput
     {
         /// <summary>
         /// Flow Object related with ReworkPaths.

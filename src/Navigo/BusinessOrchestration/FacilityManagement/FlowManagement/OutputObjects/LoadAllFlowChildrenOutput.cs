@@ -8,7 +8,7 @@ namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagemen
     /// The keys are Flow objects, so lookups depend on how Flow defines equality after
     /// deserialization.
     /// </summary>
-    public class LoadAllFlowChildrenOutput
+    public partial class LoadAllFlowChildrenOutput
     {
       #region Properties
 

@@ -7,7 +7,7 @@ namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagemen
     /// FlowSteps is keyed by entity objects, so a lookup only finds a key if it matches under the
     /// entity's equality.
     /// </summary>
-    public class LoadFlowChildsOutput
+    public partial class LoadFlowChildsOutput
     {   
         #region Properties
 

@@ -7,7 +7,7 @@ namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagemen
     /// Maps each flow to its rework layouts; the LoadRecursive input flag decides how much is
     /// loaded.
     /// </summary>
-    public class LoadReworkPathsOutput
+    public partial class LoadReworkPathsOutput
     {
         #region Properties
 

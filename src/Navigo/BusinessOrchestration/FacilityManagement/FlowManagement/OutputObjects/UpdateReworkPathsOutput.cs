@@ -6,7 +6,7 @@ namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagemen
     /// <summary>
     /// Layouts as they stand after UpdateReworkPaths, returned by the service.
     /// </summary>
-    public class UpdateReworkPathsOutput
+    public partial class UpdateReworkPathsOutput
     {
         #region Properties
         /// <summary>
