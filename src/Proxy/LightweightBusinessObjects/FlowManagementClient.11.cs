@@ -1,3 +1,5 @@
+using System.Net.Http;
+
 namespace Torvonix.Proxy.LightweightBusinessObjects
 {
     public partial class FlowManagementClient : Torvonix.LightBusinessObjects.Infrastructure.TorvonixHttpClientBase

@@ -1,5 +1,6 @@
 namespace Torvonix.Proxy.LightweightBusinessObjects
 {
+    using System.Net.Http;
     using Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.InputObjects;
     using Torvonix.Foundation.BusinessOrchestration.GenericServiceManagement.OutputObjects;
     using Torvonix.LightBusinessObjects.Infrastructure;

@@ -1,4 +1,5 @@
 using System;
+using System.Net.Http;
 using System.ServiceModel;
 using Newtonsoft.Json;
 using Torvonix.LightBusinessObjects.Infrastructure;

@@ -1,5 +1,6 @@
 namespace Torvonix.Proxy.LightweightBusinessObjects
 {
+    using System.Net.Http;
     using Torvonix.LightBusinessObjects.Infrastructure;
     using Torvonix.Navigo.BusinessOrchestration.MaterialManagement.InputObjects;
     using Torvonix.Navigo.BusinessOrchestration.MaterialManagement.OutputObjects;

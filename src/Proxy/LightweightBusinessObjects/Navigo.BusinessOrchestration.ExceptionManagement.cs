@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Net.Http;
 using System.ServiceModel;
 using Torvonix.LightBusinessObjects.Infrastructure;
 using Torvonix.Navigo.BusinessObjects;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json.Linq;
+using System.Net.Http;
 using System.ServiceModel;
 
 namespace Torvonix.Proxy.LightweightBusinessObjects
