@@ -2,8 +2,6 @@ using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Foundation.BusinessOrchestration;
 using Torvonix.Foundation.Common;
-using Torvonix.Foundation.Common.Exceptions;
-using Torvonix.LightBusinessObjects.Infrastructure.Integration;
 using Torvonix.Navigo.BusinessObjects;
 using Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects;
 using System;

@@ -7,8 +7,6 @@ using Torvonix.Foundation.BusinessObjects;
 using Torvonix.Foundation.BusinessObjects.QueryObject;
 using Torvonix.Foundation.Common;
 using Torvonix.Foundation.Common.Base;
-using Torvonix.Foundation.Common.Exceptions;
-using Torvonix.Foundation.Common.ServiceBrokerController;
 using Torvonix.Navigo.BusinessObjects;
 using Torvonix.Navigo.Common;
 #if INSTRUMENTED
