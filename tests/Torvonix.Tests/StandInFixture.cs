@@ -1,6 +1,7 @@
 using System;
 using System.Net;
 using System.Net.Sockets;
+using Torvonix.LightBusinessObjects.Infrastructure;
 using TorvonixServer;
 
 namespace Torvonix.Tests
@@ -34,6 +35,26 @@ namespace Torvonix.Tests
 
         /// <summary>The stand-in's address, e.g. http://127.0.0.1:PORT/.</summary>
         public Uri BaseAddress => Server.BaseAddress;
+
+        /// <summary>
+        /// Hands the library a configuration for the stand-in, as a caller does; the next client
+        /// call logs in with it.
+        /// </summary>
+        public void Configure(string password = Password)
+        {
+            ClientConfigurationProvider.Configure(new ClientConfiguration
+            {
+                HostAddress = $"{BaseAddress.Host}:{Port}",
+                UseSsl = false,
+                UserName = User,
+                Password = password,
+            });
+        }
+
+        /// <summary>
+        /// The last request the stand-in received.
+        /// </summary>
+        public ReceivedRequest LastRequest => Server.Requests[Server.Requests.Count - 1];
 
         /// <summary>
         /// Stops the stand-in.
