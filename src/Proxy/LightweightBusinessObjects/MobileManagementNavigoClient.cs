@@ -16,10 +16,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
     public class MobileManagementNavigoClient : TorvonixHttpClientBase
     {
         /// <summary>
-        /// The mobile service's route, as for MobileManagementClient; subclasses may override
-        /// ResourceBaseAddress to move it.
+        /// Empty by default, so the request goes to the bare resource name relative to the
+        /// HttpClient's base address; subclasses override ResourceBaseAddress to add a path prefix.
         /// </summary>
-        private const string DefaultResourceBaseAddress = "api/Mobile/";
+        private const string DefaultResourceBaseAddress = "";
         protected virtual string ResourceBaseAddress => DefaultResourceBaseAddress;
         ///<summary>
         ///Retrieves widgets data  

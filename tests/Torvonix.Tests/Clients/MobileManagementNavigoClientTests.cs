@@ -11,11 +11,11 @@ namespace Torvonix.Tests
         public MobileManagementNavigoClientTests(StandInFixture fixture) { _fixture = fixture; }
 
         [Fact]
-        public void GetWidgetsData_reaches_the_Mobile_route_and_returns_an_output()
+        public void GetWidgetsData_reaches_the_client_route_and_returns_an_output()
         {
             _fixture.Configure();
             var output = new GetWidgetsDataInput { Resource = new Resource { Name = "Oven-1" } }.GetWidgetsDataSync();
-            Assert.Equal("/api/Mobile/GetWidgetsData", _fixture.LastRequest.Path);
+            Assert.Equal("/GetWidgetsData", _fixture.LastRequest.Path);
             Assert.Contains("Oven-1", _fixture.LastRequest.Body);
             Assert.NotNull(output);
         }
