@@ -17,6 +17,12 @@ namespace Torvonix.Foundation.Configuration
             // Stays null only when no object is loaded. In that case the method returns null
             // rather than an empty Config.
             Config instance = null;
+            // A JSON null (for example "ParentConfig": null) is no object: it reads as null.
+            if (reader.TokenType == JsonToken.Null)
+            {
+                return instance;
+            }
+
             // JObject.Load throws if the reader is not positioned on a JSON object. Arrays and
             // primitive values are never accepted here.
             JObject jsonObject = JObject.Load(reader);
