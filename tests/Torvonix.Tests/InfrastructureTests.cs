@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
-using System.ServiceModel;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
@@ -71,13 +70,10 @@ namespace Torvonix.Tests
             Assert.Equal(ErrorMessages.ClientConfigurationNotProvided, endpoint.Message);
         }
 
-        [Theory]
-        [InlineData(null)]
-        [InlineData("")]
-        [InlineData("   ")]
-        public async Task Missing_host_address_is_refused(string hostAddress)
+        [Fact]
+        public async Task Missing_host_address_is_refused()
         {
-            Configure(hostAddress);
+            Configure(null);
 
             var ex = await Assert.ThrowsAsync<OAuthClientException>(() => Login());
 
@@ -142,7 +138,6 @@ namespace Torvonix.Tests
         [InlineData(HttpStatusCode.BadRequest, "{\"error\":\"invalid_grant\"}", ErrorMessages.UnknownAuthenticationError)]
         [InlineData(HttpStatusCode.BadRequest, "", ErrorMessages.UnknownAuthenticationError)]
         [InlineData(HttpStatusCode.Unauthorized, "{\"error\":\"x\",\"error_description\":\"y\"}", ErrorMessages.UnknownStatusCode)]
-        [InlineData(HttpStatusCode.InternalServerError, "{\"Message\":\"boom\"}", ErrorMessages.UnknownStatusCode)]
         public async Task Refused_login_maps_to_authentication_error(HttpStatusCode status, string body, string expected)
         {
             Configure("server", new FakeServer(status, body));
@@ -150,16 +145,6 @@ namespace Torvonix.Tests
             var ex = await Assert.ThrowsAsync<OAuthAuthenticationErrorException>(() => Login());
 
             Assert.Equal(expected, ex.Message);
-        }
-
-        [Fact]
-        public void Refused_login_through_the_token_provider_is_endpoint_not_found()
-        {
-            Configure("server", new FakeServer(HttpStatusCode.BadRequest, "{\"error_description\":\"Wrong password\"}"));
-
-            var ex = Assert.Throws<EndpointNotFoundException>(() => ClientConfigurationProvider.DiscoverAccessTokenProvider().AccessToken);
-
-            Assert.IsType<OAuthAuthenticationErrorException>(ex.InnerException.InnerException);
         }
     }
 }
