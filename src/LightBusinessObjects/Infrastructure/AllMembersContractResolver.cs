@@ -12,11 +12,12 @@ namespace Torvonix.LightBusinessObjects.Infrastructure
     internal class AllMembersContractResolver : DefaultContractResolver
     {
         /// <summary>
-        /// Creates the properties as if the type opted out of member serialization.
+        /// Creates the properties as if the type opted out of member serialization, unless the
+        /// type chooses its members itself with a JsonObject attribute.
         /// </summary>
         protected override IList<JsonProperty> CreateProperties(Type type, MemberSerialization memberSerialization)
         {
-            return base.CreateProperties(type, MemberSerialization.OptOut);
+            return base.CreateProperties(type, type.IsDefined(typeof(JsonObjectAttribute), false) ? memberSerialization : MemberSerialization.OptOut);
         }
     }
 }
