@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Http;
-using System.Net.Sockets;
 using System.ServiceModel;
 using System.Text;
 using System.Threading;
@@ -126,10 +125,7 @@ namespace Torvonix.Tests
                 int port;
                 do
                 {
-                    var probe = new TcpListener(IPAddress.Loopback, 0);
-                    probe.Start();
-                    port = ((IPEndPoint)probe.LocalEndpoint).Port;
-                    probe.Stop();
+                    port = StandInFixture.FreeLoopbackPort();
                 }
                 while (!UsedPorts.Add(port));
                 _listener.Prefixes.Add($"http://127.0.0.1:{port}/");

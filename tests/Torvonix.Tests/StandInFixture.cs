@@ -61,7 +61,8 @@ namespace Torvonix.Tests
         /// </summary>
         public void Dispose() => Server.Dispose();
 
-        static int FreeLoopbackPort()
+        /// <summary>A loopback port that is free now.</summary>
+        internal static int FreeLoopbackPort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
