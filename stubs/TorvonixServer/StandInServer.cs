@@ -11,8 +11,11 @@
 //     no "Authorization: Bearer <issued token>" -> 401 {"Message": "..."}
 //     body not a JSON object                    -> 500 {"Message": "..."}
 //     otherwise                                 -> 200 the body itself, less a top-level "$type"
+//   GET api/<Service>/<Operation>?<query>
+//     no "Authorization: Bearer <issued token>" -> 401 {"Message": "..."}
+//     otherwise                                 -> 200 the query's name=value pairs as a JSON object
 //
-// Each request is printed as one line (method, path, Torvonix_* headers, body) and kept in
+// Each request is printed as one line (method, path and query, Torvonix_* headers, body) and kept in
 // Requests, so that tests can check what arrived.
 
 using System;
@@ -140,15 +143,21 @@ namespace TorvonixServer
             }
 
             var path = request.Url.AbsolutePath;
+            var at = request.RawUrl.IndexOf('?');
+            var query = at < 0 ? string.Empty : request.RawUrl.Substring(at + 1);
             var torvonixHeaders = string.Join(" ", headers.Where(h => h.Key.StartsWith("Torvonix_", StringComparison.OrdinalIgnoreCase)).Select(h => $"{h.Key}={h.Value}"));
-            _log.WriteLine($"{request.HttpMethod} {path} [{torvonixHeaders}] {body.Replace("\r", " ").Replace("\n", " ")}");
+            _log.WriteLine($"{request.HttpMethod} {path}{(at < 0 ? "" : "?" + query)} [{torvonixHeaders}] {body.Replace("\r", " ").Replace("\n", " ")}");
 
             int status;
             string reply;
-            if (request.HttpMethod != "POST")
+            if (request.HttpMethod == "GET")
+            {
+                status = Query(headers, query, out reply);
+            }
+            else if (request.HttpMethod != "POST")
             {
                 status = 405;
-                reply = Message($"Only POST is served, not {request.HttpMethod}.");
+                reply = Message($"Only POST and GET are served, not {request.HttpMethod}.");
             }
             else if (string.Equals(path.TrimEnd('/'), TokenPath, StringComparison.OrdinalIgnoreCase))
             {
@@ -238,13 +247,8 @@ namespace TorvonixServer
         /// </summary>
         int Operation(IDictionary<string, string> headers, string body, out string reply)
         {
-            headers.TryGetValue("Authorization", out var authorization);
-            const string bearer = "Bearer ";
-            if (authorization == null
-                || !authorization.StartsWith(bearer, StringComparison.OrdinalIgnoreCase)
-                || !_sessionByToken.ContainsKey(authorization.Substring(bearer.Length).Trim()))
+            if (!Authorized(headers, out reply))
             {
-                reply = Message("Authorization has been denied for this request.");
                 return 401;
             }
 
@@ -266,6 +270,35 @@ namespace TorvonixServer
             input.Remove("$type");
             reply = input.ToString(Formatting.None);
             return 200;
+        }
+
+        /// <summary>
+        /// A GET operation: checks the bearer token and echoes the query's pairs as a JSON object.
+        /// </summary>
+        int Query(IDictionary<string, string> headers, string query, out string reply)
+        {
+            if (!Authorized(headers, out reply))
+            {
+                return 401;
+            }
+
+            reply = JObject.FromObject(ParseForm(query)).ToString(Formatting.None);
+            return 200;
+        }
+
+        /// <summary>
+        /// True when the request carries "Authorization: Bearer" with a token issued here; else
+        /// the 401 reply.
+        /// </summary>
+        bool Authorized(IDictionary<string, string> headers, out string reply)
+        {
+            headers.TryGetValue("Authorization", out var authorization);
+            const string bearer = "Bearer ";
+            var authorized = authorization != null
+                && authorization.StartsWith(bearer, StringComparison.OrdinalIgnoreCase)
+                && _sessionByToken.ContainsKey(authorization.Substring(bearer.Length).Trim());
+            reply = authorized ? null : Message("Authorization has been denied for this request.");
+            return authorized;
         }
 
         static Dictionary<string, string> ParseForm(string body)

@@ -45,13 +45,12 @@ namespace Torvonix.Tests
         [Fact]
         public void Get_operation_maps_the_fault_body_the_same_way()
         {
-            _fixture.Configure();
+            using (var replier = new Replier(404, "{\"Message\":\"No object with id 7.\"}"))
+            {
+                var error = Assert.Throws<FaultException>(() => new GetObjectByIdInput { Id = 7 }.GetObjectByIdSync());
 
-            var error = Assert.Throws<FaultException>(() => new GetObjectByIdInput { Id = 7 }.GetObjectByIdSync());
-
-            Assert.Equal("GET", _fixture.LastRequest.Method);
-            Assert.Equal("/api/GenericService/GetObjectById", _fixture.LastRequest.Path);
-            Assert.Equal("Only POST is served, not GET.", error.Message);
+                Assert.Equal("No object with id 7.", error.Message);
+            }
         }
 
         [Fact]
