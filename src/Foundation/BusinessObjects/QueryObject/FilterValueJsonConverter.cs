@@ -226,6 +226,12 @@ namespace Torvonix.Foundation.BusinessObjects.QueryObject
                         // Load the JSON object onto a JToken
                         var jsfValues = JToken.ReadFrom(reader);
 
+                        if (!jsfValues.HasValues)
+                        {
+                            convertedValue = new List<object>();
+                            break;
+                        }
+
                         // Switch statements on the firstItem type of the Collection
                         var arrayType = jsfValues[0].Type;
                         switch (arrayType)
