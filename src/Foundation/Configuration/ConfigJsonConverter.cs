@@ -84,9 +84,9 @@ namespace Torvonix.Foundation.Configuration
                 instance.ValueType = (string)jsonObject.GetValue("ValueType");
 
                 JToken valueToken = jsonObject.GetValue("Value");
-                // With no ValueType, or no Value key, Value is left unset instead of guessing a
-                // type from the JSON.
-                if (!String.IsNullOrEmpty(instance.ValueType) && valueToken != null)
+                // With no ValueType, or no Value key, or a JSON null Value, Value is left unset
+                // instead of guessing a type from the JSON.
+                if (!String.IsNullOrEmpty(instance.ValueType) && valueToken != null && valueToken.Type != JTokenType.Null)
                 {
                     Type type = null;
                     // The exact, case-sensitive name System.Security.SecureString is read as a
