@@ -104,7 +104,7 @@ namespace Torvonix.LightBusinessObjects.Infrastructure
                 string domain = string.Empty;
 
                 // do we have a slash (i.e. domain\user)?
-                if(username.Contains(@"\"))
+                if(username != null && username.Contains(@"\"))
                 {
                     string[] parts = username.Split('\\');
 
