@@ -173,7 +173,7 @@ namespace Torvonix.LightBusinessObjects.Infrastructure
             }
             else
             {
-                httpClient.Timeout = TimeSpan.Parse(configuration.RequestTimeout);
+                httpClient.Timeout = double.TryParse(configuration.RequestTimeout, NumberStyles.Float, CultureInfo.InvariantCulture, out var timeoutSeconds) ? TimeSpan.FromSeconds(timeoutSeconds) : TimeSpan.Parse(configuration.RequestTimeout);
             }
 
             if (!string.IsNullOrEmpty(configuration.ClientTenantName))

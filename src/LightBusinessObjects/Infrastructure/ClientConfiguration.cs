@@ -89,7 +89,7 @@ namespace Torvonix.LightBusinessObjects.Infrastructure
         #endregion
 
         /// <summary>
-        /// Gets or sets the request timeout as a time span ("hh:mm:ss", for example "00:05:00"); 11 minutes when not set.
+        /// Gets or sets the request timeout in seconds (for example "300") or as a time span ("hh:mm:ss", for example "00:05:00"); 11 minutes when not set.
         /// </summary>
         public string RequestTimeout { get; set; }
 

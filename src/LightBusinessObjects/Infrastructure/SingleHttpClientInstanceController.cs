@@ -152,7 +152,7 @@ namespace Torvonix.LightBusinessObjects.Infrastructure
             {
                 // Same timeout rule as AuthenticationService; an unparsable string throws
                 // FormatException here.
-                httpClient.Timeout = TimeSpan.Parse(configuration.RequestTimeout);
+                httpClient.Timeout = double.TryParse(configuration.RequestTimeout, NumberStyles.Float, CultureInfo.InvariantCulture, out var timeoutSeconds) ? TimeSpan.FromSeconds(timeoutSeconds) : TimeSpan.Parse(configuration.RequestTimeout);
             }
 
             return httpClient;
