@@ -73,14 +73,16 @@ namespace Torvonix.LightBusinessObjects.Infrastructure
         {
             HttpClient result = null;
 
-            // The dictionary is not locked; concurrent first calls for the same endpoint can race
-            // and Add may throw on a duplicate key.
-            if (!httpClient.TryGetValue(endpoint.AbsoluteUri, out result))
+            // The dictionary is locked so concurrent first calls for the same endpoint share one client.
+            lock (padlock)
             {
-                result = CreateClient(endpoint);
-                // Clients cached before login keep no Authorization header, since headers are set
-                // only once here.
-                httpClient.Add(endpoint.AbsoluteUri, result);
+                if (!httpClient.TryGetValue(endpoint.AbsoluteUri, out result))
+                {
+                    result = CreateClient(endpoint);
+                    // Clients cached before login keep no Authorization header, since headers are set
+                    // only once here.
+                    httpClient.Add(endpoint.AbsoluteUri, result);
+                }
             }
 
             return result;
