@@ -89,6 +89,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // A serialized server fault is tried first, then a flat map with a "Message" key,
                 // then the raw body text.
+                try
+                {
                 var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(contentString, ClientConfigurationProvider.ReadSerializerSettings);
                 if (torvonixFaultException.Message != null)
                 {
@@ -99,6 +101,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (torvonixFaultData.ContainsKey("Message"))
                 {
                     throw new FaultException(torvonixFaultData["Message"]);
+                }
+                }
+                catch (JsonException)
+                {
                 }
                 throw new FaultException(contentString);
             }
