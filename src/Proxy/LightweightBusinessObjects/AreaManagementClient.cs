@@ -33,6 +33,21 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             get { return DefaultResourceBaseAddress; }
         }
         /// <summary>
+        /// Reads an error body as T with the shared settings, or gives null when the body is not
+        /// JSON of that shape.
+        /// </summary>
+        private static T TryDeserializeErrorBody<T>(string responseContent) where T : class
+        {
+            try
+            {
+                return JsonConvert.DeserializeObject<T>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+            }
+            catch (JsonException)
+            {
+                return null;
+            }
+        }
+        /// <summary>
         /// The other public methods repeat this body and differ only in the command string and the
         /// input and output types. Each one blocks the calling thread until the server answers. A
         /// change to the error mapping here has to be copied into every method, or callers will see
@@ -98,8 +113,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // means the server sent its own fault shape, and GetAsFaultException turns it
                     // into the fault that is thrown. The two fallbacks below run only when that
                     // Message is null.
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
@@ -107,9 +122,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // Second try: the body is read as a flat map of strings, so a server reply
                         // such as {"Message":"Area not found"} becomes a FaultException whose
-                        // reason is "Area not found". These JSON reads sit outside the try block,
-                        // so any exception they raise reaches the caller as it is.
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        // reason is "Area not found". A body that is not JSON of either shape
+                        // goes on to the raw-text fallback below.
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -165,14 +180,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -222,14 +237,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -278,14 +293,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -335,14 +350,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -392,14 +407,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -447,14 +462,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -502,14 +517,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -557,16 +572,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
                     // When the structured fault has no Message, the body is decoded a second time
                     // as a string map below.
-                    if (fault.Message != null)
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -614,14 +629,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -669,14 +684,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -724,14 +739,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -779,14 +794,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -834,14 +849,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -891,14 +906,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -948,14 +963,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1003,14 +1018,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1058,14 +1073,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1113,14 +1128,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1168,14 +1183,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1224,14 +1239,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1279,14 +1294,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1333,14 +1348,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1388,14 +1403,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1443,14 +1458,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1497,14 +1512,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1552,14 +1567,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1607,14 +1622,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1662,14 +1677,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1717,14 +1732,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1772,14 +1787,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1827,14 +1842,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1882,14 +1897,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1937,14 +1952,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1992,14 +2007,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -2047,14 +2062,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -2102,14 +2117,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -2157,14 +2172,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -2212,14 +2227,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -2268,14 +2283,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
