@@ -51,6 +51,21 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 return DefaultResourceBaseAddress;
             }
         }
+
+        /// <summary>
+        /// Reads an error body as the given shape, giving null when the body is not JSON of that shape.
+        /// </summary>
+        private static T ReadErrorBody<T>(string responseContent) where T : class
+        {
+            try
+            {
+                return JsonConvert.DeserializeObject<T>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+            }
+            catch (JsonException)
+            {
+                return null;
+            }
+        }
         #endregion
     
         #region Operation UpdateCalendar
@@ -126,10 +141,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // A non-success body is first read as the service's own fault shape. The order of
                 // the three attempts matters: the richest shape is tried first, so a body that
                 // carries the fault's fields becomes a typed fault rather than a bare message.
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                 // The fault is rethrown only when it came back with a message. A body without that
                 // field leaves Message null, and the plain map below is tried next.
-                if (fault.Message != null)
+                if (fault?.Message != null)
                 {
                     // GetAsFaultException turns the deserialized fault into the exception callers
                     // catch, rather than throwing the data object itself.
@@ -137,7 +152,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 // Second shape: a flat JSON object whose values are strings. For example,
                 // {"Message":"x"} becomes a FaultException with the text x.
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 // The default dictionary comparer is case-sensitive. A key spelled "message" in
                 // lower case is therefore not matched, and the whole body becomes the fault text
                 // instead.
@@ -208,12 +223,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Error bodies are tried in a fixed order: the fault shape, then a map with a
                 // "Message" key, then the raw text.
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -272,12 +287,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -335,12 +350,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -403,12 +418,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -465,14 +480,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                 // Without a message on the fault, the body is tried as a plain map and then as raw
                 // text.
-                if (fault.Message != null)
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -530,12 +545,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -592,12 +607,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 // The "Message" key is matched case-sensitively. Any other spelling leaves the raw
                 // body as the fault text.
                 if(errorResult.ContainsKey("Message"))
@@ -656,12 +671,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -721,12 +736,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -785,12 +800,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // A refusal from the server for this call surfaces through the same fault chain:
                 // typed fault, then the "Message" key, then the raw body.
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -848,12 +863,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -914,12 +929,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -977,12 +992,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1040,12 +1055,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1104,12 +1119,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1168,12 +1183,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1232,12 +1247,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1296,12 +1311,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1359,12 +1374,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1422,12 +1437,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1485,12 +1500,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1548,12 +1563,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1611,12 +1626,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1674,12 +1689,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1737,12 +1752,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1800,12 +1815,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1863,12 +1878,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1926,12 +1941,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
