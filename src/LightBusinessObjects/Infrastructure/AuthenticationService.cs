@@ -111,10 +111,17 @@ namespace Torvonix.LightBusinessObjects.Infrastructure
             if (response.StatusCode == HttpStatusCode.BadRequest)
             {
                 var result = await response.Content.ReadAsStringAsync();
-                var error = JsonConvert.DeserializeObject<AccessTokenErrorResponse>(result);
+                AccessTokenErrorResponse error = null;
+                try
+                {
+                    error = JsonConvert.DeserializeObject<AccessTokenErrorResponse>(result);
+                }
+                catch (JsonException)
+                {
+                }
 
-                // A 400 reply is expected to carry an error body; a missing description falls back
-                // to a generic message.
+                // A 400 reply is expected to carry an error body; a missing description, or a body
+                // that is not JSON such as an HTML error page, falls back to a generic message.
                 throw new OAuthAuthenticationErrorException(string.IsNullOrWhiteSpace(error?.ErrorDescription) ? ErrorMessages.UnknownAuthenticationError : error.ErrorDescription);
             }
             else

@@ -1,5 +1,6 @@
 using Torvonix.LightBusinessObjects.Infrastructure;
 using Torvonix.MessageBus.Client;
+using Newtonsoft.Json;
 using System;
 using System.Linq;
 using System.Net.Http;
@@ -60,6 +61,22 @@ namespace Torvonix.LightBusinessObjects.Infrastructure
             HttpClient client = SingleHttpClientInstanceController.Instance.GetHttpClient(endpoint);
 
             return client;
+        }
+
+        /// <summary>
+        /// Reads an error body as the given shape with the shared settings, or gives null when the
+        /// body is not JSON of that shape (for example an HTML error page from a gateway).
+        /// </summary>
+        protected static T ReadErrorBody<T>(string body) where T : class
+        {
+            try
+            {
+                return JsonConvert.DeserializeObject<T>(body, ClientConfigurationProvider.ReadSerializerSettings);
+            }
+            catch (JsonException)
+            {
+                return null;
+            }
         }
     }
 }

@@ -93,10 +93,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // The first attempt reads the body in the server's own fault format. When the
                     // JSON has no matching fields, the object still comes back, with Message left
                     // null.
-                    TorvonixFaultException deserializedErrorMessage = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException deserializedErrorMessage = ReadErrorBody<TorvonixFaultException>(errorMessage);
                     // A non-null Message is the signal that the body really was a serialized fault
                     // rather than some other JSON shape.
-                    if (deserializedErrorMessage.Message != null)
+                    if (deserializedErrorMessage?.Message != null)
                     {
                         // The fault is rethrown as a FaultException, so callers can catch server
                         // errors the same way they would with a WCF proxy.
@@ -104,11 +104,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
 
                     // The fallback reads a flat JSON object of string values, the shape generic
-                    // web API errors take, such as {"Message":"An error has occurred."}. Nested
-                    // objects or arrays in the body make this call throw a serialization exception
-                    // instead of a FaultException.
+                    // web API errors take, such as {"Message":"An error has occurred."}. Any other
+                    // body counts as a map without "Message".
                     Dictionary<string, string> stringObjectResultDictionary = 
-                        JsonConvert.DeserializeObject<Dictionary<string, string>>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
 
                     // Only the exact key "Message" is looked for, so a lowercase "message" is not
                     // matched.
@@ -177,14 +176,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The server's own fault format is tried first, then a flat Message
                     // dictionary, then the raw text.
-                    TorvonixFaultException deserializedErrorMessage = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializedErrorMessage.Message != null)
+                    TorvonixFaultException deserializedErrorMessage = ReadErrorBody<TorvonixFaultException>(errorMessage);
+                    if (deserializedErrorMessage?.Message != null)
                     {
                         throw deserializedErrorMessage.GetAsFaultException();
                     }
 
                     Dictionary<string, string> stringObjectResultDictionary = 
-                        JsonConvert.DeserializeObject<Dictionary<string, string>>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
 
                     if (stringObjectResultDictionary.ContainsKey("Message"))
                     {
@@ -246,14 +245,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // When Message is null, the body was not a server fault, and the fallbacks
                     // below take over.
-                    TorvonixFaultException deserializedErrorMessage = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializedErrorMessage.Message != null)
+                    TorvonixFaultException deserializedErrorMessage = ReadErrorBody<TorvonixFaultException>(errorMessage);
+                    if (deserializedErrorMessage?.Message != null)
                     {
                         throw deserializedErrorMessage.GetAsFaultException();
                     }
 
                     Dictionary<string, string> stringObjectResultDictionary = 
-                        JsonConvert.DeserializeObject<Dictionary<string, string>>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
 
                     if (stringObjectResultDictionary.ContainsKey("Message"))
                     {
@@ -313,14 +312,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // When Message is null, the body was not a server fault, and the fallbacks
                     // below take over.
-                    TorvonixFaultException deserializedErrorMessage = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializedErrorMessage.Message != null)
+                    TorvonixFaultException deserializedErrorMessage = ReadErrorBody<TorvonixFaultException>(errorMessage);
+                    if (deserializedErrorMessage?.Message != null)
                     {
                         throw deserializedErrorMessage.GetAsFaultException();
                     }
 
                     Dictionary<string, string> stringObjectResultDictionary = 
-                        JsonConvert.DeserializeObject<Dictionary<string, string>>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
 
                     if (stringObjectResultDictionary.ContainsKey("Message"))
                     {
@@ -380,14 +379,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // When Message is null, the body was not a server fault, and the fallbacks
                     // below take over.
-                    TorvonixFaultException deserializedErrorMessage = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializedErrorMessage.Message != null)
+                    TorvonixFaultException deserializedErrorMessage = ReadErrorBody<TorvonixFaultException>(errorMessage);
+                    if (deserializedErrorMessage?.Message != null)
                     {
                         throw deserializedErrorMessage.GetAsFaultException();
                     }
 
                     Dictionary<string, string> stringObjectResultDictionary = 
-                        JsonConvert.DeserializeObject<Dictionary<string, string>>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
 
                     if (stringObjectResultDictionary.ContainsKey("Message"))
                     {
@@ -448,14 +447,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // When Message is null, the body was not a server fault, and the fallbacks
                     // below take over.
-                    TorvonixFaultException deserializedErrorMessage = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializedErrorMessage.Message != null)
+                    TorvonixFaultException deserializedErrorMessage = ReadErrorBody<TorvonixFaultException>(errorMessage);
+                    if (deserializedErrorMessage?.Message != null)
                     {
                         throw deserializedErrorMessage.GetAsFaultException();
                     }
 
                     Dictionary<string, string> stringObjectResultDictionary = 
-                        JsonConvert.DeserializeObject<Dictionary<string, string>>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
 
                     if (stringObjectResultDictionary.ContainsKey("Message"))
                     {
@@ -515,14 +514,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // When Message is null, the body was not a server fault, and the fallbacks
                     // below take over.
-                    TorvonixFaultException deserializedErrorMessage = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializedErrorMessage.Message != null)
+                    TorvonixFaultException deserializedErrorMessage = ReadErrorBody<TorvonixFaultException>(errorMessage);
+                    if (deserializedErrorMessage?.Message != null)
                     {
                         throw deserializedErrorMessage.GetAsFaultException();
                     }
 
                     Dictionary<string, string> stringObjectResultDictionary = 
-                        JsonConvert.DeserializeObject<Dictionary<string, string>>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
 
                     if (stringObjectResultDictionary.ContainsKey("Message"))
                     {
@@ -583,14 +582,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // When Message is null, the body was not a server fault, and the fallbacks
                     // below take over.
-                    TorvonixFaultException deserializedErrorMessage = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializedErrorMessage.Message != null)
+                    TorvonixFaultException deserializedErrorMessage = ReadErrorBody<TorvonixFaultException>(errorMessage);
+                    if (deserializedErrorMessage?.Message != null)
                     {
                         throw deserializedErrorMessage.GetAsFaultException();
                     }
 
                     Dictionary<string, string> stringObjectResultDictionary = 
-                        JsonConvert.DeserializeObject<Dictionary<string, string>>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
 
                     if (stringObjectResultDictionary.ContainsKey("Message"))
                     {

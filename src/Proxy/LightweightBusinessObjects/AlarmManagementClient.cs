@@ -95,8 +95,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// The structured fault shape is tried first. A null Message means the body did
 					// not fit that shape, and the looser readings below are tried instead.
-					var faultCallback = JsonConvert.DeserializeObject<TorvonixFaultException>(httpResponseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultCallback.Message != null)
+					var faultCallback = ReadErrorBody<TorvonixFaultException>(httpResponseMessageContent);
+					if (faultCallback?.Message != null)
 					{
 						// The server's fault is rethrown as a service fault. Callers catch the
 						// same kind of exception as for a direct service call.
@@ -104,10 +104,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						// This fallback accepts a flat JSON object of string values. A body that
-						// is not such an object makes Newtonsoft throw here instead of producing a
-						// fault.
-						Dictionary<string, string> responseObj = JsonConvert.DeserializeObject<Dictionary<string, string>>(httpResponseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						// This fallback accepts a flat JSON object of string values. Any other body
+						// counts as a map without a Message key.
+						Dictionary<string, string> responseObj = ReadErrorBody<Dictionary<string, string>>(httpResponseMessageContent) ?? new Dictionary<string, string>();
 						if (responseObj.ContainsKey("Message"))
 						{
 							// For example, a body of {"Message":"Alarm not found"} becomes a
@@ -179,14 +178,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// The structured fault is tried first. When its Message is null, the body is
 					// reread as a flat string map.
-					var faultCallback = JsonConvert.DeserializeObject<TorvonixFaultException>(httpResponseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultCallback.Message != null)
+					var faultCallback = ReadErrorBody<TorvonixFaultException>(httpResponseMessageContent);
+					if (faultCallback?.Message != null)
 					{
 						throw faultCallback.GetAsFaultException();
 					}
 					else
 					{
-						Dictionary<string, string> responseObj = JsonConvert.DeserializeObject<Dictionary<string, string>>(httpResponseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<string, string> responseObj = ReadErrorBody<Dictionary<string, string>>(httpResponseMessageContent) ?? new Dictionary<string, string>();
 						if (responseObj.ContainsKey("Message"))
 						{
 							throw new EP.FaultException(responseObj["Message"]);
@@ -250,14 +249,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// The structured fault is tried first, then the flat Message map, then the raw
 					// body as the fault text.
-					var faultCallback = JsonConvert.DeserializeObject<TorvonixFaultException>(httpResponseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultCallback.Message != null)
+					var faultCallback = ReadErrorBody<TorvonixFaultException>(httpResponseMessageContent);
+					if (faultCallback?.Message != null)
 					{
 						throw faultCallback.GetAsFaultException();
 					}
 					else
 					{
-						Dictionary<string, string> responseObj = JsonConvert.DeserializeObject<Dictionary<string, string>>(httpResponseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<string, string> responseObj = ReadErrorBody<Dictionary<string, string>>(httpResponseMessageContent) ?? new Dictionary<string, string>();
 						if (responseObj.ContainsKey("Message"))
 						{
 							throw new EP.FaultException(responseObj["Message"]);
@@ -319,16 +318,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// A null Message after deserializing means the body was not in the structured
 					// fault shape.
-					var faultCallback = JsonConvert.DeserializeObject<TorvonixFaultException>(httpResponseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultCallback.Message != null)
+					var faultCallback = ReadErrorBody<TorvonixFaultException>(httpResponseMessageContent);
+					if (faultCallback?.Message != null)
 					{
 						throw faultCallback.GetAsFaultException();
 					}
 					else
 					{
-						// Bodies that are not a flat JSON object of strings throw from Newtonsoft
-						// here.
-						Dictionary<string, string> responseObj = JsonConvert.DeserializeObject<Dictionary<string, string>>(httpResponseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						// Bodies that are not a flat JSON object of strings count as a map without
+						// a Message key.
+						Dictionary<string, string> responseObj = ReadErrorBody<Dictionary<string, string>>(httpResponseMessageContent) ?? new Dictionary<string, string>();
 						if (responseObj.ContainsKey("Message"))
 						{
 							throw new EP.FaultException(responseObj["Message"]);
@@ -389,14 +388,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// The structured fault is tried first, then the flat Message map, then the raw
 					// body as the fault text.
-					var faultCallback = JsonConvert.DeserializeObject<TorvonixFaultException>(httpResponseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultCallback.Message != null)
+					var faultCallback = ReadErrorBody<TorvonixFaultException>(httpResponseMessageContent);
+					if (faultCallback?.Message != null)
 					{
 						throw faultCallback.GetAsFaultException();
 					}
 					else
 					{
-						Dictionary<string, string> responseObj = JsonConvert.DeserializeObject<Dictionary<string, string>>(httpResponseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<string, string> responseObj = ReadErrorBody<Dictionary<string, string>>(httpResponseMessageContent) ?? new Dictionary<string, string>();
 						if (responseObj.ContainsKey("Message"))
 						{
 							throw new EP.FaultException(responseObj["Message"]);
@@ -459,14 +458,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// The error body is mapped to a fault in the same order as the other
 					// operations.
-					var faultCallback = JsonConvert.DeserializeObject<TorvonixFaultException>(httpResponseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultCallback.Message != null)
+					var faultCallback = ReadErrorBody<TorvonixFaultException>(httpResponseMessageContent);
+					if (faultCallback?.Message != null)
 					{
 						throw faultCallback.GetAsFaultException();
 					}
 					else
 					{
-						Dictionary<string, string> responseObj = JsonConvert.DeserializeObject<Dictionary<string, string>>(httpResponseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<string, string> responseObj = ReadErrorBody<Dictionary<string, string>>(httpResponseMessageContent) ?? new Dictionary<string, string>();
 						if (responseObj.ContainsKey("Message"))
 						{
 							throw new EP.FaultException(responseObj["Message"]);
@@ -528,14 +527,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// A null Message means the body was not in the structured fault shape, so the
 					// flat map and then the raw body are used.
-					var faultCallback = JsonConvert.DeserializeObject<TorvonixFaultException>(httpResponseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultCallback.Message != null)
+					var faultCallback = ReadErrorBody<TorvonixFaultException>(httpResponseMessageContent);
+					if (faultCallback?.Message != null)
 					{
 						throw faultCallback.GetAsFaultException();
 					}
 					else
 					{
-						Dictionary<string, string> responseObj = JsonConvert.DeserializeObject<Dictionary<string, string>>(httpResponseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<string, string> responseObj = ReadErrorBody<Dictionary<string, string>>(httpResponseMessageContent) ?? new Dictionary<string, string>();
 						if (responseObj.ContainsKey("Message"))
 						{
 							throw new EP.FaultException(responseObj["Message"]);

@@ -89,22 +89,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // A serialized server fault is tried first, then a flat map with a "Message" key,
                 // then the raw body text.
-                try
-                {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(contentString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(contentString);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
                 
-                var torvonixFaultData = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentString, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultData = ReadErrorBody<Dictionary<string, string>>(contentString) ?? new Dictionary<string, string>();
                 if (torvonixFaultData.ContainsKey("Message"))
                 {
                     throw new FaultException(torvonixFaultData["Message"]);
-                }
-                }
-                catch (JsonException)
-                {
                 }
                 throw new FaultException(contentString);
             }

@@ -103,8 +103,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The first attempt treats the error body as a serialized server fault. A body of
                 // a different shape still deserializes, but Message is left null, which the next
                 // check relies on.
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(contentString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(contentString);
+                if (torvonixFaultException?.Message != null)
                 {
                     // A recognized server fault is rethrown as a FaultException, so callers can
                     // handle it like a WCF fault.
@@ -112,9 +112,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 
                 // The second attempt reads the body as a flat string map, which fits error bodies
-                // that only carry a "Message" field. A body that is not a JSON object throws a
-                // JsonException from here.
-                var torvonixFaultData = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentString, ClientConfigurationProvider.ReadSerializerSettings);
+                // that only carry a "Message" field. Any other body counts as a map without
+                // "Message".
+                var torvonixFaultData = ReadErrorBody<Dictionary<string, string>>(contentString) ?? new Dictionary<string, string>();
                 if (torvonixFaultData.ContainsKey("Message"))
                 {
                     // The key lookup is case-sensitive, so a body with "message" in lower case is
@@ -176,13 +176,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Server faults are tried first. Flat "Message" maps come next, and the raw text
                 // is the last resort.
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(contentString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(contentString);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
                 
-                var torvonixFaultData = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentString, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultData = ReadErrorBody<Dictionary<string, string>>(contentString) ?? new Dictionary<string, string>();
                 if (torvonixFaultData.ContainsKey("Message"))
                 {
                     throw new FaultException(torvonixFaultData["Message"]);
@@ -236,13 +236,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The fault object is recognized only when its Message is not null. Otherwise the
                 // body is re-read as a string map.
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(contentString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(contentString);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
                 
-                var torvonixFaultData = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentString, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultData = ReadErrorBody<Dictionary<string, string>>(contentString) ?? new Dictionary<string, string>();
                 if (torvonixFaultData.ContainsKey("Message"))
                 {
                     throw new FaultException(torvonixFaultData["Message"]);
@@ -296,13 +296,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Error bodies are decoded in the same order as in the other methods: fault
                 // object, then "Message" map, then raw text.
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(contentString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(contentString);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
                 
-                var torvonixFaultData = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentString, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultData = ReadErrorBody<Dictionary<string, string>>(contentString) ?? new Dictionary<string, string>();
                 if (torvonixFaultData.ContainsKey("Message"))
                 {
                     throw new FaultException(torvonixFaultData["Message"]);
@@ -354,13 +354,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(contentString))
             {
                 // Error bodies are decoded in the same order as in the other methods.
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(contentString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(contentString);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
                 
-                var torvonixFaultData = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentString, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultData = ReadErrorBody<Dictionary<string, string>>(contentString) ?? new Dictionary<string, string>();
                 if (torvonixFaultData.ContainsKey("Message"))
                 {
                     throw new FaultException(torvonixFaultData["Message"]);
@@ -411,13 +411,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(contentString))
             {
                 // Error bodies are decoded in the same order as in the other methods.
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(contentString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(contentString);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
                 
-                var torvonixFaultData = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentString, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultData = ReadErrorBody<Dictionary<string, string>>(contentString) ?? new Dictionary<string, string>();
                 if (torvonixFaultData.ContainsKey("Message"))
                 {
                     throw new FaultException(torvonixFaultData["Message"]);
@@ -468,13 +468,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(contentString))
             {
                 // Error bodies are decoded in the same order as in the other methods.
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(contentString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(contentString);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
                 
-                var torvonixFaultData = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentString, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultData = ReadErrorBody<Dictionary<string, string>>(contentString) ?? new Dictionary<string, string>();
                 if (torvonixFaultData.ContainsKey("Message"))
                 {
                     throw new FaultException(torvonixFaultData["Message"]);

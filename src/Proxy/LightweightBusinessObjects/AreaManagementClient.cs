@@ -33,21 +33,6 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             get { return DefaultResourceBaseAddress; }
         }
         /// <summary>
-        /// Reads an error body as T with the shared settings, or gives null when the body is not
-        /// JSON of that shape.
-        /// </summary>
-        private static T TryDeserializeErrorBody<T>(string responseContent) where T : class
-        {
-            try
-            {
-                return JsonConvert.DeserializeObject<T>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-            }
-            catch (JsonException)
-            {
-                return null;
-            }
-        }
-        /// <summary>
         /// The other public methods repeat this body and differ only in the command string and the
         /// input and output types. Each one blocks the calling thread until the server answers. A
         /// change to the error mapping here has to be copied into every method, or callers will see
@@ -113,7 +98,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // means the server sent its own fault shape, and GetAsFaultException turns it
                     // into the fault that is thrown. The two fallbacks below run only when that
                     // Message is null.
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
@@ -124,7 +109,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         // such as {"Message":"Area not found"} becomes a FaultException whose
                         // reason is "Area not found". A body that is not JSON of either shape
                         // goes on to the raw-text fallback below.
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -180,14 +165,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -237,14 +222,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -293,14 +278,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -350,14 +335,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -407,14 +392,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -462,14 +447,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -517,14 +502,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -572,7 +557,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     // When the structured fault has no Message, the body is decoded a second time
                     // as a string map below.
                     if (fault?.Message != null)
@@ -581,7 +566,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -629,14 +614,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -684,14 +669,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -739,14 +724,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -794,14 +779,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -849,14 +834,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -906,14 +891,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -963,14 +948,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1018,14 +1003,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1073,14 +1058,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1128,14 +1113,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1183,14 +1168,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1239,14 +1224,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1294,14 +1279,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1348,14 +1333,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1403,14 +1388,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1458,14 +1443,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1512,14 +1497,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1567,14 +1552,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1622,14 +1607,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1677,14 +1662,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1732,14 +1717,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1787,14 +1772,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1842,14 +1827,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1897,14 +1882,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1952,14 +1937,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -2007,14 +1992,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -2062,14 +2047,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -2117,14 +2102,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -2172,14 +2157,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -2227,14 +2212,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -2283,14 +2268,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = TryDeserializeErrorBody<TorvonixFaultException>(responseContent);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = TryDeserializeErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);

@@ -51,21 +51,6 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 return DefaultResourceBaseAddress;
             }
         }
-
-        /// <summary>
-        /// Reads an error body as the given shape, giving null when the body is not JSON of that shape.
-        /// </summary>
-        private static T ReadErrorBody<T>(string responseContent) where T : class
-        {
-            try
-            {
-                return JsonConvert.DeserializeObject<T>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-            }
-            catch (JsonException)
-            {
-                return null;
-            }
-        }
         #endregion
     
         #region Operation UpdateCalendar

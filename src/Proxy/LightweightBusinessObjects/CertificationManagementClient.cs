@@ -98,7 +98,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// The body is first read as the service's own fault shape. A non-null Message is
 				// what marks a successful match.
-				var torvonixFault = DeserializeFaultBody<TorvonixFaultException>(content);
+				var torvonixFault = ReadErrorBody<TorvonixFaultException>(content);
 				if (torvonixFault?.Message != null)
 				{
 					// The service fault is rethrown in the caller-facing FaultException form
@@ -110,7 +110,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					// A fallback for error bodies that are a flat JSON object but not the service
 					// fault shape. A body that is not such an object yields an empty dictionary,
 					// so the raw text becomes the fault.
-					Dictionary<string, string> stringContent = DeserializeFaultBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 					if (stringContent.ContainsKey("Message"))
 					{
 						// The "Message" key is matched by exact name with the dictionary's default
@@ -169,7 +169,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			// A non-success status with an empty body bypasses fault parsing entirely.
 			if (!string.IsNullOrWhiteSpace(content))
 			{
-				var torvonixFault = DeserializeFaultBody<TorvonixFaultException>(content);
+				var torvonixFault = ReadErrorBody<TorvonixFaultException>(content);
 				if (torvonixFault?.Message != null)
 				{
 					throw torvonixFault.GetAsFaultException();
@@ -178,7 +178,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// Reached only when the body is not the service fault shape, that is, when it
 					// could not be parsed or its Message came back null.
-					Dictionary<string, string> stringContent = DeserializeFaultBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 					if (stringContent.ContainsKey("Message"))
 					{
 						throw new FaultException(stringContent["Message"]);
@@ -231,14 +231,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			// A body made only of whitespace counts as empty here.
 			if (!string.IsNullOrWhiteSpace(content))
 			{
-				var torvonixFault = DeserializeFaultBody<TorvonixFaultException>(content);
+				var torvonixFault = ReadErrorBody<TorvonixFaultException>(content);
 				if (torvonixFault?.Message != null)
 				{
 					throw torvonixFault.GetAsFaultException();
 				}
 				else
 				{
-					Dictionary<string, string> stringContent = DeserializeFaultBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 					if (stringContent.ContainsKey("Message"))
 					{
 						throw new FaultException(stringContent["Message"]);
@@ -292,14 +292,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// Fault parsing order matters: the service fault shape is tried first, then a
 				// generic Message key, and finally the raw text.
-				var torvonixFault = DeserializeFaultBody<TorvonixFaultException>(content);
+				var torvonixFault = ReadErrorBody<TorvonixFaultException>(content);
 				if (torvonixFault?.Message != null)
 				{
 					throw torvonixFault.GetAsFaultException();
 				}
 				else
 				{
-					Dictionary<string, string> stringContent = DeserializeFaultBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 					if (stringContent.ContainsKey("Message"))
 					{
 						throw new FaultException(stringContent["Message"]);
@@ -349,7 +349,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			string content = httpResponse.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(content))
 			{
-				var torvonixFault = DeserializeFaultBody<TorvonixFaultException>(content);
+				var torvonixFault = ReadErrorBody<TorvonixFaultException>(content);
 				// A failed parse or a null Message is what sends control to the
 				// dictionary fallback.
 				if (torvonixFault?.Message != null)
@@ -358,7 +358,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				}
 				else
 				{
-					Dictionary<string, string> stringContent = DeserializeFaultBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 					if (stringContent.ContainsKey("Message"))
 					{
 						throw new FaultException(stringContent["Message"]);
@@ -410,14 +410,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			string content = httpResponse.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(content))
 			{
-				var torvonixFault = DeserializeFaultBody<TorvonixFaultException>(content);
+				var torvonixFault = ReadErrorBody<TorvonixFaultException>(content);
 				if (torvonixFault?.Message != null)
 				{
 					throw torvonixFault.GetAsFaultException();
 				}
 				else
 				{
-					Dictionary<string, string> stringContent = DeserializeFaultBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 					if (stringContent.ContainsKey("Message"))
 					{
 						throw new FaultException(stringContent["Message"]);
@@ -468,14 +468,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			string content = httpResponse.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(content))
 			{
-				var torvonixFault = DeserializeFaultBody<TorvonixFaultException>(content);
+				var torvonixFault = ReadErrorBody<TorvonixFaultException>(content);
 				if (torvonixFault?.Message != null)
 				{
 					throw torvonixFault.GetAsFaultException();
 				}
 				else
 				{
-					Dictionary<string, string> stringContent = DeserializeFaultBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 					if (stringContent.ContainsKey("Message"))
 					{
 						throw new FaultException(stringContent["Message"]);
@@ -525,14 +525,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			string content = httpResponse.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(content))
 			{
-				var torvonixFault = DeserializeFaultBody<TorvonixFaultException>(content);
+				var torvonixFault = ReadErrorBody<TorvonixFaultException>(content);
 				if (torvonixFault?.Message != null)
 				{
 					throw torvonixFault.GetAsFaultException();
 				}
 				else
 				{
-					Dictionary<string, string> stringContent = DeserializeFaultBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 					if (stringContent.ContainsKey("Message"))
 					{
 						throw new FaultException(stringContent["Message"]);
@@ -582,14 +582,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			string content = httpResponse.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(content))
 			{
-				var torvonixFault = DeserializeFaultBody<TorvonixFaultException>(content);
+				var torvonixFault = ReadErrorBody<TorvonixFaultException>(content);
 				if (torvonixFault?.Message != null)
 				{
 					throw torvonixFault.GetAsFaultException();
 				}
 				else
 				{
-					Dictionary<string, string> stringContent = DeserializeFaultBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 					if (stringContent.ContainsKey("Message"))
 					{
 						throw new FaultException(stringContent["Message"]);
@@ -639,14 +639,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			string content = httpResponse.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(content))
 			{
-				var torvonixFault = DeserializeFaultBody<TorvonixFaultException>(content);
+				var torvonixFault = ReadErrorBody<TorvonixFaultException>(content);
 				if (torvonixFault?.Message != null)
 				{
 					throw torvonixFault.GetAsFaultException();
 				}
 				else
 				{
-					Dictionary<string, string> stringContent = DeserializeFaultBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 					if (stringContent.ContainsKey("Message"))
 					{
 						throw new FaultException(stringContent["Message"]);
@@ -696,14 +696,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			string content = httpResponse.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(content))
 			{
-				var torvonixFault = DeserializeFaultBody<TorvonixFaultException>(content);
+				var torvonixFault = ReadErrorBody<TorvonixFaultException>(content);
 				if (torvonixFault?.Message != null)
 				{
 					throw torvonixFault.GetAsFaultException();
 				}
 				else
 				{
-					Dictionary<string, string> stringContent = DeserializeFaultBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 					if (stringContent.ContainsKey("Message"))
 					{
 						throw new FaultException(stringContent["Message"]);
@@ -753,14 +753,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			string content = httpResponse.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(content))
 			{
-				var torvonixFault = DeserializeFaultBody<TorvonixFaultException>(content);
+				var torvonixFault = ReadErrorBody<TorvonixFaultException>(content);
 				if (torvonixFault?.Message != null)
 				{
 					throw torvonixFault.GetAsFaultException();
 				}
 				else
 				{
-					Dictionary<string, string> stringContent = DeserializeFaultBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 					if (stringContent.ContainsKey("Message"))
 					{
 						throw new FaultException(stringContent["Message"]);
@@ -810,14 +810,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			string content = httpResponse.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(content))
 			{
-				var torvonixFault = DeserializeFaultBody<TorvonixFaultException>(content);
+				var torvonixFault = ReadErrorBody<TorvonixFaultException>(content);
 				if (torvonixFault?.Message != null)
 				{
 					throw torvonixFault.GetAsFaultException();
 				}
 				else
 				{
-					Dictionary<string, string> stringContent = DeserializeFaultBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 					if (stringContent.ContainsKey("Message"))
 					{
 						throw new FaultException(stringContent["Message"]);
@@ -867,14 +867,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			string content = httpResponse.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(content))
 			{
-				var torvonixFault = DeserializeFaultBody<TorvonixFaultException>(content);
+				var torvonixFault = ReadErrorBody<TorvonixFaultException>(content);
 				if (torvonixFault?.Message != null)
 				{
 					throw torvonixFault.GetAsFaultException();
 				}
 				else
 				{
-					Dictionary<string, string> stringContent = DeserializeFaultBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 					if (stringContent.ContainsKey("Message"))
 					{
 						throw new FaultException(stringContent["Message"]);
@@ -926,14 +926,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			string content = httpResponse.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(content))
 			{
-				var torvonixFault = DeserializeFaultBody<TorvonixFaultException>(content);
+				var torvonixFault = ReadErrorBody<TorvonixFaultException>(content);
 				if (torvonixFault?.Message != null)
 				{
 					throw torvonixFault.GetAsFaultException();
 				}
 				else
 				{
-					Dictionary<string, string> stringContent = DeserializeFaultBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 					if (stringContent.ContainsKey("Message"))
 					{
 						throw new FaultException(stringContent["Message"]);
@@ -949,20 +949,5 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(routeName), httpResponse);
 		}
 		#endregion
-
-		/// <summary>
-		/// Reads an error body as the given JSON shape, or gives null when the body does not fit that shape.
-		/// </summary>
-		private T DeserializeFaultBody<T>(string content) where T : class
-		{
-			try
-			{
-				return JsonConvert.DeserializeObject<T>(content, ClientConfigurationProvider.ReadSerializerSettings);
-			}
-			catch (JsonException)
-			{
-				return null;
-			}
-		}
 	}
 }

@@ -111,15 +111,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // First try: the body is read as the service's own fault shape. A non-null Message
                 // means the server sent a structured fault, which is rebuilt with
                 // GetAsFaultException so callers receive its details.
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
                 // Second try: a plain JSON object whose "Message" key holds the error text.
                 // Hosting layers often report errors in this form when the service's fault shape
                 // does not apply.
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     // The key lookup is case-sensitive. A body with "message" in lower case is not
@@ -171,12 +171,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -223,12 +223,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -274,12 +274,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -325,12 +325,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -376,12 +376,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -426,12 +426,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -476,12 +476,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -526,12 +526,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -576,12 +576,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -626,12 +626,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -676,12 +676,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -726,12 +726,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -776,12 +776,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -826,12 +826,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -877,12 +877,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -927,12 +927,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -977,12 +977,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -1027,12 +1027,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -1077,12 +1077,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -1127,12 +1127,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -1177,12 +1177,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -1228,12 +1228,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -1278,12 +1278,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -1328,12 +1328,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -1378,12 +1378,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -1428,12 +1428,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -1478,12 +1478,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -1528,12 +1528,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -1578,12 +1578,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -1628,12 +1628,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -1678,12 +1678,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -1728,12 +1728,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);
@@ -1778,12 +1778,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (responseStruct1.Message != null)
+                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (responseStruct1?.Message != null)
                 {
                     throw responseStruct1.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (responseStruct2.ContainsKey("Message"))
                 {
                     throw new FaultException(responseStruct2["Message"]);

@@ -96,12 +96,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The first attempt reads the body as the service's own fault shape. The order of
                 // the three attempts matters: the most specific shape is tried first, then a plain
                 // object with a Message field, then the raw text.
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(jsonData, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(jsonData);
 
                 // A non-null Message is the signal that the body really was a service fault.
                 // Bodies of other shapes deserialize without error but leave Message unset, so the
                 // method moves on to the next attempt.
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
@@ -110,7 +110,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The second attempt reads the body as a flat string dictionary. The key lookup
                 // below is case-sensitive, so a body such as {"Message":"Item not found"} becomes
                 // a fault with that text, while "message" in lowercase does not match.
-                var responseData = JsonConvert.DeserializeObject<Dictionary<string, string>>(jsonData, ClientConfigurationProvider.ReadSerializerSettings);
+                var responseData = ReadErrorBody<Dictionary<string, string>>(jsonData) ?? new Dictionary<string, string>();
                 if (responseData.ContainsKey("Message"))
                 {
                     throw new FaultException(responseData["Message"]);
@@ -162,15 +162,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(jsonData))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(jsonData, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(jsonData);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
 
-                var responseData = JsonConvert.DeserializeObject<Dictionary<string, string>>(jsonData, ClientConfigurationProvider.ReadSerializerSettings);
+                var responseData = ReadErrorBody<Dictionary<string, string>>(jsonData) ?? new Dictionary<string, string>();
                 if (responseData.ContainsKey("Message"))
                 {
                     throw new FaultException(responseData["Message"]);
@@ -218,15 +218,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(jsonData))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(jsonData, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(jsonData);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
 
-                var responseData = JsonConvert.DeserializeObject<Dictionary<string, string>>(jsonData, ClientConfigurationProvider.ReadSerializerSettings);
+                var responseData = ReadErrorBody<Dictionary<string, string>>(jsonData) ?? new Dictionary<string, string>();
                 if (responseData.ContainsKey("Message"))
                 {
                     throw new FaultException(responseData["Message"]);
@@ -274,15 +274,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(jsonData))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(jsonData, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(jsonData);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
 
-                var responseData = JsonConvert.DeserializeObject<Dictionary<string, string>>(jsonData, ClientConfigurationProvider.ReadSerializerSettings);
+                var responseData = ReadErrorBody<Dictionary<string, string>>(jsonData) ?? new Dictionary<string, string>();
                 if (responseData.ContainsKey("Message"))
                 {
                     throw new FaultException(responseData["Message"]);
@@ -330,15 +330,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(jsonData))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(jsonData, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(jsonData);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
 
-                var responseData = JsonConvert.DeserializeObject<Dictionary<string, string>>(jsonData, ClientConfigurationProvider.ReadSerializerSettings);
+                var responseData = ReadErrorBody<Dictionary<string, string>>(jsonData) ?? new Dictionary<string, string>();
                 if (responseData.ContainsKey("Message"))
                 {
                     throw new FaultException(responseData["Message"]);
@@ -386,15 +386,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(jsonData))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(jsonData, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(jsonData);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
 
-                var responseData = JsonConvert.DeserializeObject<Dictionary<string, string>>(jsonData, ClientConfigurationProvider.ReadSerializerSettings);
+                var responseData = ReadErrorBody<Dictionary<string, string>>(jsonData) ?? new Dictionary<string, string>();
                 if (responseData.ContainsKey("Message"))
                 {
                     throw new FaultException(responseData["Message"]);
@@ -442,15 +442,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(jsonData))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(jsonData, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(jsonData);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
 
-                var responseData = JsonConvert.DeserializeObject<Dictionary<string, string>>(jsonData, ClientConfigurationProvider.ReadSerializerSettings);
+                var responseData = ReadErrorBody<Dictionary<string, string>>(jsonData) ?? new Dictionary<string, string>();
                 if (responseData.ContainsKey("Message"))
                 {
                     throw new FaultException(responseData["Message"]);
@@ -498,15 +498,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(jsonData))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(jsonData, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(jsonData);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
 
-                var responseData = JsonConvert.DeserializeObject<Dictionary<string, string>>(jsonData, ClientConfigurationProvider.ReadSerializerSettings);
+                var responseData = ReadErrorBody<Dictionary<string, string>>(jsonData) ?? new Dictionary<string, string>();
                 if (responseData.ContainsKey("Message"))
                 {
                     throw new FaultException(responseData["Message"]);
@@ -554,15 +554,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(jsonData))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(jsonData, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(jsonData);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
 
-                var responseData = JsonConvert.DeserializeObject<Dictionary<string, string>>(jsonData, ClientConfigurationProvider.ReadSerializerSettings);
+                var responseData = ReadErrorBody<Dictionary<string, string>>(jsonData) ?? new Dictionary<string, string>();
                 if (responseData.ContainsKey("Message"))
                 {
                     throw new FaultException(responseData["Message"]);
@@ -610,15 +610,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(jsonData))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(jsonData, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(jsonData);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
 
-                var responseData = JsonConvert.DeserializeObject<Dictionary<string, string>>(jsonData, ClientConfigurationProvider.ReadSerializerSettings);
+                var responseData = ReadErrorBody<Dictionary<string, string>>(jsonData) ?? new Dictionary<string, string>();
                 if (responseData.ContainsKey("Message"))
                 {
                     throw new FaultException(responseData["Message"]);
@@ -666,15 +666,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(jsonData))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(jsonData, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(jsonData);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
 
-                var responseData = JsonConvert.DeserializeObject<Dictionary<string, string>>(jsonData, ClientConfigurationProvider.ReadSerializerSettings);
+                var responseData = ReadErrorBody<Dictionary<string, string>>(jsonData) ?? new Dictionary<string, string>();
                 if (responseData.ContainsKey("Message"))
                 {
                     throw new FaultException(responseData["Message"]);
@@ -727,17 +727,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(jsonData))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(jsonData, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(jsonData);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
 
-                // If the body is not a JSON object whose values are all strings, this
-                // deserialization throws a JsonException instead of producing a FaultException.
-                var responseData = JsonConvert.DeserializeObject<Dictionary<string, string>>(jsonData, ClientConfigurationProvider.ReadSerializerSettings);
+                // If the body is not a JSON object whose values are all strings, it counts as a
+                // map without "Message".
+                var responseData = ReadErrorBody<Dictionary<string, string>>(jsonData) ?? new Dictionary<string, string>();
                 if (responseData.ContainsKey("Message"))
                 {
                     throw new FaultException(responseData["Message"]);

@@ -107,12 +107,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(content))
             {
                 // Error bodies are tried first as the server's own fault shape. A body that is not
-                // JSON, such as an HTML error page, makes this parse throw a Json.NET exception,
-                // which reaches the caller as it is and is not turned into a fault.
-                var faultString = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                // A null Message means the body parsed as JSON but did not carry the fault shape's
-                // message, so the body is read a second time in a simpler form.
-                if (faultString.Message != null)
+                // JSON, such as an HTML error page, gives null here.
+                var faultString = ReadErrorBody<TorvonixFaultException>(content);
+                // A null fault or Message means the body did not carry the fault shape's message,
+                // so the body is read a second time in a simpler form.
+                if (faultString?.Message != null)
                 {
                     // The server's fault is turned into a FaultException by its own method, so the
                     // caller sees the same fault type it would get from a WCF service.
@@ -120,10 +119,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    // This second parse reads the body as a flat map of strings. A value that is a
-                    // nested object or array makes it throw, while numbers and booleans come
+                    // This second parse reads the body as a flat map of strings. A nested object or
+                    // array value makes the whole map empty, while numbers and booleans come
                     // through as their text.
-                    var exceptionAsDic = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionAsDic = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 
                     // The key match is case-sensitive because the map uses the default comparer,
                     // so a body keyed "message" falls through to the raw-text fault below.
@@ -193,14 +192,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultString.Message != null)
+                var faultString = ReadErrorBody<TorvonixFaultException>(content);
+                if (faultString?.Message != null)
                 {
                     throw faultString.GetAsFaultException();
                 }
                 else
                 {
-                    var exceptionAsDic = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionAsDic = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 
                     if (exceptionAsDic.ContainsKey("Message"))
                     {
@@ -263,14 +262,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultString.Message != null)
+                var faultString = ReadErrorBody<TorvonixFaultException>(content);
+                if (faultString?.Message != null)
                 {
                     throw faultString.GetAsFaultException();
                 }
                 else
                 {
-                    var exceptionAsDic = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionAsDic = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 
                     if (exceptionAsDic.ContainsKey("Message"))
                     {
@@ -333,14 +332,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultString.Message != null)
+                var faultString = ReadErrorBody<TorvonixFaultException>(content);
+                if (faultString?.Message != null)
                 {
                     throw faultString.GetAsFaultException();
                 }
                 else
                 {
-                    var exceptionAsDic = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionAsDic = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 
                     if (exceptionAsDic.ContainsKey("Message"))
                     {
@@ -403,14 +402,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultString.Message != null)
+                var faultString = ReadErrorBody<TorvonixFaultException>(content);
+                if (faultString?.Message != null)
                 {
                     throw faultString.GetAsFaultException();
                 }
                 else
                 {
-                    var exceptionAsDic = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionAsDic = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 
                     if (exceptionAsDic.ContainsKey("Message"))
                     {
@@ -474,14 +473,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultString.Message != null)
+                var faultString = ReadErrorBody<TorvonixFaultException>(content);
+                if (faultString?.Message != null)
                 {
                     throw faultString.GetAsFaultException();
                 }
                 else
                 {
-                    var exceptionAsDic = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionAsDic = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 
                     if (exceptionAsDic.ContainsKey("Message"))
                     {
@@ -544,14 +543,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultString.Message != null)
+                var faultString = ReadErrorBody<TorvonixFaultException>(content);
+                if (faultString?.Message != null)
                 {
                     throw faultString.GetAsFaultException();
                 }
                 else
                 {
-                    var exceptionAsDic = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionAsDic = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 
                     if (exceptionAsDic.ContainsKey("Message"))
                     {
@@ -614,14 +613,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultString.Message != null)
+                var faultString = ReadErrorBody<TorvonixFaultException>(content);
+                if (faultString?.Message != null)
                 {
                     throw faultString.GetAsFaultException();
                 }
                 else
                 {
-                    var exceptionAsDic = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionAsDic = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 
                     if (exceptionAsDic.ContainsKey("Message"))
                     {
@@ -684,14 +683,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultString.Message != null)
+                var faultString = ReadErrorBody<TorvonixFaultException>(content);
+                if (faultString?.Message != null)
                 {
                     throw faultString.GetAsFaultException();
                 }
                 else
                 {
-                    var exceptionAsDic = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionAsDic = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 
                     if (exceptionAsDic.ContainsKey("Message"))
                     {
@@ -754,14 +753,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultString.Message != null)
+                var faultString = ReadErrorBody<TorvonixFaultException>(content);
+                if (faultString?.Message != null)
                 {
                     throw faultString.GetAsFaultException();
                 }
                 else
                 {
-                    var exceptionAsDic = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionAsDic = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 
                     if (exceptionAsDic.ContainsKey("Message"))
                     {
@@ -824,14 +823,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultString.Message != null)
+                var faultString = ReadErrorBody<TorvonixFaultException>(content);
+                if (faultString?.Message != null)
                 {
                     throw faultString.GetAsFaultException();
                 }
                 else
                 {
-                    var exceptionAsDic = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionAsDic = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 
                     if (exceptionAsDic.ContainsKey("Message"))
                     {
@@ -894,14 +893,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultString.Message != null)
+                var faultString = ReadErrorBody<TorvonixFaultException>(content);
+                if (faultString?.Message != null)
                 {
                     throw faultString.GetAsFaultException();
                 }
                 else
                 {
-                    var exceptionAsDic = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionAsDic = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 
                     if (exceptionAsDic.ContainsKey("Message"))
                     {
@@ -964,14 +963,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultString.Message != null)
+                var faultString = ReadErrorBody<TorvonixFaultException>(content);
+                if (faultString?.Message != null)
                 {
                     throw faultString.GetAsFaultException();
                 }
                 else
                 {
-                    var exceptionAsDic = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionAsDic = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 
                     if (exceptionAsDic.ContainsKey("Message"))
                     {
@@ -1033,14 +1032,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultString.Message != null)
+                var faultString = ReadErrorBody<TorvonixFaultException>(content);
+                if (faultString?.Message != null)
                 {
                     throw faultString.GetAsFaultException();
                 }
                 else
                 {
-                    var exceptionAsDic = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionAsDic = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 
                     if (exceptionAsDic.ContainsKey("Message"))
                     {
@@ -1103,14 +1102,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultString.Message != null)
+                var faultString = ReadErrorBody<TorvonixFaultException>(content);
+                if (faultString?.Message != null)
                 {
                     throw faultString.GetAsFaultException();
                 }
                 else
                 {
-                    var exceptionAsDic = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionAsDic = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
 
                     if (exceptionAsDic.ContainsKey("Message"))
                     {

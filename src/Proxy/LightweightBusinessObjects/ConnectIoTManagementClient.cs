@@ -99,19 +99,18 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The server's own fault shape is tried first. The Message check decides
                     // whether the body actually matched that shape.
-                    TorvonixFaultException fe = JsonConvert.DeserializeObject<TorvonixFaultException>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
-                    // A null Message means the body was some other JSON object, so the code drops
+                    TorvonixFaultException fe = ReadErrorBody<TorvonixFaultException>(returnErrorJsonValue);
+                    // A null fault or Message means the body was not that shape, so the code drops
                     // to the generic dictionary parse.
-                    if (fe.Message != null)
+                    if (fe?.Message != null)
                     {
                         // GetAsFaultException turns the deserialized server fault into a
                         // FaultException, so callers catch typed WCF faults.
                         throw fe.GetAsFaultException();
                     }
                     // This is a fallback for flat error objects such as {"Message":"..."}. Any
-                    // non-string value or non-object body makes this deserialize throw a
-                    // JsonException, which is not caught here.
-                    var feEvent = JsonConvert.DeserializeObject<Dictionary<string, string>>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
+                    // non-string value or non-object body counts as a map without "Message".
+                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
                     if (feEvent.ContainsKey("Message"))
                         throw new FaultException(feEvent["Message"]);
                     throw new FaultException(returnErrorJsonValue);
@@ -163,12 +162,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string returnErrorJsonValue = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(returnErrorJsonValue))
                 {
-                    TorvonixFaultException fe = JsonConvert.DeserializeObject<TorvonixFaultException>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fe.Message != null)
+                    TorvonixFaultException fe = ReadErrorBody<TorvonixFaultException>(returnErrorJsonValue);
+                    if (fe?.Message != null)
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = JsonConvert.DeserializeObject<Dictionary<string, string>>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
+                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
                     if (feEvent.ContainsKey("Message"))
                         throw new FaultException(feEvent["Message"]);
                     throw new FaultException(returnErrorJsonValue);
@@ -212,12 +211,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string returnErrorJsonValue = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(returnErrorJsonValue))
                 {
-                    TorvonixFaultException fe = JsonConvert.DeserializeObject<TorvonixFaultException>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fe.Message != null)
+                    TorvonixFaultException fe = ReadErrorBody<TorvonixFaultException>(returnErrorJsonValue);
+                    if (fe?.Message != null)
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = JsonConvert.DeserializeObject<Dictionary<string, string>>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
+                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
                     if (feEvent.ContainsKey("Message"))
                         throw new FaultException(feEvent["Message"]);
                     throw new FaultException(returnErrorJsonValue);
@@ -264,12 +263,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string returnErrorJsonValue = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(returnErrorJsonValue))
                 {
-                    TorvonixFaultException fe = JsonConvert.DeserializeObject<TorvonixFaultException>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fe.Message != null)
+                    TorvonixFaultException fe = ReadErrorBody<TorvonixFaultException>(returnErrorJsonValue);
+                    if (fe?.Message != null)
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = JsonConvert.DeserializeObject<Dictionary<string, string>>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
+                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
                     if (feEvent.ContainsKey("Message"))
                         throw new FaultException(feEvent["Message"]);
                     throw new FaultException(returnErrorJsonValue);
@@ -312,12 +311,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string returnErrorJsonValue = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(returnErrorJsonValue))
                 {
-                    TorvonixFaultException fe = JsonConvert.DeserializeObject<TorvonixFaultException>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fe.Message != null)
+                    TorvonixFaultException fe = ReadErrorBody<TorvonixFaultException>(returnErrorJsonValue);
+                    if (fe?.Message != null)
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = JsonConvert.DeserializeObject<Dictionary<string, string>>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
+                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
                     if (feEvent.ContainsKey("Message"))
                         throw new FaultException(feEvent["Message"]);
                     throw new FaultException(returnErrorJsonValue);
@@ -361,12 +360,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string returnErrorJsonValue = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(returnErrorJsonValue))
                 {
-                    TorvonixFaultException fe = JsonConvert.DeserializeObject<TorvonixFaultException>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fe.Message != null)
+                    TorvonixFaultException fe = ReadErrorBody<TorvonixFaultException>(returnErrorJsonValue);
+                    if (fe?.Message != null)
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = JsonConvert.DeserializeObject<Dictionary<string, string>>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
+                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
                     if (feEvent.ContainsKey("Message"))
                         throw new FaultException(feEvent["Message"]);
                     throw new FaultException(returnErrorJsonValue);
@@ -415,12 +414,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string returnErrorJsonValue = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(returnErrorJsonValue))
                 {
-                    TorvonixFaultException fe = JsonConvert.DeserializeObject<TorvonixFaultException>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fe.Message != null)
+                    TorvonixFaultException fe = ReadErrorBody<TorvonixFaultException>(returnErrorJsonValue);
+                    if (fe?.Message != null)
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = JsonConvert.DeserializeObject<Dictionary<string, string>>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
+                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
                     if (feEvent.ContainsKey("Message"))
                         throw new FaultException(feEvent["Message"]);
                     throw new FaultException(returnErrorJsonValue);
@@ -464,12 +463,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string returnErrorJsonValue = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(returnErrorJsonValue))
                 {
-                    TorvonixFaultException fe = JsonConvert.DeserializeObject<TorvonixFaultException>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fe.Message != null)
+                    TorvonixFaultException fe = ReadErrorBody<TorvonixFaultException>(returnErrorJsonValue);
+                    if (fe?.Message != null)
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = JsonConvert.DeserializeObject<Dictionary<string, string>>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
+                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
                     if (feEvent.ContainsKey("Message"))
                         throw new FaultException(feEvent["Message"]);
                     throw new FaultException(returnErrorJsonValue);
@@ -516,12 +515,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string returnErrorJsonValue = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(returnErrorJsonValue))
                 {
-                    TorvonixFaultException fe = JsonConvert.DeserializeObject<TorvonixFaultException>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fe.Message != null)
+                    TorvonixFaultException fe = ReadErrorBody<TorvonixFaultException>(returnErrorJsonValue);
+                    if (fe?.Message != null)
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = JsonConvert.DeserializeObject<Dictionary<string, string>>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
+                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
                     if (feEvent.ContainsKey("Message"))
                         throw new FaultException(feEvent["Message"]);
                     throw new FaultException(returnErrorJsonValue);
@@ -564,12 +563,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string returnErrorJsonValue = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(returnErrorJsonValue))
                 {
-                    TorvonixFaultException fe = JsonConvert.DeserializeObject<TorvonixFaultException>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fe.Message != null)
+                    TorvonixFaultException fe = ReadErrorBody<TorvonixFaultException>(returnErrorJsonValue);
+                    if (fe?.Message != null)
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = JsonConvert.DeserializeObject<Dictionary<string, string>>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
+                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
                     if (feEvent.ContainsKey("Message"))
                         throw new FaultException(feEvent["Message"]);
                     throw new FaultException(returnErrorJsonValue);
@@ -621,12 +620,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string returnErrorJsonValue = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(returnErrorJsonValue))
                 {
-                    TorvonixFaultException fe = JsonConvert.DeserializeObject<TorvonixFaultException>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fe.Message != null)
+                    TorvonixFaultException fe = ReadErrorBody<TorvonixFaultException>(returnErrorJsonValue);
+                    if (fe?.Message != null)
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = JsonConvert.DeserializeObject<Dictionary<string, string>>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
+                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
                     if (feEvent.ContainsKey("Message"))
                         throw new FaultException(feEvent["Message"]);
                     throw new FaultException(returnErrorJsonValue);
@@ -671,12 +670,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string returnErrorJsonValue = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(returnErrorJsonValue))
                 {
-                    TorvonixFaultException fe = JsonConvert.DeserializeObject<TorvonixFaultException>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fe.Message != null)
+                    TorvonixFaultException fe = ReadErrorBody<TorvonixFaultException>(returnErrorJsonValue);
+                    if (fe?.Message != null)
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = JsonConvert.DeserializeObject<Dictionary<string, string>>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
+                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
                     if (feEvent.ContainsKey("Message"))
                         throw new FaultException(feEvent["Message"]);
                     throw new FaultException(returnErrorJsonValue);
@@ -720,12 +719,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string returnErrorJsonValue = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(returnErrorJsonValue))
                 {
-                    TorvonixFaultException fe = JsonConvert.DeserializeObject<TorvonixFaultException>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fe.Message != null)
+                    TorvonixFaultException fe = ReadErrorBody<TorvonixFaultException>(returnErrorJsonValue);
+                    if (fe?.Message != null)
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = JsonConvert.DeserializeObject<Dictionary<string, string>>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
+                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
                     if (feEvent.ContainsKey("Message"))
                         throw new FaultException(feEvent["Message"]);
                     throw new FaultException(returnErrorJsonValue);
@@ -769,12 +768,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string returnErrorJsonValue = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(returnErrorJsonValue))
                 {
-                    TorvonixFaultException fe = JsonConvert.DeserializeObject<TorvonixFaultException>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fe.Message != null)
+                    TorvonixFaultException fe = ReadErrorBody<TorvonixFaultException>(returnErrorJsonValue);
+                    if (fe?.Message != null)
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = JsonConvert.DeserializeObject<Dictionary<string, string>>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
+                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
                     if (feEvent.ContainsKey("Message"))
                         throw new FaultException(feEvent["Message"]);
                     throw new FaultException(returnErrorJsonValue);
@@ -818,12 +817,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string returnErrorJsonValue = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(returnErrorJsonValue))
                 {
-                    TorvonixFaultException fe = JsonConvert.DeserializeObject<TorvonixFaultException>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fe.Message != null)
+                    TorvonixFaultException fe = ReadErrorBody<TorvonixFaultException>(returnErrorJsonValue);
+                    if (fe?.Message != null)
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = JsonConvert.DeserializeObject<Dictionary<string, string>>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
+                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
                     if (feEvent.ContainsKey("Message"))
                         throw new FaultException(feEvent["Message"]);
                     throw new FaultException(returnErrorJsonValue);
@@ -875,12 +874,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string returnErrorJsonValue = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(returnErrorJsonValue))
                 {
-                    TorvonixFaultException fe = JsonConvert.DeserializeObject<TorvonixFaultException>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fe.Message != null)
+                    TorvonixFaultException fe = ReadErrorBody<TorvonixFaultException>(returnErrorJsonValue);
+                    if (fe?.Message != null)
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = JsonConvert.DeserializeObject<Dictionary<string, string>>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
+                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
                     if (feEvent.ContainsKey("Message"))
                         throw new FaultException(feEvent["Message"]);
                     throw new FaultException(returnErrorJsonValue);
@@ -924,12 +923,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string returnErrorJsonValue = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(returnErrorJsonValue))
                 {
-                    TorvonixFaultException fe = JsonConvert.DeserializeObject<TorvonixFaultException>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fe.Message != null)
+                    TorvonixFaultException fe = ReadErrorBody<TorvonixFaultException>(returnErrorJsonValue);
+                    if (fe?.Message != null)
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = JsonConvert.DeserializeObject<Dictionary<string, string>>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
+                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
                     if (feEvent.ContainsKey("Message"))
                         throw new FaultException(feEvent["Message"]);
                     throw new FaultException(returnErrorJsonValue);
@@ -972,12 +971,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string returnErrorJsonValue = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(returnErrorJsonValue))
                 {
-                    TorvonixFaultException fe = JsonConvert.DeserializeObject<TorvonixFaultException>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fe.Message != null)
+                    TorvonixFaultException fe = ReadErrorBody<TorvonixFaultException>(returnErrorJsonValue);
+                    if (fe?.Message != null)
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = JsonConvert.DeserializeObject<Dictionary<string, string>>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
+                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
                     if (feEvent.ContainsKey("Message"))
                         throw new FaultException(feEvent["Message"]);
                     throw new FaultException(returnErrorJsonValue);
@@ -1023,12 +1022,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string returnErrorJsonValue = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(returnErrorJsonValue))
                 {
-                    TorvonixFaultException fe = JsonConvert.DeserializeObject<TorvonixFaultException>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fe.Message != null)
+                    TorvonixFaultException fe = ReadErrorBody<TorvonixFaultException>(returnErrorJsonValue);
+                    if (fe?.Message != null)
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = JsonConvert.DeserializeObject<Dictionary<string, string>>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
+                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
                     if (feEvent.ContainsKey("Message"))
                         throw new FaultException(feEvent["Message"]);
                     throw new FaultException(returnErrorJsonValue);
@@ -1074,12 +1073,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string returnErrorJsonValue = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(returnErrorJsonValue))
                 {
-                    TorvonixFaultException fe = JsonConvert.DeserializeObject<TorvonixFaultException>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fe.Message != null)
+                    TorvonixFaultException fe = ReadErrorBody<TorvonixFaultException>(returnErrorJsonValue);
+                    if (fe?.Message != null)
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = JsonConvert.DeserializeObject<Dictionary<string, string>>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
+                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
                     if (feEvent.ContainsKey("Message"))
                         throw new FaultException(feEvent["Message"]);
                     throw new FaultException(returnErrorJsonValue);
@@ -1123,12 +1122,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string returnErrorJsonValue = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(returnErrorJsonValue))
                 {
-                    TorvonixFaultException fe = JsonConvert.DeserializeObject<TorvonixFaultException>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fe.Message != null)
+                    TorvonixFaultException fe = ReadErrorBody<TorvonixFaultException>(returnErrorJsonValue);
+                    if (fe?.Message != null)
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = JsonConvert.DeserializeObject<Dictionary<string, string>>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
+                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
                     if (feEvent.ContainsKey("Message"))
                         throw new FaultException(feEvent["Message"]);
                     throw new FaultException(returnErrorJsonValue);
@@ -1176,12 +1175,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string returnErrorJsonValue = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(returnErrorJsonValue))
                 {
-                    TorvonixFaultException fe = JsonConvert.DeserializeObject<TorvonixFaultException>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fe.Message != null)
+                    TorvonixFaultException fe = ReadErrorBody<TorvonixFaultException>(returnErrorJsonValue);
+                    if (fe?.Message != null)
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = JsonConvert.DeserializeObject<Dictionary<string, string>>(returnErrorJsonValue, ClientConfigurationProvider.ReadSerializerSettings);
+                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
                     if (feEvent.ContainsKey("Message"))
                         throw new FaultException(feEvent["Message"]);
                     throw new FaultException(returnErrorJsonValue);

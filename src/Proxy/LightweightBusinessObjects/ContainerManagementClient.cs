@@ -109,11 +109,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // Error bodies are first read as the library's own fault shape. This is tried
                     // before the dictionary route, so a body that fills Message here never reaches
                     // the "Message" key lookup below.
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
                     // A null Message means the body did not carry the fault shape. It is then
                     // handled as a generic error object rather than rethrown as a library fault.
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         // The server-side fault reaches the caller in the form GetAsFaultException
                         // builds. Code above this client can then catch it as a fault rather than
@@ -125,7 +125,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         // The body is read again, this time as a flat object of string values.
                         // Dictionary keys are compared case-sensitively, so {"message":"x"} does
                         // not match the lookup below and ends up in the raw-body branch.
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         // Example: a body of {"Message":"Container not found"} becomes
                         // FaultException("Container not found"), so the caller sees just the text
                         // rather than the JSON around it.
@@ -186,15 +186,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -246,15 +246,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -305,15 +305,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -364,15 +364,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -423,15 +423,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -482,15 +482,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -541,15 +541,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -600,15 +600,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -659,15 +659,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -718,15 +718,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -777,15 +777,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -836,15 +836,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -895,15 +895,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -954,15 +954,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -1013,15 +1013,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -1072,15 +1072,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -1132,15 +1132,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -1191,15 +1191,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -1250,15 +1250,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -1309,15 +1309,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -1368,15 +1368,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -1427,15 +1427,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -1486,15 +1486,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -1545,15 +1545,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -1604,15 +1604,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -1663,15 +1663,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -1722,15 +1722,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -1781,15 +1781,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -1840,15 +1840,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -1899,15 +1899,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -1958,15 +1958,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -2017,15 +2017,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -2077,15 +2077,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -2136,15 +2136,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -2195,15 +2195,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -2255,15 +2255,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -2314,15 +2314,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -2374,15 +2374,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -2433,15 +2433,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -2492,15 +2492,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);
@@ -2551,15 +2551,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var faultExceptionResponse = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultExceptionResponse = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-                    if (faultExceptionResponse.Message != null)
+                    if (faultExceptionResponse?.Message != null)
                     {
                         throw faultExceptionResponse.GetAsFaultException();
                     }
                     else //try to process as data log error
                     {
-                        Dictionary<string, string> errorInfo = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> errorInfo = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (errorInfo.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(errorInfo["Message"]);

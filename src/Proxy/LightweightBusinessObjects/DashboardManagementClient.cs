@@ -109,21 +109,20 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(err)) {
                     // A non-success body is first read as a TorvonixFaultException, the shape the
                     // server sends for its own faults. If the body is not JSON at all, as with an
-                    // HTML error page, Json.NET throws here. That reader exception leaves the
-                    // method as it is, not wrapped in a fault.
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(err, ClientConfigurationProvider.ReadSerializerSettings);
-                    // Only a non-null Message counts as a server fault. Any other body that got
-                    // past the parse above falls through to the key/value attempt below.
-                    if (fault.Message != null) {
+                    // HTML error page, this gives null.
+                    var fault = ReadErrorBody<TorvonixFaultException>(err);
+                    // Only a non-null Message counts as a server fault. Any other body falls
+                    // through to the key/value attempt below.
+                    if (fault?.Message != null) {
                         // What is thrown is the exception built by GetAsFaultException, not the
                         // deserialized object itself.
                         throw fault.GetAsFaultException();
                     } else {
                         // This is the fallback for flat error objects such as ASP.NET Web API's
                         // default error body, which carries its text under "Message". Values must
-                        // be JSON strings or scalars. A nested object or array makes this
-                        // deserialization throw, and that exception reaches the caller unwrapped.
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(err, ClientConfigurationProvider.ReadSerializerSettings);
+                        // be JSON strings or scalars. A nested object or array makes the body count
+                        // as a map without "Message".
+                        var dic = ReadErrorBody<Dictionary<string, string>>(err) ?? new Dictionary<string, string>();
                         // The lookup uses the dictionary's default comparer, so it is
                         // case-sensitive. A body keyed "message" in lower case falls through to
                         // the raw-body fault below.
@@ -176,11 +175,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else {
                 var err = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(err)) {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(err, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null) {
+                    var fault = ReadErrorBody<TorvonixFaultException>(err);
+                    if (fault?.Message != null) {
                         throw fault.GetAsFaultException();
                     } else {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(err, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(err) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message")) {
                             throw new FaultException(dic["Message"]);
                         } else {
@@ -224,11 +223,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else {
                 var err = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(err)) {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(err, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null) {
+                    var fault = ReadErrorBody<TorvonixFaultException>(err);
+                    if (fault?.Message != null) {
                         throw fault.GetAsFaultException();
                     } else {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(err, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(err) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message")) {
                             throw new FaultException(dic["Message"]);
                         } else {
@@ -271,11 +270,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else {
                 var err = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(err)) {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(err, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null) {
+                    var fault = ReadErrorBody<TorvonixFaultException>(err);
+                    if (fault?.Message != null) {
                         throw fault.GetAsFaultException();
                     } else {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(err, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(err) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message")) {
                             throw new FaultException(dic["Message"]);
                         } else {
@@ -319,11 +318,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else {
                 var err = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(err)) {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(err, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null) {
+                    var fault = ReadErrorBody<TorvonixFaultException>(err);
+                    if (fault?.Message != null) {
                         throw fault.GetAsFaultException();
                     } else {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(err, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(err) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message")) {
                             throw new FaultException(dic["Message"]);
                         } else {
@@ -367,11 +366,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else {
                 var err = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(err)) {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(err, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null) {
+                    var fault = ReadErrorBody<TorvonixFaultException>(err);
+                    if (fault?.Message != null) {
                         throw fault.GetAsFaultException();
                     } else {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(err, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(err) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message")) {
                             throw new FaultException(dic["Message"]);
                         } else {
@@ -415,11 +414,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else {
                 var err = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(err)) {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(err, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null) {
+                    var fault = ReadErrorBody<TorvonixFaultException>(err);
+                    if (fault?.Message != null) {
                         throw fault.GetAsFaultException();
                     } else {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(err, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(err) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message")) {
                             throw new FaultException(dic["Message"]);
                         } else {
@@ -462,11 +461,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else {
                 var err = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(err)) {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(err, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null) {
+                    var fault = ReadErrorBody<TorvonixFaultException>(err);
+                    if (fault?.Message != null) {
                         throw fault.GetAsFaultException();
                     } else {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(err, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(err) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message")) {
                             throw new FaultException(dic["Message"]);
                         } else {
@@ -509,11 +508,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else {
                 var err = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(err)) {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(err, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null) {
+                    var fault = ReadErrorBody<TorvonixFaultException>(err);
+                    if (fault?.Message != null) {
                         throw fault.GetAsFaultException();
                     } else {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(err, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(err) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message")) {
                             throw new FaultException(dic["Message"]);
                         } else {
@@ -556,11 +555,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else {
                 var err = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(err)) {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(err, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null) {
+                    var fault = ReadErrorBody<TorvonixFaultException>(err);
+                    if (fault?.Message != null) {
                         throw fault.GetAsFaultException();
                     } else {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(err, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(err) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message")) {
                             throw new FaultException(dic["Message"]);
                         } else {
@@ -603,11 +602,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else {
                 var err = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(err)) {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(err, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null) {
+                    var fault = ReadErrorBody<TorvonixFaultException>(err);
+                    if (fault?.Message != null) {
                         throw fault.GetAsFaultException();
                     } else {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(err, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(err) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message")) {
                             throw new FaultException(dic["Message"]);
                         } else {
@@ -650,11 +649,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else {
                 var err = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(err)) {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(err, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null) {
+                    var fault = ReadErrorBody<TorvonixFaultException>(err);
+                    if (fault?.Message != null) {
                         throw fault.GetAsFaultException();
                     } else {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(err, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(err) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message")) {
                             throw new FaultException(dic["Message"]);
                         } else {
@@ -697,11 +696,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else {
                 var err = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(err)) {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(err, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null) {
+                    var fault = ReadErrorBody<TorvonixFaultException>(err);
+                    if (fault?.Message != null) {
                         throw fault.GetAsFaultException();
                     } else {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(err, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(err) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message")) {
                             throw new FaultException(dic["Message"]);
                         } else {
@@ -744,11 +743,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else {
                 var err = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(err)) {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(err, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null) {
+                    var fault = ReadErrorBody<TorvonixFaultException>(err);
+                    if (fault?.Message != null) {
                         throw fault.GetAsFaultException();
                     } else {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(err, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(err) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message")) {
                             throw new FaultException(dic["Message"]);
                         } else {
@@ -791,11 +790,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else {
                 var err = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(err)) {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(err, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null) {
+                    var fault = ReadErrorBody<TorvonixFaultException>(err);
+                    if (fault?.Message != null) {
                         throw fault.GetAsFaultException();
                     } else {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(err, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(err) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message")) {
                             throw new FaultException(dic["Message"]);
                         } else {
@@ -841,11 +840,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else {
                 var err = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(err)) {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(err, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null) {
+                    var fault = ReadErrorBody<TorvonixFaultException>(err);
+                    if (fault?.Message != null) {
                         throw fault.GetAsFaultException();
                     } else {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(err, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(err) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message")) {
                             throw new FaultException(dic["Message"]);
                         } else {
@@ -888,11 +887,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else {
                 var err = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(err)) {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(err, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null) {
+                    var fault = ReadErrorBody<TorvonixFaultException>(err);
+                    if (fault?.Message != null) {
                         throw fault.GetAsFaultException();
                     } else {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(err, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(err) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message")) {
                             throw new FaultException(dic["Message"]);
                         } else {
@@ -934,11 +933,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else {
                 var err = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(err)) {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(err, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null) {
+                    var fault = ReadErrorBody<TorvonixFaultException>(err);
+                    if (fault?.Message != null) {
                         throw fault.GetAsFaultException();
                     } else {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(err, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(err) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message")) {
                             throw new FaultException(dic["Message"]);
                         } else {
@@ -981,11 +980,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else {
                 var err = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(err)) {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(err, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null) {
+                    var fault = ReadErrorBody<TorvonixFaultException>(err);
+                    if (fault?.Message != null) {
                         throw fault.GetAsFaultException();
                     } else {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(err, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(err) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message")) {
                             throw new FaultException(dic["Message"]);
                         } else {
@@ -1028,11 +1027,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else {
                 var err = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(err)) {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(err, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null) {
+                    var fault = ReadErrorBody<TorvonixFaultException>(err);
+                    if (fault?.Message != null) {
                         throw fault.GetAsFaultException();
                     } else {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(err, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(err) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message")) {
                             throw new FaultException(dic["Message"]);
                         } else {
@@ -1075,11 +1074,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else {
                 var err = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(err)) {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(err, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null) {
+                    var fault = ReadErrorBody<TorvonixFaultException>(err);
+                    if (fault?.Message != null) {
                         throw fault.GetAsFaultException();
                     } else {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(err, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(err) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message")) {
                             throw new FaultException(dic["Message"]);
                         } else {
@@ -1122,11 +1121,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else {
                 var err = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(err)) {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(err, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null) {
+                    var fault = ReadErrorBody<TorvonixFaultException>(err);
+                    if (fault?.Message != null) {
                         throw fault.GetAsFaultException();
                     } else {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(err, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(err) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message")) {
                             throw new FaultException(dic["Message"]);
                         } else {
@@ -1169,11 +1168,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else {
                 var err = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(err)) {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(err, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null) {
+                    var fault = ReadErrorBody<TorvonixFaultException>(err);
+                    if (fault?.Message != null) {
                         throw fault.GetAsFaultException();
                     } else {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(err, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(err) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message")) {
                             throw new FaultException(dic["Message"]);
                         } else {
@@ -1216,11 +1215,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else {
                 var err = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(err)) {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(err, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null) {
+                    var fault = ReadErrorBody<TorvonixFaultException>(err);
+                    if (fault?.Message != null) {
                         throw fault.GetAsFaultException();
                     } else {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(err, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(err) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message")) {
                             throw new FaultException(dic["Message"]);
                         } else {
@@ -1263,11 +1262,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else {
                 var err = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(err)) {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(err, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null) {
+                    var fault = ReadErrorBody<TorvonixFaultException>(err);
+                    if (fault?.Message != null) {
                         throw fault.GetAsFaultException();
                     } else {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(err, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(err) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message")) {
                             throw new FaultException(dic["Message"]);
                         } else {

@@ -103,13 +103,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
                     // First attempt: read the body as a serialized fault. A body that is not valid
-                    // JSON makes this call throw, so only JSON error bodies reach the branches
-                    // below.
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    // JSON gives null here and goes on to the branches below.
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
                     // A populated Message means the body did carry a fault. Otherwise the same
                     // text is read again as a plain JSON object.
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         // The deserialized object is not thrown as is; GetAsFaultException
                         // supplies the exception that reaches the caller.
@@ -118,8 +117,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     else
                     {
                         // Second attempt on the same body. Values must be JSON strings or other
-                        // scalars; a nested object or array value makes this call throw.
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        // scalars; otherwise the body counts as a map without "Message".
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         // Key lookup is case-sensitive. {"Message":"x"} matches, but
                         // {"message":"x"} does not and falls through to the raw body.
@@ -187,15 +186,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -256,15 +255,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -324,15 +323,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // the raw body text. A blank body skips all three.
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -392,15 +391,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -460,15 +459,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -526,17 +525,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        // Reached only when the body parsed as a fault but carried no Message. A
-                        // body that is not a flat JSON object throws here instead.
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        // Reached only when the body gave no fault Message. A body that is not a
+                        // flat JSON object counts as a map without "Message".
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -594,15 +593,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -617,7 +616,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 else
                 {
                     // Only a blank or missing body reaches here; any non-blank body ends in one of
-                    // the FaultException throws above or in a JSON parsing exception.
+                    // the FaultException throws above.
                     throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
                 }
             }
@@ -664,15 +663,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -730,15 +729,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         // Case-sensitive: only an entry named exactly "Message" is used as the
                         // fault text.
@@ -800,15 +799,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -868,15 +867,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -936,15 +935,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -1003,15 +1002,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -1069,17 +1068,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    // A body that is not valid JSON throws here, before any FaultException is
-                    // built.
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    // A body that is not valid JSON gives null here.
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -1137,15 +1135,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -1153,8 +1151,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         }
                         else
                         {
-                            // Fallback for a JSON object with no fault message and no "Message"
-                            // key; the whole body text becomes the fault text.
+                            // Fallback for a body with no fault message and no "Message" key;
+                            // the whole body text becomes the fault text.
                             throw new FaultException(errorResponseStringContent);
                         }
                     }
@@ -1207,15 +1205,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -1273,15 +1271,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -1343,15 +1341,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -1409,17 +1407,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
                     // A populated Message marks the body as a fault. Otherwise the same text is
                     // retried as a plain JSON object below.
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -1479,15 +1477,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -1545,17 +1543,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        // Values must be JSON scalars; a nested object or array value makes this
-                        // call throw.
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        // Values must be JSON scalars; otherwise the body counts as a map without
+                        // "Message".
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -1615,15 +1613,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -1684,15 +1682,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -1752,15 +1750,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // A blank body skips to TorvonixHttpClientException.
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -1819,15 +1817,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -1885,15 +1883,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         // {"Message":"x"} is thrown as "x", while {"message":"x"} falls through to
                         // the raw-body fault.
@@ -1954,15 +1952,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -2020,16 +2018,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    // Only valid JSON gets past this call; plain-text error bodies throw here.
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    // Plain-text error bodies give null here.
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -2087,15 +2085,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -2156,15 +2154,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -2223,15 +2221,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -2291,15 +2289,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -2357,17 +2355,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
                     // A populated Message marks the body as a fault. Otherwise the same body is
                     // retried as a plain JSON object.
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -2428,15 +2426,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -2494,15 +2492,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -2563,15 +2561,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -2630,15 +2628,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -2697,15 +2695,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -2761,19 +2759,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 string errorResponseStringContent = response.Content?.ReadAsStringAsync().Result;
 
-                // Any non-2xx status with a non-blank body throws a FaultException or a JSON
-                // parsing exception. It never returns a ValidateDataCollectionInstanceOutput.
+                // Any non-2xx status with a non-blank body throws a FaultException. It never
+                // returns a ValidateDataCollectionInstanceOutput.
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -2833,15 +2831,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -2901,15 +2899,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -2967,17 +2965,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        // Values must be JSON scalars; a nested object or array value makes this
-                        // call throw.
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        // Values must be JSON scalars; otherwise the body counts as a map without
+                        // "Message".
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -3037,15 +3035,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -3103,15 +3101,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -3171,15 +3169,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         if (resultDictionary.ContainsKey("Message"))
                         {
@@ -3237,15 +3235,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(errorResponseStringContent))
                 {
-                    TorvonixFaultException resultFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException resultFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseStringContent);
 
-                    if (resultFaultException.Message != null)
+                    if (resultFaultException?.Message != null)
                     {
                         throw resultFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> resultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> resultDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseStringContent) ?? new Dictionary<string, string>();
 
                         // Case-sensitive lookup: only an entry named exactly "Message" becomes the
                         // fault text; anything else falls through to the raw body.

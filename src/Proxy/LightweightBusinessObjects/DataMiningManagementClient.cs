@@ -94,11 +94,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // members missing from the JSON keep their defaults, so most JSON objects
                 // deserialize here. The Message check below is what decides whether the body
                 // really was this shape.
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
                 // A null Message marks a body that did not match the fault shape. It then falls
                 // through to the generic checks instead of raising a fault with no text.
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     // GetAsFaultException builds the exception the caller receives. What it
                     // carries beyond the message is defined in that method.
@@ -108,7 +108,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The second attempt reads the same body text as a flat object of string values.
                 // This is the shape of a Web API error such as {"Message":"An error has
                 // occurred."}.
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 // The key lookup uses the default Dictionary comparer, so it is ordinal and
                 // case-sensitive. "Message" matches and "message" does not; a body with only the
@@ -175,14 +175,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -238,24 +238,23 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
                 // Reached only when the fault shape had no Message. A body like {"Message":"x"}
                 // read as a string dictionary yields the reason "x".
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
                     throw new FaultException(exceptionWithoutMessage["Message"]);
                 }
 
-                // Any remaining non-blank body that parsed as JSON becomes the reason text
-                // verbatim.
+                // Any remaining non-blank body becomes the reason text verbatim.
                 throw new FaultException(responseWithError);
             }
             
@@ -303,16 +302,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
                 // The typed fault takes priority. The dictionary fallback is tried only when
                 // Message is null.
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -369,14 +368,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -432,15 +431,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
                 // Reparses the body text already read; nothing is read from the response again.
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -497,14 +496,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -560,15 +559,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     // Converts the deserialized server fault into the exception the caller sees.
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -625,14 +624,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 // The key match is ordinal and case-sensitive.
                 if (exceptionWithoutMessage.ContainsKey("Message"))
@@ -686,16 +685,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
                 // A null Message sends the body on to the dictionary check instead of throwing an
                 // empty fault.
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -750,14 +749,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
                 // Parses the error body as the server fault shape first.
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -814,14 +813,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // Whitespace-only bodies count as blank and go straight to TorvonixHttpClientException.
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -874,15 +873,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     // Thrown as soon as a Message is found; the later checks do not run.
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -936,15 +935,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
                 // Reads the top-level pairs as strings for the "Message" lookup.
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -1001,14 +1000,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -1062,15 +1061,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
                 // A non-null Message means the body matched the server fault shape.
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -1125,14 +1124,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -1190,14 +1189,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Tried before the dictionary parse, so the server fault shape wins when both
                 // would match.
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -1253,14 +1252,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // Null, empty and whitespace-only bodies skip parsing.
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -1314,15 +1313,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
                 // A second parse of the same body text.
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -1377,15 +1376,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     // The first matching error form wins.
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -1440,14 +1439,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -1501,15 +1500,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
                 // Only a non-null Message is taken as the server fault shape.
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -1563,15 +1562,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
                 // Falls through to the dictionary parse when Message is null.
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -1626,14 +1625,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 // Exact-case lookup of the "Message" key.
                 if (exceptionWithoutMessage.ContainsKey("Message"))
@@ -1689,14 +1688,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // A null, empty or whitespace body goes to the final throw.
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -1752,14 +1751,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -1814,14 +1813,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -1875,15 +1874,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
                 // The typed server fault is checked first.
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -1939,14 +1938,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -2001,14 +2000,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 // Case-sensitive key check.
                 if (exceptionWithoutMessage.ContainsKey("Message"))
@@ -2064,14 +2063,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -2125,15 +2124,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
                 // A Message present means the body matched the server fault shape.
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -2189,14 +2188,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -2251,15 +2250,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
                 // The server fault shape is checked first.
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -2314,14 +2313,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 // Exact-case lookup of "Message".
                 if (exceptionWithoutMessage.ContainsKey("Message"))
@@ -2377,14 +2376,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -2439,15 +2438,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
                 // Falls through to the dictionary parse when Message is null.
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {
@@ -2502,14 +2501,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseWithError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseWithError))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseWithError);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseWithError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 if (exceptionWithoutMessage.ContainsKey("Message"))
                 {

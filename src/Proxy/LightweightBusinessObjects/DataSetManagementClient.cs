@@ -72,8 +72,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The body is first read as a server fault; a null Message means the JSON did
                     // not have that shape.
-                    var deserializedContent = JsonConvert.DeserializeObject<TorvonixFaultException>(responseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializedContent.Message != null)
+                    var deserializedContent = ReadErrorBody<TorvonixFaultException>(responseStringContent);
+                    if (deserializedContent?.Message != null)
                     {
                         throw deserializedContent.GetAsFaultException();
                     }
@@ -81,7 +81,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // Otherwise the body is read as a flat map of strings, the form of a plain
                         // API error that carries only a "Message" entry.
-                        var deserializedApiResult = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var deserializedApiResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseStringContent) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (deserializedApiResult.ContainsKey("Message"))
                         {
                             throw new FaultException(deserializedApiResult["Message"]);
@@ -137,14 +137,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseStringContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseStringContent))
                 {
-                    var deserializedContent = JsonConvert.DeserializeObject<TorvonixFaultException>(responseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializedContent.Message != null)
+                    var deserializedContent = ReadErrorBody<TorvonixFaultException>(responseStringContent);
+                    if (deserializedContent?.Message != null)
                     {
                         throw deserializedContent.GetAsFaultException();
                     }
                     else
                     {
-                        var deserializedApiResult = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseStringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var deserializedApiResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseStringContent) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (deserializedApiResult.ContainsKey("Message"))
                         {
                             throw new FaultException(deserializedApiResult["Message"]);

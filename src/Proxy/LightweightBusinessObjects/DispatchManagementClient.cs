@@ -101,10 +101,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
 					// First shape tried is the server's serialized TorvonixFaultException.
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
 					// A non-null Message is taken to mean the body really was a fault object. The
 					// fault is then rethrown in the form GetAsFaultException gives it.
-					if (faultException.Message != null )
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
@@ -112,7 +112,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					// Second shape tried is a flat JSON object with a "Message" member, as ASP.NET
 					// Web API writes for its own errors. This parse expects an object whose values
 					// read as strings.
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					// The lookup uses the dictionary's default ordinal comparer. A body of
 					// {"message":"..."} does not match and falls through to the raw-body fault
 					// below.
@@ -168,13 +168,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -223,13 +223,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -277,13 +277,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -331,13 +331,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -383,15 +383,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
 					// A body that parses as a fault but has a null Message is not rethrown here.
 					// It goes on to the generic "Message" lookup instead.
-					if (faultException.Message != null )
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -439,13 +439,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -491,13 +491,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					// A body with a top-level "Message" string is reported with just that text,
 					// and the object's other members are dropped.
 					if (responseAsMessage.ContainsKey("Message"))
@@ -547,13 +547,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				// ends as TorvonixHttpClientException rather than a fault with blank text.
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -600,13 +600,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -653,13 +653,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -704,15 +704,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						// Thrown before the dictionary parse. A body that fits the fault shape
 						// with a non-null Message never reaches the generic "Message" lookup.
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -759,13 +759,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -811,13 +811,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -863,18 +863,18 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
 					}
-					// Reached when the body parsed as JSON but matched neither known error shape.
+					// Reached when the body matched neither known error shape.
 					throw new FaultException(responseData);
 				}
 
@@ -917,13 +917,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -970,13 +970,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -1021,13 +1021,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					// Only the exact spelling "Message" matches, because keys are compared
 					// ordinally.
 					if (responseAsMessage.ContainsKey("Message"))
@@ -1076,13 +1076,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -1129,13 +1129,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -1182,13 +1182,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// Because the fault shape is tried first, a body that has both fault members
 					// and a "Message" key is reported through the fault path.
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -1235,13 +1235,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -1288,13 +1288,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -1341,13 +1341,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -1393,13 +1393,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -1447,13 +1447,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -1501,13 +1501,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -1553,13 +1553,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						// Only the text under "Message" becomes the fault reason, and any other
@@ -1609,13 +1609,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -1661,13 +1661,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -1718,13 +1718,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -1771,13 +1771,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -1823,15 +1823,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						// The fault is rethrown as produced by GetAsFaultException, so callers see
 						// that exception rather than the deserialized object.
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -1878,13 +1878,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -1932,13 +1932,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -1983,15 +1983,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
 					// The dictionary parse repeats the JSON read on the same text. It runs only
 					// when the fault shape gave a null Message.
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -2038,13 +2038,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				// all.
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -2090,13 +2090,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -2141,13 +2141,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -2196,13 +2196,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -2248,13 +2248,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -2304,13 +2304,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -2355,13 +2355,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						// The FaultException reason is the server's "Message" text as sent, with
@@ -2410,13 +2410,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -2461,15 +2461,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						// Thrown before the dictionary parse, so the server's fault takes
 						// precedence over a plain "Message" body.
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -2517,13 +2517,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -2569,18 +2569,18 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
 					}
-					// Reached for JSON error bodies without a recognised shape. The text is kept
+					// Reached for error bodies without a recognised shape. The text is kept
 					// whole so nothing the server said is dropped.
 					throw new FaultException(responseData);
 				}
@@ -2625,13 +2625,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);
@@ -2679,13 +2679,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string responseData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null )
+					TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseData);
+					if (faultException?.Message != null )
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					if (responseAsMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(responseAsMessage["Message"]);

@@ -91,11 +91,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // First tries to read the body as the service's own fault shape. The non-null
                     // Message check below is what decides whether that attempt actually matched.
-                    var faultEx = JsonConvert.DeserializeObject<TorvonixFaultException>(strOutput, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultEx = ReadErrorBody<TorvonixFaultException>(strOutput);
 
                     // A body that parses as JSON but lacks a Message property leaves Message null.
                     // That case is treated as "not a service fault" rather than as an error.
-                    if (faultEx.Message != null)
+                    if (faultEx?.Message != null)
                     {
                         // Converts the deserialized fault into a FaultException that callers can
                         // catch the same way as a service-side fault.
@@ -105,9 +105,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // Fallback for flat JSON objects, such as a generic server error with a
                         // "Message" field. A body whose values are nested objects or arrays, or a
-                        // body that is not JSON at all, makes Newtonsoft throw from this call
-                        // instead of producing a FaultException.
-                        var dictResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(strOutput, ClientConfigurationProvider.ReadSerializerSettings);
+                        // body that is not JSON at all, counts as a map without "Message".
+                        var dictResult = ReadErrorBody<Dictionary<string, string>>(strOutput) ?? new Dictionary<string, string>();
 
                         // The key lookup is case-sensitive with the default dictionary comparer,
                         // so a lowercase "message" key is not matched. That body is then used as a
@@ -173,15 +172,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 
                 if (!string.IsNullOrWhiteSpace(strOutput))
                 {
-                    var faultEx = JsonConvert.DeserializeObject<TorvonixFaultException>(strOutput, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultEx = ReadErrorBody<TorvonixFaultException>(strOutput);
 
-                    if (faultEx.Message != null)
+                    if (faultEx?.Message != null)
                     {
                         throw faultEx.GetAsFaultException();
                     }
                     else
                     {
-                        var dictResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(strOutput, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dictResult = ReadErrorBody<Dictionary<string, string>>(strOutput) ?? new Dictionary<string, string>();
 
                         if (dictResult.ContainsKey("Message"))
                         {
@@ -238,15 +237,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 
                 if (!string.IsNullOrWhiteSpace(strOutput))
                 {
-                    var faultEx = JsonConvert.DeserializeObject<TorvonixFaultException>(strOutput, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultEx = ReadErrorBody<TorvonixFaultException>(strOutput);
 
-                    if (faultEx.Message != null)
+                    if (faultEx?.Message != null)
                     {
                         throw faultEx.GetAsFaultException();
                     }
                     else
                     {
-                        var dictResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(strOutput, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dictResult = ReadErrorBody<Dictionary<string, string>>(strOutput) ?? new Dictionary<string, string>();
 
                         if (dictResult.ContainsKey("Message"))
                         {
@@ -302,15 +301,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 
                 if (!string.IsNullOrWhiteSpace(strOutput))
                 {
-                    var faultEx = JsonConvert.DeserializeObject<TorvonixFaultException>(strOutput, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultEx = ReadErrorBody<TorvonixFaultException>(strOutput);
 
-                    if (faultEx.Message != null)
+                    if (faultEx?.Message != null)
                     {
                         throw faultEx.GetAsFaultException();
                     }
                     else
                     {
-                        var dictResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(strOutput, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dictResult = ReadErrorBody<Dictionary<string, string>>(strOutput) ?? new Dictionary<string, string>();
 
                         if (dictResult.ContainsKey("Message"))
                         {
@@ -366,15 +365,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 
                 if (!string.IsNullOrWhiteSpace(strOutput))
                 {
-                    var faultEx = JsonConvert.DeserializeObject<TorvonixFaultException>(strOutput, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultEx = ReadErrorBody<TorvonixFaultException>(strOutput);
 
-                    if (faultEx.Message != null)
+                    if (faultEx?.Message != null)
                     {
                         throw faultEx.GetAsFaultException();
                     }
                     else
                     {
-                        var dictResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(strOutput, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dictResult = ReadErrorBody<Dictionary<string, string>>(strOutput) ?? new Dictionary<string, string>();
 
                         if (dictResult.ContainsKey("Message"))
                         {
@@ -430,15 +429,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 
                 if (!string.IsNullOrWhiteSpace(strOutput))
                 {
-                    var faultEx = JsonConvert.DeserializeObject<TorvonixFaultException>(strOutput, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultEx = ReadErrorBody<TorvonixFaultException>(strOutput);
 
-                    if (faultEx.Message != null)
+                    if (faultEx?.Message != null)
                     {
                         throw faultEx.GetAsFaultException();
                     }
                     else
                     {
-                        var dictResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(strOutput, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dictResult = ReadErrorBody<Dictionary<string, string>>(strOutput) ?? new Dictionary<string, string>();
 
                         if (dictResult.ContainsKey("Message"))
                         {
@@ -495,15 +494,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 
                 if (!string.IsNullOrWhiteSpace(strOutput))
                 {
-                    var faultEx = JsonConvert.DeserializeObject<TorvonixFaultException>(strOutput, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultEx = ReadErrorBody<TorvonixFaultException>(strOutput);
 
-                    if (faultEx.Message != null)
+                    if (faultEx?.Message != null)
                     {
                         throw faultEx.GetAsFaultException();
                     }
                     else
                     {
-                        var dictResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(strOutput, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dictResult = ReadErrorBody<Dictionary<string, string>>(strOutput) ?? new Dictionary<string, string>();
 
                         if (dictResult.ContainsKey("Message"))
                         {
@@ -561,15 +560,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 
                 if (!string.IsNullOrWhiteSpace(strOutput))
                 {
-                    var faultEx = JsonConvert.DeserializeObject<TorvonixFaultException>(strOutput, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultEx = ReadErrorBody<TorvonixFaultException>(strOutput);
 
-                    if (faultEx.Message != null)
+                    if (faultEx?.Message != null)
                     {
                         throw faultEx.GetAsFaultException();
                     }
                     else
                     {
-                        var dictResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(strOutput, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dictResult = ReadErrorBody<Dictionary<string, string>>(strOutput) ?? new Dictionary<string, string>();
 
                         if (dictResult.ContainsKey("Message"))
                         {

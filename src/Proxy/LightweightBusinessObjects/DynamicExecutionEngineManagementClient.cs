@@ -119,11 +119,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // The first attempt reads the error body in the serialized
                     // TorvonixFaultException shape, with the same serializer settings as every
                     // other read in this class.
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
                     // A non-null Message marks a body that matched the fault shape. Anything else
                     // drops to the plain message lookup.
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         // The server's fault is rethrown in the form GetAsFaultException builds,
                         // so callers receive it as a fault rather than as an HTTP error.
@@ -133,7 +133,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // The fallback reads the error body as a flat map of string values. That
                         // is the shape of a plain error reply such as {"Message":"..."}.
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         // The key lookup is case-sensitive. {"Message":"Not allowed"} throws a
                         // FaultException reading "Not allowed". {"message":"Not allowed"} or
                         // {"Error":"x"} throws one that carries the whole raw body as its text.
@@ -208,15 +208,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -284,15 +284,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -359,15 +359,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -436,15 +436,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -512,15 +512,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -588,15 +588,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -663,15 +663,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -739,15 +739,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -814,15 +814,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -890,15 +890,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -966,15 +966,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -1042,15 +1042,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -1116,15 +1116,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -1191,15 +1191,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -1266,15 +1266,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -1341,15 +1341,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -1419,15 +1419,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -1495,15 +1495,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -1570,15 +1570,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -1645,15 +1645,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -1720,15 +1720,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -1795,15 +1795,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -1871,15 +1871,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -1947,15 +1947,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -2022,15 +2022,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -2097,15 +2097,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -2173,15 +2173,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -2248,15 +2248,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -2326,15 +2326,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -2401,15 +2401,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -2476,15 +2476,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -2551,15 +2551,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -2626,15 +2626,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -2702,15 +2702,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -2777,15 +2777,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -2852,15 +2852,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -2927,15 +2927,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -3002,15 +3002,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -3077,15 +3077,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -3152,15 +3152,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -3226,15 +3226,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -3301,15 +3301,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -3377,15 +3377,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -3452,15 +3452,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -3527,15 +3527,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else
@@ -3602,15 +3602,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string messageError = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
                 if (!string.IsNullOrWhiteSpace(messageError))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException torvonixException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(messageError);
 
-                    if (torvonixException.Message != null)
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(messageError, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(messageError) ?? new Dictionary<string, string>();
                         if (messageDictionary.ContainsKey("Message"))
                             throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                         else

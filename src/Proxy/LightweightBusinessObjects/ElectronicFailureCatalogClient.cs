@@ -60,13 +60,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The body is first read as a TorvonixFaultException; a null Message means it was
                 // not in that shape, so the same text is retried below as a flat string
                 // dictionary.
-                TorvonixFaultException serverException = JsonConvert.DeserializeObject<TorvonixFaultException>(faultMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                if (serverException.Message != null)
+                TorvonixFaultException serverException = ReadErrorBody<TorvonixFaultException>(faultMessage);
+                if (serverException?.Message != null)
                 {
                     throw serverException.GetAsFaultException();
                 }
 
-                var fault = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                var fault = ReadErrorBody<Dictionary<string, string>>(faultMessage) ?? new Dictionary<string, string>();
                 if (fault.ContainsKey("Message"))
                     throw new System.ServiceModel.FaultException(fault["Message"]);
 

@@ -96,11 +96,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // This deserialization succeeding does not by itself prove the body was a
                     // fault. The Message check below is what decides.
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
                     // A non-null Message marks the body as a fault. It is thrown in the form
                     // GetAsFaultException builds, not as the deserialized object itself.
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
@@ -108,7 +108,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // The second reading is a flat JSON object of string values. For example, a
                     // body {"Message":"Entity type not found"} that produced no Message above
                     // gives a FaultException with the text "Entity type not found".
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     // The dictionary uses its default comparer, so this lookup is case-sensitive.
                     // A "message" key does not match, and such a body falls through to the
@@ -172,14 +172,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -236,14 +236,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -296,14 +296,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -356,14 +356,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     // This match is case-sensitive: only a key spelled exactly "Message" is used.
                     if (exceptionDictionary.ContainsKey("Message"))
@@ -417,14 +417,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -478,14 +478,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -543,14 +543,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -604,14 +604,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -664,14 +664,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -725,16 +725,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
                     // A deserialized fault with a null Message is not thrown; the dictionary
                     // reading gets its turn.
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -786,14 +786,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -849,14 +849,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -908,14 +908,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     // Keys are compared case-sensitively, so only "Message" is used.
                     if (exceptionDictionary.ContainsKey("Message"))
@@ -968,14 +968,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -1031,14 +1031,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -1091,16 +1091,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
                     // A fault whose Message is set is thrown at once, and the looser readings are
                     // skipped.
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -1153,14 +1153,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -1212,14 +1212,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -1275,14 +1275,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -1335,14 +1335,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -1397,14 +1397,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     // Only an exact "Message" key is picked up here.
                     if (exceptionDictionary.ContainsKey("Message"))
@@ -1458,14 +1458,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -1520,14 +1520,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -1579,15 +1579,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
                     // The fault reading goes first; a set Message ends the checks here.
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -1641,14 +1641,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -1703,14 +1703,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -1762,14 +1762,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     // The match is case-sensitive, so only "Message" counts.
                     if (exceptionDictionary.ContainsKey("Message"))
@@ -1822,14 +1822,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -1885,14 +1885,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -1944,14 +1944,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -2004,15 +2004,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
                     // A fault is thrown here only when its Message is non-null.
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -2066,14 +2066,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -2125,14 +2125,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     // Only an exact "Message" key is used.
                     if (exceptionDictionary.ContainsKey("Message"))
@@ -2186,14 +2186,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -2247,14 +2247,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -2308,14 +2308,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {
@@ -2369,14 +2369,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(responseAsString))
                 {
-                    var exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseAsString);
 
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var exceptionDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseAsString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseAsString) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                     if (exceptionDictionary.ContainsKey("Message"))
                     {

@@ -98,19 +98,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// The structured server fault shape is tried first, so its details survive
 					// through GetAsFaultException.
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(responseBodyAsText);
 
 					// A JSON object without the fault's message field still deserializes, but
-					// leaves Message null. That is why null, not a parse failure, is the signal to
-					// fall through to the simpler shapes.
-					if (exception.Message != null)
+					// leaves Message null. A null Message or a failed parse is the signal to fall
+					// through to the simpler shapes.
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 
 					// The second attempt reads the body as a flat string-to-string object, the
 					// shape ASP.NET Web API uses for plain errors such as {"Message": "..."}.
-					var responseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					// The lookup is case-sensitive: a body keyed "message" does not match and
 					// falls through to the raw-text fault.
@@ -174,14 +174,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseBodyAsText)) 
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(responseBodyAsText);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					if (responseBody.ContainsKey("Message")) 
 					{
@@ -239,14 +239,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseBodyAsText)) 
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(responseBodyAsText);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					if (responseBody.ContainsKey("Message")) 
 					{
@@ -308,14 +308,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseBodyAsText)) 
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(responseBodyAsText);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					if (responseBody.ContainsKey("Message")) 
 					{
@@ -377,14 +377,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseBodyAsText)) 
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(responseBodyAsText);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					if (responseBody.ContainsKey("Message")) 
 					{
@@ -445,14 +445,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseBodyAsText)) 
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(responseBodyAsText);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					if (responseBody.ContainsKey("Message")) 
 					{
@@ -510,14 +510,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseBodyAsText)) 
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(responseBodyAsText);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					if (responseBody.ContainsKey("Message")) 
 					{
@@ -575,14 +575,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseBodyAsText)) 
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(responseBodyAsText);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					if (responseBody.ContainsKey("Message")) 
 					{
@@ -644,14 +644,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseBodyAsText)) 
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(responseBodyAsText);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					if (responseBody.ContainsKey("Message")) 
 					{
@@ -712,14 +712,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseBodyAsText)) 
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(responseBodyAsText);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					if (responseBody.ContainsKey("Message")) 
 					{
@@ -778,14 +778,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseBodyAsText)) 
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(responseBodyAsText);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					if (responseBody.ContainsKey("Message")) 
 					{
@@ -844,14 +844,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseBodyAsText)) 
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(responseBodyAsText);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					if (responseBody.ContainsKey("Message")) 
 					{
@@ -910,14 +910,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseBodyAsText)) 
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(responseBodyAsText);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					if (responseBody.ContainsKey("Message")) 
 					{
@@ -975,14 +975,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseBodyAsText)) 
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(responseBodyAsText);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					if (responseBody.ContainsKey("Message")) 
 					{
@@ -1042,14 +1042,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseBodyAsText)) 
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(responseBodyAsText);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					if (responseBody.ContainsKey("Message")) 
 					{
@@ -1107,14 +1107,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseBodyAsText)) 
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(responseBodyAsText);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					if (responseBody.ContainsKey("Message")) 
 					{
@@ -1172,14 +1172,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseBodyAsText)) 
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(responseBodyAsText);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					if (responseBody.ContainsKey("Message")) 
 					{
@@ -1237,14 +1237,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseBodyAsText)) 
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(responseBodyAsText);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					if (responseBody.ContainsKey("Message")) 
 					{
@@ -1302,14 +1302,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseBodyAsText)) 
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(responseBodyAsText);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					if (responseBody.ContainsKey("Message")) 
 					{
@@ -1367,14 +1367,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseBodyAsText)) 
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(responseBodyAsText);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					if (responseBody.ContainsKey("Message")) 
 					{
@@ -1434,14 +1434,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseBodyAsText)) 
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(responseBodyAsText);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					if (responseBody.ContainsKey("Message")) 
 					{
@@ -1502,14 +1502,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseBodyAsText)) 
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(responseBodyAsText);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					if (responseBody.ContainsKey("Message")) 
 					{
@@ -1568,14 +1568,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseBodyAsText)) 
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(responseBodyAsText);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					if (responseBody.ContainsKey("Message")) 
 					{
@@ -1634,14 +1634,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseBodyAsText)) 
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(responseBodyAsText);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					if (responseBody.ContainsKey("Message")) 
 					{
@@ -1699,14 +1699,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseBodyAsText)) 
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(responseBodyAsText);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					if (responseBody.ContainsKey("Message")) 
 					{
@@ -1765,14 +1765,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseBodyAsText)) 
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(responseBodyAsText);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBodyAsText, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					if (responseBody.ContainsKey("Message")) 
 					{

@@ -62,14 +62,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The body is first tried as the structured fault shape. A non-null Message marks
                 // a match, and the structured fault takes precedence over the two looser forms
                 // below.
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseStringResult, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseStringResult);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
                 // Second form: a flat JSON object whose "Message" entry becomes the fault text,
                 // for example {"Message":"Protocol not found"}.
-                Dictionary<string, string> dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseStringResult, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> dictionary = ReadErrorBody<Dictionary<string, string>>(responseStringResult) ?? new Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -124,14 +124,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseStringResult = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseStringResult))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseStringResult, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseStringResult);
+                if (torvonixFaultException?.Message != null)
                 {
                     // GetAsFaultException turns the server's fault description into a throwable
                     // fault for the caller.
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseStringResult, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> dictionary = ReadErrorBody<Dictionary<string, string>>(responseStringResult) ?? new Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -179,12 +179,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The structured fault check relies on Message being null when the body does not
                 // carry that shape.
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseStringResult, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseStringResult);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseStringResult, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> dictionary = ReadErrorBody<Dictionary<string, string>>(responseStringResult) ?? new Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -232,12 +232,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // A body that is JSON but not the fault shape leaves Message null and moves on to
                 // the dictionary check.
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseStringResult, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseStringResult);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseStringResult, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> dictionary = ReadErrorBody<Dictionary<string, string>>(responseStringResult) ?? new Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -285,12 +285,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Fault handling mirrors the other operations in this client, so callers can rely
                 // on the same exception types for each one.
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseStringResult, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseStringResult);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseStringResult, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> dictionary = ReadErrorBody<Dictionary<string, string>>(responseStringResult) ?? new Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -335,12 +335,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // A server fault with a Message is rethrown as a fault for the caller, before the
                 // looser forms are tried.
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseStringResult, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseStringResult);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseStringResult, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> dictionary = ReadErrorBody<Dictionary<string, string>>(responseStringResult) ?? new Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -385,12 +385,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The order of checks matters: trying the dictionary form first would hide the
                 // richer structured fault.
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseStringResult, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseStringResult);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseStringResult, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> dictionary = ReadErrorBody<Dictionary<string, string>>(responseStringResult) ?? new Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -435,12 +435,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // A non-success reply with a body always results in a FaultException of one of
                 // three forms.
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseStringResult, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseStringResult);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseStringResult, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> dictionary = ReadErrorBody<Dictionary<string, string>>(responseStringResult) ?? new Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);

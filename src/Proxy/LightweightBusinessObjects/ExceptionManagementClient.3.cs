@@ -67,14 +67,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // Parsing is tried in order from most to least specific. First the body is
                     // read as the service's own fault shape, and it is used only when that shape
                     // produced a Message.
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null) { throw torvonixFaultException.GetAsFaultException(); }
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseAsString);
+                    if (torvonixFaultException?.Message != null) { throw torvonixFaultException.GetAsFaultException(); }
                     else
                     {
                         // Next, a flat JSON object with a "Message" key is used, such as a generic
                         // Web API error. Any other body text becomes the fault message unchanged
                         // as the last resort.
-                        Dictionary<String, String> keyValuePairs = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<String, String> keyValuePairs = ReadErrorBody<Dictionary<String, String>>(responseAsString) ?? new Dictionary<String, String>();
                         if (keyValuePairs.ContainsKey("Message"))
                         {
                             throw new FaultException(keyValuePairs["Message"]);
@@ -129,11 +129,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseAsString = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseAsString))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null) { throw torvonixFaultException.GetAsFaultException(); }
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseAsString);
+                    if (torvonixFaultException?.Message != null) { throw torvonixFaultException.GetAsFaultException(); }
                     else
                     {
-                        Dictionary<String, String> keyValuePairs = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<String, String> keyValuePairs = ReadErrorBody<Dictionary<String, String>>(responseAsString) ?? new Dictionary<String, String>();
                         if (keyValuePairs.ContainsKey("Message"))
                         {
                             throw new FaultException(keyValuePairs["Message"]);
@@ -184,11 +184,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseAsString = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseAsString))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null) { throw torvonixFaultException.GetAsFaultException(); }
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseAsString);
+                    if (torvonixFaultException?.Message != null) { throw torvonixFaultException.GetAsFaultException(); }
                     else
                     {
-                        Dictionary<String, String> keyValuePairs = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<String, String> keyValuePairs = ReadErrorBody<Dictionary<String, String>>(responseAsString) ?? new Dictionary<String, String>();
                         if (keyValuePairs.ContainsKey("Message"))
                         {
                             throw new FaultException(keyValuePairs["Message"]);
@@ -239,11 +239,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseAsString = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseAsString))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null) { throw torvonixFaultException.GetAsFaultException(); }
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseAsString);
+                    if (torvonixFaultException?.Message != null) { throw torvonixFaultException.GetAsFaultException(); }
                     else
                     {
-                        Dictionary<String, String> keyValuePairs = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<String, String> keyValuePairs = ReadErrorBody<Dictionary<String, String>>(responseAsString) ?? new Dictionary<String, String>();
                         if (keyValuePairs.ContainsKey("Message"))
                         {
                             throw new FaultException(keyValuePairs["Message"]);
@@ -294,11 +294,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseAsString = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseAsString))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null) { throw torvonixFaultException.GetAsFaultException(); }
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseAsString);
+                    if (torvonixFaultException?.Message != null) { throw torvonixFaultException.GetAsFaultException(); }
                     else
                     {
-                        Dictionary<String, String> keyValuePairs = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<String, String> keyValuePairs = ReadErrorBody<Dictionary<String, String>>(responseAsString) ?? new Dictionary<String, String>();
                         if (keyValuePairs.ContainsKey("Message"))
                         {
                             throw new FaultException(keyValuePairs["Message"]);
@@ -349,11 +349,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseAsString = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseAsString))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null) { throw torvonixFaultException.GetAsFaultException(); }
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseAsString);
+                    if (torvonixFaultException?.Message != null) { throw torvonixFaultException.GetAsFaultException(); }
                     else
                     {
-                        Dictionary<String, String> keyValuePairs = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<String, String> keyValuePairs = ReadErrorBody<Dictionary<String, String>>(responseAsString) ?? new Dictionary<String, String>();
                         if (keyValuePairs.ContainsKey("Message"))
                         {
                             throw new FaultException(keyValuePairs["Message"]);
@@ -407,11 +407,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseAsString = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseAsString))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null) { throw torvonixFaultException.GetAsFaultException(); }
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseAsString);
+                    if (torvonixFaultException?.Message != null) { throw torvonixFaultException.GetAsFaultException(); }
                     else
                     {
-                        Dictionary<String, String> keyValuePairs = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<String, String> keyValuePairs = ReadErrorBody<Dictionary<String, String>>(responseAsString) ?? new Dictionary<String, String>();
                         if (keyValuePairs.ContainsKey("Message"))
                         {
                             throw new FaultException(keyValuePairs["Message"]);
@@ -466,13 +466,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseAsString = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseAsString))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseAsString);
                     // When the fault shape parses but its Message is null, the body is read again
                     // below as a plain key-value object rather than being dropped.
-                    if (torvonixFaultException.Message != null) { throw torvonixFaultException.GetAsFaultException(); }
+                    if (torvonixFaultException?.Message != null) { throw torvonixFaultException.GetAsFaultException(); }
                     else
                     {
-                        Dictionary<String, String> keyValuePairs = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<String, String> keyValuePairs = ReadErrorBody<Dictionary<String, String>>(responseAsString) ?? new Dictionary<String, String>();
                         if (keyValuePairs.ContainsKey("Message"))
                         {
                             throw new FaultException(keyValuePairs["Message"]);

@@ -73,8 +73,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // The service's own fault format is tried first. When the body is shaped like
                     // a TorvonixFaultException, its Message is filled and the typed fault is
                     // rethrown with whatever detail it carries.
-                    TorvonixFaultException errorReturn = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (errorReturn.Message != null)
+                    TorvonixFaultException errorReturn = ReadErrorBody<TorvonixFaultException>(errorResponse);
+                    if (errorReturn?.Message != null)
                     {
                         // This is the preferred error path: server-side business faults reach the
                         // caller as the same fault exception they would get from a WCF channel.
@@ -86,7 +86,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         // object with a "Message" key, as many web hosts produce for unhandled
                         // errors. For example, {"Message":"An error has occurred."} becomes a
                         // FaultException with that text.
-                        System.Collections.Generic.Dictionary<string, string> deserializedError = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                        System.Collections.Generic.Dictionary<string, string> deserializedError = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(errorResponse) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (deserializedError.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(deserializedError["Message"]);
@@ -154,14 +154,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The typed fault format takes precedence over the generic "Message"
                     // dictionary and the raw body.
-                    TorvonixFaultException errorReturn = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (errorReturn.Message != null)
+                    TorvonixFaultException errorReturn = ReadErrorBody<TorvonixFaultException>(errorResponse);
+                    if (errorReturn?.Message != null)
                     {
                         throw errorReturn.GetAsFaultException();
                     }
                     else
                     {
-                        System.Collections.Generic.Dictionary<string, string> deserializedError = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                        System.Collections.Generic.Dictionary<string, string> deserializedError = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(errorResponse) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (deserializedError.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(deserializedError["Message"]);
@@ -224,14 +224,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Error bodies are checked in a fixed order: typed fault, then a plain
                     // "Message" key, then raw text.
-                    TorvonixFaultException errorReturn = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (errorReturn.Message != null)
+                    TorvonixFaultException errorReturn = ReadErrorBody<TorvonixFaultException>(errorResponse);
+                    if (errorReturn?.Message != null)
                     {
                         throw errorReturn.GetAsFaultException();
                     }
                     else
                     {
-                        System.Collections.Generic.Dictionary<string, string> deserializedError = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                        System.Collections.Generic.Dictionary<string, string> deserializedError = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(errorResponse) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (deserializedError.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(deserializedError["Message"]);
@@ -294,14 +294,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // A body in the service's fault shape is preferred, so its full detail is
                     // preserved.
-                    TorvonixFaultException errorReturn = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (errorReturn.Message != null)
+                    TorvonixFaultException errorReturn = ReadErrorBody<TorvonixFaultException>(errorResponse);
+                    if (errorReturn?.Message != null)
                     {
                         throw errorReturn.GetAsFaultException();
                     }
                     else
                     {
-                        System.Collections.Generic.Dictionary<string, string> deserializedError = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                        System.Collections.Generic.Dictionary<string, string> deserializedError = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(errorResponse) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (deserializedError.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(deserializedError["Message"]);
@@ -363,14 +363,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The error body is interpreted in the same three-step order used throughout
                     // this class.
-                    TorvonixFaultException errorReturn = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (errorReturn.Message != null)
+                    TorvonixFaultException errorReturn = ReadErrorBody<TorvonixFaultException>(errorResponse);
+                    if (errorReturn?.Message != null)
                     {
                         throw errorReturn.GetAsFaultException();
                     }
                     else
                     {
-                        System.Collections.Generic.Dictionary<string, string> deserializedError = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                        System.Collections.Generic.Dictionary<string, string> deserializedError = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(errorResponse) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (deserializedError.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(deserializedError["Message"]);
@@ -432,14 +432,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(errorResponse))
                 {
                     // Fault bodies produced by the service deserialize here with Message set.
-                    TorvonixFaultException errorReturn = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (errorReturn.Message != null)
+                    TorvonixFaultException errorReturn = ReadErrorBody<TorvonixFaultException>(errorResponse);
+                    if (errorReturn?.Message != null)
                     {
                         throw errorReturn.GetAsFaultException();
                     }
                     else
                     {
-                        System.Collections.Generic.Dictionary<string, string> deserializedError = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                        System.Collections.Generic.Dictionary<string, string> deserializedError = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(errorResponse) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (deserializedError.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(deserializedError["Message"]);
@@ -501,14 +501,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The typed fault is tried before the looser dictionary and raw-text
                     // fallbacks.
-                    TorvonixFaultException errorReturn = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (errorReturn.Message != null)
+                    TorvonixFaultException errorReturn = ReadErrorBody<TorvonixFaultException>(errorResponse);
+                    if (errorReturn?.Message != null)
                     {
                         throw errorReturn.GetAsFaultException();
                     }
                     else
                     {
-                        System.Collections.Generic.Dictionary<string, string> deserializedError = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                        System.Collections.Generic.Dictionary<string, string> deserializedError = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(errorResponse) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (deserializedError.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(deserializedError["Message"]);
@@ -570,8 +570,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Service faults are rethrown in their typed form whenever their Message is
                     // present.
-                    TorvonixFaultException errorReturn = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (errorReturn.Message != null)
+                    TorvonixFaultException errorReturn = ReadErrorBody<TorvonixFaultException>(errorResponse);
+                    if (errorReturn?.Message != null)
                     {
                         throw errorReturn.GetAsFaultException();
                     }
@@ -579,7 +579,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // A flat JSON error object is read for its "Message" key before the raw
                         // body is used as a fallback.
-                        System.Collections.Generic.Dictionary<string, string> deserializedError = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                        System.Collections.Generic.Dictionary<string, string> deserializedError = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(errorResponse) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (deserializedError.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(deserializedError["Message"]);

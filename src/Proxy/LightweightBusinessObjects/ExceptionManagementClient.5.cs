@@ -83,10 +83,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // This first tries the server's own fault shape. A JSON body of any other
                     // shape still deserializes, with Message left null, and that null selects the
-                    // fallback below. A body that is not JSON at all makes Json.NET throw a reader
-                    // exception out of this method instead of a fault.
-                    var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(stringContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    // fallback below. A body that is not JSON at all gives null and selects it too.
+                    var exception = ReadErrorBody<TorvonixFaultException>(stringContent);
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
@@ -94,8 +93,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // The fallback expects a flat JSON object with string values. For example,
                         // {"Message":"Lot not found"} becomes FaultException("Lot not found"). A
-                        // nested object or array value makes this deserialization throw.
-                        var deserialized = JsonConvert.DeserializeObject<Dictionary<string, string>>(stringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        // nested object or array value makes the body count as a map without
+                        // "Message".
+                        var deserialized = ReadErrorBody<Dictionary<string, string>>(stringContent) ?? new Dictionary<string, string>();
                         if (deserialized.ContainsKey("Message"))
                         {
                             throw new FaultException(deserialized["Message"]);
@@ -165,16 +165,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string stringContent = result.Content?.ReadAsStringAsync().Result;
                 if (!(string.IsNullOrWhiteSpace(stringContent)))
                 {
-                    // Message being null, not the parse itself, is what chooses between the
-                    // platform fault and the dictionary fallback.
-                    var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(stringContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    // A failed parse or a null Message is what chooses the dictionary fallback
+                    // over the platform fault.
+                    var exception = ReadErrorBody<TorvonixFaultException>(stringContent);
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
                     else
                     {
-                        var deserialized = JsonConvert.DeserializeObject<Dictionary<string, string>>(stringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var deserialized = ReadErrorBody<Dictionary<string, string>>(stringContent) ?? new Dictionary<string, string>();
                         if (deserialized.ContainsKey("Message"))
                         {
                             throw new FaultException(deserialized["Message"]);
@@ -241,17 +241,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!(string.IsNullOrWhiteSpace(stringContent)))
                 {
                     // Any JSON object parses here. A body other than the platform fault shape is
-                    // detected only by its null Message.
-                    var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(stringContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    // detected by a null result or a null Message.
+                    var exception = ReadErrorBody<TorvonixFaultException>(stringContent);
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
                     else
                     {
-                        // Each value must be a string, since a nested value makes this
-                        // deserialization throw.
-                        var deserialized = JsonConvert.DeserializeObject<Dictionary<string, string>>(stringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        // Each value must be a string; a nested value makes the body count as a
+                        // map without "Message".
+                        var deserialized = ReadErrorBody<Dictionary<string, string>>(stringContent) ?? new Dictionary<string, string>();
                         if (deserialized.ContainsKey("Message"))
                         {
                             throw new FaultException(deserialized["Message"]);
@@ -314,16 +314,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string stringContent = result.Content?.ReadAsStringAsync().Result;
                 if (!(string.IsNullOrWhiteSpace(stringContent)))
                 {
-                    var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(stringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<TorvonixFaultException>(stringContent);
                     // A non-null Message, even an empty one, is enough to take the platform fault
                     // path.
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
                     else
                     {
-                        var deserialized = JsonConvert.DeserializeObject<Dictionary<string, string>>(stringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var deserialized = ReadErrorBody<Dictionary<string, string>>(stringContent) ?? new Dictionary<string, string>();
                         if (deserialized.ContainsKey("Message"))
                         {
                             throw new FaultException(deserialized["Message"]);
@@ -388,14 +388,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string stringContent = result.Content?.ReadAsStringAsync().Result;
                 if (!(string.IsNullOrWhiteSpace(stringContent)))
                 {
-                    var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(stringContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    var exception = ReadErrorBody<TorvonixFaultException>(stringContent);
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
                     else
                     {
-                        var deserialized = JsonConvert.DeserializeObject<Dictionary<string, string>>(stringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var deserialized = ReadErrorBody<Dictionary<string, string>>(stringContent) ?? new Dictionary<string, string>();
                         // The key lookup is case-sensitive with the default dictionary, so
                         // "message" in lowercase falls through to the raw-body fault.
                         if (deserialized.ContainsKey("Message"))
@@ -459,14 +459,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string stringContent = result.Content?.ReadAsStringAsync().Result;
                 if (!(string.IsNullOrWhiteSpace(stringContent)))
                 {
-                    var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(stringContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    var exception = ReadErrorBody<TorvonixFaultException>(stringContent);
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
                     else
                     {
-                        var deserialized = JsonConvert.DeserializeObject<Dictionary<string, string>>(stringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var deserialized = ReadErrorBody<Dictionary<string, string>>(stringContent) ?? new Dictionary<string, string>();
                         // The key lookup is case-sensitive, so only an exact "Message" key is used
                         // as the reason.
                         if (deserialized.ContainsKey("Message"))
@@ -531,8 +531,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string stringContent = result.Content?.ReadAsStringAsync().Result;
                 if (!(string.IsNullOrWhiteSpace(stringContent)))
                 {
-                    var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(stringContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    var exception = ReadErrorBody<TorvonixFaultException>(stringContent);
+                    if (exception?.Message != null)
                     {
                         // The server-side fault is rebuilt as a client-side FaultException by the
                         // fault object itself.
@@ -540,7 +540,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var deserialized = JsonConvert.DeserializeObject<Dictionary<string, string>>(stringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var deserialized = ReadErrorBody<Dictionary<string, string>>(stringContent) ?? new Dictionary<string, string>();
                         if (deserialized.ContainsKey("Message"))
                         {
                             throw new FaultException(deserialized["Message"]);
@@ -604,14 +604,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string stringContent = result.Content?.ReadAsStringAsync().Result;
                 if (!(string.IsNullOrWhiteSpace(stringContent)))
                 {
-                    var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(stringContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    var exception = ReadErrorBody<TorvonixFaultException>(stringContent);
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
                     else
                     {
-                        var deserialized = JsonConvert.DeserializeObject<Dictionary<string, string>>(stringContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var deserialized = ReadErrorBody<Dictionary<string, string>>(stringContent) ?? new Dictionary<string, string>();
                         if (deserialized.ContainsKey("Message"))
                         {
                             // The fault carries only the message text. Any other keys in the body

@@ -73,8 +73,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The server's structured fault shape is tried first. A non-null Message is
                     // what marks the body as that shape.
-                    TorvonixFaultException torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixException.Message != null)
+                    TorvonixFaultException torvonixException = ReadErrorBody<TorvonixFaultException>(content);
+                    if (torvonixException?.Message != null)
                     {
                         // This rethrows with the server's own message, so callers see the
                         // server-side reason and not a transport error.
@@ -83,7 +83,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // This is the fallback for bodies that are a flat JSON object of strings and
                     // carry a "Message" key but do not match the structured fault shape. The order
                     // matters: the structured form is preferred when both could apply.
-                    Dictionary<string, string> resultException = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> resultException = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                     if (resultException.ContainsKey("Message"))
                     {
                         // Only the message text is kept. Any other keys in the body are dropped.
@@ -146,12 +146,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The structured server fault is tried first, then the flat "Message" object,
                     // then the raw text.
-                    TorvonixFaultException torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixException.Message != null)
+                    TorvonixFaultException torvonixException = ReadErrorBody<TorvonixFaultException>(content);
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
-                    Dictionary<string, string> resultException = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> resultException = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                     if (resultException.ContainsKey("Message"))
                     {
                         throw new FaultException(resultException["Message"]);
@@ -206,12 +206,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(content))
                 {
                     // This follows the same three-step fallback for the server error body.
-                    TorvonixFaultException torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixException.Message != null)
+                    TorvonixFaultException torvonixException = ReadErrorBody<TorvonixFaultException>(content);
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
-                    Dictionary<string, string> resultException = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> resultException = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                     if (resultException.ContainsKey("Message"))
                     {
                         throw new FaultException(resultException["Message"]);
@@ -265,12 +265,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(content))
                 {
                     // This follows the same three-step fallback for the server error body.
-                    TorvonixFaultException torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixException.Message != null)
+                    TorvonixFaultException torvonixException = ReadErrorBody<TorvonixFaultException>(content);
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
-                    Dictionary<string, string> resultException = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> resultException = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                     if (resultException.ContainsKey("Message"))
                     {
                         throw new FaultException(resultException["Message"]);
@@ -324,12 +324,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(content))
                 {
                     // This follows the same three-step fallback for the server error body.
-                    TorvonixFaultException torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixException.Message != null)
+                    TorvonixFaultException torvonixException = ReadErrorBody<TorvonixFaultException>(content);
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
-                    Dictionary<string, string> resultException = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> resultException = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                     if (resultException.ContainsKey("Message"))
                     {
                         throw new FaultException(resultException["Message"]);
@@ -383,12 +383,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(content))
                 {
                     // This follows the same three-step fallback for the server error body.
-                    TorvonixFaultException torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixException.Message != null)
+                    TorvonixFaultException torvonixException = ReadErrorBody<TorvonixFaultException>(content);
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
-                    Dictionary<string, string> resultException = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> resultException = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                     if (resultException.ContainsKey("Message"))
                     {
                         throw new FaultException(resultException["Message"]);
@@ -442,12 +442,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(content))
                 {
                     // This follows the same three-step fallback for the server error body.
-                    TorvonixFaultException torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixException.Message != null)
+                    TorvonixFaultException torvonixException = ReadErrorBody<TorvonixFaultException>(content);
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
-                    Dictionary<string, string> resultException = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> resultException = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                     if (resultException.ContainsKey("Message"))
                     {
                         throw new FaultException(resultException["Message"]);
@@ -501,12 +501,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(content))
                 {
                     // This follows the same three-step fallback for the server error body.
-                    TorvonixFaultException torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixException.Message != null)
+                    TorvonixFaultException torvonixException = ReadErrorBody<TorvonixFaultException>(content);
+                    if (torvonixException?.Message != null)
                     {
                         throw torvonixException.GetAsFaultException();
                     }
-                    Dictionary<string, string> resultException = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> resultException = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                     if (resultException.ContainsKey("Message"))
                     {
                         throw new FaultException(resultException["Message"]);

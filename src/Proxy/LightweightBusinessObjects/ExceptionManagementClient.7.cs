@@ -73,12 +73,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     TorvonixFaultException torvonixFaultException;
                     // First assumes the server sent a serialized TorvonixFaultException. A body
-                    // that is not valid JSON throws here from the deserializer, before any fault
-                    // is raised.
-                    torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
+                    // that is not valid JSON gives null here.
+                    torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseBody);
                     // A non-null Message is taken as proof that the body really was a
                     // TorvonixFaultException. Other JSON shapes deserialize with Message left null.
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         // Rethrows as a WCF fault, so callers catch the same fault types they
                         // would get from a service channel.
@@ -87,9 +86,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     else
                     {
                         // Second attempt: a flat JSON object with a "Message" key. Bodies with
-                        // nested objects or non-string values may throw here instead of reaching
-                        // the fallback below.
-                        Dictionary<string, string> messageContainingResponseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
+                        // nested objects or non-string values go on to the fallback below.
+                        Dictionary<string, string> messageContainingResponseBody = ReadErrorBody<Dictionary<string, string>>(responseBody) ?? new Dictionary<string, string>();
                         if (messageContainingResponseBody.ContainsKey("Message"))
                             throw new FaultException(messageContainingResponseBody["Message"]);
                     }
@@ -140,14 +138,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(responseBody))
                 {
                     TorvonixFaultException torvonixFaultException;
-                    torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseBody);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageContainingResponseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageContainingResponseBody = ReadErrorBody<Dictionary<string, string>>(responseBody) ?? new Dictionary<string, string>();
                         if (messageContainingResponseBody.ContainsKey("Message"))
                             throw new FaultException(messageContainingResponseBody["Message"]);
                     }
@@ -192,14 +190,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(responseBody))
                 {
                     TorvonixFaultException torvonixFaultException;
-                    torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseBody);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageContainingResponseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageContainingResponseBody = ReadErrorBody<Dictionary<string, string>>(responseBody) ?? new Dictionary<string, string>();
                         if (messageContainingResponseBody.ContainsKey("Message"))
                             throw new FaultException(messageContainingResponseBody["Message"]);
                     }
@@ -244,14 +242,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(responseBody))
                 {
                     TorvonixFaultException torvonixFaultException;
-                    torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseBody);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageContainingResponseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageContainingResponseBody = ReadErrorBody<Dictionary<string, string>>(responseBody) ?? new Dictionary<string, string>();
                         if (messageContainingResponseBody.ContainsKey("Message"))
                             throw new FaultException(messageContainingResponseBody["Message"]);
                     }
@@ -298,14 +296,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(responseBody))
                 {
                     TorvonixFaultException torvonixFaultException;
-                    torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseBody);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageContainingResponseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageContainingResponseBody = ReadErrorBody<Dictionary<string, string>>(responseBody) ?? new Dictionary<string, string>();
                         if (messageContainingResponseBody.ContainsKey("Message"))
                             throw new FaultException(messageContainingResponseBody["Message"]);
                     }
@@ -350,14 +348,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(responseBody))
                 {
                     TorvonixFaultException torvonixFaultException;
-                    torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseBody);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageContainingResponseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageContainingResponseBody = ReadErrorBody<Dictionary<string, string>>(responseBody) ?? new Dictionary<string, string>();
                         if (messageContainingResponseBody.ContainsKey("Message"))
                             throw new FaultException(messageContainingResponseBody["Message"]);
                     }
@@ -405,14 +403,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(responseBody))
                 {
                     TorvonixFaultException torvonixFaultException;
-                    torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseBody);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> messageContainingResponseBody = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> messageContainingResponseBody = ReadErrorBody<Dictionary<string, string>>(responseBody) ?? new Dictionary<string, string>();
                         if (messageContainingResponseBody.ContainsKey("Message"))
                             throw new FaultException(messageContainingResponseBody["Message"]);
                     }

@@ -88,10 +88,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // This first tries the structured fault shape. If the body does not match that
                 // shape, Message stays null and the next, looser format is tried.
-                var torvonixFaultMessage = JsonConvert.DeserializeObject<TorvonixFaultException>(serializedContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultMessage = ReadErrorBody<TorvonixFaultException>(serializedContent);
                 // A non-null Message is taken as proof that the server sent its own fault. That
                 // fault is rethrown as a FaultException built from it.
-                if (torvonixFaultMessage.Message != null)
+                if (torvonixFaultMessage?.Message != null)
                 {
                     throw torvonixFaultMessage.GetAsFaultException();
                 }
@@ -99,7 +99,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // This falls back to a flat map of string values. For example, a body of
                 // {"Message":"Protocol not found"} becomes a FaultException with the text
                 // "Protocol not found".
-                var faultExceptionMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(serializedContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultExceptionMessage = ReadErrorBody<Dictionary<string, string>>(serializedContent) ?? new Dictionary<string, string>();
 
                 // The key lookup is case-sensitive, so only an exact "Message" key is used as the
                 // fault text.
@@ -163,13 +163,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(serializedContent))
             {
-                var torvonixFaultMessage = JsonConvert.DeserializeObject<TorvonixFaultException>(serializedContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultMessage.Message != null)
+                var torvonixFaultMessage = ReadErrorBody<TorvonixFaultException>(serializedContent);
+                if (torvonixFaultMessage?.Message != null)
                 {
                     throw torvonixFaultMessage.GetAsFaultException();
                 }
 
-                var faultExceptionMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(serializedContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultExceptionMessage = ReadErrorBody<Dictionary<string, string>>(serializedContent) ?? new Dictionary<string, string>();
 
                 if (faultExceptionMessage.ContainsKey("Message"))
                 {
@@ -225,13 +225,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(serializedContent))
             {
-                var torvonixFaultMessage = JsonConvert.DeserializeObject<TorvonixFaultException>(serializedContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultMessage.Message != null)
+                var torvonixFaultMessage = ReadErrorBody<TorvonixFaultException>(serializedContent);
+                if (torvonixFaultMessage?.Message != null)
                 {
                     throw torvonixFaultMessage.GetAsFaultException();
                 }
 
-                var faultExceptionMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(serializedContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultExceptionMessage = ReadErrorBody<Dictionary<string, string>>(serializedContent) ?? new Dictionary<string, string>();
 
                 if (faultExceptionMessage.ContainsKey("Message"))
                 {
@@ -287,13 +287,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(serializedContent))
             {
-                var torvonixFaultMessage = JsonConvert.DeserializeObject<TorvonixFaultException>(serializedContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultMessage.Message != null)
+                var torvonixFaultMessage = ReadErrorBody<TorvonixFaultException>(serializedContent);
+                if (torvonixFaultMessage?.Message != null)
                 {
                     throw torvonixFaultMessage.GetAsFaultException();
                 }
 
-                var faultExceptionMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(serializedContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultExceptionMessage = ReadErrorBody<Dictionary<string, string>>(serializedContent) ?? new Dictionary<string, string>();
 
                 if (faultExceptionMessage.ContainsKey("Message"))
                 {
@@ -349,13 +349,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(serializedContent))
             {
-                var torvonixFaultMessage = JsonConvert.DeserializeObject<TorvonixFaultException>(serializedContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultMessage.Message != null)
+                var torvonixFaultMessage = ReadErrorBody<TorvonixFaultException>(serializedContent);
+                if (torvonixFaultMessage?.Message != null)
                 {
                     throw torvonixFaultMessage.GetAsFaultException();
                 }
 
-                var faultExceptionMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(serializedContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultExceptionMessage = ReadErrorBody<Dictionary<string, string>>(serializedContent) ?? new Dictionary<string, string>();
 
                 if (faultExceptionMessage.ContainsKey("Message"))
                 {
@@ -411,13 +411,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(serializedContent))
             {
-                var torvonixFaultMessage = JsonConvert.DeserializeObject<TorvonixFaultException>(serializedContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultMessage.Message != null)
+                var torvonixFaultMessage = ReadErrorBody<TorvonixFaultException>(serializedContent);
+                if (torvonixFaultMessage?.Message != null)
                 {
                     throw torvonixFaultMessage.GetAsFaultException();
                 }
 
-                var faultExceptionMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(serializedContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultExceptionMessage = ReadErrorBody<Dictionary<string, string>>(serializedContent) ?? new Dictionary<string, string>();
 
                 if (faultExceptionMessage.ContainsKey("Message"))
                 {
@@ -473,13 +473,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(serializedContent))
             {
-                var torvonixFaultMessage = JsonConvert.DeserializeObject<TorvonixFaultException>(serializedContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultMessage.Message != null)
+                var torvonixFaultMessage = ReadErrorBody<TorvonixFaultException>(serializedContent);
+                if (torvonixFaultMessage?.Message != null)
                 {
                     throw torvonixFaultMessage.GetAsFaultException();
                 }
 
-                var faultExceptionMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(serializedContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultExceptionMessage = ReadErrorBody<Dictionary<string, string>>(serializedContent) ?? new Dictionary<string, string>();
 
                 if (faultExceptionMessage.ContainsKey("Message"))
                 {
@@ -537,13 +537,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The structured fault is tried first, then the flat "Message" map, then the raw
                 // body text.
-                var torvonixFaultMessage = JsonConvert.DeserializeObject<TorvonixFaultException>(serializedContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultMessage.Message != null)
+                var torvonixFaultMessage = ReadErrorBody<TorvonixFaultException>(serializedContent);
+                if (torvonixFaultMessage?.Message != null)
                 {
                     throw torvonixFaultMessage.GetAsFaultException();
                 }
 
-                var faultExceptionMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(serializedContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultExceptionMessage = ReadErrorBody<Dictionary<string, string>>(serializedContent) ?? new Dictionary<string, string>();
 
                 if (faultExceptionMessage.ContainsKey("Message"))
                 {

@@ -95,10 +95,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The structured fault shape is tried first, so a server fault is rebuilt with
                     // everything it carries and not only its text.
-                    var faultResult = JsonConvert.DeserializeObject<TorvonixFaultException>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultResult = ReadErrorBody<TorvonixFaultException>(fault);
                     // A null Message is taken to mean the body is not the structured fault shape,
                     // so the simpler shapes are tried next.
-                    if (faultResult.Message != null)
+                    if (faultResult?.Message != null)
                     {
                         throw faultResult.GetAsFaultException();
                     }
@@ -106,7 +106,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // This is the fallback for flat bodies such as {"Message":"An error has
                     // occurred."}. The dictionary lookup is case-sensitive, so a key spelled
                     // "message" is not matched.
-                    var faultMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
                     if (faultMessage.ContainsKey("Message"))
                     {
                         throw new FaultException(faultMessage["Message"]);
@@ -164,13 +164,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var fault = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(fault))
                 {
-                    var faultResult = JsonConvert.DeserializeObject<TorvonixFaultException>(fault, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultResult.Message != null)
+                    var faultResult = ReadErrorBody<TorvonixFaultException>(fault);
+                    if (faultResult?.Message != null)
                     {
                         throw faultResult.GetAsFaultException();
                     }
 
-                    var faultMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
                     if (faultMessage.ContainsKey("Message"))
                     {
                         throw new FaultException(faultMessage["Message"]);
@@ -222,13 +222,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var fault = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(fault))
                 {
-                    var faultResult = JsonConvert.DeserializeObject<TorvonixFaultException>(fault, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultResult.Message != null)
+                    var faultResult = ReadErrorBody<TorvonixFaultException>(fault);
+                    if (faultResult?.Message != null)
                     {
                         throw faultResult.GetAsFaultException();
                     }
 
-                    var faultMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
                     if (faultMessage.ContainsKey("Message"))
                     {
                         throw new FaultException(faultMessage["Message"]);
@@ -280,13 +280,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var fault = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(fault))
                 {
-                    var faultResult = JsonConvert.DeserializeObject<TorvonixFaultException>(fault, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultResult.Message != null)
+                    var faultResult = ReadErrorBody<TorvonixFaultException>(fault);
+                    if (faultResult?.Message != null)
                     {
                         throw faultResult.GetAsFaultException();
                     }
 
-                    var faultMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
                     if (faultMessage.ContainsKey("Message"))
                     {
                         throw new FaultException(faultMessage["Message"]);
@@ -339,13 +339,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var fault = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(fault))
                 {
-                    var faultResult = JsonConvert.DeserializeObject<TorvonixFaultException>(fault, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultResult.Message != null)
+                    var faultResult = ReadErrorBody<TorvonixFaultException>(fault);
+                    if (faultResult?.Message != null)
                     {
                         throw faultResult.GetAsFaultException();
                     }
 
-                    var faultMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
                     if (faultMessage.ContainsKey("Message"))
                     {
                         throw new FaultException(faultMessage["Message"]);
@@ -399,13 +399,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var fault = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(fault))
                 {
-                    var faultResult = JsonConvert.DeserializeObject<TorvonixFaultException>(fault, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultResult.Message != null)
+                    var faultResult = ReadErrorBody<TorvonixFaultException>(fault);
+                    if (faultResult?.Message != null)
                     {
                         throw faultResult.GetAsFaultException();
                     }
 
-                    var faultMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
                     if (faultMessage.ContainsKey("Message"))
                     {
                         throw new FaultException(faultMessage["Message"]);
@@ -458,13 +458,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var fault = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(fault))
                 {
-                    var faultResult = JsonConvert.DeserializeObject<TorvonixFaultException>(fault, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultResult.Message != null)
+                    var faultResult = ReadErrorBody<TorvonixFaultException>(fault);
+                    if (faultResult?.Message != null)
                     {
                         throw faultResult.GetAsFaultException();
                     }
 
-                    var faultMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
                     if (faultMessage.ContainsKey("Message"))
                     {
                         throw new FaultException(faultMessage["Message"]);
@@ -517,13 +517,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var fault = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(fault))
                 {
-                    var faultResult = JsonConvert.DeserializeObject<TorvonixFaultException>(fault, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultResult.Message != null)
+                    var faultResult = ReadErrorBody<TorvonixFaultException>(fault);
+                    if (faultResult?.Message != null)
                     {
                         throw faultResult.GetAsFaultException();
                     }
 
-                    var faultMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
                     if (faultMessage.ContainsKey("Message"))
                     {
                         throw new FaultException(faultMessage["Message"]);
@@ -576,13 +576,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var fault = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(fault))
                 {
-                    var faultResult = JsonConvert.DeserializeObject<TorvonixFaultException>(fault, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultResult.Message != null)
+                    var faultResult = ReadErrorBody<TorvonixFaultException>(fault);
+                    if (faultResult?.Message != null)
                     {
                         throw faultResult.GetAsFaultException();
                     }
 
-                    var faultMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
                     if (faultMessage.ContainsKey("Message"))
                     {
                         throw new FaultException(faultMessage["Message"]);
@@ -634,13 +634,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var fault = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(fault))
                 {
-                    var faultResult = JsonConvert.DeserializeObject<TorvonixFaultException>(fault, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultResult.Message != null)
+                    var faultResult = ReadErrorBody<TorvonixFaultException>(fault);
+                    if (faultResult?.Message != null)
                     {
                         throw faultResult.GetAsFaultException();
                     }
 
-                    var faultMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
                     if (faultMessage.ContainsKey("Message"))
                     {
                         throw new FaultException(faultMessage["Message"]);
@@ -692,13 +692,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var fault = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(fault))
                 {
-                    var faultResult = JsonConvert.DeserializeObject<TorvonixFaultException>(fault, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultResult.Message != null)
+                    var faultResult = ReadErrorBody<TorvonixFaultException>(fault);
+                    if (faultResult?.Message != null)
                     {
                         throw faultResult.GetAsFaultException();
                     }
 
-                    var faultMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
                     if (faultMessage.ContainsKey("Message"))
                     {
                         throw new FaultException(faultMessage["Message"]);
@@ -750,13 +750,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var fault = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(fault))
                 {
-                    var faultResult = JsonConvert.DeserializeObject<TorvonixFaultException>(fault, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultResult.Message != null)
+                    var faultResult = ReadErrorBody<TorvonixFaultException>(fault);
+                    if (faultResult?.Message != null)
                     {
                         throw faultResult.GetAsFaultException();
                     }
 
-                    var faultMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
                     if (faultMessage.ContainsKey("Message"))
                     {
                         throw new FaultException(faultMessage["Message"]);
@@ -808,13 +808,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var fault = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(fault))
                 {
-                    var faultResult = JsonConvert.DeserializeObject<TorvonixFaultException>(fault, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultResult.Message != null)
+                    var faultResult = ReadErrorBody<TorvonixFaultException>(fault);
+                    if (faultResult?.Message != null)
                     {
                         throw faultResult.GetAsFaultException();
                     }
 
-                    var faultMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
                     if (faultMessage.ContainsKey("Message"))
                     {
                         throw new FaultException(faultMessage["Message"]);
@@ -866,13 +866,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var fault = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(fault))
                 {
-                    var faultResult = JsonConvert.DeserializeObject<TorvonixFaultException>(fault, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultResult.Message != null)
+                    var faultResult = ReadErrorBody<TorvonixFaultException>(fault);
+                    if (faultResult?.Message != null)
                     {
                         throw faultResult.GetAsFaultException();
                     }
 
-                    var faultMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
                     if (faultMessage.ContainsKey("Message"))
                     {
                         throw new FaultException(faultMessage["Message"]);

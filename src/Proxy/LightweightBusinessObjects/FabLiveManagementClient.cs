@@ -92,21 +92,20 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // TorvonixHttpClientException, with a message built from the method name.
             if (!string.IsNullOrWhiteSpace(resString))
             {
-                // First attempt: read the body as the server's own fault shape. The body must be
-                // JSON at this step. Plain text makes the deserializer throw, and that exception
-                // reaches the caller without being wrapped.
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resString,ClientConfigurationProvider.ReadSerializerSettings);
+                // First attempt: read the body as the server's own fault shape. Plain text gives
+                // null here.
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resString);
                 // A null Message means the body did not fill that shape, so the next form is
                 // tried.
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                     throw torvonixFaultException.GetAsFaultException();
                 // Second attempt: read the body as a flat JSON object of string pairs. For
                 // example, if {"Message":"Layer not found"} reaches this step, it becomes a
                 // FaultException whose text is Layer not found. Numbers and booleans convert to
-                // strings, but a nested object or array as a value makes this call throw. The key
+                // strings, but a nested object or array value gives an empty map. The key
                 // lookup uses the default comparer, so it is case-sensitive and a key spelled
                 // message does not match.
-                var dictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(resString, ClientConfigurationProvider.ReadSerializerSettings);
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(resString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -154,10 +153,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var resString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(resString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resString,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resString);
+                if (torvonixFaultException?.Message != null)
                     throw torvonixFaultException.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(resString, ClientConfigurationProvider.ReadSerializerSettings);
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(resString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -202,10 +201,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var resString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(resString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resString,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resString);
+                if (torvonixFaultException?.Message != null)
                     throw torvonixFaultException.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(resString, ClientConfigurationProvider.ReadSerializerSettings);
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(resString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -249,10 +248,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var resString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(resString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resString,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resString);
+                if (torvonixFaultException?.Message != null)
                     throw torvonixFaultException.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(resString, ClientConfigurationProvider.ReadSerializerSettings);
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(resString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -296,10 +295,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var resString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(resString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resString,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resString);
+                if (torvonixFaultException?.Message != null)
                     throw torvonixFaultException.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(resString, ClientConfigurationProvider.ReadSerializerSettings);
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(resString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -344,10 +343,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var resString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(resString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resString,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resString);
+                if (torvonixFaultException?.Message != null)
                     throw torvonixFaultException.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(resString, ClientConfigurationProvider.ReadSerializerSettings);
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(resString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -391,10 +390,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var resString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(resString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resString,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resString);
+                if (torvonixFaultException?.Message != null)
                     throw torvonixFaultException.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(resString, ClientConfigurationProvider.ReadSerializerSettings);
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(resString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -439,10 +438,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var resString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(resString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resString,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resString);
+                if (torvonixFaultException?.Message != null)
                     throw torvonixFaultException.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(resString, ClientConfigurationProvider.ReadSerializerSettings);
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(resString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -486,10 +485,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var resString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(resString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resString,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resString);
+                if (torvonixFaultException?.Message != null)
                     throw torvonixFaultException.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(resString, ClientConfigurationProvider.ReadSerializerSettings);
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(resString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -533,10 +532,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var resString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(resString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resString,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resString);
+                if (torvonixFaultException?.Message != null)
                     throw torvonixFaultException.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(resString, ClientConfigurationProvider.ReadSerializerSettings);
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(resString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -580,10 +579,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var resString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(resString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resString,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resString);
+                if (torvonixFaultException?.Message != null)
                     throw torvonixFaultException.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(resString, ClientConfigurationProvider.ReadSerializerSettings);
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(resString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -628,10 +627,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var resString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(resString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resString,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resString);
+                if (torvonixFaultException?.Message != null)
                     throw torvonixFaultException.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(resString, ClientConfigurationProvider.ReadSerializerSettings);
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(resString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -675,10 +674,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var resString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(resString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resString,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resString);
+                if (torvonixFaultException?.Message != null)
                     throw torvonixFaultException.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(resString, ClientConfigurationProvider.ReadSerializerSettings);
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(resString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -722,10 +721,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var resString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(resString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resString,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resString);
+                if (torvonixFaultException?.Message != null)
                     throw torvonixFaultException.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(resString, ClientConfigurationProvider.ReadSerializerSettings);
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(resString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -769,10 +768,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var resString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(resString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resString,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resString);
+                if (torvonixFaultException?.Message != null)
                     throw torvonixFaultException.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(resString, ClientConfigurationProvider.ReadSerializerSettings);
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(resString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -817,10 +816,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var resString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(resString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resString,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resString);
+                if (torvonixFaultException?.Message != null)
                     throw torvonixFaultException.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(resString, ClientConfigurationProvider.ReadSerializerSettings);
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(resString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -865,10 +864,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var resString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(resString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resString,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resString);
+                if (torvonixFaultException?.Message != null)
                     throw torvonixFaultException.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(resString, ClientConfigurationProvider.ReadSerializerSettings);
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(resString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -913,10 +912,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var resString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(resString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resString,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resString);
+                if (torvonixFaultException?.Message != null)
                     throw torvonixFaultException.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(resString, ClientConfigurationProvider.ReadSerializerSettings);
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(resString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -961,10 +960,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var resString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(resString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resString,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resString);
+                if (torvonixFaultException?.Message != null)
                     throw torvonixFaultException.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(resString, ClientConfigurationProvider.ReadSerializerSettings);
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(resString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -1009,10 +1008,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var resString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(resString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resString,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resString);
+                if (torvonixFaultException?.Message != null)
                     throw torvonixFaultException.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(resString, ClientConfigurationProvider.ReadSerializerSettings);
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(resString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -1056,10 +1055,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var resString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(resString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resString,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resString);
+                if (torvonixFaultException?.Message != null)
                     throw torvonixFaultException.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(resString, ClientConfigurationProvider.ReadSerializerSettings);
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(resString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -1103,10 +1102,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var resString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(resString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resString,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resString);
+                if (torvonixFaultException?.Message != null)
                     throw torvonixFaultException.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(resString, ClientConfigurationProvider.ReadSerializerSettings);
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(resString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -1150,10 +1149,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var resString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(resString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resString,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resString);
+                if (torvonixFaultException?.Message != null)
                     throw torvonixFaultException.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(resString, ClientConfigurationProvider.ReadSerializerSettings);
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(resString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -1198,10 +1197,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var resString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(resString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resString,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resString);
+                if (torvonixFaultException?.Message != null)
                     throw torvonixFaultException.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(resString, ClientConfigurationProvider.ReadSerializerSettings);
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(resString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);
@@ -1245,10 +1244,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var resString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(resString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resString,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resString);
+                if (torvonixFaultException?.Message != null)
                     throw torvonixFaultException.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(resString, ClientConfigurationProvider.ReadSerializerSettings);
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(resString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionary["Message"]);

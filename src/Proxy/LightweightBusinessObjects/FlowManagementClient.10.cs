@@ -83,11 +83,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // The body is first read as the platform's own fault shape. A body that
                     // deserializes but has no Message is not that shape, so the checks below try
                     // the plainer forms.
-                    responseException = JsonConvert.DeserializeObject<TorvonixFaultException>(httpErrorObject, ClientConfigurationProvider.ReadSerializerSettings);
+                    responseException = ReadErrorBody<TorvonixFaultException>(httpErrorObject);
 
                     // A non-null Message means the server sent a recognized fault, which is
                     // rethrown in its fault form.
-                    if (responseException.Message != null)
+                    if (responseException?.Message != null)
                     {
                         throw responseException.GetAsFaultException();
                     }
@@ -95,9 +95,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // This is the fallback for a flat JSON object whose values are all
                         // strings, such as an error object with a "Message" entry. A body with
-                        // nested objects or non-string values makes this call throw a
-                        // serialization exception instead of a fault.
-                        var objectMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(httpErrorObject, ClientConfigurationProvider.ReadSerializerSettings);
+                        // nested objects or non-string values counts as having no "Message".
+                        var objectMessage = ReadErrorBody<Dictionary<string, string>>(httpErrorObject) ?? new Dictionary<string, string>();
                         if (objectMessage.ContainsKey("Message"))
                         {
                             throw new FaultException(objectMessage["Message"]);
@@ -173,15 +172,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                     // Fault decoding is tried in order: the platform's fault shape, then a flat
                     // object with a "Message" key, then the raw text.
-                    responseException = JsonConvert.DeserializeObject<TorvonixFaultException>(httpErrorObject, ClientConfigurationProvider.ReadSerializerSettings);
+                    responseException = ReadErrorBody<TorvonixFaultException>(httpErrorObject);
 
-                    if (responseException.Message != null)
+                    if (responseException?.Message != null)
                     {
                         throw responseException.GetAsFaultException();
                     }
                     else
                     {
-                        var objectMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(httpErrorObject, ClientConfigurationProvider.ReadSerializerSettings);
+                        var objectMessage = ReadErrorBody<Dictionary<string, string>>(httpErrorObject) ?? new Dictionary<string, string>();
                         if (objectMessage.ContainsKey("Message"))
                         {
                             throw new FaultException(objectMessage["Message"]);
@@ -255,16 +254,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     TorvonixFaultException responseException = null;
 
-                    responseException = JsonConvert.DeserializeObject<TorvonixFaultException>(httpErrorObject, ClientConfigurationProvider.ReadSerializerSettings);
+                    responseException = ReadErrorBody<TorvonixFaultException>(httpErrorObject);
 
                     // A null Message signals that the body was not in the platform's fault form.
-                    if (responseException.Message != null)
+                    if (responseException?.Message != null)
                     {
                         throw responseException.GetAsFaultException();
                     }
                     else
                     {
-                        var objectMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(httpErrorObject, ClientConfigurationProvider.ReadSerializerSettings);
+                        var objectMessage = ReadErrorBody<Dictionary<string, string>>(httpErrorObject) ?? new Dictionary<string, string>();
                         if (objectMessage.ContainsKey("Message"))
                         {
                             throw new FaultException(objectMessage["Message"]);
@@ -337,15 +336,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                     // The first decoding attempt uses the platform fault shape. The steps after it
                     // handle plain error objects and raw text.
-                    responseException = JsonConvert.DeserializeObject<TorvonixFaultException>(httpErrorObject, ClientConfigurationProvider.ReadSerializerSettings);
+                    responseException = ReadErrorBody<TorvonixFaultException>(httpErrorObject);
 
-                    if (responseException.Message != null)
+                    if (responseException?.Message != null)
                     {
                         throw responseException.GetAsFaultException();
                     }
                     else
                     {
-                        var objectMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(httpErrorObject, ClientConfigurationProvider.ReadSerializerSettings);
+                        var objectMessage = ReadErrorBody<Dictionary<string, string>>(httpErrorObject) ?? new Dictionary<string, string>();
                         if (objectMessage.ContainsKey("Message"))
                         {
                             throw new FaultException(objectMessage["Message"]);
@@ -415,17 +414,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     TorvonixFaultException responseException = null;
 
-                    responseException = JsonConvert.DeserializeObject<TorvonixFaultException>(httpErrorObject, ClientConfigurationProvider.ReadSerializerSettings);
+                    responseException = ReadErrorBody<TorvonixFaultException>(httpErrorObject);
 
-                    if (responseException.Message != null)
+                    if (responseException?.Message != null)
                     {
                         throw responseException.GetAsFaultException();
                     }
                     else
                     {
                         // The dictionary form covers error objects whose values are all strings.
-                        // Other shapes make this deserialization throw.
-                        var objectMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(httpErrorObject, ClientConfigurationProvider.ReadSerializerSettings);
+                        // Other shapes count as having no "Message".
+                        var objectMessage = ReadErrorBody<Dictionary<string, string>>(httpErrorObject) ?? new Dictionary<string, string>();
                         if (objectMessage.ContainsKey("Message"))
                         {
                             throw new FaultException(objectMessage["Message"]);
@@ -495,17 +494,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     TorvonixFaultException responseException = null;
 
-                    responseException = JsonConvert.DeserializeObject<TorvonixFaultException>(httpErrorObject, ClientConfigurationProvider.ReadSerializerSettings);
+                    responseException = ReadErrorBody<TorvonixFaultException>(httpErrorObject);
 
                     // A recognized fault is rethrown in its fault form. Otherwise decoding falls
                     // back to simpler shapes.
-                    if (responseException.Message != null)
+                    if (responseException?.Message != null)
                     {
                         throw responseException.GetAsFaultException();
                     }
                     else
                     {
-                        var objectMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(httpErrorObject, ClientConfigurationProvider.ReadSerializerSettings);
+                        var objectMessage = ReadErrorBody<Dictionary<string, string>>(httpErrorObject) ?? new Dictionary<string, string>();
                         if (objectMessage.ContainsKey("Message"))
                         {
                             throw new FaultException(objectMessage["Message"]);
@@ -575,15 +574,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                     // The platform fault shape is tried first. A null Message sends decoding to
                     // the fallbacks.
-                    responseException = JsonConvert.DeserializeObject<TorvonixFaultException>(httpErrorObject, ClientConfigurationProvider.ReadSerializerSettings);
+                    responseException = ReadErrorBody<TorvonixFaultException>(httpErrorObject);
 
-                    if (responseException.Message != null)
+                    if (responseException?.Message != null)
                     {
                         throw responseException.GetAsFaultException();
                     }
                     else
                     {
-                        var objectMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(httpErrorObject, ClientConfigurationProvider.ReadSerializerSettings);
+                        var objectMessage = ReadErrorBody<Dictionary<string, string>>(httpErrorObject) ?? new Dictionary<string, string>();
                         if (objectMessage.ContainsKey("Message"))
                         {
                             throw new FaultException(objectMessage["Message"]);
@@ -653,9 +652,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     TorvonixFaultException responseException = null;
 
-                    responseException = JsonConvert.DeserializeObject<TorvonixFaultException>(httpErrorObject, ClientConfigurationProvider.ReadSerializerSettings);
+                    responseException = ReadErrorBody<TorvonixFaultException>(httpErrorObject);
 
-                    if (responseException.Message != null)
+                    if (responseException?.Message != null)
                     {
                         throw responseException.GetAsFaultException();
                     }
@@ -663,7 +662,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // The flat string-dictionary fallback only succeeds for objects whose
                         // values are all strings.
-                        var objectMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(httpErrorObject, ClientConfigurationProvider.ReadSerializerSettings);
+                        var objectMessage = ReadErrorBody<Dictionary<string, string>>(httpErrorObject) ?? new Dictionary<string, string>();
                         if (objectMessage.ContainsKey("Message"))
                         {
                             throw new FaultException(objectMessage["Message"]);

@@ -58,11 +58,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string error = response.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(error))
 				{
-					Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException faultException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(error, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+					Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(error);
 					// A body that parses as TorvonixFaultException with a Message is treated as a
 					// structured server fault and rethrown in its fault form. A non-null Message
 					// is the only test for that shape.
-					if (faultException.Message != null)
+					if (faultException?.Message != null)
 					{
 						throw faultException.GetAsFaultException();
 					}
@@ -73,7 +73,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						// prefers its "Message" entry. If that entry is absent, the whole raw body
 						// becomes the fault text. For example, {"Message":"Step not found"}
 						// becomes a FaultException with the text "Step not found".
-						System.Collections.Generic.Dictionary<string, string> errorObject = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(error, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+						System.Collections.Generic.Dictionary<string, string> errorObject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(error) ?? new System.Collections.Generic.Dictionary<string, string>();
 						if (errorObject.ContainsKey("Message"))
 							throw new System.ServiceModel.FaultException(errorObject["Message"]);
 						else
@@ -126,8 +126,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string error = response.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(error))
 				{
-					Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException faultException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(error, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null)
+					Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(error);
+					if (faultException?.Message != null)
 					{
 						throw faultException.GetAsFaultException();
 					}
@@ -136,7 +136,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						// This fallback applies when the body carries no TorvonixFaultException
 						// Message. It prefers a "Message" entry and otherwise uses the raw body
 						// text.
-						System.Collections.Generic.Dictionary<string, string> errorObject = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(error, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+						System.Collections.Generic.Dictionary<string, string> errorObject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(error) ?? new System.Collections.Generic.Dictionary<string, string>();
 						if (errorObject.ContainsKey("Message"))
 							throw new System.ServiceModel.FaultException(errorObject["Message"]);
 						else
@@ -186,8 +186,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string error = response.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(error))
 				{
-					Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException faultException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(error, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null)
+					Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(error);
+					if (faultException?.Message != null)
 					{
 						throw faultException.GetAsFaultException();
 					}
@@ -196,7 +196,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						// This fallback applies when the body carries no TorvonixFaultException
 						// Message. It prefers a "Message" entry and otherwise uses the raw body
 						// text.
-						System.Collections.Generic.Dictionary<string, string> errorObject = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(error, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+						System.Collections.Generic.Dictionary<string, string> errorObject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(error) ?? new System.Collections.Generic.Dictionary<string, string>();
 						if (errorObject.ContainsKey("Message"))
 							throw new System.ServiceModel.FaultException(errorObject["Message"]);
 						else
@@ -246,8 +246,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string error = response.Content?.ReadAsStringAsync().Result;
 				if (!string.IsNullOrWhiteSpace(error))
 				{
-					Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException faultException = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(error, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-					if (faultException.Message != null)
+					Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(error);
+					if (faultException?.Message != null)
 					{
 						throw faultException.GetAsFaultException();
 					}
@@ -256,7 +256,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						// This fallback applies when the body carries no TorvonixFaultException
 						// Message. It prefers a "Message" entry and otherwise uses the raw body
 						// text.
-						System.Collections.Generic.Dictionary<string, string> errorObject = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(error, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+						System.Collections.Generic.Dictionary<string, string> errorObject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(error) ?? new System.Collections.Generic.Dictionary<string, string>();
 						if (errorObject.ContainsKey("Message"))
 							throw new System.ServiceModel.FaultException(errorObject["Message"]);
 						else

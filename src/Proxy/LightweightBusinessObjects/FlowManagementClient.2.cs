@@ -63,15 +63,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The server's fault format is tried first; a non-null Message means the body
                     // matched that format.
-                    var fault = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(errorResponse);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
                     // The fallback expects a flat JSON object of strings. A non-object body, or
-                    // nested values, makes this throw a JsonException instead of a FaultException.
-                    var payloadResult = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                    // nested values, counts as a map without "Message".
+                    var payloadResult = ReadErrorBody<Dictionary<string, string>>(errorResponse) ?? new Dictionary<string, string>();
                     if (payloadResult.ContainsKey("Message"))
                     {
                         throw new FaultException(payloadResult["Message"]);
@@ -126,13 +126,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var errorResponse = httpResponseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(errorResponse))
                 {
-                    var fault = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(errorResponse);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var payloadResult = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                    var payloadResult = ReadErrorBody<Dictionary<string, string>>(errorResponse) ?? new Dictionary<string, string>();
                     if (payloadResult.ContainsKey("Message"))
                     {
                         throw new FaultException(payloadResult["Message"]);
@@ -184,13 +184,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var errorResponse = httpResponseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(errorResponse))
                 {
-                    var fault = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(errorResponse);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var payloadResult = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                    var payloadResult = ReadErrorBody<Dictionary<string, string>>(errorResponse) ?? new Dictionary<string, string>();
                     if (payloadResult.ContainsKey("Message"))
                     {
                         throw new FaultException(payloadResult["Message"]);
@@ -242,13 +242,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var errorResponse = httpResponseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(errorResponse))
                 {
-                    var fault = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(errorResponse);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var payloadResult = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                    var payloadResult = ReadErrorBody<Dictionary<string, string>>(errorResponse) ?? new Dictionary<string, string>();
                     if (payloadResult.ContainsKey("Message"))
                     {
                         throw new FaultException(payloadResult["Message"]);
@@ -300,13 +300,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var errorResponse = httpResponseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(errorResponse))
                 {
-                    var fault = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(errorResponse);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var payloadResult = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                    var payloadResult = ReadErrorBody<Dictionary<string, string>>(errorResponse) ?? new Dictionary<string, string>();
                     if (payloadResult.ContainsKey("Message"))
                     {
                         throw new FaultException(payloadResult["Message"]);
@@ -358,13 +358,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var errorResponse = httpResponseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(errorResponse))
                 {
-                    var fault = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(errorResponse);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var payloadResult = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                    var payloadResult = ReadErrorBody<Dictionary<string, string>>(errorResponse) ?? new Dictionary<string, string>();
                     if (payloadResult.ContainsKey("Message"))
                     {
                         throw new FaultException(payloadResult["Message"]);
@@ -416,13 +416,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var errorResponse = httpResponseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(errorResponse))
                 {
-                    var fault = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(errorResponse);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var payloadResult = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                    var payloadResult = ReadErrorBody<Dictionary<string, string>>(errorResponse) ?? new Dictionary<string, string>();
                     if (payloadResult.ContainsKey("Message"))
                     {
                         throw new FaultException(payloadResult["Message"]);
@@ -474,13 +474,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var errorResponse = httpResponseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(errorResponse))
                 {
-                    var fault = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(errorResponse);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var payloadResult = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                    var payloadResult = ReadErrorBody<Dictionary<string, string>>(errorResponse) ?? new Dictionary<string, string>();
                     if (payloadResult.ContainsKey("Message"))
                     {
                         throw new FaultException(payloadResult["Message"]);

@@ -55,16 +55,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         // Error bodies are tried in a fixed order: a serialized fault object first, then a plain
         // object with a "Message" key, then the raw text. Reordering changes which message the
         // caller receives.
-        var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+        var exception = ReadErrorBody<TorvonixFaultException>(responseContent);
         // A body that is valid JSON but not a fault still deserializes, just with a null Message.
         // That is why the null check decides whether this branch applies.
-        if (exception.Message != null)
+        if (exception?.Message != null)
         {
           throw exception.GetAsFaultException();
         }
         // Reached for error bodies shaped like {"Message":"..."}. The string is re-read as a
         // key/value map to pull out just that text.
-        var msg = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+        var msg = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
         if (msg.ContainsKey("Message"))
         {
           throw new System.ServiceModel.FaultException(msg["Message"]);
@@ -112,12 +112,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
       {
         // The fault object is tried before the dictionary so that structured server faults keep
         // their detail.
-        var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-        if (exception.Message != null)
+        var exception = ReadErrorBody<TorvonixFaultException>(responseContent);
+        if (exception?.Message != null)
         {
           throw exception.GetAsFaultException();
         }
-        var msg = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+        var msg = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
         if (msg.ContainsKey("Message"))
         {
           throw new System.ServiceModel.FaultException(msg["Message"]);
@@ -159,14 +159,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
       var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
       if (!String.IsNullOrWhiteSpace(responseContent))
       {
-        var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+        var exception = ReadErrorBody<TorvonixFaultException>(responseContent);
         // A null Message means the body was not a serialized fault, so the simpler shapes are
         // tried next.
-        if (exception.Message != null)
+        if (exception?.Message != null)
         {
           throw exception.GetAsFaultException();
         }
-        var msg = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+        var msg = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
         if (msg.ContainsKey("Message"))
         {
           throw new System.ServiceModel.FaultException(msg["Message"]);
@@ -208,14 +208,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
       var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
       if (!String.IsNullOrWhiteSpace(responseContent))
       {
-        var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-        if (exception.Message != null)
+        var exception = ReadErrorBody<TorvonixFaultException>(responseContent);
+        if (exception?.Message != null)
         {
           // The fault is converted before throwing so callers can catch it as a FaultException,
           // the same as for the other shapes.
           throw exception.GetAsFaultException();
         }
-        var msg = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+        var msg = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
         if (msg.ContainsKey("Message"))
         {
           throw new System.ServiceModel.FaultException(msg["Message"]);
@@ -257,12 +257,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
       var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
       if (!String.IsNullOrWhiteSpace(responseContent))
       {
-        var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-        if (exception.Message != null)
+        var exception = ReadErrorBody<TorvonixFaultException>(responseContent);
+        if (exception?.Message != null)
         {
           throw exception.GetAsFaultException();
         }
-        var msg = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+        var msg = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
         if (msg.ContainsKey("Message"))
         {
           throw new System.ServiceModel.FaultException(msg["Message"]);
@@ -307,12 +307,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
       var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
       if (!String.IsNullOrWhiteSpace(responseContent))
       {
-        var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-        if (exception.Message != null)
+        var exception = ReadErrorBody<TorvonixFaultException>(responseContent);
+        if (exception?.Message != null)
         {
           throw exception.GetAsFaultException();
         }
-        var msg = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+        var msg = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
         if (msg.ContainsKey("Message"))
         {
           throw new System.ServiceModel.FaultException(msg["Message"]);
@@ -357,12 +357,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
       var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
       if (!String.IsNullOrWhiteSpace(responseContent))
       {
-        var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-        if (exception.Message != null)
+        var exception = ReadErrorBody<TorvonixFaultException>(responseContent);
+        if (exception?.Message != null)
         {
           throw exception.GetAsFaultException();
         }
-        var msg = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+        var msg = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
         if (msg.ContainsKey("Message"))
         {
           throw new System.ServiceModel.FaultException(msg["Message"]);
@@ -405,12 +405,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
       var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
       if (!String.IsNullOrWhiteSpace(responseContent))
       {
-        var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-        if (exception.Message != null)
+        var exception = ReadErrorBody<TorvonixFaultException>(responseContent);
+        if (exception?.Message != null)
         {
           throw exception.GetAsFaultException();
         }
-        var msg = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+        var msg = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
         if (msg.ContainsKey("Message"))
         {
           throw new System.ServiceModel.FaultException(msg["Message"]);

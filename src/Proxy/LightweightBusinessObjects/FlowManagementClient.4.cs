@@ -82,19 +82,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // Message is taken as proof the body really was one, because deserializing any
                     // other JSON object into this type still succeeds and just leaves Message
                     // null.
-                    TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (exception?.Message != null)
                     {
                         // The service fault is rethrown as a WCF fault, so callers catch the same
                         // exception family whether the error came from this HTTP client or from a
                         // WCF channel.
                         throw exception.GetAsFaultException();
                     }
-                    // This fallback is reached only when the body parsed but carried no
+                    // This fallback is reached when the body did not parse as a fault or carried no
                     // service-fault Message. The body is read again as a flat name/value map to
                     // look for a plain "Message" field, the shape ASP.NET Web API uses for its own
                     // error replies.
-                    Dictionary<string, string> message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 
                     // it is not a torvonix exception
                     if (message.ContainsKey("Message"))   
@@ -166,12 +166,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // A non-null Message is what tells a real service fault apart from other JSON
                     // error bodies.
-                    TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
-                    Dictionary<string, string> message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 
                     // it is not a torvonix exception
                     if (message.ContainsKey("Message"))   
@@ -236,12 +236,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // A non-null Message is what tells a real service fault apart from other JSON
                     // error bodies.
-                    TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
-                    Dictionary<string, string> message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 
                     // it is not a torvonix exception
                     if (message.ContainsKey("Message"))   
@@ -304,12 +304,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // A non-null Message is what tells a real service fault apart from other JSON
                     // error bodies.
-                    TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
-                    Dictionary<string, string> message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 
                     // it is not a torvonix exception
                     if (message.ContainsKey("Message"))   
@@ -372,12 +372,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // A non-null Message is what tells a real service fault apart from other JSON
                     // error bodies.
-                    TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
-                    Dictionary<string, string> message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 
                     // it is not a torvonix exception
                     if (message.ContainsKey("Message"))
@@ -440,12 +440,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // A non-null Message is what tells a real service fault apart from other JSON
                     // error bodies.
-                    TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
-                    Dictionary<string, string> message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 
                     // it is not a torvonix exception
                     if (message.ContainsKey("Message"))   
@@ -508,12 +508,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // A non-null Message is what tells a real service fault apart from other JSON
                     // error bodies.
-                    TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
-                    Dictionary<string, string> message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 
                     // it is not a torvonix exception
                     if (message.ContainsKey("Message"))   
@@ -576,12 +576,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // A non-null Message is what tells a real service fault apart from other JSON
                     // error bodies.
-                    TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
-                    Dictionary<string, string> message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 
                     // it is not a torvonix exception
                     if (message.ContainsKey("Message"))   

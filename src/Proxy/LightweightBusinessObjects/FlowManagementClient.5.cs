@@ -79,18 +79,18 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The error body is first read in the server's own fault format. A non-null
                     // Message shows that the body really matched that format.
-                    var exceptionObject = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionObject = ReadErrorBody<TorvonixFaultException>(content);
                     
                     // GetAsFaultException turns the server fault into a WCF FaultException, so
                     // callers catch the same fault type whether the service runs over HTTP or WCF.
-                    if (exceptionObject.Message != null)
+                    if (exceptionObject?.Message != null)
                         throw exceptionObject.GetAsFaultException();
                     else
                     {
                         // This fallback handles error bodies in another JSON shape, such as a
                         // plain {"Message": "..."} object. The body must be a JSON object whose
-                        // values are all strings, otherwise this deserialization throws.
-                        var faultExceptionObject = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                        // values are all strings; any other body counts as a map without "Message".
+                        var faultExceptionObject = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                         // If the body has a "Message" key, only that text becomes the fault
                         // message. Otherwise the whole raw body is used, so no error text is lost.
                         if (faultExceptionObject.ContainsKey("Message"))
@@ -151,13 +151,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Order of attempts: the server fault format first, then a bare Message
                     // dictionary, then the raw body text.
-                    var exceptionObject = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionObject = ReadErrorBody<TorvonixFaultException>(content);
                     
-                    if (exceptionObject.Message != null)
+                    if (exceptionObject?.Message != null)
                         throw exceptionObject.GetAsFaultException();
                     else
                     {
-                        var faultExceptionObject = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionObject = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                         if (faultExceptionObject.ContainsKey("Message"))
                             throw new FaultException(faultExceptionObject["Message"]);
                         else
@@ -215,13 +215,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // FaultException.
                 if (!string.IsNullOrWhiteSpace(content))
                 {
-                    var exceptionObject = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionObject = ReadErrorBody<TorvonixFaultException>(content);
                     
-                    if (exceptionObject.Message != null)
+                    if (exceptionObject?.Message != null)
                         throw exceptionObject.GetAsFaultException();
                     else
                     {
-                        var faultExceptionObject = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionObject = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                         if (faultExceptionObject.ContainsKey("Message"))
                             throw new FaultException(faultExceptionObject["Message"]);
                         else
@@ -279,13 +279,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Order of attempts: the server fault format first, then a bare Message
                     // dictionary, then the raw body text.
-                    var exceptionObject = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionObject = ReadErrorBody<TorvonixFaultException>(content);
                     
-                    if (exceptionObject.Message != null)
+                    if (exceptionObject?.Message != null)
                         throw exceptionObject.GetAsFaultException();
                     else
                     {
-                        var faultExceptionObject = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionObject = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                         if (faultExceptionObject.ContainsKey("Message"))
                             throw new FaultException(faultExceptionObject["Message"]);
                         else
@@ -343,13 +343,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Order of attempts: the server fault format first, then a bare Message
                     // dictionary, then the raw body text.
-                    var exceptionObject = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionObject = ReadErrorBody<TorvonixFaultException>(content);
                     
-                    if (exceptionObject.Message != null)
+                    if (exceptionObject?.Message != null)
                         throw exceptionObject.GetAsFaultException();
                     else
                     {
-                        var faultExceptionObject = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionObject = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                         if (faultExceptionObject.ContainsKey("Message"))
                             throw new FaultException(faultExceptionObject["Message"]);
                         else
@@ -411,13 +411,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Order of attempts: the server fault format first, then a bare Message
                     // dictionary, then the raw body text.
-                    var exceptionObject = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionObject = ReadErrorBody<TorvonixFaultException>(content);
                     
-                    if (exceptionObject.Message != null)
+                    if (exceptionObject?.Message != null)
                         throw exceptionObject.GetAsFaultException();
                     else
                     {
-                        var faultExceptionObject = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionObject = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                         if (faultExceptionObject.ContainsKey("Message"))
                             throw new FaultException(faultExceptionObject["Message"]);
                         else
@@ -475,13 +475,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Order of attempts: the server fault format first, then a bare Message
                     // dictionary, then the raw body text.
-                    var exceptionObject = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionObject = ReadErrorBody<TorvonixFaultException>(content);
                     
-                    if (exceptionObject.Message != null)
+                    if (exceptionObject?.Message != null)
                         throw exceptionObject.GetAsFaultException();
                     else
                     {
-                        var faultExceptionObject = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionObject = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                         if (faultExceptionObject.ContainsKey("Message"))
                             throw new FaultException(faultExceptionObject["Message"]);
                         else
@@ -539,13 +539,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Order of attempts: the server fault format first, then a bare Message
                     // dictionary, then the raw body text.
-                    var exceptionObject = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionObject = ReadErrorBody<TorvonixFaultException>(content);
                     
-                    if (exceptionObject.Message != null)
+                    if (exceptionObject?.Message != null)
                         throw exceptionObject.GetAsFaultException();
                     else
                     {
-                        var faultExceptionObject = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionObject = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                         if (faultExceptionObject.ContainsKey("Message"))
                             throw new FaultException(faultExceptionObject["Message"]);
                         else

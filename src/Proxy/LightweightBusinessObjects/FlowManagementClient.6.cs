@@ -82,11 +82,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					// then as a flat JSON object with a "Message" key, then as raw text. The
 					// structured form goes first because a plain dictionary would also accept a
 					// fault body and lose its details.
-					TorvonixFaultException torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+					TorvonixFaultException torvonixException = ReadErrorBody<TorvonixFaultException>(responseString);
 					// A non-null Message is the only sign that the body really was a structured
 					// fault. A body of another shape still deserializes, but leaves Message null
 					// and falls through to the next attempt.
-					if (torvonixException.Message != null)
+					if (torvonixException?.Message != null)
 					{
 						throw torvonixException.GetAsFaultException();
 					}
@@ -94,7 +94,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					// This catches error payloads that are a flat object of string values with a
 					// "Message" entry, so the caller gets only that text instead of the whole
 					// JSON.
-					Dictionary<string, string> proxyException = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> proxyException = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
 					// The key lookup uses the dictionary's default ordinal comparer, so a
 					// lowercase "message" does not match and the raw body is thrown instead.
 					if (proxyException.ContainsKey("Message"))
@@ -163,13 +163,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				responseString = responseMessage.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseString) == false)
 				{
-					TorvonixFaultException torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixException.Message != null)
+					TorvonixFaultException torvonixException = ReadErrorBody<TorvonixFaultException>(responseString);
+					if (torvonixException?.Message != null)
 					{
 						throw torvonixException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> proxyException = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> proxyException = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
 					if (proxyException.ContainsKey("Message"))
 					{
 						throw new FaultException(proxyException["Message"]);
@@ -229,13 +229,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				responseString = responseMessage.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseString) == false)
 				{
-					TorvonixFaultException torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixException.Message != null)
+					TorvonixFaultException torvonixException = ReadErrorBody<TorvonixFaultException>(responseString);
+					if (torvonixException?.Message != null)
 					{
 						throw torvonixException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> proxyException = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> proxyException = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
 					if (proxyException.ContainsKey("Message"))
 					{
 						throw new FaultException(proxyException["Message"]);
@@ -294,13 +294,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				responseString = responseMessage.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseString) == false)
 				{
-					TorvonixFaultException torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixException.Message != null)
+					TorvonixFaultException torvonixException = ReadErrorBody<TorvonixFaultException>(responseString);
+					if (torvonixException?.Message != null)
 					{
 						throw torvonixException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> proxyException = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> proxyException = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
 					if (proxyException.ContainsKey("Message"))
 					{
 						throw new FaultException(proxyException["Message"]);
@@ -358,13 +358,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				responseString = responseMessage.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseString) == false)
 				{
-					TorvonixFaultException torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixException.Message != null)
+					TorvonixFaultException torvonixException = ReadErrorBody<TorvonixFaultException>(responseString);
+					if (torvonixException?.Message != null)
 					{
 						throw torvonixException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> proxyException = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> proxyException = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
 					if (proxyException.ContainsKey("Message"))
 					{
 						// Only the "Message" value is kept. Other entries in the error object are
@@ -426,13 +426,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// If the server sends the JSON literal null, deserialization yields no object
 					// to check here.
-					TorvonixFaultException torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixException.Message != null)
+					TorvonixFaultException torvonixException = ReadErrorBody<TorvonixFaultException>(responseString);
+					if (torvonixException?.Message != null)
 					{
 						throw torvonixException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> proxyException = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> proxyException = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
 					if (proxyException.ContainsKey("Message"))
 					{
 						throw new FaultException(proxyException["Message"]);
@@ -490,13 +490,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				responseString = responseMessage.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseString) == false)
 				{
-					TorvonixFaultException torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixException.Message != null)
+					TorvonixFaultException torvonixException = ReadErrorBody<TorvonixFaultException>(responseString);
+					if (torvonixException?.Message != null)
 					{
 						throw torvonixException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> proxyException = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> proxyException = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
 					if (proxyException.ContainsKey("Message"))
 					{
 						// The FaultException raised here carries no detail type, so callers can
@@ -556,8 +556,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				responseString = responseMessage.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseString) == false)
 				{
-					TorvonixFaultException torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixException.Message != null)
+					TorvonixFaultException torvonixException = ReadErrorBody<TorvonixFaultException>(responseString);
+					if (torvonixException?.Message != null)
 					{
 						// GetAsFaultException turns the deserialized server fault into the
 						// exception thrown to the caller. It is thrown only when a Message was
@@ -565,7 +565,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw torvonixException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> proxyException = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> proxyException = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
 					if (proxyException.ContainsKey("Message"))
 					{
 						throw new FaultException(proxyException["Message"]);

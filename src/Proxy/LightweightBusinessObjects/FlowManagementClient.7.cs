@@ -81,11 +81,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // object with a Message, then a flat JSON object with a "Message" key, and last
                 // the raw text. The order matters, because the first shape that matches decides
                 // the exception.
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseResult, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultException = ReadErrorBody<TorvonixFaultException>(responseResult);
 
                 // A body without a fault shape still deserializes, but it leaves Message null.
                 // That null is what sends control on to the flat-object attempt.
-                if (faultException.Message != null)
+                if (faultException?.Message != null)
                 {
                     // This rebuilds the server's fault as a FaultException, so callers get the
                     // same exception family as from a WCF service.
@@ -93,8 +93,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
 				
                 // Each value in this shape must be a string. A nested object or array in the body
-                // makes this deserialization throw a JSON exception instead of a FaultException.
-                var faultExceptionMessage =  JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string,string>>(responseResult, ClientConfigurationProvider.ReadSerializerSettings);
+                // counts as a map without a "Message" key.
+                var faultExceptionMessage =  ReadErrorBody<System.Collections.Generic.Dictionary<string,string>>(responseResult) ?? new System.Collections.Generic.Dictionary<string,string>();
 
 				// For example, {"Message":"Step not found"} becomes FaultException("Step not
 				// found").
@@ -162,15 +162,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The first shape tried is a structured fault. A null Message means the body had
                 // another shape.
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseResult, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultException = ReadErrorBody<TorvonixFaultException>(responseResult);
 
-                if (faultException.Message != null)
+                if (faultException?.Message != null)
                 {
                     throw faultException.GetAsFaultException();
                 }
 				
                 // This is the second shape, a flat JSON object whose values are all strings.
-                var faultExceptionMessage =  JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string,string>>(responseResult, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultExceptionMessage =  ReadErrorBody<System.Collections.Generic.Dictionary<string,string>>(responseResult) ?? new System.Collections.Generic.Dictionary<string,string>();
 
 				if (faultExceptionMessage.ContainsKey("Message"))
 				{
@@ -231,15 +231,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // Parsing stops here when the error body is null or whitespace.
             if (!string.IsNullOrWhiteSpace(responseResult))
             {
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseResult, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultException = ReadErrorBody<TorvonixFaultException>(responseResult);
 
                 // The fault object is used only when its Message was present in the body.
-                if (faultException.Message != null)
+                if (faultException?.Message != null)
                 {
                     throw faultException.GetAsFaultException();
                 }
 				
-                var faultExceptionMessage =  JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string,string>>(responseResult, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultExceptionMessage =  ReadErrorBody<System.Collections.Generic.Dictionary<string,string>>(responseResult) ?? new System.Collections.Generic.Dictionary<string,string>();
 
 				// The key match is case-sensitive under the default dictionary comparer, so
 				// "message" in lower case falls through to the raw text.
@@ -301,15 +301,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // An empty error body leads to TorvonixHttpClientException carrying the response.
             if (!string.IsNullOrWhiteSpace(responseResult))
             {
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseResult, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultException = ReadErrorBody<TorvonixFaultException>(responseResult);
 
                 // A null Message means the body was not a structured fault.
-                if (faultException.Message != null)
+                if (faultException?.Message != null)
                 {
                     throw faultException.GetAsFaultException();
                 }
 				
-                var faultExceptionMessage =  JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string,string>>(responseResult, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultExceptionMessage =  ReadErrorBody<System.Collections.Generic.Dictionary<string,string>>(responseResult) ?? new System.Collections.Generic.Dictionary<string,string>();
 
 				// The text is taken from a "Message" key in a flat JSON object.
 				if (faultExceptionMessage.ContainsKey("Message"))
@@ -370,15 +370,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // An empty or whitespace body skips fault parsing.
             if (!string.IsNullOrWhiteSpace(responseResult))
             {
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseResult, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultException = ReadErrorBody<TorvonixFaultException>(responseResult);
 
                 // The structured fault is rethrown only when its Message is set.
-                if (faultException.Message != null)
+                if (faultException?.Message != null)
                 {
                     throw faultException.GetAsFaultException();
                 }
 				
-                var faultExceptionMessage =  JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string,string>>(responseResult, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultExceptionMessage =  ReadErrorBody<System.Collections.Generic.Dictionary<string,string>>(responseResult) ?? new System.Collections.Generic.Dictionary<string,string>();
 
 				// The second shape is a flat object with a "Message" key.
 				if (faultExceptionMessage.ContainsKey("Message"))
@@ -438,15 +438,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // An empty body leads to TorvonixHttpClientException.
             if (!string.IsNullOrWhiteSpace(responseResult))
             {
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseResult, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultException = ReadErrorBody<TorvonixFaultException>(responseResult);
 
                 // A null Message sends control on to the flat-object attempt.
-                if (faultException.Message != null)
+                if (faultException?.Message != null)
                 {
                     throw faultException.GetAsFaultException();
                 }
 				
-                var faultExceptionMessage =  JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string,string>>(responseResult, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultExceptionMessage =  ReadErrorBody<System.Collections.Generic.Dictionary<string,string>>(responseResult) ?? new System.Collections.Generic.Dictionary<string,string>();
 
 				// The text is taken from the "Message" key.
 				if (faultExceptionMessage.ContainsKey("Message"))
@@ -507,15 +507,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // Empty error bodies are not parsed.
             if (!string.IsNullOrWhiteSpace(responseResult))
             {
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseResult, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultException = ReadErrorBody<TorvonixFaultException>(responseResult);
 
                 // The structured fault is rethrown only when its Message is set.
-                if (faultException.Message != null)
+                if (faultException?.Message != null)
                 {
                     throw faultException.GetAsFaultException();
                 }
 				
-                var faultExceptionMessage =  JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string,string>>(responseResult, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultExceptionMessage =  ReadErrorBody<System.Collections.Generic.Dictionary<string,string>>(responseResult) ?? new System.Collections.Generic.Dictionary<string,string>();
 
 				// The second shape is a flat object with a "Message" key.
 				if (faultExceptionMessage.ContainsKey("Message"))
@@ -576,15 +576,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // Empty error bodies are not parsed.
             if (!string.IsNullOrWhiteSpace(responseResult))
             {
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseResult, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultException = ReadErrorBody<TorvonixFaultException>(responseResult);
 
                 // The structured fault is rethrown only when its Message is set.
-                if (faultException.Message != null)
+                if (faultException?.Message != null)
                 {
                     throw faultException.GetAsFaultException();
                 }
 				
-                var faultExceptionMessage =  JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string,string>>(responseResult, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultExceptionMessage =  ReadErrorBody<System.Collections.Generic.Dictionary<string,string>>(responseResult) ?? new System.Collections.Generic.Dictionary<string,string>();
 
 				// The second shape is a flat object with a "Message" key.
 				if (faultExceptionMessage.ContainsKey("Message"))

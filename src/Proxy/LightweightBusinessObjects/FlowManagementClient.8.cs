@@ -80,14 +80,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The body is first tried against the fault shape. A non-null Message shows that
                 // the server sent a structured fault, and it is rethrown as a FaultException.
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
                 // As a fallback, a flat JSON object with a "Message" entry is used as the fault
                 // text.
-                Dictionary<string, string> dictionaryResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> dictionaryResponse = ReadErrorBody<Dictionary<string, string>>(errorResponseContent) ?? new Dictionary<string, string>();
                 if (dictionaryResponse.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionaryResponse["Message"]);
@@ -147,12 +147,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string errorResponseContent = httpResult.Content?.ReadAsStringAsync().Result;
             if(!String.IsNullOrWhiteSpace(errorResponseContent))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> dictionaryResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> dictionaryResponse = ReadErrorBody<Dictionary<string, string>>(errorResponseContent) ?? new Dictionary<string, string>();
                 if (dictionaryResponse.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionaryResponse["Message"]);
@@ -209,12 +209,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string errorResponseContent = httpResult.Content?.ReadAsStringAsync().Result;
             if(!String.IsNullOrWhiteSpace(errorResponseContent))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> dictionaryResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> dictionaryResponse = ReadErrorBody<Dictionary<string, string>>(errorResponseContent) ?? new Dictionary<string, string>();
                 if (dictionaryResponse.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionaryResponse["Message"]);
@@ -270,12 +270,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string errorResponseContent = httpResult.Content?.ReadAsStringAsync().Result;
             if(!String.IsNullOrWhiteSpace(errorResponseContent))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> dictionaryResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> dictionaryResponse = ReadErrorBody<Dictionary<string, string>>(errorResponseContent) ?? new Dictionary<string, string>();
                 if (dictionaryResponse.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionaryResponse["Message"]);
@@ -331,12 +331,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string errorResponseContent = httpResult.Content?.ReadAsStringAsync().Result;
             if(!String.IsNullOrWhiteSpace(errorResponseContent))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> dictionaryResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> dictionaryResponse = ReadErrorBody<Dictionary<string, string>>(errorResponseContent) ?? new Dictionary<string, string>();
                 if (dictionaryResponse.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionaryResponse["Message"]);
@@ -392,12 +392,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string errorResponseContent = httpResult.Content?.ReadAsStringAsync().Result;
             if(!String.IsNullOrWhiteSpace(errorResponseContent))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> dictionaryResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> dictionaryResponse = ReadErrorBody<Dictionary<string, string>>(errorResponseContent) ?? new Dictionary<string, string>();
                 if (dictionaryResponse.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionaryResponse["Message"]);
@@ -454,12 +454,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string errorResponseContent = httpResult.Content?.ReadAsStringAsync().Result;
             if(!String.IsNullOrWhiteSpace(errorResponseContent))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> dictionaryResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> dictionaryResponse = ReadErrorBody<Dictionary<string, string>>(errorResponseContent) ?? new Dictionary<string, string>();
                 if (dictionaryResponse.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionaryResponse["Message"]);
@@ -515,12 +515,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string errorResponseContent = httpResult.Content?.ReadAsStringAsync().Result;
             if(!String.IsNullOrWhiteSpace(errorResponseContent))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> dictionaryResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> dictionaryResponse = ReadErrorBody<Dictionary<string, string>>(errorResponseContent) ?? new Dictionary<string, string>();
                 if (dictionaryResponse.ContainsKey("Message"))
                 {
                     throw new FaultException(dictionaryResponse["Message"]);

@@ -64,15 +64,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// The structured server fault is tried first, so a fault carrying its own details
 				// keeps them instead of being reduced to plain text.
-				TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
+				TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorResponse);
 				// A body that is not shaped like the server's fault object deserializes with a
 				// null Message. Only then are the looser formats tried.
-				if (torvonixFaultException.Message != null)
+				if (torvonixFaultException?.Message != null)
 				{
 					throw torvonixFaultException.GetAsFaultException();
 				}
 				// Next fallback: a flat JSON object whose "Message" entry becomes the fault text.
-				Dictionary<string, string> dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
+				Dictionary<string, string> dictionary = ReadErrorBody<Dictionary<string, string>>(errorResponse) ?? new Dictionary<string, string>();
 				if (dictionary.ContainsKey("Message"))
 				{
 					throw new System.ServiceModel.FaultException(dictionary["Message"]);
@@ -121,12 +121,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			string errorResponse = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(errorResponse))
 			{
-				TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
-				if (torvonixFaultException.Message != null)
+				TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorResponse);
+				if (torvonixFaultException?.Message != null)
 				{
 					throw torvonixFaultException.GetAsFaultException();
 				}
-				Dictionary<string, string> dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
+				Dictionary<string, string> dictionary = ReadErrorBody<Dictionary<string, string>>(errorResponse) ?? new Dictionary<string, string>();
 				if (dictionary.ContainsKey("Message"))
 				{
 					throw new System.ServiceModel.FaultException(dictionary["Message"]);
@@ -171,12 +171,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			string errorResponse = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(errorResponse))
 			{
-				TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
-				if (torvonixFaultException.Message != null)
+				TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorResponse);
+				if (torvonixFaultException?.Message != null)
 				{
 					throw torvonixFaultException.GetAsFaultException();
 				}
-				Dictionary<string, string> dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
+				Dictionary<string, string> dictionary = ReadErrorBody<Dictionary<string, string>>(errorResponse) ?? new Dictionary<string, string>();
 				if (dictionary.ContainsKey("Message"))
 				{
 					throw new System.ServiceModel.FaultException(dictionary["Message"]);
@@ -222,12 +222,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			string errorResponse = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(errorResponse))
 			{
-				TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
-				if (torvonixFaultException.Message != null)
+				TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorResponse);
+				if (torvonixFaultException?.Message != null)
 				{
 					throw torvonixFaultException.GetAsFaultException();
 				}
-				Dictionary<string, string> dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
+				Dictionary<string, string> dictionary = ReadErrorBody<Dictionary<string, string>>(errorResponse) ?? new Dictionary<string, string>();
 				if (dictionary.ContainsKey("Message"))
 				{
 					throw new System.ServiceModel.FaultException(dictionary["Message"]);
@@ -272,12 +272,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			string errorResponse = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(errorResponse))
 			{
-				TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
-				if (torvonixFaultException.Message != null)
+				TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorResponse);
+				if (torvonixFaultException?.Message != null)
 				{
 					throw torvonixFaultException.GetAsFaultException();
 				}
-				Dictionary<string, string> dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
+				Dictionary<string, string> dictionary = ReadErrorBody<Dictionary<string, string>>(errorResponse) ?? new Dictionary<string, string>();
 				if (dictionary.ContainsKey("Message"))
 				{
 					throw new System.ServiceModel.FaultException(dictionary["Message"]);
@@ -322,12 +322,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			string errorResponse = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(errorResponse))
 			{
-				TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
-				if (torvonixFaultException.Message != null)
+				TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorResponse);
+				if (torvonixFaultException?.Message != null)
 				{
 					throw torvonixFaultException.GetAsFaultException();
 				}
-				Dictionary<string, string> dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
+				Dictionary<string, string> dictionary = ReadErrorBody<Dictionary<string, string>>(errorResponse) ?? new Dictionary<string, string>();
 				if (dictionary.ContainsKey("Message"))
 				{
 					throw new System.ServiceModel.FaultException(dictionary["Message"]);
@@ -372,12 +372,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			string errorResponse = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(errorResponse))
 			{
-				TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
-				if (torvonixFaultException.Message != null)
+				TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorResponse);
+				if (torvonixFaultException?.Message != null)
 				{
 					throw torvonixFaultException.GetAsFaultException();
 				}
-				Dictionary<string, string> dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
+				Dictionary<string, string> dictionary = ReadErrorBody<Dictionary<string, string>>(errorResponse) ?? new Dictionary<string, string>();
 				if (dictionary.ContainsKey("Message"))
 				{
 					throw new System.ServiceModel.FaultException(dictionary["Message"]);
@@ -424,12 +424,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			string errorResponse = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(errorResponse))
 			{
-				TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
-				if (torvonixFaultException.Message != null)
+				TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorResponse);
+				if (torvonixFaultException?.Message != null)
 				{
 					throw torvonixFaultException.GetAsFaultException();
 				}
-				Dictionary<string, string> dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponse, ClientConfigurationProvider.ReadSerializerSettings);
+				Dictionary<string, string> dictionary = ReadErrorBody<Dictionary<string, string>>(errorResponse) ?? new Dictionary<string, string>();
 				if (dictionary.ContainsKey("Message"))
 				{
 					throw new System.ServiceModel.FaultException(dictionary["Message"]);

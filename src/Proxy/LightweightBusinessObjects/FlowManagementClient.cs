@@ -95,10 +95,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The structured fault shape is tried first. A body that parses but lacks that
                     // shape leaves Message null, and the next branch handles it.
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorOutput, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorOutput);
                     // The null Message is the only signal used to decide whether the body carried
                     // a real fault. Other fields are not checked.
-                    if(torvonixFaultException.Message != null)
+                    if(torvonixFaultException?.Message != null)
                     { 
                         // GetAsFaultException is expected to produce the matching FaultException,
                         // so callers can catch a typed fault where the server sent one.
@@ -108,7 +108,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // In this fallback, the body is read as a flat JSON object of string
                         // values, such as {"Message":"Step not found"}.
-                        Dictionary<string, string> exceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorOutput, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> exceptionDictionary = ReadErrorBody<Dictionary<string, string>>(errorOutput) ?? new Dictionary<string, string>();
                         // The key lookup is case-sensitive, so "message" in lower case does not
                         // match. In that case the whole raw body becomes the fault text instead.
                         if(exceptionDictionary.ContainsKey("Message"))
@@ -175,8 +175,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Message being null shows that the body was not in the structured fault
                     // shape.
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorOutput, ClientConfigurationProvider.ReadSerializerSettings);
-                    if(torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorOutput);
+                    if(torvonixFaultException?.Message != null)
                     { 
                         throw torvonixFaultException.GetAsFaultException();  //Will throw the proper FaultException
                     }
@@ -184,7 +184,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // The fallback expects a flat object of strings, and its "Message" key is
                         // matched case-sensitively.
-                        Dictionary<string, string> exceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorOutput, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> exceptionDictionary = ReadErrorBody<Dictionary<string, string>>(errorOutput) ?? new Dictionary<string, string>();
                         if(exceptionDictionary.ContainsKey("Message"))
                             throw new FaultException(exceptionDictionary["Message"]);   //Will throw a default FaultException
                         else
@@ -249,8 +249,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The structured fault shape is tried first, and a null Message sends the body
                     // to the dictionary fallback.
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorOutput, ClientConfigurationProvider.ReadSerializerSettings);
-                    if(torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorOutput);
+                    if(torvonixFaultException?.Message != null)
                     { 
                         throw torvonixFaultException.GetAsFaultException();  //Will throw the proper FaultException
                     }
@@ -258,7 +258,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // The fallback takes the "Message" value when present, otherwise the raw
                         // body text.
-                        Dictionary<string, string> exceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorOutput, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> exceptionDictionary = ReadErrorBody<Dictionary<string, string>>(errorOutput) ?? new Dictionary<string, string>();
                         if(exceptionDictionary.ContainsKey("Message"))
                             throw new FaultException(exceptionDictionary["Message"]);   //Will throw a default FaultException
                         else
@@ -321,8 +321,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(errorOutput))
                 {
                     // A null Message means the body did not match the structured fault shape.
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorOutput, ClientConfigurationProvider.ReadSerializerSettings);
-                    if(torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorOutput);
+                    if(torvonixFaultException?.Message != null)
                     { 
                         throw torvonixFaultException.GetAsFaultException();  //Will throw the proper FaultException
                     }
@@ -330,7 +330,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // The fallback expects a flat string object, and "Message" is matched
                         // case-sensitively.
-                        Dictionary<string, string> exceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorOutput, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> exceptionDictionary = ReadErrorBody<Dictionary<string, string>>(errorOutput) ?? new Dictionary<string, string>();
                         if(exceptionDictionary.ContainsKey("Message"))
                             throw new FaultException(exceptionDictionary["Message"]);   //Will throw a default FaultException
                         else
@@ -395,8 +395,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The structured fault is tried first, and a null Message falls through to the
                     // dictionary.
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorOutput, ClientConfigurationProvider.ReadSerializerSettings);
-                    if(torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorOutput);
+                    if(torvonixFaultException?.Message != null)
                     { 
                         throw torvonixFaultException.GetAsFaultException();  //Will throw the proper FaultException
                     }
@@ -404,7 +404,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // The "Message" key is matched case-sensitively, and the raw body is used
                         // otherwise.
-                        Dictionary<string, string> exceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorOutput, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> exceptionDictionary = ReadErrorBody<Dictionary<string, string>>(errorOutput) ?? new Dictionary<string, string>();
                         if(exceptionDictionary.ContainsKey("Message"))
                             throw new FaultException(exceptionDictionary["Message"]);   //Will throw a default FaultException
                         else
@@ -467,8 +467,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(errorOutput))
                 {
                     // A null Message means the body was not a structured fault.
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorOutput, ClientConfigurationProvider.ReadSerializerSettings);
-                    if(torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorOutput);
+                    if(torvonixFaultException?.Message != null)
                     { 
                         throw torvonixFaultException.GetAsFaultException();  //Will throw the proper FaultException
                     }
@@ -476,7 +476,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // In the fallback, "Message" is matched case-sensitively, and the raw body
                         // is used otherwise.
-                        Dictionary<string, string> exceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorOutput, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> exceptionDictionary = ReadErrorBody<Dictionary<string, string>>(errorOutput) ?? new Dictionary<string, string>();
                         if(exceptionDictionary.ContainsKey("Message"))
                             throw new FaultException(exceptionDictionary["Message"]);   //Will throw a default FaultException
                         else
@@ -539,8 +539,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(errorOutput))
                 {
                     // The structured fault shape is tried before the dictionary fallback.
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorOutput, ClientConfigurationProvider.ReadSerializerSettings);
-                    if(torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorOutput);
+                    if(torvonixFaultException?.Message != null)
                     { 
                         throw torvonixFaultException.GetAsFaultException();  //Will throw the proper FaultException
                     }
@@ -548,7 +548,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // The "Message" key is case-sensitive, and the raw body is used when it is
                         // missing.
-                        Dictionary<string, string> exceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorOutput, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> exceptionDictionary = ReadErrorBody<Dictionary<string, string>>(errorOutput) ?? new Dictionary<string, string>();
                         if(exceptionDictionary.ContainsKey("Message"))
                             throw new FaultException(exceptionDictionary["Message"]);   //Will throw a default FaultException
                         else
@@ -611,8 +611,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(errorOutput))
                 {
                     // A null Message sends the body to the dictionary fallback.
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorOutput, ClientConfigurationProvider.ReadSerializerSettings);
-                    if(torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorOutput);
+                    if(torvonixFaultException?.Message != null)
                     { 
                         throw torvonixFaultException.GetAsFaultException();  //Will throw the proper FaultException
                     }
@@ -620,7 +620,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // The "Message" key is matched case-sensitively, and the raw body text is
                         // used otherwise.
-                        Dictionary<string, string> exceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorOutput, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> exceptionDictionary = ReadErrorBody<Dictionary<string, string>>(errorOutput) ?? new Dictionary<string, string>();
                         if(exceptionDictionary.ContainsKey("Message"))
                             throw new FaultException(exceptionDictionary["Message"]);   //Will throw a default FaultException
                         else

@@ -71,12 +71,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseError = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseError))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseError);
 
                 // Server fault payloads are tried first. Any JSON that yields a non-null Message
                 // is rethrown through GetAsFaultException, so its conversion decides the fault the
                 // caller sees.
-                if (torvonixFaultException.Message is not null)
+                if (torvonixFaultException?.Message is not null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
@@ -84,7 +84,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // This runs only when the body did not produce a fault Message. The body is read
                 // again as a flat map of string keys to string values, to pick up a plain
                 // "Message" field.
-                var torvonixMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixMessage = ReadErrorBody<Dictionary<string, string>>(responseError) ?? new Dictionary<string, string>();
 
                 if (torvonixMessage.ContainsKey("Message"))
                 {
@@ -144,14 +144,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The fault order is the typed fault first, then a "Message" field, then the raw
                 // body.
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseError);
 
-                if (torvonixFaultException.Message is not null)
+                if (torvonixFaultException?.Message is not null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var torvonixMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixMessage = ReadErrorBody<Dictionary<string, string>>(responseError) ?? new Dictionary<string, string>();
 
                 if (torvonixMessage.ContainsKey("Message"))
                 {
@@ -205,14 +205,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(responseError))
             {
                 // A typed server fault takes priority over the plain message shapes below.
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseError);
 
-                if (torvonixFaultException.Message is not null)
+                if (torvonixFaultException?.Message is not null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var torvonixMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixMessage = ReadErrorBody<Dictionary<string, string>>(responseError) ?? new Dictionary<string, string>();
 
                 if (torvonixMessage.ContainsKey("Message"))
                 {
@@ -266,14 +266,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The fault order is the typed fault first, then the "Message" field, then the raw
                 // text.
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseError);
 
-                if (torvonixFaultException.Message is not null)
+                if (torvonixFaultException?.Message is not null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var torvonixMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixMessage = ReadErrorBody<Dictionary<string, string>>(responseError) ?? new Dictionary<string, string>();
 
                 if (torvonixMessage.ContainsKey("Message"))
                 {
@@ -325,14 +325,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(responseError))
             {
                 // The typed fault is tried before the plain message shapes.
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseError);
 
-                if (torvonixFaultException.Message is not null)
+                if (torvonixFaultException?.Message is not null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var torvonixMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixMessage = ReadErrorBody<Dictionary<string, string>>(responseError) ?? new Dictionary<string, string>();
 
                 if (torvonixMessage.ContainsKey("Message"))
                 {
@@ -384,14 +384,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(responseError))
             {
                 // The typed fault is tried before the plain message shapes.
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseError);
 
-                if (torvonixFaultException.Message is not null)
+                if (torvonixFaultException?.Message is not null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var torvonixMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixMessage = ReadErrorBody<Dictionary<string, string>>(responseError) ?? new Dictionary<string, string>();
 
                 if (torvonixMessage.ContainsKey("Message"))
                 {
@@ -444,14 +444,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(responseError))
             {
                 // The typed fault is tried before the plain message shapes.
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseError);
 
-                if (torvonixFaultException.Message is not null)
+                if (torvonixFaultException?.Message is not null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var torvonixMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixMessage = ReadErrorBody<Dictionary<string, string>>(responseError) ?? new Dictionary<string, string>();
 
                 if (torvonixMessage.ContainsKey("Message"))
                 {
@@ -503,14 +503,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(responseError))
             {
                 // The typed fault is tried before the plain message shapes.
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseError);
 
-                if (torvonixFaultException.Message is not null)
+                if (torvonixFaultException?.Message is not null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var torvonixMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixMessage = ReadErrorBody<Dictionary<string, string>>(responseError) ?? new Dictionary<string, string>();
 
                 if (torvonixMessage.ContainsKey("Message"))
                 {

@@ -69,11 +69,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // The body is first read as the platform's own fault shape, using the same
                     // serializer settings as the request, so its property names and converters
                     // line up.
-                    TorvonixFaultException serviceError = JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(faultBody, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException serviceError = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(faultBody);
                     // A populated Message means the body matched the platform fault shape. It is
                     // rethrown in its fault exception form so callers can catch one fault type for
                     // every method.
-                    if (serviceError.Message != null)
+                    if (serviceError?.Message != null)
                     {
                         throw serviceError.GetAsFaultException();
                     }
@@ -82,7 +82,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         // Fallback for error bodies without the platform fault shape. The body is
                         // read as a flat map of string keys to string values, and only its
                         // "Message" entry is used.
-                        Dictionary<string, string> fltVar = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultBody, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> fltVar = ReadErrorBody<Dictionary<string, string>>(faultBody) ?? new Dictionary<string, string>();
                         if (fltVar.ContainsKey("Message"))
                         {
                             // Only the message text travels on. Any other keys in the error body
@@ -149,10 +149,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string faultBody = message.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(faultBody))
                 {
-                    TorvonixFaultException serviceError = JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(faultBody, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException serviceError = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(faultBody);
                     // A non-null Message shows the body was a platform fault, so the typed fault
                     // is thrown.
-                    if (serviceError.Message != null)
+                    if (serviceError?.Message != null)
                     {
                         throw serviceError.GetAsFaultException();
                     }
@@ -160,7 +160,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // Non-platform error bodies are read as a flat string map, and only
                         // "Message" is used.
-                        Dictionary<string, string> fltVar = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultBody, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> fltVar = ReadErrorBody<Dictionary<string, string>>(faultBody) ?? new Dictionary<string, string>();
                         if (fltVar.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(fltVar["Message"]);
@@ -219,16 +219,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string faultBody = message.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(faultBody))
                 {
-                    TorvonixFaultException serviceError = JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(faultBody, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException serviceError = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(faultBody);
                     // Platform fault bodies are identified by a non-null Message.
-                    if (serviceError.Message != null)
+                    if (serviceError?.Message != null)
                     {
                         throw serviceError.GetAsFaultException();
                     }
                     else
                     {
                         // Fallback parse of the error body as a flat string dictionary.
-                        Dictionary<string, string> fltVar = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultBody, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> fltVar = ReadErrorBody<Dictionary<string, string>>(faultBody) ?? new Dictionary<string, string>();
                         if (fltVar.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(fltVar["Message"]);
@@ -284,16 +284,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string faultBody = message.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(faultBody))
                 {
-                    TorvonixFaultException serviceError = JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(faultBody, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException serviceError = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(faultBody);
                     // The typed platform fault is thrown when the body carries a Message.
-                    if (serviceError.Message != null)
+                    if (serviceError?.Message != null)
                     {
                         throw serviceError.GetAsFaultException();
                     }
                     else
                     {
                         // For other error shapes, only the "Message" entry of a flat map is used.
-                        Dictionary<string, string> fltVar = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultBody, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> fltVar = ReadErrorBody<Dictionary<string, string>>(faultBody) ?? new Dictionary<string, string>();
                         if (fltVar.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(fltVar["Message"]);
@@ -351,16 +351,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string faultBody = message.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(faultBody))
                 {
-                    TorvonixFaultException serviceError = JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(faultBody, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException serviceError = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(faultBody);
                     // A Message value marks the body as a platform fault.
-                    if (serviceError.Message != null)
+                    if (serviceError?.Message != null)
                     {
                         throw serviceError.GetAsFaultException();
                     }
                     else
                     {
                         // Error bodies that are not platform faults are read as a string map.
-                        Dictionary<string, string> fltVar = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultBody, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> fltVar = ReadErrorBody<Dictionary<string, string>>(faultBody) ?? new Dictionary<string, string>();
                         if (fltVar.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(fltVar["Message"]);
@@ -417,16 +417,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string faultBody = message.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(faultBody))
                 {
-                    TorvonixFaultException serviceError = JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(faultBody, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException serviceError = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(faultBody);
                     // A platform fault is rethrown through its fault exception form.
-                    if (serviceError.Message != null)
+                    if (serviceError?.Message != null)
                     {
                         throw serviceError.GetAsFaultException();
                     }
                     else
                     {
                         // Fallback to the "Message" entry of a flat string map.
-                        Dictionary<string, string> fltVar = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultBody, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> fltVar = ReadErrorBody<Dictionary<string, string>>(faultBody) ?? new Dictionary<string, string>();
                         if (fltVar.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(fltVar["Message"]);
@@ -482,9 +482,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string faultBody = message.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(faultBody))
                 {
-                    TorvonixFaultException serviceError = JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(faultBody, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException serviceError = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(faultBody);
                     // The typed fault is thrown when the platform fault shape is present.
-                    if (serviceError.Message != null)
+                    if (serviceError?.Message != null)
                     {
                         throw serviceError.GetAsFaultException();
                     }
@@ -492,7 +492,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // For other bodies, the "Message" key is used if present, and otherwise
                         // the whole body.
-                        Dictionary<string, string> fltVar = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultBody, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> fltVar = ReadErrorBody<Dictionary<string, string>>(faultBody) ?? new Dictionary<string, string>();
                         if (fltVar.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(fltVar["Message"]);
@@ -547,9 +547,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string faultBody = message.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(faultBody))
                 {
-                    TorvonixFaultException serviceError = JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(faultBody, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException serviceError = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(faultBody);
                     // A non-null Message identifies a platform fault body.
-                    if (serviceError.Message != null)
+                    if (serviceError?.Message != null)
                     {
                         throw serviceError.GetAsFaultException();
                     }
@@ -557,7 +557,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // Other error bodies are read as a flat string map, and only "Message" is
                         // used.
-                        Dictionary<string, string> fltVar = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultBody, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> fltVar = ReadErrorBody<Dictionary<string, string>>(faultBody) ?? new Dictionary<string, string>();
                         if (fltVar.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(fltVar["Message"]);

@@ -82,8 +82,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					// The first attempt reads the body as the structured fault shape. Any JSON
 					// that parses yields an instance, so Message is what decides whether it really
 					// was that shape.
-					var resultFault = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage,ClientConfigurationProvider.ReadSerializerSettings);
-					if(resultFault.Message != null)
+					var resultFault = ReadErrorBody<TorvonixFaultException>(errorMessage);
+					if(resultFault?.Message != null)
 					{
 						// The server fault is rethrown as a typed WCF fault, so callers can catch
 						// the same fault types they would get from the service interface.
@@ -93,8 +93,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					{
 						// The second attempt reads the body as a flat string map for error bodies
 						// that carry only a "Message" field. Values that are nested objects cannot
-						// be read as strings, so this step throws for them.
-						Dictionary<String,String> responseContentDictionary = JsonConvert.DeserializeObject<Dictionary<String,String>>(errorMessage,ClientConfigurationProvider.ReadSerializerSettings);
+						// be read as strings, so such a body counts as having no "Message".
+						Dictionary<String,String> responseContentDictionary = ReadErrorBody<Dictionary<String,String>>(errorMessage) ?? new Dictionary<String,String>();
 						if(responseContentDictionary.ContainsKey("Message"))
 						{
 							throw new FaultException(responseContentDictionary["Message"]);
@@ -158,14 +158,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// The error body is tried as a structured fault first, then as a string map,
 					// then as raw text, in the same order as in Approve.
-					var resultFault = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage,ClientConfigurationProvider.ReadSerializerSettings);
-					if(resultFault.Message != null)
+					var resultFault = ReadErrorBody<TorvonixFaultException>(errorMessage);
+					if(resultFault?.Message != null)
 					{
 						throw resultFault.GetAsFaultException();
 					}
 					else
 					{
-						Dictionary<String,String> responseContentDictionary = JsonConvert.DeserializeObject<Dictionary<String,String>>(errorMessage,ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<String,String> responseContentDictionary = ReadErrorBody<Dictionary<String,String>>(errorMessage) ?? new Dictionary<String,String>();
 						if(responseContentDictionary.ContainsKey("Message"))
 						{
 							throw new FaultException(responseContentDictionary["Message"]);
@@ -224,16 +224,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string errorMessage = response.Content?.ReadAsStringAsync().Result;
 				if(!string.IsNullOrWhiteSpace(errorMessage))
 				{
-					var resultFault = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage,ClientConfigurationProvider.ReadSerializerSettings);
+					var resultFault = ReadErrorBody<TorvonixFaultException>(errorMessage);
 					// A null Message means the body did not carry the structured fault fields, so
 					// the looser parsing below is used.
-					if(resultFault.Message != null)
+					if(resultFault?.Message != null)
 					{
 						throw resultFault.GetAsFaultException();
 					}
 					else
 					{
-						Dictionary<String,String> responseContentDictionary = JsonConvert.DeserializeObject<Dictionary<String,String>>(errorMessage,ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<String,String> responseContentDictionary = ReadErrorBody<Dictionary<String,String>>(errorMessage) ?? new Dictionary<String,String>();
 						if(responseContentDictionary.ContainsKey("Message"))
 						{
 							throw new FaultException(responseContentDictionary["Message"]);
@@ -290,8 +290,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string errorMessage = response.Content?.ReadAsStringAsync().Result;
 				if(!string.IsNullOrWhiteSpace(errorMessage))
 				{
-					var resultFault = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage,ClientConfigurationProvider.ReadSerializerSettings);
-					if(resultFault.Message != null)
+					var resultFault = ReadErrorBody<TorvonixFaultException>(errorMessage);
+					if(resultFault?.Message != null)
 					{
 						// A server-side rejection of the state adjustment reaches the caller here
 						// as a typed fault.
@@ -299,7 +299,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						Dictionary<String,String> responseContentDictionary = JsonConvert.DeserializeObject<Dictionary<String,String>>(errorMessage,ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<String,String> responseContentDictionary = ReadErrorBody<Dictionary<String,String>>(errorMessage) ?? new Dictionary<String,String>();
 						if(responseContentDictionary.ContainsKey("Message"))
 						{
 							throw new FaultException(responseContentDictionary["Message"]);
@@ -356,8 +356,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string errorMessage = response.Content?.ReadAsStringAsync().Result;
 				if(!string.IsNullOrWhiteSpace(errorMessage))
 				{
-					var resultFault = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage,ClientConfigurationProvider.ReadSerializerSettings);
-					if(resultFault.Message != null)
+					var resultFault = ReadErrorBody<TorvonixFaultException>(errorMessage);
+					if(resultFault?.Message != null)
 					{
 						// A structured server fault for the logged event is rethrown as a typed
 						// fault.
@@ -365,7 +365,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						Dictionary<String,String> responseContentDictionary = JsonConvert.DeserializeObject<Dictionary<String,String>>(errorMessage,ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<String,String> responseContentDictionary = ReadErrorBody<Dictionary<String,String>>(errorMessage) ?? new Dictionary<String,String>();
 						if(responseContentDictionary.ContainsKey("Message"))
 						{
 							throw new FaultException(responseContentDictionary["Message"]);
@@ -421,14 +421,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string errorMessage = response.Content?.ReadAsStringAsync().Result;
 				if(!string.IsNullOrWhiteSpace(errorMessage))
 				{
-					var resultFault = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage,ClientConfigurationProvider.ReadSerializerSettings);
-					if(resultFault.Message != null)
+					var resultFault = ReadErrorBody<TorvonixFaultException>(errorMessage);
+					if(resultFault?.Message != null)
 					{
 						throw resultFault.GetAsFaultException();
 					}
 					else
 					{
-						Dictionary<String,String> responseContentDictionary = JsonConvert.DeserializeObject<Dictionary<String,String>>(errorMessage,ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<String,String> responseContentDictionary = ReadErrorBody<Dictionary<String,String>>(errorMessage) ?? new Dictionary<String,String>();
 						if(responseContentDictionary.ContainsKey("Message"))
 						{
 							throw new FaultException(responseContentDictionary["Message"]);
@@ -482,8 +482,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string errorMessage = response.Content?.ReadAsStringAsync().Result;
 				if(!string.IsNullOrWhiteSpace(errorMessage))
 				{
-					var resultFault = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage,ClientConfigurationProvider.ReadSerializerSettings);
-					if(resultFault.Message != null)
+					var resultFault = ReadErrorBody<TorvonixFaultException>(errorMessage);
+					if(resultFault?.Message != null)
 					{
 						// A rejected restore comes back here as a typed fault, not as a null
 						// result.
@@ -491,7 +491,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						Dictionary<String,String> responseContentDictionary = JsonConvert.DeserializeObject<Dictionary<String,String>>(errorMessage,ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<String,String> responseContentDictionary = ReadErrorBody<Dictionary<String,String>>(errorMessage) ?? new Dictionary<String,String>();
 						if(responseContentDictionary.ContainsKey("Message"))
 						{
 							throw new FaultException(responseContentDictionary["Message"]);
@@ -544,8 +544,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string errorMessage = response.Content?.ReadAsStringAsync().Result;
 				if(!string.IsNullOrWhiteSpace(errorMessage))
 				{
-					var resultFault = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage,ClientConfigurationProvider.ReadSerializerSettings);
-					if(resultFault.Message != null)
+					var resultFault = ReadErrorBody<TorvonixFaultException>(errorMessage);
+					if(resultFault?.Message != null)
 					{
 						// A structured fault from the batch call is rethrown whole. No partial
 						// output is returned.
@@ -553,7 +553,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						Dictionary<String,String> responseContentDictionary = JsonConvert.DeserializeObject<Dictionary<String,String>>(errorMessage,ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<String,String> responseContentDictionary = ReadErrorBody<Dictionary<String,String>>(errorMessage) ?? new Dictionary<String,String>();
 						if(responseContentDictionary.ContainsKey("Message"))
 						{
 							throw new FaultException(responseContentDictionary["Message"]);
@@ -607,8 +607,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				string errorMessage = response.Content?.ReadAsStringAsync().Result;
 				if(!string.IsNullOrWhiteSpace(errorMessage))
 				{
-					var resultFault = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage,ClientConfigurationProvider.ReadSerializerSettings);
-					if(resultFault.Message != null)
+					var resultFault = ReadErrorBody<TorvonixFaultException>(errorMessage);
+					if(resultFault?.Message != null)
 					{
 						// As in the other methods, a structured fault takes precedence over the
 						// string-map and raw-text fallbacks.
@@ -616,7 +616,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						Dictionary<String,String> responseContentDictionary = JsonConvert.DeserializeObject<Dictionary<String,String>>(errorMessage,ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<String,String> responseContentDictionary = ReadErrorBody<Dictionary<String,String>>(errorMessage) ?? new Dictionary<String,String>();
 						if(responseContentDictionary.ContainsKey("Message"))
 						{
 							throw new FaultException(responseContentDictionary["Message"]);

@@ -69,15 +69,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The error body is first treated as a serialized fault. A non-null Message is
                     // the sign that it really had that shape.
-                    var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(exceptionResult, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    var exception = ReadErrorBody<TorvonixFaultException>(exceptionResult);
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
                     else
                     {
                         //Get the message from dictionary
-                        var responseDictinoary = JsonConvert.DeserializeObject<Dictionary<string, string>>(exceptionResult, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseDictinoary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
                         if (responseDictinoary.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(responseDictinoary["Message"]);
@@ -142,15 +142,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // A body carrying a Message is turned into a fault through
                     // GetAsFaultException, so callers catch one fault type for every operation.
-                    var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(exceptionResult, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    var exception = ReadErrorBody<TorvonixFaultException>(exceptionResult);
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
                     else
                     {
                         //Get the message from dictionary
-                        var responseDictinoary = JsonConvert.DeserializeObject<Dictionary<string, string>>(exceptionResult, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseDictinoary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
                         // This branch covers error bodies whose top-level "Message" holds the
                         // text. The key must match in exactly this casing.
                         if (responseDictinoary.ContainsKey("Message"))
@@ -213,15 +213,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The error text is interpreted in a fixed order: first as a fault, then as a
                     // dictionary, then as raw text.
-                    var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(exceptionResult, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    var exception = ReadErrorBody<TorvonixFaultException>(exceptionResult);
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
                     else
                     {
                         //Get the message from dictionary
-                        var responseDictinoary = JsonConvert.DeserializeObject<Dictionary<string, string>>(exceptionResult, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseDictinoary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
                         // The lookup only finds the exact key "Message". Other casings fall back
                         // to the raw body.
                         if (responseDictinoary.ContainsKey("Message"))
@@ -283,15 +283,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // A non-null Message shows that the body parsed as a fault. Otherwise the
                     // flat-dictionary fallback below is tried.
-                    var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(exceptionResult, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    var exception = ReadErrorBody<TorvonixFaultException>(exceptionResult);
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
                     else
                     {
                         //Get the message from dictionary
-                        var responseDictinoary = JsonConvert.DeserializeObject<Dictionary<string, string>>(exceptionResult, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseDictinoary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
                         // Fault text is taken from "Message" when present, with the exact casing.
                         if (responseDictinoary.ContainsKey("Message"))
                         {
@@ -349,15 +349,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The error body is tried as a fault first. A null Message leads to the
                     // dictionary fallback.
-                    var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(exceptionResult, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    var exception = ReadErrorBody<TorvonixFaultException>(exceptionResult);
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
                     else
                     {
                         //Get the message from dictionary
-                        var responseDictinoary = JsonConvert.DeserializeObject<Dictionary<string, string>>(exceptionResult, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseDictinoary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
                         // This is a case-sensitive lookup of the "Message" key.
                         if (responseDictinoary.ContainsKey("Message"))
                         {
@@ -416,15 +416,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(exceptionResult))
                 {
                     // The fault shape is detected by a non-null Message.
-                    var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(exceptionResult, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    var exception = ReadErrorBody<TorvonixFaultException>(exceptionResult);
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
                     else
                     {
                         //Get the message from dictionary
-                        var responseDictinoary = JsonConvert.DeserializeObject<Dictionary<string, string>>(exceptionResult, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseDictinoary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
                         // Top-level "Message" text is preferred over the raw body when the fault
                         // parse yields none.
                         if (responseDictinoary.ContainsKey("Message"))
@@ -480,17 +480,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var exceptionResult = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(exceptionResult))
                 {
-                    var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(exceptionResult, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<TorvonixFaultException>(exceptionResult);
                     // A fault with a message is converted with GetAsFaultException. Otherwise the
                     // flat-object fallback is used.
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
                     else
                     {
                         //Get the message from dictionary
-                        var responseDictinoary = JsonConvert.DeserializeObject<Dictionary<string, string>>(exceptionResult, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseDictinoary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
                         // The key comparison is ordinal and case-sensitive.
                         if (responseDictinoary.ContainsKey("Message"))
                         {
@@ -546,16 +546,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var exceptionResult = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(exceptionResult))
                 {
-                    var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(exceptionResult, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<TorvonixFaultException>(exceptionResult);
                     // A null Message sends the error body to the dictionary fallback.
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
                     else
                     {
                         //Get the message from dictionary
-                        var responseDictinoary = JsonConvert.DeserializeObject<Dictionary<string, string>>(exceptionResult, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseDictinoary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
                         // Only the exact key "Message" is recognized.
                         if (responseDictinoary.ContainsKey("Message"))
                         {
@@ -610,16 +610,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var exceptionResult = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(exceptionResult))
                 {
-                    var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(exceptionResult, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<TorvonixFaultException>(exceptionResult);
                     // The fault parse is accepted only when it produced a message.
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
                     else
                     {
                         //Get the message from dictionary
-                        var responseDictinoary = JsonConvert.DeserializeObject<Dictionary<string, string>>(exceptionResult, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseDictinoary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
                         // The case-sensitive "Message" key supplies the fault text when it is
                         // present.
                         if (responseDictinoary.ContainsKey("Message"))

@@ -73,17 +73,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				// The structured server fault is tried first. A non-null Message is what shows the
 				// body really had that shape, since Json.NET leaves unmatched members at their
 				// defaults.
-				var lTorvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-				if (lTorvonixException.Message != null)
+				var lTorvonixException = ReadErrorBody<TorvonixFaultException>(responseAsString);
+				if (lTorvonixException?.Message != null)
 				{
 					throw lTorvonixException.GetAsFaultException();
 				}
 
 				// This is the fallback for a flat JSON object such as {"Message":"Object not
 				// found"}, which becomes a FaultException whose text is "Object not found". A body
-				// that is not an object with string values makes this call throw a JsonException
-				// instead.
-				var parsedResponseMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+				// that is not an object with string values counts as one without "Message".
+				var parsedResponseMessage = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
 				if (parsedResponseMessage.ContainsKey("Message"))
 				{
 					throw new FaultException(parsedResponseMessage["Message"]);
@@ -139,13 +138,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseAsString = lResponseMessage.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(responseAsString))
 			{
-				var lTorvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-				if (lTorvonixException.Message != null)
+				var lTorvonixException = ReadErrorBody<TorvonixFaultException>(responseAsString);
+				if (lTorvonixException?.Message != null)
 				{
 					throw lTorvonixException.GetAsFaultException();
 				}
 
-				var parsedResponseMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+				var parsedResponseMessage = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
 				if (parsedResponseMessage.ContainsKey("Message"))
 				{
 					throw new FaultException(parsedResponseMessage["Message"]);
@@ -194,13 +193,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseAsString = lResponseMessage.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(responseAsString))
 			{
-				var lTorvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-				if (lTorvonixException.Message != null)
+				var lTorvonixException = ReadErrorBody<TorvonixFaultException>(responseAsString);
+				if (lTorvonixException?.Message != null)
 				{
 					throw lTorvonixException.GetAsFaultException();
 				}
 
-				var parsedResponseMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+				var parsedResponseMessage = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
 				if (parsedResponseMessage.ContainsKey("Message"))
 				{
 					throw new FaultException(parsedResponseMessage["Message"]);
@@ -247,13 +246,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseAsString = lResponseMessage.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(responseAsString))
 			{
-				var lTorvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-				if (lTorvonixException.Message != null)
+				var lTorvonixException = ReadErrorBody<TorvonixFaultException>(responseAsString);
+				if (lTorvonixException?.Message != null)
 				{
 					throw lTorvonixException.GetAsFaultException();
 				}
 
-				var parsedResponseMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+				var parsedResponseMessage = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
 				if (parsedResponseMessage.ContainsKey("Message"))
 				{
 					throw new FaultException(parsedResponseMessage["Message"]);
@@ -298,13 +297,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseAsString = lResponseMessage.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(responseAsString))
 			{
-				var lTorvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-				if (lTorvonixException.Message != null)
+				var lTorvonixException = ReadErrorBody<TorvonixFaultException>(responseAsString);
+				if (lTorvonixException?.Message != null)
 				{
 					throw lTorvonixException.GetAsFaultException();
 				}
 
-				var parsedResponseMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+				var parsedResponseMessage = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
 				if (parsedResponseMessage.ContainsKey("Message"))
 				{
 					throw new FaultException(parsedResponseMessage["Message"]);
@@ -349,13 +348,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseAsString = lResponseMessage.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(responseAsString))
 			{
-				var lTorvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-				if (lTorvonixException.Message != null)
+				var lTorvonixException = ReadErrorBody<TorvonixFaultException>(responseAsString);
+				if (lTorvonixException?.Message != null)
 				{
 					throw lTorvonixException.GetAsFaultException();
 				}
 
-				var parsedResponseMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+				var parsedResponseMessage = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
 				if (parsedResponseMessage.ContainsKey("Message"))
 				{
 					throw new FaultException(parsedResponseMessage["Message"]);
@@ -400,13 +399,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseAsString = lResponseMessage.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(responseAsString))
 			{
-				var lTorvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-				if (lTorvonixException.Message != null)
+				var lTorvonixException = ReadErrorBody<TorvonixFaultException>(responseAsString);
+				if (lTorvonixException?.Message != null)
 				{
 					throw lTorvonixException.GetAsFaultException();
 				}
 
-				var parsedResponseMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+				var parsedResponseMessage = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
 				if (parsedResponseMessage.ContainsKey("Message"))
 				{
 					throw new FaultException(parsedResponseMessage["Message"]);
@@ -451,13 +450,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseAsString = lResponseMessage.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(responseAsString))
 			{
-				var lTorvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-				if (lTorvonixException.Message != null)
+				var lTorvonixException = ReadErrorBody<TorvonixFaultException>(responseAsString);
+				if (lTorvonixException?.Message != null)
 				{
 					throw lTorvonixException.GetAsFaultException();
 				}
 
-				var parsedResponseMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+				var parsedResponseMessage = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
 				if (parsedResponseMessage.ContainsKey("Message"))
 				{
 					throw new FaultException(parsedResponseMessage["Message"]);
@@ -502,13 +501,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseAsString = lResponseMessage.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(responseAsString))
 			{
-				var lTorvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-				if (lTorvonixException.Message != null)
+				var lTorvonixException = ReadErrorBody<TorvonixFaultException>(responseAsString);
+				if (lTorvonixException?.Message != null)
 				{
 					throw lTorvonixException.GetAsFaultException();
 				}
 
-				var parsedResponseMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+				var parsedResponseMessage = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
 				if (parsedResponseMessage.ContainsKey("Message"))
 				{
 					throw new FaultException(parsedResponseMessage["Message"]);

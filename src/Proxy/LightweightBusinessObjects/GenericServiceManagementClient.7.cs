@@ -80,15 +80,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					// The body is first read as the service's own fault shape. A non-null Message
 					// is taken to mean the server sent a structured fault, which is rethrown as a
 					// FaultException.
-					TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(errorFaultMessage, ClientConfigurationProvider.ReadSerializerSettings);
-					if (fault.Message != null)
+					TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(errorFaultMessage);
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
 					// If the body is not the structured fault shape, it is read again as flat
 					// string pairs, which covers plain error payloads that carry only a "Message"
 					// field.
-					Dictionary<string, string> serviceFaultMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorFaultMessage, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> serviceFaultMessage = ReadErrorBody<Dictionary<string, string>>(errorFaultMessage) ?? new Dictionary<string, string>();
 					if (serviceFaultMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(serviceFaultMessage["Message"]);
@@ -154,12 +154,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// The error body is tried as a structured fault first, then as a string
 					// dictionary, then as raw text, in that order.
-					TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(errorFaultMessage, ClientConfigurationProvider.ReadSerializerSettings);
-					if (fault.Message != null)
+					TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(errorFaultMessage);
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
-					Dictionary<string, string> serviceFaultMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorFaultMessage, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> serviceFaultMessage = ReadErrorBody<Dictionary<string, string>>(errorFaultMessage) ?? new Dictionary<string, string>();
 					if (serviceFaultMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(serviceFaultMessage["Message"]);
@@ -224,12 +224,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// A non-null Message identifies the structured fault format. Otherwise parsing
 					// continues with the generic shape.
-					TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(errorFaultMessage, ClientConfigurationProvider.ReadSerializerSettings);
-					if (fault.Message != null)
+					TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(errorFaultMessage);
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
-					Dictionary<string, string> serviceFaultMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorFaultMessage, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> serviceFaultMessage = ReadErrorBody<Dictionary<string, string>>(errorFaultMessage) ?? new Dictionary<string, string>();
 					if (serviceFaultMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(serviceFaultMessage["Message"]);
@@ -292,12 +292,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// The same error body string is parsed up to twice, so it is read only once
 					// above.
-					TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(errorFaultMessage, ClientConfigurationProvider.ReadSerializerSettings);
-					if (fault.Message != null)
+					TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(errorFaultMessage);
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
-					Dictionary<string, string> serviceFaultMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorFaultMessage, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> serviceFaultMessage = ReadErrorBody<Dictionary<string, string>>(errorFaultMessage) ?? new Dictionary<string, string>();
 					// The "Message" key is matched exactly as written, including case.
 					if (serviceFaultMessage.ContainsKey("Message"))
 					{
@@ -357,12 +357,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// A deserialized fault whose Message is null is not thrown. The body is
 					// reinterpreted below instead.
-					TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(errorFaultMessage, ClientConfigurationProvider.ReadSerializerSettings);
-					if (fault.Message != null)
+					TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(errorFaultMessage);
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
-					Dictionary<string, string> serviceFaultMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorFaultMessage, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> serviceFaultMessage = ReadErrorBody<Dictionary<string, string>>(errorFaultMessage) ?? new Dictionary<string, string>();
 					if (serviceFaultMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(serviceFaultMessage["Message"]);
@@ -423,12 +423,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// The structured fault is converted with GetAsFaultException so that callers
 					// always catch FaultException for server-side errors.
-					TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(errorFaultMessage, ClientConfigurationProvider.ReadSerializerSettings);
-					if (fault.Message != null)
+					TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(errorFaultMessage);
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
-					Dictionary<string, string> serviceFaultMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorFaultMessage, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> serviceFaultMessage = ReadErrorBody<Dictionary<string, string>>(errorFaultMessage) ?? new Dictionary<string, string>();
 					if (serviceFaultMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(serviceFaultMessage["Message"]);
@@ -488,12 +488,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// Error bodies are interpreted in a fixed order: structured fault, then a
 					// "Message" field, then raw text.
-					TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(errorFaultMessage, ClientConfigurationProvider.ReadSerializerSettings);
-					if (fault.Message != null)
+					TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(errorFaultMessage);
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
-					Dictionary<string, string> serviceFaultMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorFaultMessage, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> serviceFaultMessage = ReadErrorBody<Dictionary<string, string>>(errorFaultMessage) ?? new Dictionary<string, string>();
 					if (serviceFaultMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(serviceFaultMessage["Message"]);
@@ -554,12 +554,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				if (!string.IsNullOrWhiteSpace(errorFaultMessage))
 				{
 					// A Message value that is present marks a structured service fault.
-					TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(errorFaultMessage, ClientConfigurationProvider.ReadSerializerSettings);
-					if (fault.Message != null)
+					TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(errorFaultMessage);
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
-					Dictionary<string, string> serviceFaultMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorFaultMessage, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> serviceFaultMessage = ReadErrorBody<Dictionary<string, string>>(errorFaultMessage) ?? new Dictionary<string, string>();
 					if (serviceFaultMessage.ContainsKey("Message"))
 					{
 						throw new FaultException(serviceFaultMessage["Message"]);

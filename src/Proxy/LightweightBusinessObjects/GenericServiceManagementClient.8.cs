@@ -76,12 +76,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string responseString = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseString))
                 {
-                    TorvonixFaultException deserializedErrorMessageObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException deserializedErrorMessageObject = ReadErrorBody<TorvonixFaultException>(responseString);
                     // A body that parses as a TorvonixFaultException with a Message is treated as a
                     // structured server fault and rethrown as its fault-exception form. Other JSON
                     // shapes deserialize with Message left null and fall through to the dictionary
                     // check.
-                    if (deserializedErrorMessageObject.Message != null)
+                    if (deserializedErrorMessageObject?.Message != null)
                     {
                         throw deserializedErrorMessageObject.GetAsFaultException();
                     }
@@ -91,7 +91,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         // such as {"Message":"Object is locked"}. Key lookup is case-sensitive, so
                         // "message" in lowercase is not matched and the whole body becomes the
                         // fault text instead.
-                        Dictionary<string, string> dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> dictionary = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
 
                         if (dictionary.ContainsKey("Message"))
                         {
@@ -155,14 +155,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // A blank error body falls through to the TorvonixHttpClientException at the end.
                 if (!string.IsNullOrWhiteSpace(responseString))
                 {
-                    TorvonixFaultException deserializedErrorMessageObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializedErrorMessageObject.Message != null)
+                    TorvonixFaultException deserializedErrorMessageObject = ReadErrorBody<TorvonixFaultException>(responseString);
+                    if (deserializedErrorMessageObject?.Message != null)
                     {
                         throw deserializedErrorMessageObject.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> dictionary = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
 
                         if (dictionary.ContainsKey("Message"))
                         {
@@ -223,14 +223,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // TorvonixHttpClientException.
                 if (!string.IsNullOrWhiteSpace(responseString))
                 {
-                    TorvonixFaultException deserializedErrorMessageObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializedErrorMessageObject.Message != null)
+                    TorvonixFaultException deserializedErrorMessageObject = ReadErrorBody<TorvonixFaultException>(responseString);
+                    if (deserializedErrorMessageObject?.Message != null)
                     {
                         throw deserializedErrorMessageObject.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> dictionary = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
 
                         if (dictionary.ContainsKey("Message"))
                         {
@@ -288,14 +288,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // A blank error body is reported through the TorvonixHttpClientException below.
                 if (!string.IsNullOrWhiteSpace(responseString))
                 {
-                    TorvonixFaultException deserializedErrorMessageObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializedErrorMessageObject.Message != null)
+                    TorvonixFaultException deserializedErrorMessageObject = ReadErrorBody<TorvonixFaultException>(responseString);
+                    if (deserializedErrorMessageObject?.Message != null)
                     {
                         throw deserializedErrorMessageObject.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> dictionary = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
 
                         if (dictionary.ContainsKey("Message"))
                         {
@@ -353,14 +353,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // A blank error body is reported through the TorvonixHttpClientException below.
                 if (!string.IsNullOrWhiteSpace(responseString))
                 {
-                    TorvonixFaultException deserializedErrorMessageObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializedErrorMessageObject.Message != null)
+                    TorvonixFaultException deserializedErrorMessageObject = ReadErrorBody<TorvonixFaultException>(responseString);
+                    if (deserializedErrorMessageObject?.Message != null)
                     {
                         throw deserializedErrorMessageObject.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> dictionary = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
 
                         if (dictionary.ContainsKey("Message"))
                         {
@@ -418,14 +418,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // A blank error body is reported through the TorvonixHttpClientException below.
                 if (!string.IsNullOrWhiteSpace(responseString))
                 {
-                    TorvonixFaultException deserializedErrorMessageObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializedErrorMessageObject.Message != null)
+                    TorvonixFaultException deserializedErrorMessageObject = ReadErrorBody<TorvonixFaultException>(responseString);
+                    if (deserializedErrorMessageObject?.Message != null)
                     {
                         throw deserializedErrorMessageObject.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> dictionary = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
 
                         if (dictionary.ContainsKey("Message"))
                         {
@@ -483,14 +483,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // A blank error body is reported through the TorvonixHttpClientException below.
                 if (!string.IsNullOrWhiteSpace(responseString))
                 {
-                    TorvonixFaultException deserializedErrorMessageObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializedErrorMessageObject.Message != null)
+                    TorvonixFaultException deserializedErrorMessageObject = ReadErrorBody<TorvonixFaultException>(responseString);
+                    if (deserializedErrorMessageObject?.Message != null)
                     {
                         throw deserializedErrorMessageObject.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> dictionary = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
 
                         if (dictionary.ContainsKey("Message"))
                         {
@@ -548,14 +548,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // A blank error body is reported through the TorvonixHttpClientException below.
                 if (!string.IsNullOrWhiteSpace(responseString))
                 {
-                    TorvonixFaultException deserializedErrorMessageObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializedErrorMessageObject.Message != null)
+                    TorvonixFaultException deserializedErrorMessageObject = ReadErrorBody<TorvonixFaultException>(responseString);
+                    if (deserializedErrorMessageObject?.Message != null)
                     {
                         throw deserializedErrorMessageObject.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> dictionary = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
 
                         if (dictionary.ContainsKey("Message"))
                         {

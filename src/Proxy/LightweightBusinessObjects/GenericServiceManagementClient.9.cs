@@ -67,14 +67,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // First tries the service's own fault shape; a body with a Message becomes a typed
                 // fault carrying the service's details.
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultException.Message != null)
+                var faultException = ReadErrorBody<TorvonixFaultException>(errorString);
+                if (faultException?.Message != null)
                 {
                     throw faultException.GetAsFaultException();
                 }
                 // Fallback for bodies that are a flat JSON object without the service fault shape;
-                // a body that is not a flat object of string values throws a JSON exception here.
-                var error = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorString, ClientConfigurationProvider.ReadSerializerSettings);
+                // a body that is not a flat object of string values counts as one without "Message".
+                var error = ReadErrorBody<Dictionary<string, string>>(errorString) ?? new Dictionary<string, string>();
 
                 if (error.ContainsKey("Message"))
                 {
@@ -134,12 +134,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(errorString))
             {
                 // Typed service faults take precedence over the generic Message lookup below.
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultException.Message != null)
+                var faultException = ReadErrorBody<TorvonixFaultException>(errorString);
+                if (faultException?.Message != null)
                 {
                     throw faultException.GetAsFaultException();
                 }
-                var error = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorString, ClientConfigurationProvider.ReadSerializerSettings);
+                var error = ReadErrorBody<Dictionary<string, string>>(errorString) ?? new Dictionary<string, string>();
 
                 if (error.ContainsKey("Message"))
                 {

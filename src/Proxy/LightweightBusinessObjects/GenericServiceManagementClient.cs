@@ -86,8 +86,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The service's structured fault shape is tried first. A non-null Message
                     // shows that the body matched that shape and not just some other JSON object.
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(exceptionContentString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(exceptionContentString);
+                    if (torvonixFaultException?.Message != null)
                     {
                         // The structured fault is rethrown as a WCF fault, so callers handle it as
                         // they would a fault from the WCF service.
@@ -99,7 +99,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         // found"}, which becomes a FaultException with the reason "Object not
                         // found". A body without a "Message" key falls through to the raw-text
                         // fault below.
-                        var deserializedContent = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(exceptionContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                        var deserializedContent = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(exceptionContentString) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (deserializedContent.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(deserializedContent["Message"]);
@@ -165,8 +165,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(exceptionContentString))
                 {
                     // A non-null Message marks a body in the service's structured fault shape.
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(exceptionContentString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(exceptionContentString);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
@@ -174,7 +174,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // Fallback for a flat object with a "Message" key. Other bodies become a
                         // raw-text fault.
-                        var deserializedContent = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(exceptionContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                        var deserializedContent = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(exceptionContentString) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (deserializedContent.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(deserializedContent["Message"]);
@@ -234,14 +234,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The structured fault shape is tried first, and Message tells whether it
                     // matched.
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(exceptionContentString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(exceptionContentString);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        var deserializedContent = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(exceptionContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                        var deserializedContent = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(exceptionContentString) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (deserializedContent.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(deserializedContent["Message"]);
@@ -299,14 +299,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(exceptionContentString))
                 {
                     // A non-null Message marks a body in the service's structured fault shape.
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(exceptionContentString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(exceptionContentString);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        var deserializedContent = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(exceptionContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                        var deserializedContent = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(exceptionContentString) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (deserializedContent.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(deserializedContent["Message"]);
@@ -364,14 +364,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(exceptionContentString))
                 {
                     // A non-null Message marks a body in the service's structured fault shape.
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(exceptionContentString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(exceptionContentString);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        var deserializedContent = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(exceptionContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                        var deserializedContent = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(exceptionContentString) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (deserializedContent.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(deserializedContent["Message"]);
@@ -428,14 +428,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(exceptionContentString))
                 {
                     // A non-null Message marks a body in the service's structured fault shape.
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(exceptionContentString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(exceptionContentString);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        var deserializedContent = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(exceptionContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                        var deserializedContent = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(exceptionContentString) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (deserializedContent.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(deserializedContent["Message"]);
@@ -492,14 +492,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(exceptionContentString))
                 {
                     // A non-null Message marks a body in the service's structured fault shape.
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(exceptionContentString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(exceptionContentString);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        var deserializedContent = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(exceptionContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                        var deserializedContent = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(exceptionContentString) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (deserializedContent.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(deserializedContent["Message"]);
@@ -559,14 +559,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(exceptionContentString))
                 {
                     // A non-null Message marks a body in the service's structured fault shape.
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(exceptionContentString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(exceptionContentString);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        var deserializedContent = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(exceptionContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                        var deserializedContent = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(exceptionContentString) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (deserializedContent.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(deserializedContent["Message"]);

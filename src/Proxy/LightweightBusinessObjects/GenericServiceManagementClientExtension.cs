@@ -84,8 +84,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // The first attempt reads the body as a service fault. If the body has a
                     // different shape, deserialization still succeeds but leaves Message null, and
                     // that null is what selects the fallback path.
-                    TorvonixFaultException deserializeTorvonixFault = JsonConvert.DeserializeObject<TorvonixFaultException>(messasge, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializeTorvonixFault.Message != null)
+                    TorvonixFaultException deserializeTorvonixFault = ReadErrorBody<TorvonixFaultException>(messasge);
+                    if (deserializeTorvonixFault?.Message != null)
                     {
                         // GetAsFaultException turns the service fault into a FaultException, so
                         // callers see WCF-style faults whether the service is reached over HTTP or
@@ -97,7 +97,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // The fallback reads the body as a flat object of string values, which
                         // covers error replies that only carry a "Message" property.
-                        Dictionary<string, string> serviceMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(messasge, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> serviceMessage = ReadErrorBody<Dictionary<string, string>>(messasge) ?? new Dictionary<string, string>();
                         if (serviceMessage.ContainsKey("Message"))
                         {
                             // Only the text under the "Message" key is surfaced. Any other keys in
@@ -163,15 +163,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // A null Message means the body was not a service fault, which selects the
                     // dictionary and raw-text fallbacks.
-                    TorvonixFaultException deserializeTorvonixFault = JsonConvert.DeserializeObject<TorvonixFaultException>(messasge, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializeTorvonixFault.Message != null)
+                    TorvonixFaultException deserializeTorvonixFault = ReadErrorBody<TorvonixFaultException>(messasge);
+                    if (deserializeTorvonixFault?.Message != null)
                     {
                         throw deserializeTorvonixFault.GetAsFaultException();
 
                     }
                     else
                     {
-                        Dictionary<string, string> serviceMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(messasge, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> serviceMessage = ReadErrorBody<Dictionary<string, string>>(messasge) ?? new Dictionary<string, string>();
                         if (serviceMessage.ContainsKey("Message"))
                         {
                             throw new FaultException(serviceMessage["Message"]);
@@ -229,15 +229,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // A null Message means the body was not a service fault, which selects the
                     // dictionary and raw-text fallbacks.
-                    TorvonixFaultException deserializeTorvonixFault = JsonConvert.DeserializeObject<TorvonixFaultException>(messasge, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializeTorvonixFault.Message != null)
+                    TorvonixFaultException deserializeTorvonixFault = ReadErrorBody<TorvonixFaultException>(messasge);
+                    if (deserializeTorvonixFault?.Message != null)
                     {
                         throw deserializeTorvonixFault.GetAsFaultException();
 
                     }
                     else
                     {
-                        Dictionary<string, string> serviceMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(messasge, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> serviceMessage = ReadErrorBody<Dictionary<string, string>>(messasge) ?? new Dictionary<string, string>();
                         if (serviceMessage.ContainsKey("Message"))
                         {
                             throw new FaultException(serviceMessage["Message"]);
@@ -295,15 +295,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // A null Message means the body was not a service fault, which selects the
                     // dictionary and raw-text fallbacks.
-                    TorvonixFaultException deserializeTorvonixFault = JsonConvert.DeserializeObject<TorvonixFaultException>(messasge, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializeTorvonixFault.Message != null)
+                    TorvonixFaultException deserializeTorvonixFault = ReadErrorBody<TorvonixFaultException>(messasge);
+                    if (deserializeTorvonixFault?.Message != null)
                     {
                         throw deserializeTorvonixFault.GetAsFaultException();
 
                     }
                     else
                     {
-                        Dictionary<string, string> serviceMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(messasge, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> serviceMessage = ReadErrorBody<Dictionary<string, string>>(messasge) ?? new Dictionary<string, string>();
                         if (serviceMessage.ContainsKey("Message"))
                         {
                             throw new FaultException(serviceMessage["Message"]);
@@ -361,15 +361,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // A null Message means the body was not a service fault, which selects the
                     // dictionary and raw-text fallbacks.
-                    TorvonixFaultException deserializeTorvonixFault = JsonConvert.DeserializeObject<TorvonixFaultException>(messasge, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializeTorvonixFault.Message != null)
+                    TorvonixFaultException deserializeTorvonixFault = ReadErrorBody<TorvonixFaultException>(messasge);
+                    if (deserializeTorvonixFault?.Message != null)
                     {
                         throw deserializeTorvonixFault.GetAsFaultException();
 
                     }
                     else
                     {
-                        Dictionary<string, string> serviceMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(messasge, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> serviceMessage = ReadErrorBody<Dictionary<string, string>>(messasge) ?? new Dictionary<string, string>();
                         if (serviceMessage.ContainsKey("Message"))
                         {
                             throw new FaultException(serviceMessage["Message"]);
@@ -427,15 +427,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // A null Message means the body was not a service fault, which selects the
                     // dictionary and raw-text fallbacks.
-                    TorvonixFaultException deserializeTorvonixFault = JsonConvert.DeserializeObject<TorvonixFaultException>(messasge, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializeTorvonixFault.Message != null)
+                    TorvonixFaultException deserializeTorvonixFault = ReadErrorBody<TorvonixFaultException>(messasge);
+                    if (deserializeTorvonixFault?.Message != null)
                     {
                         throw deserializeTorvonixFault.GetAsFaultException();
 
                     }
                     else
                     {
-                        Dictionary<string, string> serviceMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(messasge, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> serviceMessage = ReadErrorBody<Dictionary<string, string>>(messasge) ?? new Dictionary<string, string>();
                         if (serviceMessage.ContainsKey("Message"))
                         {
                             throw new FaultException(serviceMessage["Message"]);
@@ -493,15 +493,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // A null Message means the body was not a service fault, which selects the
                     // dictionary and raw-text fallbacks.
-                    TorvonixFaultException deserializeTorvonixFault = JsonConvert.DeserializeObject<TorvonixFaultException>(messasge, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializeTorvonixFault.Message != null)
+                    TorvonixFaultException deserializeTorvonixFault = ReadErrorBody<TorvonixFaultException>(messasge);
+                    if (deserializeTorvonixFault?.Message != null)
                     {
                         throw deserializeTorvonixFault.GetAsFaultException();
 
                     }
                     else
                     {
-                        Dictionary<string, string> serviceMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(messasge, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> serviceMessage = ReadErrorBody<Dictionary<string, string>>(messasge) ?? new Dictionary<string, string>();
                         if (serviceMessage.ContainsKey("Message"))
                         {
                             throw new FaultException(serviceMessage["Message"]);
@@ -559,15 +559,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // A null Message means the body was not a service fault, which selects the
                     // dictionary and raw-text fallbacks.
-                    TorvonixFaultException deserializeTorvonixFault = JsonConvert.DeserializeObject<TorvonixFaultException>(messasge, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializeTorvonixFault.Message != null)
+                    TorvonixFaultException deserializeTorvonixFault = ReadErrorBody<TorvonixFaultException>(messasge);
+                    if (deserializeTorvonixFault?.Message != null)
                     {
                         throw deserializeTorvonixFault.GetAsFaultException();
 
                     }
                     else
                     {
-                        Dictionary<string, string> serviceMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(messasge, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> serviceMessage = ReadErrorBody<Dictionary<string, string>>(messasge) ?? new Dictionary<string, string>();
                         if (serviceMessage.ContainsKey("Message"))
                         {
                             throw new FaultException(serviceMessage["Message"]);

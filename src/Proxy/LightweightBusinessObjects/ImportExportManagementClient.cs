@@ -85,12 +85,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(output))
                 {
                     // The first attempt reads the body as the server's own fault shape. A body
-                    // that is not valid JSON makes this call throw a Newtonsoft.Json exception
-                    // instead of any fault.
-                    var error = JsonConvert.DeserializeObject<TorvonixFaultException>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                    // that is not valid JSON yields no fault and goes on to the fallbacks.
+                    var error = ReadErrorBody<TorvonixFaultException>(output);
                     // A non-null Message shows that the body matched the fault shape. A null
                     // Message means some other JSON object was returned.
-                    if (error.Message != null)
+                    if (error?.Message != null)
                     {
                         // The fault is converted, not thrown as deserialized, so callers see a WCF
                         // FaultException as they would from a service call.
@@ -101,7 +100,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         // The fallback reads a flat JSON object of string values. For example,
                         // {"Message":"Not found"} becomes a FaultException with the text "Not
                         // found".
-                        var errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
                         // The lookup uses the default comparer, so it is case-sensitive. A key
                         // spelled "message" does not match and falls through to the raw body.
                         if (errorDictionary.ContainsKey("Message"))
@@ -159,14 +158,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string output = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(output))
                 {
-                    var error = JsonConvert.DeserializeObject<TorvonixFaultException>(output, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (error.Message != null)
+                    var error = ReadErrorBody<TorvonixFaultException>(output);
+                    if (error?.Message != null)
                     {
                         throw error.GetAsFaultException();
                     }
                     else
                     {
-                        var errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
                         if (errorDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(errorDictionary["Message"]);
@@ -217,14 +216,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string output = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(output))
                 {
-                    var error = JsonConvert.DeserializeObject<TorvonixFaultException>(output, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (error.Message != null)
+                    var error = ReadErrorBody<TorvonixFaultException>(output);
+                    if (error?.Message != null)
                     {
                         throw error.GetAsFaultException();
                     }
                     else
                     {
-                        var errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
                         if (errorDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(errorDictionary["Message"]);
@@ -274,14 +273,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string output = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(output))
                 {
-                    var error = JsonConvert.DeserializeObject<TorvonixFaultException>(output, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (error.Message != null)
+                    var error = ReadErrorBody<TorvonixFaultException>(output);
+                    if (error?.Message != null)
                     {
                         throw error.GetAsFaultException();
                     }
                     else
                     {
-                        var errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
                         if (errorDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(errorDictionary["Message"]);
@@ -331,14 +330,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string output = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(output))
                 {
-                    var error = JsonConvert.DeserializeObject<TorvonixFaultException>(output, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (error.Message != null)
+                    var error = ReadErrorBody<TorvonixFaultException>(output);
+                    if (error?.Message != null)
                     {
                         throw error.GetAsFaultException();
                     }
                     else
                     {
-                        var errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
                         if (errorDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(errorDictionary["Message"]);
@@ -388,14 +387,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string output = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(output))
                 {
-                    var error = JsonConvert.DeserializeObject<TorvonixFaultException>(output, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (error.Message != null)
+                    var error = ReadErrorBody<TorvonixFaultException>(output);
+                    if (error?.Message != null)
                     {
                         throw error.GetAsFaultException();
                     }
                     else
                     {
-                        var errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
                         if (errorDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(errorDictionary["Message"]);
@@ -445,14 +444,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string output = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(output))
                 {
-                    var error = JsonConvert.DeserializeObject<TorvonixFaultException>(output, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (error.Message != null)
+                    var error = ReadErrorBody<TorvonixFaultException>(output);
+                    if (error?.Message != null)
                     {
                         throw error.GetAsFaultException();
                     }
                     else
                     {
-                        var errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
                         if (errorDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(errorDictionary["Message"]);
@@ -502,14 +501,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string output = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(output))
                 {
-                    var error = JsonConvert.DeserializeObject<TorvonixFaultException>(output, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (error.Message != null)
+                    var error = ReadErrorBody<TorvonixFaultException>(output);
+                    if (error?.Message != null)
                     {
                         throw error.GetAsFaultException();
                     }
                     else
                     {
-                        var errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
                         if (errorDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(errorDictionary["Message"]);
@@ -560,14 +559,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string output = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(output))
                 {
-                    var error = JsonConvert.DeserializeObject<TorvonixFaultException>(output, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (error.Message != null)
+                    var error = ReadErrorBody<TorvonixFaultException>(output);
+                    if (error?.Message != null)
                     {
                         throw error.GetAsFaultException();
                     }
                     else
                     {
-                        var errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
                         if (errorDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(errorDictionary["Message"]);
@@ -617,14 +616,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string output = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(output))
                 {
-                    var error = JsonConvert.DeserializeObject<TorvonixFaultException>(output, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (error.Message != null)
+                    var error = ReadErrorBody<TorvonixFaultException>(output);
+                    if (error?.Message != null)
                     {
                         throw error.GetAsFaultException();
                     }
                     else
                     {
-                        var errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
                         if (errorDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(errorDictionary["Message"]);
@@ -674,14 +673,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string output = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(output))
                 {
-                    var error = JsonConvert.DeserializeObject<TorvonixFaultException>(output, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (error.Message != null)
+                    var error = ReadErrorBody<TorvonixFaultException>(output);
+                    if (error?.Message != null)
                     {
                         throw error.GetAsFaultException();
                     }
                     else
                     {
-                        var errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
                         if (errorDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(errorDictionary["Message"]);

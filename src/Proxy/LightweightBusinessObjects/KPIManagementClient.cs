@@ -84,17 +84,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The error body is tried first as a typed fault. A body with no matching Message
                 // field leaves Message null and moves on to the dictionary fallback.
-                var Exception = JsonConvert.DeserializeObject<TorvonixFaultException>(Json, ClientConfigurationProvider.ReadSerializerSettings);
-                if (Exception.Message != null)
+                var Exception = ReadErrorBody<TorvonixFaultException>(Json);
+                if (Exception?.Message != null)
                 {
                     // A typed fault is rethrown through GetAsFaultException, so callers catch the
                     // fault type it returns rather than TorvonixFaultException itself.
                     throw Exception.GetAsFaultException();
                 }
                 // As a fallback, the body is read as a flat JSON object of strings. If the body is
-                // not such an object, for example plain text or nested values, Json.NET throws a
-                // JsonException out of this method instead of a FaultException.
-                var KeyValues = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(Json, ClientConfigurationProvider.ReadSerializerSettings);
+                // not such an object, for example plain text or nested values, it counts as one
+                // without "Message".
+                var KeyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(Json) ?? new System.Collections.Generic.Dictionary<string, string>();
                 // The default Dictionary comparer is case-sensitive, so only a key spelled exactly
                 // "Message" matches.
                 if (KeyValues.ContainsKey("Message"))
@@ -150,16 +150,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             
             // An empty error body ends in TorvonixHttpClientException. A non-empty one ends in a
-            // FaultException or a JSON parse error.
+            // FaultException.
             var Json = Response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(Json))
             {
-                var Exception = JsonConvert.DeserializeObject<TorvonixFaultException>(Json, ClientConfigurationProvider.ReadSerializerSettings);
-                if (Exception.Message != null)
+                var Exception = ReadErrorBody<TorvonixFaultException>(Json);
+                if (Exception?.Message != null)
                 {
                     throw Exception.GetAsFaultException();
                 }
-                var KeyValues = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(Json, ClientConfigurationProvider.ReadSerializerSettings);
+                var KeyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(Json) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (KeyValues.ContainsKey("Message"))
                 {
                     throw new FaultException(KeyValues["Message"]);
@@ -213,12 +213,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var Json = Response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(Json))
             {
-                var Exception = JsonConvert.DeserializeObject<TorvonixFaultException>(Json, ClientConfigurationProvider.ReadSerializerSettings);
-                if (Exception.Message != null)
+                var Exception = ReadErrorBody<TorvonixFaultException>(Json);
+                if (Exception?.Message != null)
                 {
                     throw Exception.GetAsFaultException();
                 }
-                var KeyValues = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(Json, ClientConfigurationProvider.ReadSerializerSettings);
+                var KeyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(Json) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (KeyValues.ContainsKey("Message"))
                 {
                     throw new FaultException(KeyValues["Message"]);
@@ -269,12 +269,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var Json = Response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(Json))
             {
-                var Exception = JsonConvert.DeserializeObject<TorvonixFaultException>(Json, ClientConfigurationProvider.ReadSerializerSettings);
-                if (Exception.Message != null)
+                var Exception = ReadErrorBody<TorvonixFaultException>(Json);
+                if (Exception?.Message != null)
                 {
                     throw Exception.GetAsFaultException();
                 }
-                var KeyValues = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(Json, ClientConfigurationProvider.ReadSerializerSettings);
+                var KeyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(Json) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (KeyValues.ContainsKey("Message"))
                 {
                     throw new FaultException(KeyValues["Message"]);
@@ -325,12 +325,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var Json = Response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(Json))
             {
-                var Exception = JsonConvert.DeserializeObject<TorvonixFaultException>(Json, ClientConfigurationProvider.ReadSerializerSettings);
-                if (Exception.Message != null)
+                var Exception = ReadErrorBody<TorvonixFaultException>(Json);
+                if (Exception?.Message != null)
                 {
                     throw Exception.GetAsFaultException();
                 }
-                var KeyValues = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(Json, ClientConfigurationProvider.ReadSerializerSettings);
+                var KeyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(Json) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (KeyValues.ContainsKey("Message"))
                 {
                     throw new FaultException(KeyValues["Message"]);
@@ -381,12 +381,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var Json = Response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(Json))
             {
-                var Exception = JsonConvert.DeserializeObject<TorvonixFaultException>(Json, ClientConfigurationProvider.ReadSerializerSettings);
-                if (Exception.Message != null)
+                var Exception = ReadErrorBody<TorvonixFaultException>(Json);
+                if (Exception?.Message != null)
                 {
                     throw Exception.GetAsFaultException();
                 }
-                var KeyValues = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(Json, ClientConfigurationProvider.ReadSerializerSettings);
+                var KeyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(Json) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (KeyValues.ContainsKey("Message"))
                 {
                     throw new FaultException(KeyValues["Message"]);
@@ -437,12 +437,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var Json = Response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(Json))
             {
-                var Exception = JsonConvert.DeserializeObject<TorvonixFaultException>(Json, ClientConfigurationProvider.ReadSerializerSettings);
-                if (Exception.Message != null)
+                var Exception = ReadErrorBody<TorvonixFaultException>(Json);
+                if (Exception?.Message != null)
                 {
                     throw Exception.GetAsFaultException();
                 }
-                var KeyValues = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(Json, ClientConfigurationProvider.ReadSerializerSettings);
+                var KeyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(Json) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (KeyValues.ContainsKey("Message"))
                 {
                     throw new FaultException(KeyValues["Message"]);
@@ -493,12 +493,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var Json = Response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(Json))
             {
-                var Exception = JsonConvert.DeserializeObject<TorvonixFaultException>(Json, ClientConfigurationProvider.ReadSerializerSettings);
-                if (Exception.Message != null)
+                var Exception = ReadErrorBody<TorvonixFaultException>(Json);
+                if (Exception?.Message != null)
                 {
                     throw Exception.GetAsFaultException();
                 }
-                var KeyValues = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(Json, ClientConfigurationProvider.ReadSerializerSettings);
+                var KeyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(Json) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (KeyValues.ContainsKey("Message"))
                 {
                     throw new FaultException(KeyValues["Message"]);
@@ -549,12 +549,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var Json = Response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(Json))
             {
-                var Exception = JsonConvert.DeserializeObject<TorvonixFaultException>(Json, ClientConfigurationProvider.ReadSerializerSettings);
-                if (Exception.Message != null)
+                var Exception = ReadErrorBody<TorvonixFaultException>(Json);
+                if (Exception?.Message != null)
                 {
                     throw Exception.GetAsFaultException();
                 }
-                var KeyValues = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(Json, ClientConfigurationProvider.ReadSerializerSettings);
+                var KeyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(Json) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (KeyValues.ContainsKey("Message"))
                 {
                     throw new FaultException(KeyValues["Message"]);
@@ -604,12 +604,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // Only a body containing non-whitespace text is parsed as a fault.
             if (!string.IsNullOrWhiteSpace(Json))
             {
-                var Exception = JsonConvert.DeserializeObject<TorvonixFaultException>(Json, ClientConfigurationProvider.ReadSerializerSettings);
-                if (Exception.Message != null)
+                var Exception = ReadErrorBody<TorvonixFaultException>(Json);
+                if (Exception?.Message != null)
                 {
                     throw Exception.GetAsFaultException();
                 }
-                var KeyValues = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(Json, ClientConfigurationProvider.ReadSerializerSettings);
+                var KeyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(Json) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (KeyValues.ContainsKey("Message"))
                 {
                     throw new FaultException(KeyValues["Message"]);
@@ -659,12 +659,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var Json = Response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(Json))
             {
-                var Exception = JsonConvert.DeserializeObject<TorvonixFaultException>(Json, ClientConfigurationProvider.ReadSerializerSettings);
-                if (Exception.Message != null)
+                var Exception = ReadErrorBody<TorvonixFaultException>(Json);
+                if (Exception?.Message != null)
                 {
                     throw Exception.GetAsFaultException();
                 }
-                var KeyValues = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(Json, ClientConfigurationProvider.ReadSerializerSettings);
+                var KeyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(Json) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (KeyValues.ContainsKey("Message"))
                 {
                     throw new FaultException(KeyValues["Message"]);
@@ -711,16 +711,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             
             var Json = Response.Content?.ReadAsStringAsync().Result;
-            // A non-empty error body always ends in a thrown exception here: a fault, or a
-            // JsonException if it cannot be parsed.
+            // A non-empty error body always ends in a thrown fault here.
             if (!string.IsNullOrWhiteSpace(Json))
             {
-                var Exception = JsonConvert.DeserializeObject<TorvonixFaultException>(Json, ClientConfigurationProvider.ReadSerializerSettings);
-                if (Exception.Message != null)
+                var Exception = ReadErrorBody<TorvonixFaultException>(Json);
+                if (Exception?.Message != null)
                 {
                     throw Exception.GetAsFaultException();
                 }
-                var KeyValues = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(Json, ClientConfigurationProvider.ReadSerializerSettings);
+                var KeyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(Json) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (KeyValues.ContainsKey("Message"))
                 {
                     throw new FaultException(KeyValues["Message"]);

@@ -110,8 +110,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // First of three attempts to map an error body. The body is read as the
                     // platform's fault shape. When that yields a message, the exception built by
                     // GetAsFaultException is thrown and the two fallbacks below are not tried.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
@@ -120,7 +120,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         // Second attempt, for bodies that are a flat JSON object of string values,
                         // such as {"Message":"Not allowed"}. The server's text then becomes the
                         // FaultException reason.
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         // The key lookup is case-sensitive. A body with "message" instead of
                         // "Message" misses this branch, and its whole raw text becomes the reason
                         // below.
@@ -185,14 +185,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Error mapping order: platform fault shape, then a flat object with a
                     // "Message" key, then the raw body as the reason.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -252,14 +252,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The platform fault shape is tried first; the "Message" dictionary and the
                     // raw body are fallbacks, in that order.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -318,14 +318,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // A body carrying a fault message is rethrown through GetAsFaultException;
                     // otherwise the fallbacks below apply.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -384,14 +384,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Mapping order for error bodies: fault shape, "Message" key (case-sensitive),
                     // raw text.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -449,14 +449,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Fault shape first; only a null message moves on to the dictionary and
                     // raw-text fallbacks.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -512,14 +512,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // The three-step error mapping starts with the platform fault shape.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -576,14 +576,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Fault shape, then a "Message" key, then raw text, tried in that order.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -640,14 +640,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Error bodies are mapped in three steps, platform fault shape first.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -705,14 +705,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Platform fault shape first; the dictionary and raw-text fallbacks follow
                     // only on a null message.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -769,14 +769,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Three-step mapping: fault shape, "Message" key, raw body.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -833,14 +833,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The platform fault shape wins when it yields a message; otherwise the
                     // fallbacks apply.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -897,14 +897,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Error mapping: fault shape, then the case-sensitive "Message" key, then raw
                     // text.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -960,14 +960,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Platform fault shape first, fallbacks after.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -1023,14 +1023,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Three-step mapping of the error body, starting with the fault shape.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -1087,14 +1087,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Fault shape first; a null message falls through to the dictionary and
                     // raw-text fallbacks.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -1150,14 +1150,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Mapping order: fault shape, "Message" key, raw body.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -1213,14 +1213,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // The platform fault shape is tried before the two fallbacks.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -1276,14 +1276,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Three-step error mapping, platform fault shape first.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -1339,14 +1339,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Fault shape, then the case-sensitive "Message" key, then raw text.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -1402,14 +1402,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Platform fault shape first; fallbacks only on a null message.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -1465,14 +1465,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Error mapping order: fault shape, "Message" key, raw body.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -1528,14 +1528,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Three-step mapping, platform fault shape first.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -1591,14 +1591,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Fault shape first, then the dictionary and raw-text fallbacks.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -1654,14 +1654,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Mapping: fault shape, "Message" key, raw text.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -1717,14 +1717,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Platform fault shape tried before the two fallbacks.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -1780,14 +1780,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Three-step error mapping, fault shape first.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -1843,14 +1843,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Fault shape, then the case-sensitive "Message" key, then raw text.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -1906,14 +1906,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Platform fault shape first; fallbacks follow a null message.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -1969,14 +1969,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Error mapping order: fault shape, "Message" key, raw body.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -2032,14 +2032,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Three-step mapping, platform fault shape first.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -2095,14 +2095,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Fault shape, then the dictionary and raw-text fallbacks.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -2158,14 +2158,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Mapping: fault shape, "Message" key, raw text.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -2221,14 +2221,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Platform fault shape tried before the two fallbacks.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -2284,14 +2284,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Three-step error mapping, fault shape first.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -2347,14 +2347,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Fault shape, then the case-sensitive "Message" key, then raw text.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -2410,14 +2410,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Platform fault shape first; fallbacks only on a null message.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -2473,14 +2473,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Mapping order: fault shape, "Message" key, raw body.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -2536,14 +2536,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Three-step mapping, platform fault shape first.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);
@@ -2599,14 +2599,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultError))
                 {
                     // Fault shape, then the dictionary and raw-text fallbacks.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(resultError);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var faultExceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultError, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultExceptionDictionary = ReadErrorBody<Dictionary<string, string>>(resultError) ?? new Dictionary<string, string>();
                         if (faultExceptionDictionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultExceptionDictionary["Message"]);

@@ -96,16 +96,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The body is first tried as the service's own fault shape. Message being set
                     // is the signal that it matched; a body of another shape deserializes with
-                    // Message left null, and a body that is not JSON throws a JsonException here.
-                    TorvonixFaultException torvonixFaul = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaul.Message != null)
+                    // Message left null, and a body that is not JSON gives no fault at all.
+                    TorvonixFaultException torvonixFaul = ReadErrorBody<TorvonixFaultException>(responseString);
+                    if (torvonixFaul?.Message != null)
                         throw torvonixFaul.GetAsFaultException();
 
                     // Second attempt for error bodies that are a flat JSON object with a "Message"
                     // member. A body whose values are not all strings, or that is not an object,
-                    // throws during this deserialization rather than reaching the raw-text
-                    // fallback.
-                    Dictionary<string, string> dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+                    // counts as one without "Message" and reaches the raw-text fallback.
+                    Dictionary<string, string> dic = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
                     if (dic.ContainsKey("Message"))
                     {
                         throw new FaultException(dic["Message"]);
@@ -168,11 +167,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string responseString = result.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseString))
                 {
-                    TorvonixFaultException torvonixFaul = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaul.Message != null)
+                    TorvonixFaultException torvonixFaul = ReadErrorBody<TorvonixFaultException>(responseString);
+                    if (torvonixFaul?.Message != null)
                         throw torvonixFaul.GetAsFaultException();
 
-                    Dictionary<string, string> dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> dic = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
                     if (dic.ContainsKey("Message"))
                     {
                         throw new FaultException(dic["Message"]);
@@ -231,11 +230,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string responseString = result.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseString))
                 {
-                    TorvonixFaultException torvonixFaul = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaul.Message != null)
+                    TorvonixFaultException torvonixFaul = ReadErrorBody<TorvonixFaultException>(responseString);
+                    if (torvonixFaul?.Message != null)
                         throw torvonixFaul.GetAsFaultException();
 
-                    Dictionary<string, string> dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> dic = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
                     if (dic.ContainsKey("Message"))
                     {
                         throw new FaultException(dic["Message"]);
@@ -294,11 +293,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string responseString = result.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseString))
                 {
-                    TorvonixFaultException torvonixFaul = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaul.Message != null)
+                    TorvonixFaultException torvonixFaul = ReadErrorBody<TorvonixFaultException>(responseString);
+                    if (torvonixFaul?.Message != null)
                         throw torvonixFaul.GetAsFaultException();
 
-                    Dictionary<string, string> dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> dic = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
                     if (dic.ContainsKey("Message"))
                     {
                         throw new FaultException(dic["Message"]);
@@ -366,11 +365,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string responseString = result.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseString))
                 {
-                    TorvonixFaultException torvonixFaul = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaul.Message != null)
+                    TorvonixFaultException torvonixFaul = ReadErrorBody<TorvonixFaultException>(responseString);
+                    if (torvonixFaul?.Message != null)
                         throw torvonixFaul.GetAsFaultException();
 
-                    Dictionary<string, string> dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> dic = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
                     if (dic.ContainsKey("Message"))
                     {
                         throw new FaultException(dic["Message"]);

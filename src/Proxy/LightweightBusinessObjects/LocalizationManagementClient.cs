@@ -79,17 +79,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The first attempt reads the body as the server's own fault shape. A non-null
                 // Message marks it as that shape.
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(contentStr, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(contentStr);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
                 // The fallback reads the body as a flat string map, such as a framework error
-                // object carrying a "Message" key. A body that is not such a JSON object makes
-                // this call throw a serialization exception instead of a FaultException.
-                var objContent = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentStr, ClientConfigurationProvider.ReadSerializerSettings);
+                // object carrying a "Message" key. A body that is not such a JSON object counts
+                // as one without "Message".
+                var objContent = ReadErrorBody<Dictionary<string, string>>(contentStr) ?? new Dictionary<string, string>();
 
                 if(objContent.ContainsKey("Message"))
                 {
@@ -147,14 +147,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var contentStr = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(contentStr))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(contentStr, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(contentStr);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var objContent = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentStr, ClientConfigurationProvider.ReadSerializerSettings);
+                var objContent = ReadErrorBody<Dictionary<string, string>>(contentStr) ?? new Dictionary<string, string>();
 
                 if(objContent.ContainsKey("Message"))
                 {
@@ -208,14 +208,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var contentStr = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(contentStr))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(contentStr, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(contentStr);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var objContent = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentStr, ClientConfigurationProvider.ReadSerializerSettings);
+                var objContent = ReadErrorBody<Dictionary<string, string>>(contentStr) ?? new Dictionary<string, string>();
 
                 if(objContent.ContainsKey("Message"))
                 {
@@ -270,14 +270,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The server fault shape is checked first. Its Message decides whether
                 // GetAsFaultException is used.
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(contentStr, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(contentStr);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var objContent = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentStr, ClientConfigurationProvider.ReadSerializerSettings);
+                var objContent = ReadErrorBody<Dictionary<string, string>>(contentStr) ?? new Dictionary<string, string>();
 
                 if(objContent.ContainsKey("Message"))
                 {
@@ -330,14 +330,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var contentStr = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(contentStr))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(contentStr, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(contentStr);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var objContent = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentStr, ClientConfigurationProvider.ReadSerializerSettings);
+                var objContent = ReadErrorBody<Dictionary<string, string>>(contentStr) ?? new Dictionary<string, string>();
 
                 // ContainsKey is used so that a map without "Message" falls through to the
                 // raw-body fault instead of throwing KeyNotFoundException.

@@ -103,10 +103,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					// A failed reply is first read as the service's own fault shape. Only when
 					// that gives no Message does the code parse the same text again as a flat map,
 					// and then fall back to the raw text.
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
                     // A fault only counts as recognised when its Message is set. Otherwise the
                     // body is tried in another shape.
-                    if (ex.Message != null)
+                    if (ex?.Message != null)
                     {
 						// What is thrown is the result of GetAsFaultException, not the
 						// deserialized object itself.
@@ -116,7 +116,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
 						// This expects a flat JSON object of string values, the shape ASP.NET Web
 						// API uses for error replies with a "Message" entry.
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         // Dictionary lookup is case-sensitive. A body carrying "message" in lower
                         // case does not match here and ends up as the raw-text fault below.
                         if (responseMessageContentDictionary.ContainsKey("Message"))
@@ -182,14 +182,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
 					// The error-body fallbacks here run in the same order as in
 					// LoadMaintenancePlanActivities: fault shape, then Message map, then raw text.
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -244,14 +244,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -306,14 +306,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -369,14 +369,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -431,14 +431,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -493,14 +493,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -555,14 +555,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -617,14 +617,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -679,14 +679,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -741,14 +741,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -803,14 +803,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -865,14 +865,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -927,14 +927,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -989,14 +989,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -1051,14 +1051,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -1117,14 +1117,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -1181,14 +1181,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -1243,14 +1243,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -1304,14 +1304,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -1366,14 +1366,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -1428,14 +1428,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -1490,14 +1490,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -1552,14 +1552,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -1616,14 +1616,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -1678,14 +1678,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -1740,14 +1740,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -1802,14 +1802,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -1864,14 +1864,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -1926,14 +1926,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -1988,14 +1988,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -2050,14 +2050,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -2112,14 +2112,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);
@@ -2174,14 +2174,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseMessageContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseMessageContent))
                 {
-					TorvonixFaultException ex = JsonConvert.DeserializeObject<TorvonixFaultException>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (ex.Message != null)
+					TorvonixFaultException ex = ReadErrorBody<TorvonixFaultException>(responseMessageContent);
+                    if (ex?.Message != null)
                     {
 						throw ex.GetAsFaultException();
 					}
                     else
                     {
-						var responseMessageContentDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseMessageContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var responseMessageContentDictionary = ReadErrorBody<Dictionary<string, string>>(responseMessageContent) ?? new Dictionary<string, string>();
                         if (responseMessageContentDictionary.ContainsKey("Message"))
                         {
 							throw new FaultException(responseMessageContentDictionary["Message"]);

@@ -103,13 +103,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// First assume the server's own fault format: read the body as a serialized
 					// TorvonixFaultException and rethrow it through GetAsFaultException. A body
-					// that is not JSON at all, such as an HTML error page or plain text, makes
-					// this call throw a Newtonsoft.Json exception instead of any fault.
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+					// that is not JSON at all, such as an HTML error page or plain text, yields
+					// null here.
+					var exception = ReadErrorBody<TorvonixFaultException>(error);
 
 					// A null Message means the body did not supply one in the fault format, so the
 					// same text is parsed again as a flat name/value object.
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
@@ -118,8 +118,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						// The fallback expects a flat JSON object whose values read as strings,
 						// for example {"Message":"An error has occurred."}. Numbers and booleans
 						// come through as their text. A member whose value is a nested object or
-						// array makes this call throw.
-						var dictionaryObject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+						// array makes the body count as one without "Message".
+						var dictionaryObject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(error) ?? new System.Collections.Generic.Dictionary<string, string>();
 
 						// The key test is case-sensitive because the dictionary uses the default
 						// string comparer. For example, {"message":"x"} does not match and ends up
@@ -184,15 +184,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(error))
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(error);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 					else
 					{
-						var dictionaryObject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+						var dictionaryObject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(error) ?? new System.Collections.Generic.Dictionary<string, string>();
 
 						if (dictionaryObject.ContainsKey("Message"))
 						{
@@ -249,15 +249,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(error))
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(error);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 					else
 					{
-						var dictionaryObject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+						var dictionaryObject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(error) ?? new System.Collections.Generic.Dictionary<string, string>();
 
 						if (dictionaryObject.ContainsKey("Message"))
 						{
@@ -315,15 +315,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(error))
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(error);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 					else
 					{
-						var dictionaryObject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+						var dictionaryObject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(error) ?? new System.Collections.Generic.Dictionary<string, string>();
 
 						if (dictionaryObject.ContainsKey("Message"))
 						{
@@ -381,15 +381,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(error))
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(error);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 					else
 					{
-						var dictionaryObject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+						var dictionaryObject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(error) ?? new System.Collections.Generic.Dictionary<string, string>();
 
 						if (dictionaryObject.ContainsKey("Message"))
 						{
@@ -447,15 +447,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(error))
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(error);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 					else
 					{
-						var dictionaryObject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+						var dictionaryObject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(error) ?? new System.Collections.Generic.Dictionary<string, string>();
 
 						if (dictionaryObject.ContainsKey("Message"))
 						{
@@ -512,15 +512,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(error))
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(error);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 					else
 					{
-						var dictionaryObject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+						var dictionaryObject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(error) ?? new System.Collections.Generic.Dictionary<string, string>();
 
 						if (dictionaryObject.ContainsKey("Message"))
 						{
@@ -577,15 +577,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(error))
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(error);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 					else
 					{
-						var dictionaryObject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+						var dictionaryObject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(error) ?? new System.Collections.Generic.Dictionary<string, string>();
 
 						if (dictionaryObject.ContainsKey("Message"))
 						{
@@ -642,15 +642,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(error))
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(error);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 					else
 					{
-						var dictionaryObject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+						var dictionaryObject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(error) ?? new System.Collections.Generic.Dictionary<string, string>();
 
 						if (dictionaryObject.ContainsKey("Message"))
 						{
@@ -707,15 +707,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(error))
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(error);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 					else
 					{
-						var dictionaryObject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+						var dictionaryObject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(error) ?? new System.Collections.Generic.Dictionary<string, string>();
 
 						if (dictionaryObject.ContainsKey("Message"))
 						{
@@ -772,15 +772,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(error))
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(error);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 					else
 					{
-						var dictionaryObject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+						var dictionaryObject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(error) ?? new System.Collections.Generic.Dictionary<string, string>();
 
 						if (dictionaryObject.ContainsKey("Message"))
 						{
@@ -838,15 +838,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(error))
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(error);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 					else
 					{
-						var dictionaryObject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+						var dictionaryObject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(error) ?? new System.Collections.Generic.Dictionary<string, string>();
 
 						if (dictionaryObject.ContainsKey("Message"))
 						{
@@ -903,15 +903,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(error))
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(error);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 					else
 					{
-						var dictionaryObject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+						var dictionaryObject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(error) ?? new System.Collections.Generic.Dictionary<string, string>();
 
 						if (dictionaryObject.ContainsKey("Message"))
 						{
@@ -968,15 +968,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(error))
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(error);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 					else
 					{
-						var dictionaryObject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+						var dictionaryObject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(error) ?? new System.Collections.Generic.Dictionary<string, string>();
 
 						if (dictionaryObject.ContainsKey("Message"))
 						{
@@ -1034,15 +1034,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(error))
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(error);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 					else
 					{
-						var dictionaryObject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+						var dictionaryObject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(error) ?? new System.Collections.Generic.Dictionary<string, string>();
 
 						if (dictionaryObject.ContainsKey("Message"))
 						{
@@ -1100,15 +1100,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(error))
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(error);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 					else
 					{
-						var dictionaryObject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+						var dictionaryObject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(error) ?? new System.Collections.Generic.Dictionary<string, string>();
 
 						if (dictionaryObject.ContainsKey("Message"))
 						{
@@ -1166,15 +1166,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(error))
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(error);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 					else
 					{
-						var dictionaryObject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+						var dictionaryObject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(error) ?? new System.Collections.Generic.Dictionary<string, string>();
 
 						if (dictionaryObject.ContainsKey("Message"))
 						{
@@ -1232,15 +1232,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(error))
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(error);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 					else
 					{
-						var dictionaryObject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+						var dictionaryObject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(error) ?? new System.Collections.Generic.Dictionary<string, string>();
 
 						if (dictionaryObject.ContainsKey("Message"))
 						{
@@ -1298,15 +1298,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(error))
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(error);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 					else
 					{
-						var dictionaryObject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+						var dictionaryObject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(error) ?? new System.Collections.Generic.Dictionary<string, string>();
 
 						if (dictionaryObject.ContainsKey("Message"))
 						{
@@ -1364,15 +1364,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(error))
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(error);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 					else
 					{
-						var dictionaryObject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+						var dictionaryObject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(error) ?? new System.Collections.Generic.Dictionary<string, string>();
 
 						if (dictionaryObject.ContainsKey("Message"))
 						{
@@ -1429,15 +1429,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(error))
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(error);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 					else
 					{
-						var dictionaryObject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+						var dictionaryObject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(error) ?? new System.Collections.Generic.Dictionary<string, string>();
 
 						if (dictionaryObject.ContainsKey("Message"))
 						{
@@ -1495,15 +1495,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(error))
 				{
-					var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+					var exception = ReadErrorBody<TorvonixFaultException>(error);
 
-					if (exception.Message != null)
+					if (exception?.Message != null)
 					{
 						throw exception.GetAsFaultException();
 					}
 					else
 					{
-						var dictionaryObject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+						var dictionaryObject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(error) ?? new System.Collections.Generic.Dictionary<string, string>();
 
 						if (dictionaryObject.ContainsKey("Message"))
 						{

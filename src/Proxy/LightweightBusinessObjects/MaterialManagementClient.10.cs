@@ -72,20 +72,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var body = response.Content?.ReadAsStringAsync().Result;
             // The order of the checks below matters. A body shaped like the service fault is tried
             // first, then any JSON object with a "Message" key, and last the raw text. A body that
-            // is not valid JSON makes the first deserialize throw a Newtonsoft exception instead
-            // of a fault.
+            // is not valid JSON ends in the raw-text fault.
             if (!string.IsNullOrWhiteSpace(body))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(body, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(body);
                 // A non-null Message is how a real service fault is told apart from some other
                 // JSON body that merely deserialized into default values.
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                // This step runs only when the body is JSON but carries no fault message. An
-                // object with non-string values, or a JSON array, makes this deserialize throw.
-                Dictionary<string, string> dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(body, ClientConfigurationProvider.ReadSerializerSettings);
+                // This step runs only when the body carries no fault message. An object with
+                // non-string values, or a JSON array, counts as one without "Message".
+                Dictionary<string, string> dic = ReadErrorBody<Dictionary<string, string>>(body) ?? new Dictionary<string, string>();
                 // The key match is case-sensitive with the default dictionary comparer, so a
                 // lowercase "message" key falls through to the raw-body fault.
                 if (dic.ContainsKey("Message"))
@@ -144,12 +143,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // "Message" key, then the raw body.
             if (!string.IsNullOrWhiteSpace(body))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(body, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(body);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(body, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> dic = ReadErrorBody<Dictionary<string, string>>(body) ?? new Dictionary<string, string>();
                 if (dic.ContainsKey("Message"))
                 {
                     throw new FaultException(dic["Message"]);
@@ -197,12 +196,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // TorvonixHttpClientException.
             if (!string.IsNullOrWhiteSpace(body))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(body, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(body);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(body, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> dic = ReadErrorBody<Dictionary<string, string>>(body) ?? new Dictionary<string, string>();
                 if (dic.ContainsKey("Message"))
                 {
                     throw new FaultException(dic["Message"]);
@@ -250,12 +249,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // stay consistent across services.
             if (!string.IsNullOrWhiteSpace(body))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(body, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(body);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(body, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> dic = ReadErrorBody<Dictionary<string, string>>(body) ?? new Dictionary<string, string>();
                 if (dic.ContainsKey("Message"))
                 {
                     throw new FaultException(dic["Message"]);
@@ -303,12 +302,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var body = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(body))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(body, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(body);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(body, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> dic = ReadErrorBody<Dictionary<string, string>>(body) ?? new Dictionary<string, string>();
                 if (dic.ContainsKey("Message"))
                 {
                     throw new FaultException(dic["Message"]);
@@ -356,12 +355,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // "Message" key, then the raw body.
             if (!string.IsNullOrWhiteSpace(body))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(body, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(body);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(body, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> dic = ReadErrorBody<Dictionary<string, string>>(body) ?? new Dictionary<string, string>();
                 if (dic.ContainsKey("Message"))
                 {
                     throw new FaultException(dic["Message"]);
@@ -409,12 +408,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // "Message" key, then the raw body.
             if (!string.IsNullOrWhiteSpace(body))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(body, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(body);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(body, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> dic = ReadErrorBody<Dictionary<string, string>>(body) ?? new Dictionary<string, string>();
                 if (dic.ContainsKey("Message"))
                 {
                     throw new FaultException(dic["Message"]);
@@ -462,12 +461,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // "Message" key, then the raw body.
             if (!string.IsNullOrWhiteSpace(body))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(body, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(body);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(body, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> dic = ReadErrorBody<Dictionary<string, string>>(body) ?? new Dictionary<string, string>();
                 if (dic.ContainsKey("Message"))
                 {
                     throw new FaultException(dic["Message"]);

@@ -82,11 +82,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The server's own fault shape is tried first, because it carries more than a
                 // plain message and can be rebuilt into a typed fault.
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultException = ReadErrorBody<TorvonixFaultException>(resultContentString);
 
                 // A non-null Message is the signal that the body really had the server's fault
                 // shape. Other JSON still deserializes but leaves Message null.
-                if (faultException.Message != null)
+                if (faultException?.Message != null)
                 {
                     // The fault the server reported is rethrown through the conversion on the
                     // deserialized object, so callers see it as a FaultException.
@@ -94,7 +94,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 // This is the fallback for error bodies that are a flat JSON object, such as a
                 // generic web framework error holding a "Message" entry.
-                var errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(resultContentString) ?? new Dictionary<string, string>();
                 // The key lookup is case-sensitive, so only an entry named exactly "Message" is
                 // used.
                 if (errorDictionary.ContainsKey("Message"))
@@ -151,14 +151,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(resultContentString))
             {
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultException = ReadErrorBody<TorvonixFaultException>(resultContentString);
 
                 // Only a fault body with a non-null Message is rethrown as the server's fault.
-                if (faultException.Message != null)
+                if (faultException?.Message != null)
                 {
                     throw faultException.GetAsFaultException();
                 }
-                var errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(resultContentString) ?? new Dictionary<string, string>();
                 if (errorDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorDictionary["Message"]);
@@ -207,14 +207,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(resultContentString))
             {
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultException = ReadErrorBody<TorvonixFaultException>(resultContentString);
 
                 // The fault shape is tried first, then a "Message" entry, then the raw text.
-                if (faultException.Message != null)
+                if (faultException?.Message != null)
                 {
                     throw faultException.GetAsFaultException();
                 }
-                var errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(resultContentString) ?? new Dictionary<string, string>();
                 if (errorDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorDictionary["Message"]);
@@ -263,14 +263,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(resultContentString))
             {
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultException = ReadErrorBody<TorvonixFaultException>(resultContentString);
 
                 // The fault shape is tried first, then a "Message" entry, then the raw text.
-                if (faultException.Message != null)
+                if (faultException?.Message != null)
                 {
                     throw faultException.GetAsFaultException();
                 }
-                var errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(resultContentString) ?? new Dictionary<string, string>();
                 if (errorDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorDictionary["Message"]);
@@ -319,14 +319,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(resultContentString))
             {
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultException = ReadErrorBody<TorvonixFaultException>(resultContentString);
 
                 // The fault shape is tried first, then a "Message" entry, then the raw text.
-                if (faultException.Message != null)
+                if (faultException?.Message != null)
                 {
                     throw faultException.GetAsFaultException();
                 }
-                var errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(resultContentString) ?? new Dictionary<string, string>();
                 if (errorDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorDictionary["Message"]);
@@ -375,14 +375,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(resultContentString))
             {
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultException = ReadErrorBody<TorvonixFaultException>(resultContentString);
 
                 // The fault shape is tried first, then a "Message" entry, then the raw text.
-                if (faultException.Message != null)
+                if (faultException?.Message != null)
                 {
                     throw faultException.GetAsFaultException();
                 }
-                var errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(resultContentString) ?? new Dictionary<string, string>();
                 if (errorDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorDictionary["Message"]);
@@ -431,14 +431,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(resultContentString))
             {
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultException = ReadErrorBody<TorvonixFaultException>(resultContentString);
 
                 // The fault shape is tried first, then a "Message" entry, then the raw text.
-                if (faultException.Message != null)
+                if (faultException?.Message != null)
                 {
                     throw faultException.GetAsFaultException();
                 }
-                var errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(resultContentString) ?? new Dictionary<string, string>();
                 if (errorDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorDictionary["Message"]);
@@ -487,14 +487,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(resultContentString))
             {
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultException = ReadErrorBody<TorvonixFaultException>(resultContentString);
 
                 // The fault shape is tried first, then a "Message" entry, then the raw text.
-                if (faultException.Message != null)
+                if (faultException?.Message != null)
                 {
                     throw faultException.GetAsFaultException();
                 }
-                var errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(resultContentString) ?? new Dictionary<string, string>();
                 if (errorDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorDictionary["Message"]);
@@ -543,14 +543,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(resultContentString))
             {
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultException = ReadErrorBody<TorvonixFaultException>(resultContentString);
 
                 // The fault shape is tried first, then a "Message" entry, then the raw text.
-                if (faultException.Message != null)
+                if (faultException?.Message != null)
                 {
                     throw faultException.GetAsFaultException();
                 }
-                var errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(resultContentString) ?? new Dictionary<string, string>();
                 if (errorDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorDictionary["Message"]);

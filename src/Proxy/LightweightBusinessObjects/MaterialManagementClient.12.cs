@@ -71,15 +71,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(result))
             {
                 // First try the structured service fault shape. A body that is not JSON at all
-                // fails here in the deserializer rather than reaching the fallbacks below.
-                var serviceException = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                // yields null here and goes on to the fallbacks below.
+                var serviceException = ReadErrorBody<TorvonixFaultException>(result);
                 // A null Message means the body did not match the fault shape, so the next format
                 // is tried.
-                if (serviceException.Message != null) throw serviceException.GetAsFaultException();
+                if (serviceException?.Message != null) throw serviceException.GetAsFaultException();
 
                 // Second try a flat JSON object of strings. The lookup below uses the default
                 // comparer, so only the exact key "Message" matches.
-                var simpleStringException = JsonConvert.DeserializeObject<Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                var simpleStringException = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
                 if (simpleStringException.ContainsKey("Message")) throw new System.ServiceModel.FaultException(simpleStringException["Message"]);
                 // Neither shape matched, so the raw body text becomes the fault message. The
                 // caller still gets the server's words.
@@ -136,10 +136,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Error bodies are tried in order: structured fault, then a "Message" dictionary,
                 // then raw text.
-                var serviceException = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                if (serviceException.Message != null) throw serviceException.GetAsFaultException();
+                var serviceException = ReadErrorBody<TorvonixFaultException>(result);
+                if (serviceException?.Message != null) throw serviceException.GetAsFaultException();
 
-                var simpleStringException = JsonConvert.DeserializeObject<Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                var simpleStringException = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
                 if (simpleStringException.ContainsKey("Message")) throw new System.ServiceModel.FaultException(simpleStringException["Message"]);
                 throw new System.ServiceModel.FaultException(result);
             }
@@ -191,10 +191,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Error bodies are tried in order: structured fault, then a "Message" dictionary,
                 // then raw text.
-                var serviceException = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                if (serviceException.Message != null) throw serviceException.GetAsFaultException();
+                var serviceException = ReadErrorBody<TorvonixFaultException>(result);
+                if (serviceException?.Message != null) throw serviceException.GetAsFaultException();
 
-                var simpleStringException = JsonConvert.DeserializeObject<Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                var simpleStringException = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
                 if (simpleStringException.ContainsKey("Message")) throw new System.ServiceModel.FaultException(simpleStringException["Message"]);
                 throw new System.ServiceModel.FaultException(result);
             }
@@ -246,10 +246,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Error bodies are tried in order: structured fault, then a "Message" dictionary,
                 // then raw text.
-                var serviceException = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                if (serviceException.Message != null) throw serviceException.GetAsFaultException();
+                var serviceException = ReadErrorBody<TorvonixFaultException>(result);
+                if (serviceException?.Message != null) throw serviceException.GetAsFaultException();
 
-                var simpleStringException = JsonConvert.DeserializeObject<Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                var simpleStringException = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
                 if (simpleStringException.ContainsKey("Message")) throw new System.ServiceModel.FaultException(simpleStringException["Message"]);
                 throw new System.ServiceModel.FaultException(result);
             }
@@ -301,10 +301,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Error bodies are tried in order: structured fault, then a "Message" dictionary,
                 // then raw text.
-                var serviceException = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                if (serviceException.Message != null) throw serviceException.GetAsFaultException();
+                var serviceException = ReadErrorBody<TorvonixFaultException>(result);
+                if (serviceException?.Message != null) throw serviceException.GetAsFaultException();
 
-                var simpleStringException = JsonConvert.DeserializeObject<Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                var simpleStringException = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
                 if (simpleStringException.ContainsKey("Message")) throw new System.ServiceModel.FaultException(simpleStringException["Message"]);
                 throw new System.ServiceModel.FaultException(result);
             }
@@ -355,10 +355,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Error bodies are tried in order: structured fault, then a "Message" dictionary,
                 // then raw text.
-                var serviceException = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                if (serviceException.Message != null) throw serviceException.GetAsFaultException();
+                var serviceException = ReadErrorBody<TorvonixFaultException>(result);
+                if (serviceException?.Message != null) throw serviceException.GetAsFaultException();
 
-                var simpleStringException = JsonConvert.DeserializeObject<Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                var simpleStringException = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
                 if (simpleStringException.ContainsKey("Message")) throw new System.ServiceModel.FaultException(simpleStringException["Message"]);
                 throw new System.ServiceModel.FaultException(result);
             }
@@ -408,10 +408,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Error bodies are tried in order: structured fault, then a "Message" dictionary,
                 // then raw text.
-                var serviceException = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                if (serviceException.Message != null) throw serviceException.GetAsFaultException();
+                var serviceException = ReadErrorBody<TorvonixFaultException>(result);
+                if (serviceException?.Message != null) throw serviceException.GetAsFaultException();
 
-                var simpleStringException = JsonConvert.DeserializeObject<Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                var simpleStringException = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
                 if (simpleStringException.ContainsKey("Message")) throw new System.ServiceModel.FaultException(simpleStringException["Message"]);
                 throw new System.ServiceModel.FaultException(result);
             }
@@ -461,10 +461,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Error bodies are tried in order: structured fault, then a "Message" dictionary,
                 // then raw text.
-                var serviceException = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                if (serviceException.Message != null) throw serviceException.GetAsFaultException();
+                var serviceException = ReadErrorBody<TorvonixFaultException>(result);
+                if (serviceException?.Message != null) throw serviceException.GetAsFaultException();
 
-                var simpleStringException = JsonConvert.DeserializeObject<Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                var simpleStringException = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
                 if (simpleStringException.ContainsKey("Message")) throw new System.ServiceModel.FaultException(simpleStringException["Message"]);
                 throw new System.ServiceModel.FaultException(result);
             }

@@ -68,17 +68,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Every non-blank error body is first read as a TorvonixFaultException. A null
                 // Message is taken to mean the body had some other shape.
-                var definedException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (definedException.Message != null)
+                var definedException = ReadErrorBody<TorvonixFaultException>(responseString);
+                if (definedException?.Message != null)
                 {
                     throw definedException.GetAsFaultException();
                 }
                 else
                 {
                     // This read expects a flat JSON object with string values. A body of any other
-                    // shape makes JsonConvert throw its own exception here instead of a
-                    // FaultException.
-                    var dictionaryResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+                    // shape counts as one without a "Message" entry.
+                    var dictionaryResponse = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
                     if (dictionaryResponse.ContainsKey("Message"))
                     {
                         throw new FaultException(dictionaryResponse["Message"]);
@@ -131,14 +130,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseString))
             {
-                var definedException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (definedException.Message != null)
+                var definedException = ReadErrorBody<TorvonixFaultException>(responseString);
+                if (definedException?.Message != null)
                 {
                     throw definedException.GetAsFaultException();
                 }
                 else
                 {
-                    var dictionaryResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+                    var dictionaryResponse = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
                     if (dictionaryResponse.ContainsKey("Message"))
                     {
                         throw new FaultException(dictionaryResponse["Message"]);
@@ -188,14 +187,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseString))
             {
-                var definedException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (definedException.Message != null)
+                var definedException = ReadErrorBody<TorvonixFaultException>(responseString);
+                if (definedException?.Message != null)
                 {
                     throw definedException.GetAsFaultException();
                 }
                 else
                 {
-                    var dictionaryResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+                    var dictionaryResponse = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
                     if (dictionaryResponse.ContainsKey("Message"))
                     {
                         throw new FaultException(dictionaryResponse["Message"]);
@@ -244,14 +243,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseString))
             {
-                var definedException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (definedException.Message != null)
+                var definedException = ReadErrorBody<TorvonixFaultException>(responseString);
+                if (definedException?.Message != null)
                 {
                     throw definedException.GetAsFaultException();
                 }
                 else
                 {
-                    var dictionaryResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+                    var dictionaryResponse = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
                     if (dictionaryResponse.ContainsKey("Message"))
                     {
                         throw new FaultException(dictionaryResponse["Message"]);
@@ -303,14 +302,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseString))
             {
-                var definedException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (definedException.Message != null)
+                var definedException = ReadErrorBody<TorvonixFaultException>(responseString);
+                if (definedException?.Message != null)
                 {
                     throw definedException.GetAsFaultException();
                 }
                 else
                 {
-                    var dictionaryResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+                    var dictionaryResponse = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
                     if (dictionaryResponse.ContainsKey("Message"))
                     {
                         throw new FaultException(dictionaryResponse["Message"]);
@@ -359,14 +358,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseString))
             {
-                var definedException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (definedException.Message != null)
+                var definedException = ReadErrorBody<TorvonixFaultException>(responseString);
+                if (definedException?.Message != null)
                 {
                     throw definedException.GetAsFaultException();
                 }
                 else
                 {
-                    var dictionaryResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+                    var dictionaryResponse = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
                     if (dictionaryResponse.ContainsKey("Message"))
                     {
                         throw new FaultException(dictionaryResponse["Message"]);
@@ -415,14 +414,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseString))
             {
-                var definedException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (definedException.Message != null)
+                var definedException = ReadErrorBody<TorvonixFaultException>(responseString);
+                if (definedException?.Message != null)
                 {
                     throw definedException.GetAsFaultException();
                 }
                 else
                 {
-                    var dictionaryResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+                    var dictionaryResponse = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
                     if (dictionaryResponse.ContainsKey("Message"))
                     {
                         throw new FaultException(dictionaryResponse["Message"]);
@@ -471,14 +470,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseString = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseString))
             {
-                var definedException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (definedException.Message != null)
+                var definedException = ReadErrorBody<TorvonixFaultException>(responseString);
+                if (definedException?.Message != null)
                 {
                     throw definedException.GetAsFaultException();
                 }
                 else
                 {
-                    var dictionaryResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+                    var dictionaryResponse = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
                     if (dictionaryResponse.ContainsKey("Message"))
                     {
                         throw new FaultException(dictionaryResponse["Message"]);
@@ -529,14 +528,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // As in every method, a server fault that has a Message is rethrown as a fault
                 // exception. The HTTP status is then not visible to the caller.
-                var definedException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (definedException.Message != null)
+                var definedException = ReadErrorBody<TorvonixFaultException>(responseString);
+                if (definedException?.Message != null)
                 {
                     throw definedException.GetAsFaultException();
                 }
                 else
                 {
-                    var dictionaryResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
+                    var dictionaryResponse = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
                     if (dictionaryResponse.ContainsKey("Message"))
                     {
                         throw new FaultException(dictionaryResponse["Message"]);

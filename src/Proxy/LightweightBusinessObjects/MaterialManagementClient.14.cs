@@ -79,15 +79,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Tries the structured fault shape first. A non-null Message means the body
                     // matched that shape, and the fault is rethrown in its service form.
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
 
                     // Falls back to a plain JSON object and uses its "Message" entry as the fault
                     // text when present.
-                    Dictionary<string, string> fault = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> fault = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                     if (fault.ContainsKey("Message"))
                     {
                         throw new FaultException(fault["Message"]);
@@ -145,14 +145,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
 
                     // This is reached only when the structured fault had no Message.
-                    Dictionary<string, string> fault = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> fault = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                     if (fault.ContainsKey("Message"))
                     {
                         throw new FaultException(fault["Message"]);
@@ -204,14 +204,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
 
                     // This is reached only when the structured fault had no Message.
-                    Dictionary<string, string> fault = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> fault = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                     if (fault.ContainsKey("Message"))
                     {
                         throw new FaultException(fault["Message"]);
@@ -262,14 +262,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
 
                     // This is reached only when the structured fault had no Message.
-                    Dictionary<string, string> fault = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> fault = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                     if (fault.ContainsKey("Message"))
                     {
                         throw new FaultException(fault["Message"]);
@@ -320,14 +320,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
 
                     // This is reached only when the structured fault had no Message.
-                    Dictionary<string, string> fault = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> fault = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                     if (fault.ContainsKey("Message"))
                     {
                         throw new FaultException(fault["Message"]);
@@ -378,14 +378,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
 
                     // This is reached only when the structured fault had no Message.
-                    Dictionary<string, string> fault = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> fault = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                     if (fault.ContainsKey("Message"))
                     {
                         throw new FaultException(fault["Message"]);
@@ -436,14 +436,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
 
                     // This is reached only when the structured fault had no Message.
-                    Dictionary<string, string> fault = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> fault = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                     if (fault.ContainsKey("Message"))
                     {
                         throw new FaultException(fault["Message"]);
@@ -494,14 +494,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
 
                     // This is reached only when the structured fault had no Message.
-                    Dictionary<string, string> fault = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> fault = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                     if (fault.ContainsKey("Message"))
                     {
                         throw new FaultException(fault["Message"]);

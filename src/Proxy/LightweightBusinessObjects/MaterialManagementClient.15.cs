@@ -66,8 +66,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // This first tries the structured fault shape. A body that parses but has no
                     // Message falls through to the looser reading below.
-                    var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(faultString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    var faultException = ReadErrorBody<TorvonixFaultException>(faultString);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
@@ -75,7 +75,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // The looser reading takes the body as a flat JSON object of string values
                         // and uses only its "Message" entry.
-                        var degradedFaultException = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(faultString, ClientConfigurationProvider.ReadSerializerSettings);
+                        var degradedFaultException = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultString) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (degradedFaultException.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(degradedFaultException["Message"]);
@@ -131,14 +131,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Structured fault first, then a flat Message lookup, then the raw body, in
                     // that order.
-                    var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(faultString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    var faultException = ReadErrorBody<TorvonixFaultException>(faultString);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var degradedFaultException = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(faultString, ClientConfigurationProvider.ReadSerializerSettings);
+                        var degradedFaultException = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultString) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (degradedFaultException.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(degradedFaultException["Message"]);
@@ -186,14 +186,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The fault body is resolved in three steps: the structured fault, then a
                     // "Message" key, then the raw text.
-                    var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(faultString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    var faultException = ReadErrorBody<TorvonixFaultException>(faultString);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var degradedFaultException = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(faultString, ClientConfigurationProvider.ReadSerializerSettings);
+                        var degradedFaultException = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultString) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (degradedFaultException.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(degradedFaultException["Message"]);
@@ -241,14 +241,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The fault body is resolved in three steps: the structured fault, then a
                     // "Message" key, then the raw text.
-                    var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(faultString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    var faultException = ReadErrorBody<TorvonixFaultException>(faultString);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var degradedFaultException = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(faultString, ClientConfigurationProvider.ReadSerializerSettings);
+                        var degradedFaultException = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultString) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (degradedFaultException.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(degradedFaultException["Message"]);
@@ -298,14 +298,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The fault body is resolved in three steps: the structured fault, then a
                     // "Message" key, then the raw text.
-                    var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(faultString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    var faultException = ReadErrorBody<TorvonixFaultException>(faultString);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var degradedFaultException = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(faultString, ClientConfigurationProvider.ReadSerializerSettings);
+                        var degradedFaultException = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultString) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (degradedFaultException.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(degradedFaultException["Message"]);
@@ -353,14 +353,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The fault body is resolved in three steps: the structured fault, then a
                     // "Message" key, then the raw text.
-                    var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(faultString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    var faultException = ReadErrorBody<TorvonixFaultException>(faultString);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var degradedFaultException = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(faultString, ClientConfigurationProvider.ReadSerializerSettings);
+                        var degradedFaultException = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultString) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (degradedFaultException.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(degradedFaultException["Message"]);
@@ -408,14 +408,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The fault body is resolved in three steps: the structured fault, then a
                     // "Message" key, then the raw text.
-                    var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(faultString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    var faultException = ReadErrorBody<TorvonixFaultException>(faultString);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var degradedFaultException = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(faultString, ClientConfigurationProvider.ReadSerializerSettings);
+                        var degradedFaultException = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultString) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (degradedFaultException.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(degradedFaultException["Message"]);
@@ -465,14 +465,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The fault body is resolved in three steps: the structured fault, then a
                     // "Message" key, then the raw text.
-                    var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(faultString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    var faultException = ReadErrorBody<TorvonixFaultException>(faultString);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
                     else
                     {
-                        var degradedFaultException = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(faultString, ClientConfigurationProvider.ReadSerializerSettings);
+                        var degradedFaultException = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultString) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (degradedFaultException.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(degradedFaultException["Message"]);

@@ -85,11 +85,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				if (!string.IsNullOrWhiteSpace(faultExceptionAsString))
 				{
 					//is Torvonix FaultException
-					TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(faultExceptionAsString, ClientConfigurationProvider.ReadSerializerSettings);
+					TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(faultExceptionAsString);
 					// A non-null Message is taken as the sign that the body really was a
 					// TorvonixFaultException. Any other JSON leaves Message unset and moves on to
 					// the next shape.
-					if (torvonixFaultException.Message != null)
+					if (torvonixFaultException?.Message != null)
 					{
 						// Converting through GetAsFaultException lets callers catch the service's
 						// own fault type rather than a plain FaultException.
@@ -97,7 +97,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 
 					//is another kind of exception
-					Dictionary<string, string> exceptionData = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultExceptionAsString, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> exceptionData = ReadErrorBody<Dictionary<string, string>>(faultExceptionAsString) ?? new Dictionary<string, string>();
 					// Only the Message value is surfaced. Any other keys in the error object are
 					// dropped.
 					if (exceptionData.ContainsKey("Message"))
@@ -164,14 +164,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				if (!string.IsNullOrWhiteSpace(faultExceptionAsString))
 				{
 					//is Torvonix FaultException
-					TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(faultExceptionAsString, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixFaultException.Message != null)
+					TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(faultExceptionAsString);
+					if (torvonixFaultException?.Message != null)
 					{
 						throw torvonixFaultException.GetAsFaultException();
 					}
 
 					//is another kind of exception
-					Dictionary<string, string> exceptionData = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultExceptionAsString, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> exceptionData = ReadErrorBody<Dictionary<string, string>>(faultExceptionAsString) ?? new Dictionary<string, string>();
 					if (exceptionData.ContainsKey("Message"))
 					{
 						throw new FaultException(exceptionData["Message"]);
@@ -233,14 +233,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				if (!string.IsNullOrWhiteSpace(faultExceptionAsString))
 				{
 					//is Torvonix FaultException
-					TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(faultExceptionAsString, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixFaultException.Message != null)
+					TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(faultExceptionAsString);
+					if (torvonixFaultException?.Message != null)
 					{
 						throw torvonixFaultException.GetAsFaultException();
 					}
 
 					//is another kind of exception
-					Dictionary<string, string> exceptionData = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultExceptionAsString, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> exceptionData = ReadErrorBody<Dictionary<string, string>>(faultExceptionAsString) ?? new Dictionary<string, string>();
 					if (exceptionData.ContainsKey("Message"))
 					{
 						throw new FaultException(exceptionData["Message"]);
@@ -300,14 +300,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				if (!string.IsNullOrWhiteSpace(faultExceptionAsString))
 				{
 					//is Torvonix FaultException
-					TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(faultExceptionAsString, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixFaultException.Message != null)
+					TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(faultExceptionAsString);
+					if (torvonixFaultException?.Message != null)
 					{
 						throw torvonixFaultException.GetAsFaultException();
 					}
 
 					//is another kind of exception
-					Dictionary<string, string> exceptionData = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultExceptionAsString, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> exceptionData = ReadErrorBody<Dictionary<string, string>>(faultExceptionAsString) ?? new Dictionary<string, string>();
 					if (exceptionData.ContainsKey("Message"))
 					{
 						throw new FaultException(exceptionData["Message"]);
@@ -367,14 +367,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				if (!string.IsNullOrWhiteSpace(faultExceptionAsString))
 				{
 					//is Torvonix FaultException
-					TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(faultExceptionAsString, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixFaultException.Message != null)
+					TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(faultExceptionAsString);
+					if (torvonixFaultException?.Message != null)
 					{
 						throw torvonixFaultException.GetAsFaultException();
 					}
 
 					//is another kind of exception
-					Dictionary<string, string> exceptionData = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultExceptionAsString, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> exceptionData = ReadErrorBody<Dictionary<string, string>>(faultExceptionAsString) ?? new Dictionary<string, string>();
 					if (exceptionData.ContainsKey("Message"))
 					{
 						throw new FaultException(exceptionData["Message"]);
@@ -434,14 +434,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				if (!string.IsNullOrWhiteSpace(faultExceptionAsString))
 				{
 					//is Torvonix FaultException
-					TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(faultExceptionAsString, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixFaultException.Message != null)
+					TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(faultExceptionAsString);
+					if (torvonixFaultException?.Message != null)
 					{
 						throw torvonixFaultException.GetAsFaultException();
 					}
 
 					//is another kind of exception
-					Dictionary<string, string> exceptionData = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultExceptionAsString, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> exceptionData = ReadErrorBody<Dictionary<string, string>>(faultExceptionAsString) ?? new Dictionary<string, string>();
 					if (exceptionData.ContainsKey("Message"))
 					{
 						throw new FaultException(exceptionData["Message"]);
@@ -501,14 +501,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				if (!string.IsNullOrWhiteSpace(faultExceptionAsString))
 				{
 					//is Torvonix FaultException
-					TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(faultExceptionAsString, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixFaultException.Message != null)
+					TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(faultExceptionAsString);
+					if (torvonixFaultException?.Message != null)
 					{
 						throw torvonixFaultException.GetAsFaultException();
 					}
 
 					//is another kind of exception
-					Dictionary<string, string> exceptionData = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultExceptionAsString, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> exceptionData = ReadErrorBody<Dictionary<string, string>>(faultExceptionAsString) ?? new Dictionary<string, string>();
 					if (exceptionData.ContainsKey("Message"))
 					{
 						throw new FaultException(exceptionData["Message"]);
@@ -568,14 +568,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				if (!string.IsNullOrWhiteSpace(faultExceptionAsString))
 				{
 					//is Torvonix FaultException
-					TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(faultExceptionAsString, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixFaultException.Message != null)
+					TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(faultExceptionAsString);
+					if (torvonixFaultException?.Message != null)
 					{
 						throw torvonixFaultException.GetAsFaultException();
 					}
 
 					//is another kind of exception
-					Dictionary<string, string> exceptionData = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultExceptionAsString, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> exceptionData = ReadErrorBody<Dictionary<string, string>>(faultExceptionAsString) ?? new Dictionary<string, string>();
 					if (exceptionData.ContainsKey("Message"))
 					{
 						throw new FaultException(exceptionData["Message"]);
@@ -638,14 +638,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				if (!string.IsNullOrWhiteSpace(faultExceptionAsString))
 				{
 					//is Torvonix FaultException
-					TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(faultExceptionAsString, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixFaultException.Message != null)
+					TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(faultExceptionAsString);
+					if (torvonixFaultException?.Message != null)
 					{
 						throw torvonixFaultException.GetAsFaultException();
 					}
 
 					//is another kind of exception
-					Dictionary<string, string> exceptionData = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultExceptionAsString, ClientConfigurationProvider.ReadSerializerSettings);
+					Dictionary<string, string> exceptionData = ReadErrorBody<Dictionary<string, string>>(faultExceptionAsString) ?? new Dictionary<string, string>();
 					if (exceptionData.ContainsKey("Message"))
 					{
 						throw new FaultException(exceptionData["Message"]);

@@ -85,25 +85,20 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // First try: read the body as the service's own fault shape. A non-null Message
                 // means it matched, and GetAsFaultException converts it into the typed
                 // FaultException to throw.
-                TorvonixFaultException faultResponse = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(
-                    errorResponse, ClientConfigurationProvider.ReadSerializerSettings
-                );
+                TorvonixFaultException faultResponse = ReadErrorBody<TorvonixFaultException>(errorResponse);
 
-                // If the body is JSON that Json.NET cannot deserialize into TorvonixFaultException,
-                // for example an array, the exception propagates here and the remaining fallbacks
-                // are not reached.
-                if (faultResponse.Message != null)
+                // A body that is not JSON of that shape, for example an array, reads as null and
+                // goes on to the fallbacks below.
+                if (faultResponse?.Message != null)
                 {
                     throw faultResponse.GetAsFaultException();
                 }
 
                 // Second try: read the body as a flat string map and use its "Message" entry, if
                 // present. The lookup is case-sensitive on the default dictionary comparer, so
-                // "message" does not match. Non-JSON text, or values that are not strings, make
-                // this deserialization throw.
-                Dictionary<string, string> errorRecord = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(
-                    errorResponse, ClientConfigurationProvider.ReadSerializerSettings
-                );
+                // "message" does not match. Non-JSON text, or values that are not strings, count
+                // as a map without "Message".
+                Dictionary<string, string> errorRecord = ReadErrorBody<Dictionary<string, string>>(errorResponse) ?? new Dictionary<string, string>();
 
                 if (errorRecord.ContainsKey("Message"))
                 {
@@ -171,18 +166,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(errorResponse))
             {
-                TorvonixFaultException faultResponse = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(
-                    errorResponse, ClientConfigurationProvider.ReadSerializerSettings
-                );
+                TorvonixFaultException faultResponse = ReadErrorBody<TorvonixFaultException>(errorResponse);
 
-                if (faultResponse.Message != null)
+                if (faultResponse?.Message != null)
                 {
                     throw faultResponse.GetAsFaultException();
                 }
 
-                Dictionary<string, string> errorRecord = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(
-                    errorResponse, ClientConfigurationProvider.ReadSerializerSettings
-                );
+                Dictionary<string, string> errorRecord = ReadErrorBody<Dictionary<string, string>>(errorResponse) ?? new Dictionary<string, string>();
 
                 if (errorRecord.ContainsKey("Message"))
                 {
@@ -247,18 +238,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(errorResponse))
             {
-                TorvonixFaultException faultResponse = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(
-                    errorResponse, ClientConfigurationProvider.ReadSerializerSettings
-                );
+                TorvonixFaultException faultResponse = ReadErrorBody<TorvonixFaultException>(errorResponse);
 
-                if (faultResponse.Message != null)
+                if (faultResponse?.Message != null)
                 {
                     throw faultResponse.GetAsFaultException();
                 }
 
-                Dictionary<string, string> errorRecord = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(
-                    errorResponse, ClientConfigurationProvider.ReadSerializerSettings
-                );
+                Dictionary<string, string> errorRecord = ReadErrorBody<Dictionary<string, string>>(errorResponse) ?? new Dictionary<string, string>();
 
                 if (errorRecord.ContainsKey("Message"))
                 {
@@ -323,18 +310,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(errorResponse))
             {
-                TorvonixFaultException faultResponse = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(
-                    errorResponse, ClientConfigurationProvider.ReadSerializerSettings
-                );
+                TorvonixFaultException faultResponse = ReadErrorBody<TorvonixFaultException>(errorResponse);
 
-                if (faultResponse.Message != null)
+                if (faultResponse?.Message != null)
                 {
                     throw faultResponse.GetAsFaultException();
                 }
 
-                Dictionary<string, string> errorRecord = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(
-                    errorResponse, ClientConfigurationProvider.ReadSerializerSettings
-                );
+                Dictionary<string, string> errorRecord = ReadErrorBody<Dictionary<string, string>>(errorResponse) ?? new Dictionary<string, string>();
 
                 if (errorRecord.ContainsKey("Message"))
                 {
@@ -399,18 +382,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(errorResponse))
             {
-                TorvonixFaultException faultResponse = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(
-                    errorResponse, ClientConfigurationProvider.ReadSerializerSettings
-                );
+                TorvonixFaultException faultResponse = ReadErrorBody<TorvonixFaultException>(errorResponse);
 
-                if (faultResponse.Message != null)
+                if (faultResponse?.Message != null)
                 {
                     throw faultResponse.GetAsFaultException();
                 }
 
-                Dictionary<string, string> errorRecord = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(
-                    errorResponse, ClientConfigurationProvider.ReadSerializerSettings
-                );
+                Dictionary<string, string> errorRecord = ReadErrorBody<Dictionary<string, string>>(errorResponse) ?? new Dictionary<string, string>();
 
                 if (errorRecord.ContainsKey("Message"))
                 {
@@ -475,18 +454,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(errorResponse))
             {
-                TorvonixFaultException faultResponse = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(
-                    errorResponse, ClientConfigurationProvider.ReadSerializerSettings
-                );
+                TorvonixFaultException faultResponse = ReadErrorBody<TorvonixFaultException>(errorResponse);
 
-                if (faultResponse.Message != null)
+                if (faultResponse?.Message != null)
                 {
                     throw faultResponse.GetAsFaultException();
                 }
 
-                Dictionary<string, string> errorRecord = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(
-                    errorResponse, ClientConfigurationProvider.ReadSerializerSettings
-                );
+                Dictionary<string, string> errorRecord = ReadErrorBody<Dictionary<string, string>>(errorResponse) ?? new Dictionary<string, string>();
 
                 if (errorRecord.ContainsKey("Message"))
                 {
@@ -552,18 +527,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(errorResponse))
             {
-                TorvonixFaultException faultResponse = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(
-                    errorResponse, ClientConfigurationProvider.ReadSerializerSettings
-                );
+                TorvonixFaultException faultResponse = ReadErrorBody<TorvonixFaultException>(errorResponse);
 
-                if (faultResponse.Message != null)
+                if (faultResponse?.Message != null)
                 {
                     throw faultResponse.GetAsFaultException();
                 }
 
-                Dictionary<string, string> errorRecord = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(
-                    errorResponse, ClientConfigurationProvider.ReadSerializerSettings
-                );
+                Dictionary<string, string> errorRecord = ReadErrorBody<Dictionary<string, string>>(errorResponse) ?? new Dictionary<string, string>();
 
                 if (errorRecord.ContainsKey("Message"))
                 {
@@ -628,18 +599,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(errorResponse))
             {
-                TorvonixFaultException faultResponse = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(
-                    errorResponse, ClientConfigurationProvider.ReadSerializerSettings
-                );
+                TorvonixFaultException faultResponse = ReadErrorBody<TorvonixFaultException>(errorResponse);
 
-                if (faultResponse.Message != null)
+                if (faultResponse?.Message != null)
                 {
                     throw faultResponse.GetAsFaultException();
                 }
 
-                Dictionary<string, string> errorRecord = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(
-                    errorResponse, ClientConfigurationProvider.ReadSerializerSettings
-                );
+                Dictionary<string, string> errorRecord = ReadErrorBody<Dictionary<string, string>>(errorResponse) ?? new Dictionary<string, string>();
 
                 if (errorRecord.ContainsKey("Message"))
                 {

@@ -78,20 +78,20 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The server's structured fault shape is tried first. If the body does not
                     // match that shape, the object still deserializes but its Message stays null.
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(httpResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(httpResponse);
 
                     // A non-null Message is taken as proof that the body was a structured fault,
                     // which is then rethrown as a typed fault exception.
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
                     else
                     {
                         // The fallback reads the body as a flat JSON object of string values. A
-                        // body whose values are not all plain strings makes this call throw a
-                        // serialization exception instead of a fault.
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(httpResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                        // body whose values are not all plain strings counts as having no
+                        // "Message" key.
+                        var dic = ReadErrorBody<Dictionary<string, string>>(httpResponse) ?? new Dictionary<string, string>();
                         // The "Message" key matches the error body shape that ASP.NET Web API
                         // produces for unhandled errors.
                         if (dic.ContainsKey("Message"))
@@ -161,17 +161,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // the raw response.
                 if (!String.IsNullOrWhiteSpace(httpResponse))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(httpResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(httpResponse);
 
                     // A null Message means the body was not a structured fault, so the flat
                     // dictionary form is tried next.
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(httpResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(httpResponse) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message"))
                         {
                             throw new FaultException(dic["Message"]);
@@ -231,17 +231,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!String.IsNullOrWhiteSpace(httpResponse))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(httpResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(httpResponse);
 
                     // The structured fault is preferred; otherwise the flat "Message" key is used,
                     // and last of all the raw body.
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(httpResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(httpResponse) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message"))
                         {
                             throw new FaultException(dic["Message"]);
@@ -300,17 +300,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!String.IsNullOrWhiteSpace(httpResponse))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(httpResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(httpResponse);
 
                     // The structured fault is preferred; otherwise the flat "Message" key is used,
                     // and last of all the raw body.
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(httpResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(httpResponse) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message"))
                         {
                             throw new FaultException(dic["Message"]);
@@ -369,17 +369,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!String.IsNullOrWhiteSpace(httpResponse))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(httpResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(httpResponse);
 
                     // The structured fault is preferred; otherwise the flat "Message" key is used,
                     // and last of all the raw body.
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(httpResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(httpResponse) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message"))
                         {
                             throw new FaultException(dic["Message"]);
@@ -438,17 +438,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!String.IsNullOrWhiteSpace(httpResponse))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(httpResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(httpResponse);
 
                     // The structured fault is preferred; otherwise the flat "Message" key is used,
                     // and last of all the raw body.
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(httpResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(httpResponse) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message"))
                         {
                             throw new FaultException(dic["Message"]);
@@ -507,17 +507,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!String.IsNullOrWhiteSpace(httpResponse))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(httpResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(httpResponse);
 
                     // The structured fault is preferred; otherwise the flat "Message" key is used,
                     // and last of all the raw body.
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(httpResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(httpResponse) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message"))
                         {
                             throw new FaultException(dic["Message"]);
@@ -576,17 +576,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!String.IsNullOrWhiteSpace(httpResponse))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(httpResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(httpResponse);
 
                     // The structured fault is preferred; otherwise the flat "Message" key is used,
                     // and last of all the raw body.
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        var dic = JsonConvert.DeserializeObject<Dictionary<string, string>>(httpResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                        var dic = ReadErrorBody<Dictionary<string, string>>(httpResponse) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message"))
                         {
                             throw new FaultException(dic["Message"]);

@@ -66,18 +66,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The body is first tried as the server's own fault shape. A non-null Message
                     // is taken as proof that the body really was that shape.
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(exceptionResponse, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(exceptionResponse);
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
                     else
                     {
                         // This is the fallback for error bodies in some other JSON shape that
-                        // carry a top-level "Message" string. Newtonsoft throws here if the body
-                        // is not a JSON object of string-convertible values, and that exception
-                        // reaches the caller in place of a FaultException.
-                        var faultResult = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(exceptionResponse, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                        // carry a top-level "Message" string. A body that is not a JSON object of
+                        // string-convertible values counts as one without "Message".
+                        var faultResult = ReadErrorBody<Dictionary<string, string>>(exceptionResponse) ?? new Dictionary<string, string>();
                         if (faultResult.ContainsKey("Message"))
                         {
                             throw new FaultException(faultResult["Message"]);
@@ -139,14 +138,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(exceptionResponse))
                 {
                     // A typed server fault takes priority over the generic dictionary parse below.
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(exceptionResponse, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(exceptionResponse);
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
                     else
                     {
-                        var faultResult = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(exceptionResponse, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultResult = ReadErrorBody<Dictionary<string, string>>(exceptionResponse) ?? new Dictionary<string, string>();
                         if (faultResult.ContainsKey("Message"))
                         {
                             throw new FaultException(faultResult["Message"]);
@@ -206,14 +205,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The server's structured fault is rethrown through GetAsFaultException, so
                     // callers can catch a FaultException for server-side errors.
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(exceptionResponse, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(exceptionResponse);
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
                     else
                     {
-                        var faultResult = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(exceptionResponse, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultResult = ReadErrorBody<Dictionary<string, string>>(exceptionResponse) ?? new Dictionary<string, string>();
                         if (faultResult.ContainsKey("Message"))
                         {
                             // Only the "Message" entry is surfaced; any other keys in the error
@@ -271,8 +270,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string exceptionResponse = httpResponseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(exceptionResponse))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(exceptionResponse, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(exceptionResponse);
+                    if (exception?.Message != null)
                     {
                         // Server-side validation errors for creation arrive here as structured
                         // faults.
@@ -280,7 +279,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var faultResult = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(exceptionResponse, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultResult = ReadErrorBody<Dictionary<string, string>>(exceptionResponse) ?? new Dictionary<string, string>();
                         if (faultResult.ContainsKey("Message"))
                         {
                             throw new FaultException(faultResult["Message"]);
@@ -333,8 +332,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string exceptionResponse = httpResponseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(exceptionResponse))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(exceptionResponse, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(exceptionResponse);
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
@@ -342,7 +341,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // Dictionary<string, string> accepts only flat objects with
                         // string-convertible values.
-                        var faultResult = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(exceptionResponse, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultResult = ReadErrorBody<Dictionary<string, string>>(exceptionResponse) ?? new Dictionary<string, string>();
                         if (faultResult.ContainsKey("Message"))
                         {
                             throw new FaultException(faultResult["Message"]);
@@ -395,14 +394,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // A body that parses but has no Message falls through to the dictionary
                     // attempt and is not treated as a typed fault.
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(exceptionResponse, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(exceptionResponse);
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
                     else
                     {
-                        var faultResult = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(exceptionResponse, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultResult = ReadErrorBody<Dictionary<string, string>>(exceptionResponse) ?? new Dictionary<string, string>();
                         if (faultResult.ContainsKey("Message"))
                         {
                             throw new FaultException(faultResult["Message"]);
@@ -456,14 +455,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The order of attempts matters. Typed fault, then a "Message" key, then the
                     // raw text, each one more general than the last.
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(exceptionResponse, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(exceptionResponse);
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
                     else
                     {
-                        var faultResult = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(exceptionResponse, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultResult = ReadErrorBody<Dictionary<string, string>>(exceptionResponse) ?? new Dictionary<string, string>();
                         if (faultResult.ContainsKey("Message"))
                         {
                             throw new FaultException(faultResult["Message"]);
@@ -521,14 +520,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string exceptionResponse = httpResponseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(exceptionResponse))
                 {
-                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exception = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(exceptionResponse, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exception.Message != null)
+                    Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exception = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(exceptionResponse);
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
                     else
                     {
-                        var faultResult = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(exceptionResponse, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultResult = ReadErrorBody<Dictionary<string, string>>(exceptionResponse) ?? new Dictionary<string, string>();
                         if (faultResult.ContainsKey("Message"))
                         {
                             throw new FaultException(faultResult["Message"]);

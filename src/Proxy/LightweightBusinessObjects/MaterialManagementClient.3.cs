@@ -75,10 +75,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				// would change which message callers see.
 				if (!string.IsNullOrWhiteSpace(resultJson))
 				{
-					var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultJson, ClientConfigurationProvider.ReadSerializerSettings);
+					var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resultJson);
 					// A body that does not describe a service fault still deserializes, but
 					// Message stays null, so the method falls through to the looser formats.
-					if (torvonixFaultException.Message != null)
+					if (torvonixFaultException?.Message != null)
 					{
 						throw torvonixFaultException.GetAsFaultException();
 					}
@@ -86,7 +86,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					// The dictionary uses the default ordinal comparer, so only a key spelled
 					// exactly "Message" matches. A body such as {"Message":"Material is on hold"}
 					// becomes a FaultException carrying "Material is on hold".
-					var errors = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultJson, ClientConfigurationProvider.ReadSerializerSettings);
+					var errors = ReadErrorBody<Dictionary<string, string>>(resultJson) ?? new Dictionary<string, string>();
 					if (errors.ContainsKey("Message"))
 					{
 						throw new FaultException(errors["Message"]);
@@ -153,13 +153,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				// entry, then raw text.
 				if (!string.IsNullOrWhiteSpace(resultJson))
 				{
-					var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultJson, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixFaultException.Message != null)
+					var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resultJson);
+					if (torvonixFaultException?.Message != null)
 					{
 						throw torvonixFaultException.GetAsFaultException();
 					}
 
-					var errors = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultJson, ClientConfigurationProvider.ReadSerializerSettings);
+					var errors = ReadErrorBody<Dictionary<string, string>>(resultJson) ?? new Dictionary<string, string>();
 					if (errors.ContainsKey("Message"))
 					{
 						throw new FaultException(errors["Message"]);
@@ -221,13 +221,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				// entry, then raw text.
 				if (!string.IsNullOrWhiteSpace(resultJson))
 				{
-					var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultJson, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixFaultException.Message != null)
+					var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resultJson);
+					if (torvonixFaultException?.Message != null)
 					{
 						throw torvonixFaultException.GetAsFaultException();
 					}
 
-					var errors = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultJson, ClientConfigurationProvider.ReadSerializerSettings);
+					var errors = ReadErrorBody<Dictionary<string, string>>(resultJson) ?? new Dictionary<string, string>();
 					if (errors.ContainsKey("Message"))
 					{
 						throw new FaultException(errors["Message"]);
@@ -289,13 +289,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				// entry, then raw text.
 				if (!string.IsNullOrWhiteSpace(resultJson))
 				{
-					var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultJson, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixFaultException.Message != null)
+					var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resultJson);
+					if (torvonixFaultException?.Message != null)
 					{
 						throw torvonixFaultException.GetAsFaultException();
 					}
 
-					var errors = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultJson, ClientConfigurationProvider.ReadSerializerSettings);
+					var errors = ReadErrorBody<Dictionary<string, string>>(resultJson) ?? new Dictionary<string, string>();
 					if (errors.ContainsKey("Message"))
 					{
 						throw new FaultException(errors["Message"]);
@@ -358,13 +358,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				// entry, then raw text.
 				if (!string.IsNullOrWhiteSpace(resultJson))
 				{
-					var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultJson, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixFaultException.Message != null)
+					var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resultJson);
+					if (torvonixFaultException?.Message != null)
 					{
 						throw torvonixFaultException.GetAsFaultException();
 					}
 
-					var errors = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultJson, ClientConfigurationProvider.ReadSerializerSettings);
+					var errors = ReadErrorBody<Dictionary<string, string>>(resultJson) ?? new Dictionary<string, string>();
 					if (errors.ContainsKey("Message"))
 					{
 						throw new FaultException(errors["Message"]);
@@ -426,13 +426,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				// entry, then raw text.
 				if (!string.IsNullOrWhiteSpace(resultJson))
 				{
-					var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultJson, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixFaultException.Message != null)
+					var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resultJson);
+					if (torvonixFaultException?.Message != null)
 					{
 						throw torvonixFaultException.GetAsFaultException();
 					}
 
-					var errors = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultJson, ClientConfigurationProvider.ReadSerializerSettings);
+					var errors = ReadErrorBody<Dictionary<string, string>>(resultJson) ?? new Dictionary<string, string>();
 					if (errors.ContainsKey("Message"))
 					{
 						throw new FaultException(errors["Message"]);
@@ -494,13 +494,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				// entry, then raw text.
 				if (!string.IsNullOrWhiteSpace(resultJson))
 				{
-					var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultJson, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixFaultException.Message != null)
+					var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resultJson);
+					if (torvonixFaultException?.Message != null)
 					{
 						throw torvonixFaultException.GetAsFaultException();
 					}
 
-					var errors = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultJson, ClientConfigurationProvider.ReadSerializerSettings);
+					var errors = ReadErrorBody<Dictionary<string, string>>(resultJson) ?? new Dictionary<string, string>();
 					if (errors.ContainsKey("Message"))
 					{
 						throw new FaultException(errors["Message"]);
@@ -562,13 +562,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				// entry, then raw text.
 				if (!string.IsNullOrWhiteSpace(resultJson))
 				{
-					var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultJson, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixFaultException.Message != null)
+					var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resultJson);
+					if (torvonixFaultException?.Message != null)
 					{
 						throw torvonixFaultException.GetAsFaultException();
 					}
 
-					var errors = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultJson, ClientConfigurationProvider.ReadSerializerSettings);
+					var errors = ReadErrorBody<Dictionary<string, string>>(resultJson) ?? new Dictionary<string, string>();
 					if (errors.ContainsKey("Message"))
 					{
 						throw new FaultException(errors["Message"]);
@@ -630,13 +630,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				// entry, then raw text.
 				if (!string.IsNullOrWhiteSpace(resultJson))
 				{
-					var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(resultJson, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixFaultException.Message != null)
+					var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resultJson);
+					if (torvonixFaultException?.Message != null)
 					{
 						throw torvonixFaultException.GetAsFaultException();
 					}
 
-					var errors = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultJson, ClientConfigurationProvider.ReadSerializerSettings);
+					var errors = ReadErrorBody<Dictionary<string, string>>(resultJson) ?? new Dictionary<string, string>();
 					if (errors.ContainsKey("Message"))
 					{
 						throw new FaultException(errors["Message"]);

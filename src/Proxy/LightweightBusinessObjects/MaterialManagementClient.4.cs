@@ -77,17 +77,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The error body is read first as a TorvonixFaultException. Only when its Message
                 // is set is it rethrown in fault form, so the server's own fault shape wins over
-                // the fallbacks below. A body that is not JSON makes this call throw a
-                // Newtonsoft.Json exception instead of a FaultException.
-                var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null) throw fault.GetAsFaultException();
+                // the fallbacks below. A body that is not JSON skips this step.
+                var fault = ReadErrorBody<TorvonixFaultException>(content);
+                if (fault?.Message != null) throw fault.GetAsFaultException();
                 // This fallback handles an error body that is a flat JSON object of strings with a
-                // "Message" key, and that text becomes the fault message. Values that are not
-                // strings, such as nested objects, can make this deserialization throw before any
-                // fault is raised.
-                var dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                // "Message" key, and that text becomes the fault message. A body with values that
+                // are not strings, such as nested objects, counts as having no "Message" key.
+                var dictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message")) throw new FaultException(dictionary["Message"]);
-                // This line is reached only when the body parsed but carried no usable message.
+                // This line is reached when the body carried no usable message.
                 // The raw body text is passed on whole, so the caller still sees what the server
                 // sent.
                 throw new FaultException(content);
@@ -142,9 +140,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var content = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null) throw fault.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                var fault = ReadErrorBody<TorvonixFaultException>(content);
+                if (fault?.Message != null) throw fault.GetAsFaultException();
+                var dictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message")) throw new FaultException(dictionary["Message"]);
                 throw new FaultException(content);
             }
@@ -193,11 +191,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var content = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                var fault = ReadErrorBody<TorvonixFaultException>(content);
                 // A server fault with a Message set takes priority over the dictionary and
                 // raw-text fallbacks.
-                if (fault.Message != null) throw fault.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                if (fault?.Message != null) throw fault.GetAsFaultException();
+                var dictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message")) throw new FaultException(dictionary["Message"]);
                 throw new FaultException(content);
             }
@@ -245,9 +243,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var content = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null) throw fault.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                var fault = ReadErrorBody<TorvonixFaultException>(content);
+                if (fault?.Message != null) throw fault.GetAsFaultException();
+                var dictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message")) throw new FaultException(dictionary["Message"]);
                 throw new FaultException(content);
             }
@@ -294,11 +292,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var content = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                var fault = ReadErrorBody<TorvonixFaultException>(content);
                 // The fault's Message must be non-null for the fault conversion to be used.
                 // Otherwise the dictionary fallback is tried on the same text.
-                if (fault.Message != null) throw fault.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                if (fault?.Message != null) throw fault.GetAsFaultException();
+                var dictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message")) throw new FaultException(dictionary["Message"]);
                 throw new FaultException(content);
             }
@@ -344,9 +342,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var content = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null) throw fault.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                var fault = ReadErrorBody<TorvonixFaultException>(content);
+                if (fault?.Message != null) throw fault.GetAsFaultException();
+                var dictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                 // The "Message" key is case-sensitive here, because the dictionary uses the
                 // default string comparer.
                 if (dictionary.ContainsKey("Message")) throw new FaultException(dictionary["Message"]);
@@ -397,9 +395,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var content = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null) throw fault.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                var fault = ReadErrorBody<TorvonixFaultException>(content);
+                if (fault?.Message != null) throw fault.GetAsFaultException();
+                var dictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message")) throw new FaultException(dictionary["Message"]);
                 throw new FaultException(content);
             }
@@ -448,9 +446,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var content = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null) throw fault.GetAsFaultException();
-                var dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                var fault = ReadErrorBody<TorvonixFaultException>(content);
+                if (fault?.Message != null) throw fault.GetAsFaultException();
+                var dictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                 if (dictionary.ContainsKey("Message")) throw new FaultException(dictionary["Message"]);
                 throw new FaultException(content);
             }

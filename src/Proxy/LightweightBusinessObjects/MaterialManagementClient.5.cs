@@ -68,9 +68,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
       {
         // The server's own fault shape is tried first. A body in any other JSON shape still
         // deserializes, but leaves Message null, which moves the call on to the next step.
-        var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+        var fault = ReadErrorBody<TorvonixFaultException>(error);
 
-        if (fault.Message != null)
+        if (fault?.Message != null)
         {
           // This turns the server's fault into a WCF FaultException, so callers see the same
           // exception type a service call would raise.
@@ -79,7 +79,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
         // Second attempt: a flat JSON object whose "Message" key holds the text. This is the
         // general error shape returned by ASP.NET Web API.
-        var receivedException = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+        var receivedException = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
 
         if (receivedException.ContainsKey("Message"))
         {
@@ -136,14 +136,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
       {
         // Order matters: the structured fault is checked before the dictionary and the raw-text
         // fallbacks.
-        var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+        var fault = ReadErrorBody<TorvonixFaultException>(error);
 
-        if (fault.Message != null)
+        if (fault?.Message != null)
         {
           throw fault.GetAsFaultException();
         }
 
-        var receivedException = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+        var receivedException = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
 
         if (receivedException.ContainsKey("Message"))
         {
@@ -193,14 +193,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
       if (!string.IsNullOrWhiteSpace(error))
       {
         // A fault whose Message is null falls through to the dictionary and raw-text checks below.
-        var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+        var fault = ReadErrorBody<TorvonixFaultException>(error);
 
-        if (fault.Message != null)
+        if (fault?.Message != null)
         {
           throw fault.GetAsFaultException();
         }
 
-        var receivedException = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+        var receivedException = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
 
         if (receivedException.ContainsKey("Message"))
         {
@@ -248,14 +248,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
       {
         // The serializer settings here match the ones used for the request, so both directions use
         // the same conventions.
-        var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+        var fault = ReadErrorBody<TorvonixFaultException>(error);
 
-        if (fault.Message != null)
+        if (fault?.Message != null)
         {
           throw fault.GetAsFaultException();
         }
 
-        var receivedException = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+        var receivedException = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
 
         if (receivedException.ContainsKey("Message"))
         {
@@ -303,14 +303,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
       if (!string.IsNullOrWhiteSpace(error))
       {
         // Error bodies go through the same three-step check as in the other methods.
-        var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+        var fault = ReadErrorBody<TorvonixFaultException>(error);
 
-        if (fault.Message != null)
+        if (fault?.Message != null)
         {
           throw fault.GetAsFaultException();
         }
 
-        var receivedException = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+        var receivedException = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
 
         if (receivedException.ContainsKey("Message"))
         {
@@ -357,14 +357,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
       if (!string.IsNullOrWhiteSpace(error))
       {
         // A successful parse with a null Message is not treated as a fault here.
-        var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+        var fault = ReadErrorBody<TorvonixFaultException>(error);
 
-        if (fault.Message != null)
+        if (fault?.Message != null)
         {
           throw fault.GetAsFaultException();
         }
 
-        var receivedException = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+        var receivedException = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
 
         if (receivedException.ContainsKey("Message"))
         {
@@ -411,14 +411,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
       if (!string.IsNullOrWhiteSpace(error))
       {
-        var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+        var fault = ReadErrorBody<TorvonixFaultException>(error);
 
-        if (fault.Message != null)
+        if (fault?.Message != null)
         {
           throw fault.GetAsFaultException();
         }
 
-        var receivedException = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+        var receivedException = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
 
         if (receivedException.ContainsKey("Message"))
         {
@@ -466,14 +466,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
       if (!string.IsNullOrWhiteSpace(error))
       {
         // If the server text is needed as-is, check it against the raw-text fallback further down.
-        var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+        var fault = ReadErrorBody<TorvonixFaultException>(error);
 
-        if (fault.Message != null)
+        if (fault?.Message != null)
         {
           throw fault.GetAsFaultException();
         }
 
-        var receivedException = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+        var receivedException = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
 
         if (receivedException.ContainsKey("Message"))
         {

@@ -86,11 +86,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // The error body is first read as a TorvonixFaultException, using the same
                     // serializer settings as the success path. If the body does not have that
                     // shape, Message stays null and the code falls through to the next attempt.
-                    TorvonixFaultException torvonixFaultException = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(resultContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resultContent);
 
                     // A non-null Message is the only sign that the body was a full fault.
                     // GetAsFaultException then turns it into the exception thrown to the caller.
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
@@ -98,7 +98,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // This is the second attempt, for a flat JSON object of string values such as
                     // {"Message": "..."}. The body must be such an object for this step to
                     // succeed.
-                    Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(resultContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(resultContent) ?? new Dictionary<string, string>();
 
                     // The "Message" key is matched case-sensitively by the default Dictionary
                     // comparer.
@@ -190,15 +190,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The full fault shape is tried first. If the body is some other shape,
                     // Message comes back null.
-                    TorvonixFaultException torvonixFaultException = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(resultContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resultContent);
 
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
 
                     // The fallback expects a flat object whose values are all strings.
-                    Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(resultContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(resultContent) ?? new Dictionary<string, string>();
 
                     if (messageDictionary.ContainsKey("Message"))
                     {
@@ -281,15 +281,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The first attempt is the full fault shape, and it needs Message to be
                     // present.
-                    TorvonixFaultException torvonixFaultException = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(resultContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resultContent);
 
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
 
                     // The second attempt is a flat map of string values.
-                    Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(resultContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(resultContent) ?? new Dictionary<string, string>();
 
                     if (messageDictionary.ContainsKey("Message"))
                     {
@@ -370,15 +370,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // When the body is not a full fault, Message comes back null and decoding
                     // falls through.
-                    TorvonixFaultException torvonixFaultException = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(resultContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resultContent);
 
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
 
                     // The body is re-read as a string map to look for a plain Message field.
-                    Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(resultContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(resultContent) ?? new Dictionary<string, string>();
 
                     if (messageDictionary.ContainsKey("Message"))
                     {
@@ -458,15 +458,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultContent))
                 {
                     // The full fault shape is tried first.
-                    TorvonixFaultException torvonixFaultException = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(resultContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resultContent);
 
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
 
                     // The fallback is a flat string map.
-                    Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(resultContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(resultContent) ?? new Dictionary<string, string>();
 
                     if (messageDictionary.ContainsKey("Message"))
                     {
@@ -546,15 +546,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultContent))
                 {
                     // The full fault is used only when its Message is non-null.
-                    TorvonixFaultException torvonixFaultException = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(resultContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resultContent);
 
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
 
                     // The fallback looks for a plain Message field in a string map.
-                    Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(resultContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(resultContent) ?? new Dictionary<string, string>();
 
                     if (messageDictionary.ContainsKey("Message"))
                     {
@@ -633,15 +633,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultContent))
                 {
                     // A null Message means the body was not the full fault shape.
-                    TorvonixFaultException torvonixFaultException = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(resultContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resultContent);
 
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
 
                     // The second decode attempt reads the body as a string map.
-                    Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(resultContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(resultContent) ?? new Dictionary<string, string>();
 
                     if (messageDictionary.ContainsKey("Message"))
                     {
@@ -720,15 +720,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(resultContent))
                 {
                     // The full fault shape is tried first.
-                    TorvonixFaultException torvonixFaultException = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(resultContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(resultContent);
 
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
 
                     // If that fails, the body is decoded as a flat string map.
-                    Dictionary<string, string> messageDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(resultContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(resultContent) ?? new Dictionary<string, string>();
 
                     if (messageDictionary.ContainsKey("Message"))
                     {

@@ -63,8 +63,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // The server's own fault format is tried first. A non-null Message is the sign
                     // that the body really had that shape, because deserializing an unrelated JSON
                     // object still produces an instance with its fields unset.
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseError);
+                    if (torvonixFaultException?.Message != null)
                     {
                         // The server fault is rethrown as a FaultException, so callers see the
                         // same exception kind they would get from a WCF service.
@@ -74,7 +74,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // This is the fallback for error bodies that are a flat JSON object, where
                     // only a "Message" entry is used. The key lookup is case-sensitive unless the
                     // serializer settings say otherwise.
-                    Dictionary<string, string> faultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> faultDictionary = ReadErrorBody<Dictionary<string, string>>(responseError) ?? new Dictionary<string, string>();
                     if (faultDictionary.ContainsKey("Message"))
                     {
                         throw new FaultException(faultDictionary["Message"]);
@@ -129,13 +129,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string responseError = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseError))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseError);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
 
-                    Dictionary<string, string> faultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> faultDictionary = ReadErrorBody<Dictionary<string, string>>(responseError) ?? new Dictionary<string, string>();
                     if (faultDictionary.ContainsKey("Message"))
                     {
                         throw new FaultException(faultDictionary["Message"]);
@@ -181,13 +181,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string responseError = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseError))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseError);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
 
-                    Dictionary<string, string> faultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> faultDictionary = ReadErrorBody<Dictionary<string, string>>(responseError) ?? new Dictionary<string, string>();
                     if (faultDictionary.ContainsKey("Message"))
                     {
                         throw new FaultException(faultDictionary["Message"]);
@@ -233,13 +233,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string responseError = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseError))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseError);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
 
-                    Dictionary<string, string> faultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> faultDictionary = ReadErrorBody<Dictionary<string, string>>(responseError) ?? new Dictionary<string, string>();
                     if (faultDictionary.ContainsKey("Message"))
                     {
                         throw new FaultException(faultDictionary["Message"]);
@@ -285,13 +285,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string responseError = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseError))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseError);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
 
-                    Dictionary<string, string> faultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> faultDictionary = ReadErrorBody<Dictionary<string, string>>(responseError) ?? new Dictionary<string, string>();
                     if (faultDictionary.ContainsKey("Message"))
                     {
                         throw new FaultException(faultDictionary["Message"]);
@@ -337,13 +337,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string responseError = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseError))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseError);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
 
-                    Dictionary<string, string> faultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> faultDictionary = ReadErrorBody<Dictionary<string, string>>(responseError) ?? new Dictionary<string, string>();
                     if (faultDictionary.ContainsKey("Message"))
                     {
                         throw new FaultException(faultDictionary["Message"]);
@@ -389,13 +389,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string responseError = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseError))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseError);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
 
-                    Dictionary<string, string> faultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> faultDictionary = ReadErrorBody<Dictionary<string, string>>(responseError) ?? new Dictionary<string, string>();
                     if (faultDictionary.ContainsKey("Message"))
                     {
                         throw new FaultException(faultDictionary["Message"]);
@@ -441,13 +441,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string responseError = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseError))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseError);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
 
-                    Dictionary<string, string> faultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> faultDictionary = ReadErrorBody<Dictionary<string, string>>(responseError) ?? new Dictionary<string, string>();
                     if (faultDictionary.ContainsKey("Message"))
                     {
                         throw new FaultException(faultDictionary["Message"]);
@@ -493,13 +493,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string responseError = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseError))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseError);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
 
-                    Dictionary<string, string> faultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> faultDictionary = ReadErrorBody<Dictionary<string, string>>(responseError) ?? new Dictionary<string, string>();
                     if (faultDictionary.ContainsKey("Message"))
                     {
                         throw new FaultException(faultDictionary["Message"]);

@@ -89,12 +89,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					// The body is first read as the server's own fault shape. If it has another
 					// shape the parse still succeeds but leaves Message null, which the next check
 					// relies on.
-					var responseFault = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseFault = ReadErrorBody<TorvonixFaultException>(responseData);
 
 					// A non-null Message means the body was the server's fault object, and it is
 					// rethrown as a service fault so callers can catch FaultException as with a
 					// service call.
-					if (responseFault.Message != null)
+					if (responseFault?.Message != null)
 					{
 						throw responseFault.GetAsFaultException();
 					}
@@ -102,8 +102,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					{
 						// Fallback for error bodies that are a flat JSON object of strings, such
 						// as a plain {"Message": "..."} error. A body that is not such an object
-						// makes this parse throw a serialization exception instead of a fault.
-						Dictionary<string, string> messageFault = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+						// counts as one without "Message".
+						Dictionary<string, string> messageFault = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 						// The lookup is by exact key, so "message" in lower case does not match
 						// and the raw body is used instead.
 						if (messageFault.ContainsKey("Message"))
@@ -178,15 +178,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// Message is null when the body is not the server's fault shape, which selects
 					// the dictionary fallback.
-					var responseFault = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseFault = ReadErrorBody<TorvonixFaultException>(responseData);
 
-					if (responseFault.Message != null)
+					if (responseFault?.Message != null)
 					{
 						throw responseFault.GetAsFaultException();
 					}
 					else
 					{
-						Dictionary<string, string> messageFault = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<string, string> messageFault = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 						if (messageFault.ContainsKey("Message"))
 						{
 							throw new FaultException(messageFault["Message"]);
@@ -249,15 +249,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					var responseFault = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseFault = ReadErrorBody<TorvonixFaultException>(responseData);
 
-					if (responseFault.Message != null)
+					if (responseFault?.Message != null)
 					{
 						throw responseFault.GetAsFaultException();
 					}
 					else
 					{
-						Dictionary<string, string> messageFault = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<string, string> messageFault = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 						if (messageFault.ContainsKey("Message"))
 						{
 							throw new FaultException(messageFault["Message"]);
@@ -320,15 +320,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					var responseFault = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseFault = ReadErrorBody<TorvonixFaultException>(responseData);
 
-					if (responseFault.Message != null)
+					if (responseFault?.Message != null)
 					{
 						throw responseFault.GetAsFaultException();
 					}
 					else
 					{
-						Dictionary<string, string> messageFault = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<string, string> messageFault = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 						if (messageFault.ContainsKey("Message"))
 						{
 							throw new FaultException(messageFault["Message"]);
@@ -394,15 +394,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					var responseFault = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseFault = ReadErrorBody<TorvonixFaultException>(responseData);
 
-					if (responseFault.Message != null)
+					if (responseFault?.Message != null)
 					{
 						throw responseFault.GetAsFaultException();
 					}
 					else
 					{
-						Dictionary<string, string> messageFault = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<string, string> messageFault = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 						if (messageFault.ContainsKey("Message"))
 						{
 							throw new FaultException(messageFault["Message"]);
@@ -465,15 +465,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					var responseFault = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseFault = ReadErrorBody<TorvonixFaultException>(responseData);
 
-					if (responseFault.Message != null)
+					if (responseFault?.Message != null)
 					{
 						throw responseFault.GetAsFaultException();
 					}
 					else
 					{
-						Dictionary<string, string> messageFault = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<string, string> messageFault = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 						if (messageFault.ContainsKey("Message"))
 						{
 							throw new FaultException(messageFault["Message"]);
@@ -536,15 +536,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!string.IsNullOrWhiteSpace(responseData))
 				{
-					var responseFault = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseFault = ReadErrorBody<TorvonixFaultException>(responseData);
 
-					if (responseFault.Message != null)
+					if (responseFault?.Message != null)
 					{
 						throw responseFault.GetAsFaultException();
 					}
 					else
 					{
-						Dictionary<string, string> messageFault = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<string, string> messageFault = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 						if (messageFault.ContainsKey("Message"))
 						{
 							throw new FaultException(messageFault["Message"]);
@@ -611,15 +611,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// The fault parse uses the same serializer settings as the request, so type
 					// and name handling matches what the server emitted.
-					var responseFault = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+					var responseFault = ReadErrorBody<TorvonixFaultException>(responseData);
 
-					if (responseFault.Message != null)
+					if (responseFault?.Message != null)
 					{
 						throw responseFault.GetAsFaultException();
 					}
 					else
 					{
-						Dictionary<string, string> messageFault = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(responseData, ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<string, string> messageFault = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 						if (messageFault.ContainsKey("Message"))
 						{
 							throw new FaultException(messageFault["Message"]);

@@ -84,22 +84,21 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
                     // This first attempt reads the body as the service's own fault format. A body
-                    // that is not valid JSON makes JsonConvert throw here, and that exception
-                    // propagates instead of a FaultException.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    // that is not valid JSON skips this attempt.
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseContent);
                     // A populated Message is taken to mean the body really was a
                     // TorvonixFaultException. A body in another shape deserializes with Message
                     // left null and moves on to the next attempt.
-                    if (faultException.Message != null)
+                    if (faultException?.Message != null)
                     {
                         // The service fault is converted into a WCF FaultException, so callers
                         // handle errors from this HTTP client the same way they handle WCF faults.
                         throw faultException.GetAsFaultException();
                     }
                     // This second attempt handles a flat JSON object that has a "Message" field.
-                    // The values must be JSON strings or convertible to them, and a JSON array or
-                    // non-object body makes this throw.
-                    Dictionary<string, string> errorResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    // The values must be JSON strings or convertible to them; a JSON array or
+                    // non-object body counts as having no "Message" field.
+                    Dictionary<string, string> errorResponse = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                     if (errorResponse.ContainsKey("Message"))
                     {
                         // Only the "Message" text is kept. Any other fields in the error object
@@ -166,12 +165,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Fault parsing runs in the same order as RecordMaterialLoss: the service
                     // fault first, then a flat "Message" object, then the raw text.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
-                    Dictionary<string, string> errorResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> errorResponse = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                     if (errorResponse.ContainsKey("Message"))
                     {
                         throw new FaultException(errorResponse["Message"]);
@@ -230,12 +229,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Fault parsing runs in the same order as RecordMaterialLoss: the service
                     // fault first, then a flat "Message" object, then the raw text.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
-                    Dictionary<string, string> errorResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> errorResponse = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                     if (errorResponse.ContainsKey("Message"))
                     {
                         throw new FaultException(errorResponse["Message"]);
@@ -294,12 +293,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Fault parsing runs in the same order as RecordMaterialLoss: the service
                     // fault first, then a flat "Message" object, then the raw text.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
-                    Dictionary<string, string> errorResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> errorResponse = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                     if (errorResponse.ContainsKey("Message"))
                     {
                         throw new FaultException(errorResponse["Message"]);
@@ -358,12 +357,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Fault parsing runs in the same order as RecordMaterialLoss: the service
                     // fault first, then a flat "Message" object, then the raw text.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
-                    Dictionary<string, string> errorResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> errorResponse = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                     if (errorResponse.ContainsKey("Message"))
                     {
                         throw new FaultException(errorResponse["Message"]);
@@ -422,12 +421,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Fault parsing runs in the same order as RecordMaterialLoss: the service
                     // fault first, then a flat "Message" object, then the raw text.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
-                    Dictionary<string, string> errorResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> errorResponse = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                     if (errorResponse.ContainsKey("Message"))
                     {
                         throw new FaultException(errorResponse["Message"]);
@@ -486,12 +485,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Fault parsing runs in the same order as RecordMaterialLoss: the service
                     // fault first, then a flat "Message" object, then the raw text.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
-                    Dictionary<string, string> errorResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> errorResponse = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                     if (errorResponse.ContainsKey("Message"))
                     {
                         throw new FaultException(errorResponse["Message"]);
@@ -550,12 +549,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Fault parsing runs in the same order as RecordMaterialLoss: the service
                     // fault first, then a flat "Message" object, then the raw text.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
-                    Dictionary<string, string> errorResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> errorResponse = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                     if (errorResponse.ContainsKey("Message"))
                     {
                         throw new FaultException(errorResponse["Message"]);
@@ -614,12 +613,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Fault parsing runs in the same order as RecordMaterialLoss: the service
                     // fault first, then a flat "Message" object, then the raw text.
-                    TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultException?.Message != null)
                     {
                         throw faultException.GetAsFaultException();
                     }
-                    Dictionary<string, string> errorResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> errorResponse = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                     if (errorResponse.ContainsKey("Message"))
                     {
                         throw new FaultException(errorResponse["Message"]);

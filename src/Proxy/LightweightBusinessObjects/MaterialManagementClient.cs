@@ -87,12 +87,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // key. The third is any other text, which becomes the fault message verbatim.
                 if (!string.IsNullOrWhiteSpace(output))
                 {
-                    TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(output);
 
                     // A body that parses but has no Message means the error came in a different
                     // shape, so it falls through to the dictionary parse instead of throwing a
                     // fault with an empty message.
-                    if (fault.Message != null)
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
@@ -101,7 +101,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         // This parse expects a flat object whose values are all strings, for
                         // example {"Message":"Lot not found"}, which yields a FaultException with
                         // the text "Lot not found".
-                        Dictionary<string, string> faultDicitionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> faultDicitionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
                         if (faultDicitionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultDicitionary["Message"]);
@@ -158,15 +158,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // response attached.
                 if (!string.IsNullOrWhiteSpace(output))
                 {
-                    TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(output);
 
-                    if (fault.Message != null)
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> faultDicitionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> faultDicitionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
                         if (faultDicitionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultDicitionary["Message"]);
@@ -217,15 +217,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // raw text.
                 if (!string.IsNullOrWhiteSpace(output))
                 {
-                    TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(output);
 
-                    if (fault.Message != null)
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> faultDicitionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> faultDicitionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
                         if (faultDicitionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultDicitionary["Message"]);
@@ -276,15 +276,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // raw text.
                 if (!string.IsNullOrWhiteSpace(output))
                 {
-                    TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(output);
 
-                    if (fault.Message != null)
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> faultDicitionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> faultDicitionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
                         if (faultDicitionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultDicitionary["Message"]);
@@ -335,15 +335,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // raw text.
                 if (!string.IsNullOrWhiteSpace(output))
                 {
-                    TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(output);
 
-                    if (fault.Message != null)
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> faultDicitionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> faultDicitionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
                         if (faultDicitionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultDicitionary["Message"]);
@@ -394,15 +394,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // raw text.
                 if (!string.IsNullOrWhiteSpace(output))
                 {
-                    TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(output);
 
-                    if (fault.Message != null)
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> faultDicitionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> faultDicitionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
                         if (faultDicitionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultDicitionary["Message"]);
@@ -453,15 +453,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // raw text.
                 if (!string.IsNullOrWhiteSpace(output))
                 {
-                    TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(output);
 
-                    if (fault.Message != null)
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> faultDicitionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> faultDicitionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
                         if (faultDicitionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultDicitionary["Message"]);
@@ -512,15 +512,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // raw text.
                 if (!string.IsNullOrWhiteSpace(output))
                 {
-                    TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(output);
 
-                    if (fault.Message != null)
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> faultDicitionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(output, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> faultDicitionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
                         if (faultDicitionary.ContainsKey("Message"))
                         {
                             throw new FaultException(faultDicitionary["Message"]);

@@ -71,14 +71,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // A parsed fault with a null Message is not thrown. The body is then read again as
                 // a string map.
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(contentStr, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(contentStr);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var objContent = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentStr, ClientConfigurationProvider.ReadSerializerSettings);
+                var objContent = ReadErrorBody<Dictionary<string, string>>(contentStr) ?? new Dictionary<string, string>();
 
                 if(objContent.ContainsKey("Message"))
                 {
@@ -131,16 +131,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var contentStr = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(contentStr))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(contentStr, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(contentStr);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                // A body that is valid JSON but not a flat object of strings throws here, before
-                // any FaultException is raised.
-                var objContent = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentStr, ClientConfigurationProvider.ReadSerializerSettings);
+                // A body that is not a flat object of strings counts as one without "Message".
+                var objContent = ReadErrorBody<Dictionary<string, string>>(contentStr) ?? new Dictionary<string, string>();
 
                 if(objContent.ContainsKey("Message"))
                 {
@@ -195,14 +194,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var contentStr = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(contentStr))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(contentStr, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(contentStr);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var objContent = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentStr, ClientConfigurationProvider.ReadSerializerSettings);
+                var objContent = ReadErrorBody<Dictionary<string, string>>(contentStr) ?? new Dictionary<string, string>();
 
                 if(objContent.ContainsKey("Message"))
                 {

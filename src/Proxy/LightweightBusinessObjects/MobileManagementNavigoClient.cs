@@ -68,21 +68,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             //Error in the operation
             string responseError = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseError)) {
-                TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(
-                    responseError,
-                    ClientConfigurationProvider.ReadSerializerSettings
-                );
+                TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(responseError);
                 // A null Message means the body did not match the TorvonixFaultException shape, so
                 // other parsings are tried next.
-                if (!(faultException.Message is null)) {
+                if (!(faultException?.Message is null)) {
                     throw faultException.GetAsFaultException();
                 }
                 // Fallback for a flat JSON object whose "Message" entry holds the server's error
                 // text.
-                var faultDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(
-                    responseError,
-                    ClientConfigurationProvider.ReadSerializerSettings
-                );
+                var faultDictionary = ReadErrorBody<Dictionary<string, string>>(responseError) ?? new Dictionary<string, string>();
                 if (faultDictionary.ContainsKey("Message")) {
                     throw new FaultException(faultDictionary["Message"]);
                 }

@@ -85,11 +85,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(faultReasonString))
             {
                 // Throws specific faults and generic faults
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(faultReasonString, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(faultReasonString);
                 // A body that does not have the fault's shape still deserializes, but Message
                 // stays null, which means it is not a structured fault and falls through to the
                 // looser forms.
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     // This turns the deserialized fault into the typed FaultException the server
                     // raised, so callers can catch specific faults as they would with a WCF proxy.
@@ -97,9 +97,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
 
                 // This only succeeds when the body is a flat JSON object whose values convert to
-                // strings. Nested objects or non-JSON text make Json.NET throw here instead of
-                // reaching the raw-text fallback.
-                var faultReasonDictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(faultReasonString, ClientConfigurationProvider.ReadSerializerSettings);
+                // strings. Nested objects or non-JSON text go on to the raw-text fallback.
+                var faultReasonDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultReasonString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (faultReasonDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(faultReasonDictionary["Message"]);
@@ -166,13 +165,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(faultReasonString))
             {
                 // Throws specific faults and generic faults
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(faultReasonString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(faultReasonString);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var faultReasonDictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(faultReasonString, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultReasonDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultReasonString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (faultReasonDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(faultReasonDictionary["Message"]);
@@ -231,13 +230,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(faultReasonString))
             {
                 // Throws specific faults and generic faults
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(faultReasonString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(faultReasonString);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var faultReasonDictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(faultReasonString, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultReasonDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultReasonString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (faultReasonDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(faultReasonDictionary["Message"]);
@@ -296,15 +295,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(faultReasonString))
             {
                 // Throws specific faults and generic faults
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(faultReasonString, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(faultReasonString);
                 // If Message is null, the fault is not structured, so the looser forms are tried
                 // next.
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var faultReasonDictionary = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(faultReasonString, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultReasonDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultReasonString) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (faultReasonDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(faultReasonDictionary["Message"]);

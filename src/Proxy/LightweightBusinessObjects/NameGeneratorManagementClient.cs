@@ -92,19 +92,18 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(messageContent))
                 {
                     // The first attempt reads the body as the platform's own serialized fault. A
-                    // body that is not JSON at all makes this call throw a JSON reader exception,
-                    // and that exception leaves the method unchanged.
-                    var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(messageContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    // body that is not JSON at all skips this attempt.
+                    var faultException = ReadErrorBody<TorvonixFaultException>(messageContent);
                     // A null Message means the body did not have the shape of the fault, so a
                     // plainer error format is tried next.
-                    if (faultException.Message != null)
+                    if (faultException?.Message != null)
                         throw faultException.GetAsFaultException();
                     else
                     {
                         // This covers flat error objects such as the {"Message":"..."} replies
-                        // produced by ASP.NET Web API. If the object holds a nested value, this
-                        // deserialization throws instead of producing a fault.
-                        var errorMessage = JsonConvert.DeserializeObject<Dictionary<String, String>>(messageContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        // produced by ASP.NET Web API. If the object holds a nested value, it
+                        // counts as having no "Message" entry.
+                        var errorMessage = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
                         // The key lookup is case sensitive, so "message" does not match. For
                         // example, {"Message":"Generator not found"} becomes a FaultException with
                         // the text "Generator not found". Any other flat object becomes a
@@ -157,12 +156,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var messageContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(messageContent))
                 {
-                    var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(messageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    var faultException = ReadErrorBody<TorvonixFaultException>(messageContent);
+                    if (faultException?.Message != null)
                         throw faultException.GetAsFaultException();
                     else
                     {
-                        var errorMessage = JsonConvert.DeserializeObject<Dictionary<String, String>>(messageContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var errorMessage = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
                         if (errorMessage.ContainsKey("Message"))
                             throw new FaultException(errorMessage["Message"]);
                         else
@@ -215,12 +214,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var messageContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(messageContent))
                 {
-                    var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(messageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    var faultException = ReadErrorBody<TorvonixFaultException>(messageContent);
+                    if (faultException?.Message != null)
                         throw faultException.GetAsFaultException();
                     else
                     {
-                        var errorMessage = JsonConvert.DeserializeObject<Dictionary<String, String>>(messageContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var errorMessage = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
                         if (errorMessage.ContainsKey("Message"))
                             throw new FaultException(errorMessage["Message"]);
                         else
@@ -269,12 +268,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var messageContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(messageContent))
                 {
-                    var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(messageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    var faultException = ReadErrorBody<TorvonixFaultException>(messageContent);
+                    if (faultException?.Message != null)
                         throw faultException.GetAsFaultException();
                     else
                     {
-                        var errorMessage = JsonConvert.DeserializeObject<Dictionary<String, String>>(messageContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var errorMessage = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
                         if (errorMessage.ContainsKey("Message"))
                             throw new FaultException(errorMessage["Message"]);
                         else
@@ -324,12 +323,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var messageContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(messageContent))
                 {
-                    var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(messageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    var faultException = ReadErrorBody<TorvonixFaultException>(messageContent);
+                    if (faultException?.Message != null)
                         throw faultException.GetAsFaultException();
                     else
                     {
-                        var errorMessage = JsonConvert.DeserializeObject<Dictionary<String, String>>(messageContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var errorMessage = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
                         if (errorMessage.ContainsKey("Message"))
                             throw new FaultException(errorMessage["Message"]);
                         else
@@ -378,12 +377,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var messageContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(messageContent))
                 {
-                    var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(messageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    var faultException = ReadErrorBody<TorvonixFaultException>(messageContent);
+                    if (faultException?.Message != null)
                         throw faultException.GetAsFaultException();
                     else
                     {
-                        var errorMessage = JsonConvert.DeserializeObject<Dictionary<String, String>>(messageContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var errorMessage = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
                         if (errorMessage.ContainsKey("Message"))
                             throw new FaultException(errorMessage["Message"]);
                         else
@@ -432,12 +431,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var messageContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(messageContent))
                 {
-                    var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(messageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    var faultException = ReadErrorBody<TorvonixFaultException>(messageContent);
+                    if (faultException?.Message != null)
                         throw faultException.GetAsFaultException();
                     else
                     {
-                        var errorMessage = JsonConvert.DeserializeObject<Dictionary<String, String>>(messageContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var errorMessage = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
                         if (errorMessage.ContainsKey("Message"))
                             throw new FaultException(errorMessage["Message"]);
                         else
@@ -487,12 +486,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var messageContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(messageContent))
                 {
-                    var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(messageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    var faultException = ReadErrorBody<TorvonixFaultException>(messageContent);
+                    if (faultException?.Message != null)
                         throw faultException.GetAsFaultException();
                     else
                     {
-                        var errorMessage = JsonConvert.DeserializeObject<Dictionary<String, String>>(messageContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var errorMessage = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
                         if (errorMessage.ContainsKey("Message"))
                             throw new FaultException(errorMessage["Message"]);
                         else
@@ -541,12 +540,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var messageContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(messageContent))
                 {
-                    var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(messageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    var faultException = ReadErrorBody<TorvonixFaultException>(messageContent);
+                    if (faultException?.Message != null)
                         throw faultException.GetAsFaultException();
                     else
                     {
-                        var errorMessage = JsonConvert.DeserializeObject<Dictionary<String, String>>(messageContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var errorMessage = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
                         if (errorMessage.ContainsKey("Message"))
                             throw new FaultException(errorMessage["Message"]);
                         else
@@ -595,12 +594,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var messageContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(messageContent))
                 {
-                    var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(messageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    var faultException = ReadErrorBody<TorvonixFaultException>(messageContent);
+                    if (faultException?.Message != null)
                         throw faultException.GetAsFaultException();
                     else
                     {
-                        var errorMessage = JsonConvert.DeserializeObject<Dictionary<String, String>>(messageContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var errorMessage = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
                         if (errorMessage.ContainsKey("Message"))
                             throw new FaultException(errorMessage["Message"]);
                         else
@@ -649,12 +648,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var messageContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(messageContent))
                 {
-                    var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(messageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    var faultException = ReadErrorBody<TorvonixFaultException>(messageContent);
+                    if (faultException?.Message != null)
                         throw faultException.GetAsFaultException();
                     else
                     {
-                        var errorMessage = JsonConvert.DeserializeObject<Dictionary<String, String>>(messageContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var errorMessage = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
                         if (errorMessage.ContainsKey("Message"))
                             throw new FaultException(errorMessage["Message"]);
                         else
@@ -703,12 +702,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var messageContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(messageContent))
                 {
-                    var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(messageContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultException.Message != null)
+                    var faultException = ReadErrorBody<TorvonixFaultException>(messageContent);
+                    if (faultException?.Message != null)
                         throw faultException.GetAsFaultException();
                     else
                     {
-                        var errorMessage = JsonConvert.DeserializeObject<Dictionary<String, String>>(messageContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var errorMessage = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
                         if (errorMessage.ContainsKey("Message"))
                             throw new FaultException(errorMessage["Message"]);
                         else

@@ -76,16 +76,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The error body is tried in three shapes, from most to least structured. First
                 // comes the platform fault object, which is rethrown with its own details through
                 // GetAsFaultException.
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(jsonResult2, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(jsonResult2);
                 // A body that parses but carries no Message is not treated as a platform fault. It
                 // drops to the next, plainer shape.
-                if (fault.Message != null)
+                if (fault?.Message != null)
                     throw fault.GetAsFaultException();
 
                 // The second shape is a flat JSON object whose values are all strings. If any
-                // value is a nested object or an array, Json.NET cannot read it into this
-                // dictionary and throws here instead of reaching the fallback below.
-                var jsonResultDef = JsonConvert.DeserializeObject<Dictionary<string, string>>(jsonResult2, ClientConfigurationProvider.ReadSerializerSettings);
+                // value is a nested object or an array, the body goes on to the fallback below.
+                var jsonResultDef = ReadErrorBody<Dictionary<string, string>>(jsonResult2) ?? new Dictionary<string, string>();
                 // Only the exact key "Message" is checked. Any other key falls through to the
                 // raw-text fault.
                 if (jsonResultDef.ContainsKey("Message"))
@@ -151,13 +150,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The platform fault shape is tried first, because it can carry more than a
                 // message string.
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(jsonResult2, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(jsonResult2);
+                if (fault?.Message != null)
                     throw fault.GetAsFaultException();
 
                 // This step runs only when the fault object had no Message. Its values must all be
                 // JSON strings for this dictionary read to succeed.
-                var jsonResultDef = JsonConvert.DeserializeObject<Dictionary<string, string>>(jsonResult2, ClientConfigurationProvider.ReadSerializerSettings);
+                var jsonResultDef = ReadErrorBody<Dictionary<string, string>>(jsonResult2) ?? new Dictionary<string, string>();
                 if (jsonResultDef.ContainsKey("Message"))
                 {
                     throw new System.ServiceModel.FaultException(jsonResultDef["Message"]);
@@ -214,13 +213,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string jsonResult2 = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(jsonResult2))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(jsonResult2, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(jsonResult2);
                 // When Message is present, the fault's own conversion decides which exception type
                 // the caller sees.
-                if (fault.Message != null)
+                if (fault?.Message != null)
                     throw fault.GetAsFaultException();
 
-                var jsonResultDef = JsonConvert.DeserializeObject<Dictionary<string, string>>(jsonResult2, ClientConfigurationProvider.ReadSerializerSettings);
+                var jsonResultDef = ReadErrorBody<Dictionary<string, string>>(jsonResult2) ?? new Dictionary<string, string>();
                 if (jsonResultDef.ContainsKey("Message"))
                 {
                     throw new System.ServiceModel.FaultException(jsonResultDef["Message"]);
@@ -274,11 +273,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string jsonResult2 = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(jsonResult2))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(jsonResult2, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(jsonResult2);
+                if (fault?.Message != null)
                     throw fault.GetAsFaultException();
 
-                var jsonResultDef = JsonConvert.DeserializeObject<Dictionary<string, string>>(jsonResult2, ClientConfigurationProvider.ReadSerializerSettings);
+                var jsonResultDef = ReadErrorBody<Dictionary<string, string>>(jsonResult2) ?? new Dictionary<string, string>();
                 if (jsonResultDef.ContainsKey("Message"))
                 {
                     throw new System.ServiceModel.FaultException(jsonResultDef["Message"]);
@@ -332,11 +331,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string jsonResult2 = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(jsonResult2))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(jsonResult2, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(jsonResult2);
+                if (fault?.Message != null)
                     throw fault.GetAsFaultException();
 
-                var jsonResultDef = JsonConvert.DeserializeObject<Dictionary<string, string>>(jsonResult2, ClientConfigurationProvider.ReadSerializerSettings);
+                var jsonResultDef = ReadErrorBody<Dictionary<string, string>>(jsonResult2) ?? new Dictionary<string, string>();
                 if (jsonResultDef.ContainsKey("Message"))
                 {
                     // The server's plain "Message" text becomes the whole fault reason.
@@ -390,11 +389,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string jsonResult2 = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(jsonResult2))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(jsonResult2, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(jsonResult2);
+                if (fault?.Message != null)
                     throw fault.GetAsFaultException();
 
-                var jsonResultDef = JsonConvert.DeserializeObject<Dictionary<string, string>>(jsonResult2, ClientConfigurationProvider.ReadSerializerSettings);
+                var jsonResultDef = ReadErrorBody<Dictionary<string, string>>(jsonResult2) ?? new Dictionary<string, string>();
                 if (jsonResultDef.ContainsKey("Message"))
                 {
                     throw new System.ServiceModel.FaultException(jsonResultDef["Message"]);
@@ -446,12 +445,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string jsonResult2 = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(jsonResult2))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(jsonResult2, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(jsonResult2);
                 // Platform faults take priority over the generic "Message" dictionary.
-                if (fault.Message != null)
+                if (fault?.Message != null)
                     throw fault.GetAsFaultException();
 
-                var jsonResultDef = JsonConvert.DeserializeObject<Dictionary<string, string>>(jsonResult2, ClientConfigurationProvider.ReadSerializerSettings);
+                var jsonResultDef = ReadErrorBody<Dictionary<string, string>>(jsonResult2) ?? new Dictionary<string, string>();
                 if (jsonResultDef.ContainsKey("Message"))
                 {
                     throw new System.ServiceModel.FaultException(jsonResultDef["Message"]);
@@ -504,11 +503,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // This uses the same three-step error parsing as the other methods, so a change to
                 // the server's fault format affects all of them the same way.
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(jsonResult2, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(jsonResult2);
+                if (fault?.Message != null)
                     throw fault.GetAsFaultException();
 
-                var jsonResultDef = JsonConvert.DeserializeObject<Dictionary<string, string>>(jsonResult2, ClientConfigurationProvider.ReadSerializerSettings);
+                var jsonResultDef = ReadErrorBody<Dictionary<string, string>>(jsonResult2) ?? new Dictionary<string, string>();
                 if (jsonResultDef.ContainsKey("Message"))
                 {
                     throw new System.ServiceModel.FaultException(jsonResultDef["Message"]);

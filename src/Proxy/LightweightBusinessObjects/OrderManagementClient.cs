@@ -90,8 +90,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // First attempt: read the body as the server's structured fault. A non-null
                 // Message is what shows it really was one.
-                var torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(apiError, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixException.Message != null)
+                var torvonixException = ReadErrorBody<TorvonixFaultException>(apiError);
+                if (torvonixException?.Message != null)
                 {
                     // The server fault is rethrown as a WCF FaultException, so callers handle HTTP
                     // and WCF errors the same way.
@@ -100,7 +100,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 // Second attempt: the body is a flat JSON object of string values, such as a plain
                 // error payload with a "Message" field.
-                var exceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(apiError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionDictionary = ReadErrorBody<Dictionary<string, string>>(apiError) ?? new Dictionary<string, string>();
                 if (exceptionDictionary.ContainsKey("Message"))
                 {
                     // Only the message text is kept; the other fields of the payload are dropped.
@@ -163,13 +163,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Error parsing order: structured server fault, then a "Message" key, then the raw
                 // text.
-                var torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(apiError, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixException.Message != null)
+                var torvonixException = ReadErrorBody<TorvonixFaultException>(apiError);
+                if (torvonixException?.Message != null)
                 {
                     throw torvonixException.GetAsFaultException();
                 }
 
-                var exceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(apiError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionDictionary = ReadErrorBody<Dictionary<string, string>>(apiError) ?? new Dictionary<string, string>();
                 if (exceptionDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(exceptionDictionary["Message"]);
@@ -220,13 +220,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // The three parse attempts only run for a non-blank body.
             if (!string.IsNullOrWhiteSpace(apiError))
             {
-                var torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(apiError, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixException.Message != null)
+                var torvonixException = ReadErrorBody<TorvonixFaultException>(apiError);
+                if (torvonixException?.Message != null)
                 {
                     throw torvonixException.GetAsFaultException();
                 }
 
-                var exceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(apiError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionDictionary = ReadErrorBody<Dictionary<string, string>>(apiError) ?? new Dictionary<string, string>();
                 if (exceptionDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(exceptionDictionary["Message"]);
@@ -278,13 +278,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // a fault.
             if (!string.IsNullOrWhiteSpace(apiError))
             {
-                var torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(apiError, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixException.Message != null)
+                var torvonixException = ReadErrorBody<TorvonixFaultException>(apiError);
+                if (torvonixException?.Message != null)
                 {
                     throw torvonixException.GetAsFaultException();
                 }
 
-                var exceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(apiError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionDictionary = ReadErrorBody<Dictionary<string, string>>(apiError) ?? new Dictionary<string, string>();
                 if (exceptionDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(exceptionDictionary["Message"]);
@@ -336,13 +336,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // A structured fault is taken only if it has a Message; otherwise the looser
                 // formats are tried.
-                var torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(apiError, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixException.Message != null)
+                var torvonixException = ReadErrorBody<TorvonixFaultException>(apiError);
+                if (torvonixException?.Message != null)
                 {
                     throw torvonixException.GetAsFaultException();
                 }
 
-                var exceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(apiError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionDictionary = ReadErrorBody<Dictionary<string, string>>(apiError) ?? new Dictionary<string, string>();
                 if (exceptionDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(exceptionDictionary["Message"]);
@@ -392,15 +392,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             
             if (!string.IsNullOrWhiteSpace(apiError))
             {
-                var torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(apiError, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixException.Message != null)
+                var torvonixException = ReadErrorBody<TorvonixFaultException>(apiError);
+                if (torvonixException?.Message != null)
                 {
                     throw torvonixException.GetAsFaultException();
                 }
 
                 // The fallback reads the error body as a string dictionary and looks only for the
                 // "Message" key.
-                var exceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(apiError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionDictionary = ReadErrorBody<Dictionary<string, string>>(apiError) ?? new Dictionary<string, string>();
                 if (exceptionDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(exceptionDictionary["Message"]);
@@ -450,13 +450,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             
             if (!string.IsNullOrWhiteSpace(apiError))
             {
-                var torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(apiError, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixException.Message != null)
+                var torvonixException = ReadErrorBody<TorvonixFaultException>(apiError);
+                if (torvonixException?.Message != null)
                 {
                     throw torvonixException.GetAsFaultException();
                 }
 
-                var exceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(apiError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionDictionary = ReadErrorBody<Dictionary<string, string>>(apiError) ?? new Dictionary<string, string>();
                 if (exceptionDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(exceptionDictionary["Message"]);
@@ -507,13 +507,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             
             if (!string.IsNullOrWhiteSpace(apiError))
             {
-                var torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(apiError, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixException.Message != null)
+                var torvonixException = ReadErrorBody<TorvonixFaultException>(apiError);
+                if (torvonixException?.Message != null)
                 {
                     throw torvonixException.GetAsFaultException();
                 }
 
-                var exceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(apiError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionDictionary = ReadErrorBody<Dictionary<string, string>>(apiError) ?? new Dictionary<string, string>();
                 if (exceptionDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(exceptionDictionary["Message"]);
@@ -563,13 +563,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             
             if (!string.IsNullOrWhiteSpace(apiError))
             {
-                var torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(apiError, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixException.Message != null)
+                var torvonixException = ReadErrorBody<TorvonixFaultException>(apiError);
+                if (torvonixException?.Message != null)
                 {
                     throw torvonixException.GetAsFaultException();
                 }
 
-                var exceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(apiError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionDictionary = ReadErrorBody<Dictionary<string, string>>(apiError) ?? new Dictionary<string, string>();
                 if (exceptionDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(exceptionDictionary["Message"]);
@@ -620,13 +620,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             
             if (!string.IsNullOrWhiteSpace(apiError))
             {
-                var torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(apiError, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixException.Message != null)
+                var torvonixException = ReadErrorBody<TorvonixFaultException>(apiError);
+                if (torvonixException?.Message != null)
                 {
                     throw torvonixException.GetAsFaultException();
                 }
 
-                var exceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(apiError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionDictionary = ReadErrorBody<Dictionary<string, string>>(apiError) ?? new Dictionary<string, string>();
                 if (exceptionDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(exceptionDictionary["Message"]);
@@ -676,13 +676,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             
             if (!string.IsNullOrWhiteSpace(apiError))
             {
-                var torvonixException = JsonConvert.DeserializeObject<TorvonixFaultException>(apiError, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixException.Message != null)
+                var torvonixException = ReadErrorBody<TorvonixFaultException>(apiError);
+                if (torvonixException?.Message != null)
                 {
                     throw torvonixException.GetAsFaultException();
                 }
 
-                var exceptionDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(apiError, ClientConfigurationProvider.ReadSerializerSettings);
+                var exceptionDictionary = ReadErrorBody<Dictionary<string, string>>(apiError) ?? new Dictionary<string, string>();
                 if (exceptionDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(exceptionDictionary["Message"]);

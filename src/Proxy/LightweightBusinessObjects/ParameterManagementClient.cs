@@ -92,10 +92,10 @@ public class ParameterManagementClient : TorvonixHttpClientBase
                 // This is the first attempt because it keeps the most detail from the server. The
                 // same serializer settings are used as for the request, so property naming matches
                 // on both sides.
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(strExceptionData, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(strExceptionData);
                 // A null Message means the body did not carry the fault shape. Processing falls
                 // through to the simpler forms instead of throwing an empty fault.
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     // The parsed object is not thrown itself. It is converted first, so callers
                     // get a FaultException they can catch like any service fault.
@@ -103,7 +103,7 @@ public class ParameterManagementClient : TorvonixHttpClientBase
                 }
                 // Reads the body as a flat map of string keys to string values. This is the shape
                 // of a plain error object such as {"Message":"Parameter not found"}.
-                Dictionary<string, string> deserialized = JsonConvert.DeserializeObject<Dictionary<string, string>>(strExceptionData, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> deserialized = ReadErrorBody<Dictionary<string, string>>(strExceptionData) ?? new Dictionary<string, string>();
                 // The key match is case-sensitive. A body carrying "message" in lower case does
                 // not match here and ends up as raw text.
                 if (deserialized.ContainsKey("Message"))
@@ -168,12 +168,12 @@ public class ParameterManagementClient : TorvonixHttpClientBase
             {
                 // Structured fault form first, then a "Message" map, then raw text, in the same
                 // order as every other method.
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(strExceptionData, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(strExceptionData);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> deserialized = JsonConvert.DeserializeObject<Dictionary<string, string>>(strExceptionData, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> deserialized = ReadErrorBody<Dictionary<string, string>>(strExceptionData) ?? new Dictionary<string, string>();
                 if (deserialized.ContainsKey("Message"))
                 {
                     throw new FaultException(deserialized["Message"]);
@@ -226,12 +226,12 @@ public class ParameterManagementClient : TorvonixHttpClientBase
             string strExceptionData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(strExceptionData))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(strExceptionData, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(strExceptionData);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> deserialized = JsonConvert.DeserializeObject<Dictionary<string, string>>(strExceptionData, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> deserialized = ReadErrorBody<Dictionary<string, string>>(strExceptionData) ?? new Dictionary<string, string>();
                 if (deserialized.ContainsKey("Message"))
                 {
                     throw new FaultException(deserialized["Message"]);
@@ -283,12 +283,12 @@ public class ParameterManagementClient : TorvonixHttpClientBase
             string strExceptionData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(strExceptionData))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(strExceptionData, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(strExceptionData);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> deserialized = JsonConvert.DeserializeObject<Dictionary<string, string>>(strExceptionData, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> deserialized = ReadErrorBody<Dictionary<string, string>>(strExceptionData) ?? new Dictionary<string, string>();
                 if (deserialized.ContainsKey("Message"))
                 {
                     throw new FaultException(deserialized["Message"]);
@@ -340,12 +340,12 @@ public class ParameterManagementClient : TorvonixHttpClientBase
             string strExceptionData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(strExceptionData))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(strExceptionData, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(strExceptionData);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> deserialized = JsonConvert.DeserializeObject<Dictionary<string, string>>(strExceptionData, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> deserialized = ReadErrorBody<Dictionary<string, string>>(strExceptionData) ?? new Dictionary<string, string>();
                 if (deserialized.ContainsKey("Message"))
                 {
                     throw new FaultException(deserialized["Message"]);
@@ -397,12 +397,12 @@ public class ParameterManagementClient : TorvonixHttpClientBase
             string strExceptionData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(strExceptionData))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(strExceptionData, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(strExceptionData);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> deserialized = JsonConvert.DeserializeObject<Dictionary<string, string>>(strExceptionData, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> deserialized = ReadErrorBody<Dictionary<string, string>>(strExceptionData) ?? new Dictionary<string, string>();
                 if (deserialized.ContainsKey("Message"))
                 {
                     throw new FaultException(deserialized["Message"]);
@@ -454,12 +454,12 @@ public class ParameterManagementClient : TorvonixHttpClientBase
             string strExceptionData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(strExceptionData))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(strExceptionData, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(strExceptionData);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> deserialized = JsonConvert.DeserializeObject<Dictionary<string, string>>(strExceptionData, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> deserialized = ReadErrorBody<Dictionary<string, string>>(strExceptionData) ?? new Dictionary<string, string>();
                 if (deserialized.ContainsKey("Message"))
                 {
                     throw new FaultException(deserialized["Message"]);
@@ -511,12 +511,12 @@ public class ParameterManagementClient : TorvonixHttpClientBase
             string strExceptionData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(strExceptionData))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(strExceptionData, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(strExceptionData);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> deserialized = JsonConvert.DeserializeObject<Dictionary<string, string>>(strExceptionData, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> deserialized = ReadErrorBody<Dictionary<string, string>>(strExceptionData) ?? new Dictionary<string, string>();
                 if (deserialized.ContainsKey("Message"))
                 {
                     throw new FaultException(deserialized["Message"]);
@@ -568,12 +568,12 @@ public class ParameterManagementClient : TorvonixHttpClientBase
             string strExceptionData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(strExceptionData))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(strExceptionData, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(strExceptionData);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> deserialized = JsonConvert.DeserializeObject<Dictionary<string, string>>(strExceptionData, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> deserialized = ReadErrorBody<Dictionary<string, string>>(strExceptionData) ?? new Dictionary<string, string>();
                 if (deserialized.ContainsKey("Message"))
                 {
                     throw new FaultException(deserialized["Message"]);
@@ -626,12 +626,12 @@ public class ParameterManagementClient : TorvonixHttpClientBase
             string strExceptionData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(strExceptionData))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(strExceptionData, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(strExceptionData);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> deserialized = JsonConvert.DeserializeObject<Dictionary<string, string>>(strExceptionData, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> deserialized = ReadErrorBody<Dictionary<string, string>>(strExceptionData) ?? new Dictionary<string, string>();
                 if (deserialized.ContainsKey("Message"))
                 {
                     throw new FaultException(deserialized["Message"]);
@@ -685,12 +685,12 @@ public class ParameterManagementClient : TorvonixHttpClientBase
             string strExceptionData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(strExceptionData))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(strExceptionData, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(strExceptionData);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> deserialized = JsonConvert.DeserializeObject<Dictionary<string, string>>(strExceptionData, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> deserialized = ReadErrorBody<Dictionary<string, string>>(strExceptionData) ?? new Dictionary<string, string>();
                 if (deserialized.ContainsKey("Message"))
                 {
                     throw new FaultException(deserialized["Message"]);
@@ -742,12 +742,12 @@ public class ParameterManagementClient : TorvonixHttpClientBase
             string strExceptionData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(strExceptionData))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(strExceptionData, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(strExceptionData);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> deserialized = JsonConvert.DeserializeObject<Dictionary<string, string>>(strExceptionData, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> deserialized = ReadErrorBody<Dictionary<string, string>>(strExceptionData) ?? new Dictionary<string, string>();
                 if (deserialized.ContainsKey("Message"))
                 {
                     throw new FaultException(deserialized["Message"]);
@@ -799,12 +799,12 @@ public class ParameterManagementClient : TorvonixHttpClientBase
             string strExceptionData = httpResponseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(strExceptionData))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(strExceptionData, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(strExceptionData);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                Dictionary<string, string> deserialized = JsonConvert.DeserializeObject<Dictionary<string, string>>(strExceptionData, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> deserialized = ReadErrorBody<Dictionary<string, string>>(strExceptionData) ?? new Dictionary<string, string>();
                 if (deserialized.ContainsKey("Message"))
                 {
                     throw new FaultException(deserialized["Message"]);

@@ -96,12 +96,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(faultException))
                 {
 				    // First attempt reads the body as the service's own fault shape. A body that
-				    // is not JSON at all, such as an HTML error page, throws from Json.NET here.
-				    TorvonixFaultException faultExceptionDeserialized = JsonConvert.DeserializeObject<TorvonixFaultException>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+				    // is not JSON at all, such as an HTML error page, skips this attempt.
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
 				
 					// A null Message means the body did not match that shape, so it is parsed a
 					// second time as a plain name/value object.
-					if (faultExceptionDeserialized.Message != null)
+					if (faultExceptionDeserialized?.Message != null)
                     {
 					    throw faultExceptionDeserialized.GetAsFaultException();
                     }
@@ -109,8 +109,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					{
 					    // Fallback for flat JSON objects. For example, {"Message":"Layout not
 					    // found"} becomes FaultException("Layout not found"). An object with
-					    // nested objects cannot become a string dictionary and throws here.
-					    Dictionary<string, string> faultResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+					    // nested objects counts as having no "Message" key.
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
 						
 						// The lookup is case-sensitive, so a "message" key does not match and the
 						// whole body is used instead.
@@ -182,15 +182,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 
                 if (!string.IsNullOrWhiteSpace(faultException))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = JsonConvert.DeserializeObject<TorvonixFaultException>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
 				
-					if (faultExceptionDeserialized.Message != null)
+					if (faultExceptionDeserialized?.Message != null)
                     {
 					    throw faultExceptionDeserialized.GetAsFaultException();
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -256,15 +256,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 
                 if (!string.IsNullOrWhiteSpace(faultException))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = JsonConvert.DeserializeObject<TorvonixFaultException>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
 				
-					if (faultExceptionDeserialized.Message != null)
+					if (faultExceptionDeserialized?.Message != null)
                     {
 					    throw faultExceptionDeserialized.GetAsFaultException();
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -327,15 +327,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 
                 if (!string.IsNullOrWhiteSpace(faultException))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = JsonConvert.DeserializeObject<TorvonixFaultException>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
 				
-					if (faultExceptionDeserialized.Message != null)
+					if (faultExceptionDeserialized?.Message != null)
                     {
 					    throw faultExceptionDeserialized.GetAsFaultException();
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -398,15 +398,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 
                 if (!string.IsNullOrWhiteSpace(faultException))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = JsonConvert.DeserializeObject<TorvonixFaultException>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
 				
-					if (faultExceptionDeserialized.Message != null)
+					if (faultExceptionDeserialized?.Message != null)
                     {
 					    throw faultExceptionDeserialized.GetAsFaultException();
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -469,15 +469,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 
                 if (!string.IsNullOrWhiteSpace(faultException))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = JsonConvert.DeserializeObject<TorvonixFaultException>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
 				
-					if (faultExceptionDeserialized.Message != null)
+					if (faultExceptionDeserialized?.Message != null)
                     {
 					    throw faultExceptionDeserialized.GetAsFaultException();
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -541,15 +541,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 
                 if (!string.IsNullOrWhiteSpace(faultException))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = JsonConvert.DeserializeObject<TorvonixFaultException>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
 				
-					if (faultExceptionDeserialized.Message != null)
+					if (faultExceptionDeserialized?.Message != null)
                     {
 					    throw faultExceptionDeserialized.GetAsFaultException();
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -612,15 +612,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 
                 if (!string.IsNullOrWhiteSpace(faultException))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = JsonConvert.DeserializeObject<TorvonixFaultException>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
 				
-					if (faultExceptionDeserialized.Message != null)
+					if (faultExceptionDeserialized?.Message != null)
                     {
 					    throw faultExceptionDeserialized.GetAsFaultException();
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -683,15 +683,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 
                 if (!string.IsNullOrWhiteSpace(faultException))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = JsonConvert.DeserializeObject<TorvonixFaultException>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
 				
-					if (faultExceptionDeserialized.Message != null)
+					if (faultExceptionDeserialized?.Message != null)
                     {
 					    throw faultExceptionDeserialized.GetAsFaultException();
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -754,15 +754,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 
                 if (!string.IsNullOrWhiteSpace(faultException))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = JsonConvert.DeserializeObject<TorvonixFaultException>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
 				
-					if (faultExceptionDeserialized.Message != null)
+					if (faultExceptionDeserialized?.Message != null)
                     {
 					    throw faultExceptionDeserialized.GetAsFaultException();
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -826,15 +826,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 
                 if (!string.IsNullOrWhiteSpace(faultException))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = JsonConvert.DeserializeObject<TorvonixFaultException>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
 				
-					if (faultExceptionDeserialized.Message != null)
+					if (faultExceptionDeserialized?.Message != null)
                     {
 					    throw faultExceptionDeserialized.GetAsFaultException();
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -897,15 +897,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 
                 if (!string.IsNullOrWhiteSpace(faultException))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = JsonConvert.DeserializeObject<TorvonixFaultException>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
 				
-					if (faultExceptionDeserialized.Message != null)
+					if (faultExceptionDeserialized?.Message != null)
                     {
 					    throw faultExceptionDeserialized.GetAsFaultException();
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -968,15 +968,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 
                 if (!string.IsNullOrWhiteSpace(faultException))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = JsonConvert.DeserializeObject<TorvonixFaultException>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
 				
-					if (faultExceptionDeserialized.Message != null)
+					if (faultExceptionDeserialized?.Message != null)
                     {
 					    throw faultExceptionDeserialized.GetAsFaultException();
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -1040,15 +1040,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 
                 if (!string.IsNullOrWhiteSpace(faultException))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = JsonConvert.DeserializeObject<TorvonixFaultException>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
 				
-					if (faultExceptionDeserialized.Message != null)
+					if (faultExceptionDeserialized?.Message != null)
                     {
 					    throw faultExceptionDeserialized.GetAsFaultException();
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -1111,15 +1111,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 
                 if (!string.IsNullOrWhiteSpace(faultException))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = JsonConvert.DeserializeObject<TorvonixFaultException>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
 				
-					if (faultExceptionDeserialized.Message != null)
+					if (faultExceptionDeserialized?.Message != null)
                     {
 					    throw faultExceptionDeserialized.GetAsFaultException();
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultException, ClientConfigurationProvider.ReadSerializerSettings);
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{

@@ -109,12 +109,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // First attempt at reading the error body: the structured fault the service
                     // sends. Properties missing from the body are left unset by the deserializer,
                     // and that is how a body of another shape reaches the next step. A body that
-                    // is not JSON at all throws a Json.NET reader exception here, and that
-                    // exception leaves the method instead of any fault.
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    // is not JSON at all reads as null and reaches the next step too.
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
                     // Only a fault with a non-null Message counts as structured. Otherwise the
                     // same text is parsed again below as a flat map.
-                    if (faultObject.Message != null)
+                    if (faultObject?.Message != null)
                     {
                         // The exception thrown is the one GetAsFaultException returns, not the
                         // deserialized object itself. So callers catch FaultException whichever of
@@ -123,9 +122,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     // Second attempt: a flat JSON object whose values are all strings, such as an
                     // error body with a "Message" key. A value that is an object or an array
-                    // cannot be read as a string, so such a body throws from Json.NET here instead
-                    // of becoming a fault.
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    // cannot be read as a string, so such a body counts as having no "Message".
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     // The default dictionary comparer is case-sensitive. A body with "message" in
                     // lower case therefore falls through to the raw-text fault below.
                     if (exceptionResult.ContainsKey("Message"))
@@ -182,12 +180,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -234,12 +232,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -287,12 +285,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -339,12 +337,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -391,12 +389,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -443,12 +441,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -495,12 +493,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -546,12 +544,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -598,12 +596,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -649,12 +647,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -701,12 +699,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -753,12 +751,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -805,12 +803,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -857,12 +855,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -909,12 +907,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -961,12 +959,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -1012,12 +1010,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -1063,12 +1061,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -1114,12 +1112,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -1165,12 +1163,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -1217,12 +1215,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -1268,12 +1266,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -1319,12 +1317,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -1370,12 +1368,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -1422,12 +1420,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -1473,12 +1471,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -1528,12 +1526,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -1580,12 +1578,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -1631,12 +1629,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -1683,12 +1681,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -1735,12 +1733,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -1786,12 +1784,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);
@@ -1838,12 +1836,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 String responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException faultObject = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (faultObject.Message != null)
+                    TorvonixFaultException faultObject = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (faultObject?.Message != null)
                     {
                         throw faultObject.GetAsFaultException();
                     }
-                    Dictionary<String, String> exceptionResult = JsonConvert.DeserializeObject<Dictionary<String, String>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<String, String> exceptionResult = ReadErrorBody<Dictionary<String, String>>(responseContent) ?? new Dictionary<String, String>();
                     if (exceptionResult.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionResult["Message"]);

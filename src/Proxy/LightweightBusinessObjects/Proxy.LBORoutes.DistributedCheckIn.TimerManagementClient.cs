@@ -77,14 +77,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Fault mapping runs in a fixed order. First the body is read as a structured
                 // Torvonix fault, and a non-null message marks it as one.
-                TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultException.Message != null)
+                TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(errorContent);
+                if (faultException?.Message != null)
                 {
                     throw faultException.GetAsFaultException();
                 }
                 // Second, the same body is read as a flat string map, which covers error payloads
                 // that carry only a "Message" field.
-                Dictionary<string, string> errorFields = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> errorFields = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
                 if (errorFields.ContainsKey("Message"))
                 {
                     throw new FaultException(errorFields["Message"]);
@@ -133,12 +133,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string errorContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorContent))
             {
-                TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultException.Message != null)
+                TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(errorContent);
+                if (faultException?.Message != null)
                 {
                     throw faultException.GetAsFaultException();
                 }
-                Dictionary<string, string> errorFields = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> errorFields = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
                 if (errorFields.ContainsKey("Message"))
                 {
                     throw new FaultException(errorFields["Message"]);
@@ -182,12 +182,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string errorContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorContent))
             {
-                TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultException.Message != null)
+                TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(errorContent);
+                if (faultException?.Message != null)
                 {
                     throw faultException.GetAsFaultException();
                 }
-                Dictionary<string, string> errorFields = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> errorFields = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
                 if (errorFields.ContainsKey("Message"))
                 {
                     throw new FaultException(errorFields["Message"]);
@@ -232,12 +232,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string errorContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorContent))
             {
-                TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultException.Message != null)
+                TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(errorContent);
+                if (faultException?.Message != null)
                 {
                     throw faultException.GetAsFaultException();
                 }
-                Dictionary<string, string> errorFields = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> errorFields = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
                 if (errorFields.ContainsKey("Message"))
                 {
                     throw new FaultException(errorFields["Message"]);
@@ -282,12 +282,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string errorContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorContent))
             {
-                TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultException.Message != null)
+                TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(errorContent);
+                if (faultException?.Message != null)
                 {
                     throw faultException.GetAsFaultException();
                 }
-                Dictionary<string, string> errorFields = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> errorFields = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
                 if (errorFields.ContainsKey("Message"))
                 {
                     throw new FaultException(errorFields["Message"]);
@@ -332,12 +332,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string errorContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorContent))
             {
-                TorvonixFaultException faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultException.Message != null)
+                TorvonixFaultException faultException = ReadErrorBody<TorvonixFaultException>(errorContent);
+                if (faultException?.Message != null)
                 {
                     throw faultException.GetAsFaultException();
                 }
-                Dictionary<string, string> errorFields = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> errorFields = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
                 if (errorFields.ContainsKey("Message"))
                 {
                     throw new FaultException(errorFields["Message"]);

@@ -70,15 +70,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // This step handles a fault serialized by the server in the shared fault shape.
                 // Its Message decides whether that shape matched.
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultException = ReadErrorBody<TorvonixFaultException>(content);
                 // A null Message means the body did not carry the fault shape, so the looser
                 // formats are tried next.
-                if (faultException.Message != null)
+                if (faultException?.Message != null)
                     throw faultException.GetAsFaultException();
                 // This path covers error bodies that are a flat JSON object, such as the generic
                 // error object from the hosting framework. Each member value must read as a string
                 // for this conversion to succeed.
-                var sourceobject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                var sourceobject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
                 // The key lookup is case-sensitive. A member named "message" falls through and the
                 // raw body is used instead.
                 if (sourceobject.ContainsKey("Message"))
@@ -139,10 +139,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // An empty error body skips fault parsing and ends in TorvonixHttpClientException.
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultException.Message != null)
+                var faultException = ReadErrorBody<TorvonixFaultException>(content);
+                if (faultException?.Message != null)
                     throw faultException.GetAsFaultException();
-                var sourceobject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                var sourceobject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (sourceobject.ContainsKey("Message"))
                 {
                     throw new System.ServiceModel.FaultException(sourceobject["Message"]);
@@ -194,10 +194,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Errors about validation or concurrency come back through this fault chain in
                 // whichever of the three body shapes the server used.
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultException.Message != null)
+                var faultException = ReadErrorBody<TorvonixFaultException>(content);
+                if (faultException?.Message != null)
                     throw faultException.GetAsFaultException();
-                var sourceobject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                var sourceobject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (sourceobject.ContainsKey("Message"))
                 {
                     throw new System.ServiceModel.FaultException(sourceobject["Message"]);
@@ -248,12 +248,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string content = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultException = ReadErrorBody<TorvonixFaultException>(content);
                 // When the fault shape matches, GetAsFaultException converts the server fault into
                 // the exception that is thrown.
-                if (faultException.Message != null)
+                if (faultException?.Message != null)
                     throw faultException.GetAsFaultException();
-                var sourceobject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                var sourceobject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (sourceobject.ContainsKey("Message"))
                 {
                     throw new System.ServiceModel.FaultException(sourceobject["Message"]);
@@ -305,10 +305,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Mode-change errors follow the same three-step parsing as every other operation
                 // in this class.
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultException.Message != null)
+                var faultException = ReadErrorBody<TorvonixFaultException>(content);
+                if (faultException?.Message != null)
                     throw faultException.GetAsFaultException();
-                var sourceobject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                var sourceobject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (sourceobject.ContainsKey("Message"))
                 {
                     throw new System.ServiceModel.FaultException(sourceobject["Message"]);
@@ -356,10 +356,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string content = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultException.Message != null)
+                var faultException = ReadErrorBody<TorvonixFaultException>(content);
+                if (faultException?.Message != null)
                     throw faultException.GetAsFaultException();
-                var sourceobject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                var sourceobject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
                 // Only the "Message" member is kept, and any other members in the error object are
                 // dropped.
                 if (sourceobject.ContainsKey("Message"))
@@ -411,10 +411,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string content = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultException.Message != null)
+                var faultException = ReadErrorBody<TorvonixFaultException>(content);
+                if (faultException?.Message != null)
                     throw faultException.GetAsFaultException();
-                var sourceobject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                var sourceobject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (sourceobject.ContainsKey("Message"))
                 {
                     throw new System.ServiceModel.FaultException(sourceobject["Message"]);
@@ -462,12 +462,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string content = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                var faultException = ReadErrorBody<TorvonixFaultException>(content);
                 // A fault that matches the shared shape takes priority over any "Message" member
                 // in the same body.
-                if (faultException.Message != null)
+                if (faultException?.Message != null)
                     throw faultException.GetAsFaultException();
-                var sourceobject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                var sourceobject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (sourceobject.ContainsKey("Message"))
                 {
                     throw new System.ServiceModel.FaultException(sourceobject["Message"]);
@@ -517,10 +517,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string content = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultException.Message != null)
+                var faultException = ReadErrorBody<TorvonixFaultException>(content);
+                if (faultException?.Message != null)
                     throw faultException.GetAsFaultException();
-                var sourceobject = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                var sourceobject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (sourceobject.ContainsKey("Message"))
                 {
                     throw new System.ServiceModel.FaultException(sourceobject["Message"]);

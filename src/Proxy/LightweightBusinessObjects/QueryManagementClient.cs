@@ -82,10 +82,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // the raw text.
             if (!String.IsNullOrWhiteSpace(httpErrorJson))
             {
-                var error = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(httpErrorJson, ClientConfigurationProvider.ReadSerializerSettings);
+                var error = ReadErrorBody<TorvonixFaultException>(httpErrorJson);
                 // A null Message means the body did not have the fault object's shape, so the
                 // next, looser shape is tried.
-                if (error.Message != null)
+                if (error?.Message != null)
                 {
                     // The server fault is rethrown as a WCF FaultException, so callers handle HTTP
                     // and WCF errors the same way.
@@ -93,7 +93,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
 
                 // This shape is read as a flat map of strings, such as {"Message": "..."}.
-                var message = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(httpErrorJson, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(httpErrorJson) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -151,13 +151,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The same error order applies: fault object first, then a "Message" entry, then
                 // the raw body.
-                var error = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(httpErrorJson, ClientConfigurationProvider.ReadSerializerSettings);
-                if (error.Message != null)
+                var error = ReadErrorBody<TorvonixFaultException>(httpErrorJson);
+                if (error?.Message != null)
                 {
                     throw error.GetAsFaultException();
                 }
 
-                var message = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(httpErrorJson, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(httpErrorJson) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -211,13 +211,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The same error order applies: fault object first, then a "Message" entry, then
                 // the raw body.
-                var error = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(httpErrorJson, ClientConfigurationProvider.ReadSerializerSettings);
-                if (error.Message != null)
+                var error = ReadErrorBody<TorvonixFaultException>(httpErrorJson);
+                if (error?.Message != null)
                 {
                     throw error.GetAsFaultException();
                 }
 
-                var message = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(httpErrorJson, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(httpErrorJson) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -271,13 +271,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The same error order applies: fault object first, then a "Message" entry, then
                 // the raw body.
-                var error = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(httpErrorJson, ClientConfigurationProvider.ReadSerializerSettings);
-                if (error.Message != null)
+                var error = ReadErrorBody<TorvonixFaultException>(httpErrorJson);
+                if (error?.Message != null)
                 {
                     throw error.GetAsFaultException();
                 }
 
-                var message = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(httpErrorJson, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(httpErrorJson) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -331,13 +331,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The same error order applies: fault object first, then a "Message" entry, then
                 // the raw body.
-                var error = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(httpErrorJson, ClientConfigurationProvider.ReadSerializerSettings);
-                if (error.Message != null)
+                var error = ReadErrorBody<TorvonixFaultException>(httpErrorJson);
+                if (error?.Message != null)
                 {
                     throw error.GetAsFaultException();
                 }
 
-                var message = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(httpErrorJson, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(httpErrorJson) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -392,13 +392,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The same error order applies: fault object first, then a "Message" entry, then
                 // the raw body.
-                var error = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(httpErrorJson, ClientConfigurationProvider.ReadSerializerSettings);
-                if (error.Message != null)
+                var error = ReadErrorBody<TorvonixFaultException>(httpErrorJson);
+                if (error?.Message != null)
                 {
                     throw error.GetAsFaultException();
                 }
 
-                var message = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(httpErrorJson, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(httpErrorJson) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -452,13 +452,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The same error order applies: fault object first, then a "Message" entry, then
                 // the raw body.
-                var error = Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(httpErrorJson, ClientConfigurationProvider.ReadSerializerSettings);
-                if (error.Message != null)
+                var error = ReadErrorBody<TorvonixFaultException>(httpErrorJson);
+                if (error?.Message != null)
                 {
                     throw error.GetAsFaultException();
                 }
 
-                var message = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(httpErrorJson, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(httpErrorJson) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);

@@ -93,21 +93,20 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(errorContent))
             {
                 // The body is first read as the service's own fault shape. A body that is not
-                // valid JSON, or is a JSON array, makes this call throw a Newtonsoft.Json
-                // exception, which leaves the method as that exception rather than as a fault.
-                var httpFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
+                // valid JSON, or is a JSON array, reads as null and skips this step.
+                var httpFaultException = ReadErrorBody<TorvonixFaultException>(errorContent);
                 // A null Message means the body did not carry the fault shape, so the dictionary
                 // reading below is tried instead.
-                if (httpFaultException.Message != null)
+                if (httpFaultException?.Message != null)
                 {
                     throw httpFaultException.GetAsFaultException();
                 }
 
                 // This is the second reading, as a flat JSON object of string values. Key lookup
                 // is case-sensitive, so only "Message" with exactly that casing is used. A value
-                // that is a nested object or array cannot be read into a string and makes this
-                // call throw.
-                var error = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
+                // that is a nested object or array cannot be read into a string, so such a body
+                // counts as having no "Message".
+                var error = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
                 if (error.ContainsKey("Message"))
                 {
                     // For example, a body of {"Message":"some text"} becomes a FaultException
@@ -162,13 +161,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorContent))
             {
-                var httpFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (httpFaultException.Message != null)
+                var httpFaultException = ReadErrorBody<TorvonixFaultException>(errorContent);
+                if (httpFaultException?.Message != null)
                 {
                     throw httpFaultException.GetAsFaultException();
                 }
 
-                var error = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var error = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
                 if (error.ContainsKey("Message"))
                 {
                     throw new FaultException(error["Message"]);
@@ -217,13 +216,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorContent))
             {
-                var httpFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (httpFaultException.Message != null)
+                var httpFaultException = ReadErrorBody<TorvonixFaultException>(errorContent);
+                if (httpFaultException?.Message != null)
                 {
                     throw httpFaultException.GetAsFaultException();
                 }
 
-                var error = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var error = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
                 if (error.ContainsKey("Message"))
                 {
                     throw new FaultException(error["Message"]);
@@ -272,13 +271,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorContent))
             {
-                var httpFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (httpFaultException.Message != null)
+                var httpFaultException = ReadErrorBody<TorvonixFaultException>(errorContent);
+                if (httpFaultException?.Message != null)
                 {
                     throw httpFaultException.GetAsFaultException();
                 }
 
-                var error = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var error = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
                 if (error.ContainsKey("Message"))
                 {
                     throw new FaultException(error["Message"]);
@@ -327,13 +326,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorContent))
             {
-                var httpFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (httpFaultException.Message != null)
+                var httpFaultException = ReadErrorBody<TorvonixFaultException>(errorContent);
+                if (httpFaultException?.Message != null)
                 {
                     throw httpFaultException.GetAsFaultException();
                 }
 
-                var error = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var error = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
                 if (error.ContainsKey("Message"))
                 {
                     throw new FaultException(error["Message"]);
@@ -382,13 +381,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorContent))
             {
-                var httpFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (httpFaultException.Message != null)
+                var httpFaultException = ReadErrorBody<TorvonixFaultException>(errorContent);
+                if (httpFaultException?.Message != null)
                 {
                     throw httpFaultException.GetAsFaultException();
                 }
 
-                var error = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var error = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
                 if (error.ContainsKey("Message"))
                 {
                     throw new FaultException(error["Message"]);
@@ -437,13 +436,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorContent))
             {
-                var httpFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (httpFaultException.Message != null)
+                var httpFaultException = ReadErrorBody<TorvonixFaultException>(errorContent);
+                if (httpFaultException?.Message != null)
                 {
                     throw httpFaultException.GetAsFaultException();
                 }
 
-                var error = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var error = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
                 if (error.ContainsKey("Message"))
                 {
                     throw new FaultException(error["Message"]);
@@ -492,13 +491,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorContent))
             {
-                var httpFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (httpFaultException.Message != null)
+                var httpFaultException = ReadErrorBody<TorvonixFaultException>(errorContent);
+                if (httpFaultException?.Message != null)
                 {
                     throw httpFaultException.GetAsFaultException();
                 }
 
-                var error = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var error = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
                 if (error.ContainsKey("Message"))
                 {
                     throw new FaultException(error["Message"]);
@@ -547,13 +546,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorContent))
             {
-                var httpFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (httpFaultException.Message != null)
+                var httpFaultException = ReadErrorBody<TorvonixFaultException>(errorContent);
+                if (httpFaultException?.Message != null)
                 {
                     throw httpFaultException.GetAsFaultException();
                 }
 
-                var error = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var error = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
                 if (error.ContainsKey("Message"))
                 {
                     throw new FaultException(error["Message"]);
@@ -602,13 +601,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorContent))
             {
-                var httpFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (httpFaultException.Message != null)
+                var httpFaultException = ReadErrorBody<TorvonixFaultException>(errorContent);
+                if (httpFaultException?.Message != null)
                 {
                     throw httpFaultException.GetAsFaultException();
                 }
 
-                var error = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var error = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
                 if (error.ContainsKey("Message"))
                 {
                     throw new FaultException(error["Message"]);
@@ -657,13 +656,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorContent))
             {
-                var httpFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (httpFaultException.Message != null)
+                var httpFaultException = ReadErrorBody<TorvonixFaultException>(errorContent);
+                if (httpFaultException?.Message != null)
                 {
                     throw httpFaultException.GetAsFaultException();
                 }
 
-                var error = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var error = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
                 if (error.ContainsKey("Message"))
                 {
                     throw new FaultException(error["Message"]);
@@ -712,13 +711,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorContent))
             {
-                var httpFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (httpFaultException.Message != null)
+                var httpFaultException = ReadErrorBody<TorvonixFaultException>(errorContent);
+                if (httpFaultException?.Message != null)
                 {
                     throw httpFaultException.GetAsFaultException();
                 }
 
-                var error = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var error = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
                 if (error.ContainsKey("Message"))
                 {
                     throw new FaultException(error["Message"]);
@@ -766,13 +765,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorContent))
             {
-                var httpFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (httpFaultException.Message != null)
+                var httpFaultException = ReadErrorBody<TorvonixFaultException>(errorContent);
+                if (httpFaultException?.Message != null)
                 {
                     throw httpFaultException.GetAsFaultException();
                 }
 
-                var error = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var error = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
                 if (error.ContainsKey("Message"))
                 {
                     throw new FaultException(error["Message"]);
@@ -821,13 +820,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorContent))
             {
-                var httpFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (httpFaultException.Message != null)
+                var httpFaultException = ReadErrorBody<TorvonixFaultException>(errorContent);
+                if (httpFaultException?.Message != null)
                 {
                     throw httpFaultException.GetAsFaultException();
                 }
 
-                var error = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var error = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
                 if (error.ContainsKey("Message"))
                 {
                     throw new FaultException(error["Message"]);
@@ -876,13 +875,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorContent))
             {
-                var httpFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (httpFaultException.Message != null)
+                var httpFaultException = ReadErrorBody<TorvonixFaultException>(errorContent);
+                if (httpFaultException?.Message != null)
                 {
                     throw httpFaultException.GetAsFaultException();
                 }
 
-                var error = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var error = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
                 if (error.ContainsKey("Message"))
                 {
                     throw new FaultException(error["Message"]);
@@ -931,13 +930,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorContent))
             {
-                var httpFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (httpFaultException.Message != null)
+                var httpFaultException = ReadErrorBody<TorvonixFaultException>(errorContent);
+                if (httpFaultException?.Message != null)
                 {
                     throw httpFaultException.GetAsFaultException();
                 }
 
-                var error = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var error = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
                 if (error.ContainsKey("Message"))
                 {
                     throw new FaultException(error["Message"]);

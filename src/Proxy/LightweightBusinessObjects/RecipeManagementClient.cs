@@ -105,8 +105,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				// means the server sent its own typed fault, and GetAsFaultException turns it back
 				// into a fault for the caller. This check must stay ahead of the dictionary
 				// fallback, or typed faults would reach callers only as plain FaultExceptions.
-				var responseBody = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-				if (responseBody.Message != null)
+				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (responseBody?.Message != null)
 				{
 					throw responseBody.GetAsFaultException();
 				}
@@ -114,8 +114,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				// This is the fallback for error bodies that are not a typed fault but do carry a
 				// "Message" key, such as a plain JSON object with a message string. The body is
 				// read as a flat string-to-string map, so a nested object or a non-string value
-				// under any key can make this call throw a JsonException instead of a fault.
-				var responsedictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+				// under any key makes it count as a map without "Message".
+				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 				
 				if (responsedictionary.ContainsKey("Message"))
 				{
@@ -173,13 +173,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// Typed server faults are checked before the "Message" dictionary fallback. This
 				// order matters in each method for the same reason as in FullUpdateRecipe.
-				var responseBody = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-				if (responseBody.Message != null)
+				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (responseBody?.Message != null)
 				{
 					throw responseBody.GetAsFaultException();
 				}
 				
-				var responsedictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 				
 				if (responsedictionary.ContainsKey("Message"))
 				{
@@ -224,13 +224,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if(!string.IsNullOrWhiteSpace(responseContent))
 			{
-				var responseBody = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-				if (responseBody.Message != null)
+				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (responseBody?.Message != null)
 				{
 					throw responseBody.GetAsFaultException();
 				}
 				
-				var responsedictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 				
 				if (responsedictionary.ContainsKey("Message"))
 				{
@@ -275,13 +275,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if(!string.IsNullOrWhiteSpace(responseContent))
 			{
-				var responseBody = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-				if (responseBody.Message != null)
+				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (responseBody?.Message != null)
 				{
 					throw responseBody.GetAsFaultException();
 				}
 				
-				var responsedictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 				
 				if (responsedictionary.ContainsKey("Message"))
 				{
@@ -326,13 +326,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if(!string.IsNullOrWhiteSpace(responseContent))
 			{
-				var responseBody = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-				if (responseBody.Message != null)
+				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (responseBody?.Message != null)
 				{
 					throw responseBody.GetAsFaultException();
 				}
 				
-				var responsedictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 				
 				if (responsedictionary.ContainsKey("Message"))
 				{
@@ -377,13 +377,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if(!string.IsNullOrWhiteSpace(responseContent))
 			{
-				var responseBody = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-				if (responseBody.Message != null)
+				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (responseBody?.Message != null)
 				{
 					throw responseBody.GetAsFaultException();
 				}
 				
-				var responsedictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 				
 				if (responsedictionary.ContainsKey("Message"))
 				{
@@ -428,13 +428,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if(!string.IsNullOrWhiteSpace(responseContent))
 			{
-				var responseBody = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-				if (responseBody.Message != null)
+				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (responseBody?.Message != null)
 				{
 					throw responseBody.GetAsFaultException();
 				}
 				
-				var responsedictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 				
 				if (responsedictionary.ContainsKey("Message"))
 				{
@@ -479,13 +479,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if(!string.IsNullOrWhiteSpace(responseContent))
 			{
-				var responseBody = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-				if (responseBody.Message != null)
+				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (responseBody?.Message != null)
 				{
 					throw responseBody.GetAsFaultException();
 				}
 				
-				var responsedictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 				
 				if (responsedictionary.ContainsKey("Message"))
 				{
@@ -530,13 +530,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if(!string.IsNullOrWhiteSpace(responseContent))
 			{
-				var responseBody = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-				if (responseBody.Message != null)
+				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (responseBody?.Message != null)
 				{
 					throw responseBody.GetAsFaultException();
 				}
 				
-				var responsedictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 				
 				if (responsedictionary.ContainsKey("Message"))
 				{
@@ -581,13 +581,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if(!string.IsNullOrWhiteSpace(responseContent))
 			{
-				var responseBody = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-				if (responseBody.Message != null)
+				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (responseBody?.Message != null)
 				{
 					throw responseBody.GetAsFaultException();
 				}
 				
-				var responsedictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 				
 				if (responsedictionary.ContainsKey("Message"))
 				{
@@ -632,13 +632,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if(!string.IsNullOrWhiteSpace(responseContent))
 			{
-				var responseBody = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-				if (responseBody.Message != null)
+				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (responseBody?.Message != null)
 				{
 					throw responseBody.GetAsFaultException();
 				}
 				
-				var responsedictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 				
 				if (responsedictionary.ContainsKey("Message"))
 				{
@@ -683,13 +683,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if(!string.IsNullOrWhiteSpace(responseContent))
 			{
-				var responseBody = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-				if (responseBody.Message != null)
+				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (responseBody?.Message != null)
 				{
 					throw responseBody.GetAsFaultException();
 				}
 				
-				var responsedictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 				
 				if (responsedictionary.ContainsKey("Message"))
 				{
@@ -734,13 +734,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if(!string.IsNullOrWhiteSpace(responseContent))
 			{
-				var responseBody = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-				if (responseBody.Message != null)
+				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (responseBody?.Message != null)
 				{
 					throw responseBody.GetAsFaultException();
 				}
 				
-				var responsedictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 				
 				if (responsedictionary.ContainsKey("Message"))
 				{
@@ -785,13 +785,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if(!string.IsNullOrWhiteSpace(responseContent))
 			{
-				var responseBody = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-				if (responseBody.Message != null)
+				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (responseBody?.Message != null)
 				{
 					throw responseBody.GetAsFaultException();
 				}
 				
-				var responsedictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 				
 				if (responsedictionary.ContainsKey("Message"))
 				{
@@ -836,13 +836,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if(!string.IsNullOrWhiteSpace(responseContent))
 			{
-				var responseBody = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-				if (responseBody.Message != null)
+				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (responseBody?.Message != null)
 				{
 					throw responseBody.GetAsFaultException();
 				}
 				
-				var responsedictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 				
 				if (responsedictionary.ContainsKey("Message"))
 				{

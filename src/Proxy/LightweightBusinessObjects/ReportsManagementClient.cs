@@ -65,15 +65,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				// The error body is first read as the server's fault shape. A non-null Message
 				// marks it as a server fault, which is raised as a FaultException with the
 				// server's details.
-				var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-				if (torvonixFaultException.Message != null)
+				var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(content);
+				if (torvonixFaultException?.Message != null)
 				{
 					throw torvonixFaultException.GetAsFaultException();
 				}
 
 				// As a fallback, the body is read as a flat JSON object of strings, and its
 				// Message field is used if present. Otherwise the raw body becomes the fault text.
-				var temps = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+				var temps = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
 				if (temps.ContainsKey("Message"))
 				{
 					throw new FaultException(temps["Message"]);
@@ -118,13 +118,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var content = response.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(content))
 			{
-				var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-				if (torvonixFaultException.Message != null)
+				var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(content);
+				if (torvonixFaultException?.Message != null)
 				{
 					throw torvonixFaultException.GetAsFaultException();
 				}
 
-				var temps = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+				var temps = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
 				if (temps.ContainsKey("Message"))
 				{
 					throw new FaultException(temps["Message"]);
@@ -169,13 +169,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var content = response.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(content))
 			{
-				var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-				if (torvonixFaultException.Message != null)
+				var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(content);
+				if (torvonixFaultException?.Message != null)
 				{
 					throw torvonixFaultException.GetAsFaultException();
 				}
 
-				var temps = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+				var temps = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
 				if (temps.ContainsKey("Message"))
 				{
 					throw new FaultException(temps["Message"]);

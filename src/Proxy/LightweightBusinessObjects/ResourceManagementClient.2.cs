@@ -72,8 +72,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The first attempt reads the body as a structured server fault. A non-null
                 // Message is taken as the sign that the body really had that shape, because other
                 // JSON can still deserialize into this type with Message left unset.
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     // The fault is rethrown in its FaultException form, so server-side business
                     // errors reach callers as FaultException rather than as a transport error.
@@ -82,7 +82,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 // The second attempt reads the body as a flat JSON object of string values and
                 // looks only for a "Message" key. Any other keys are ignored.
-                var errorMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessage = ReadErrorBody<Dictionary<string, string>>(errorResponseContent) ?? new Dictionary<string, string>();
                 if (errorMessage.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessage["Message"]);
@@ -141,13 +141,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var errorMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessage = ReadErrorBody<Dictionary<string, string>>(errorResponseContent) ?? new Dictionary<string, string>();
                 if (errorMessage.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessage["Message"]);
@@ -198,13 +198,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var errorMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessage = ReadErrorBody<Dictionary<string, string>>(errorResponseContent) ?? new Dictionary<string, string>();
                 if (errorMessage.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessage["Message"]);
@@ -254,13 +254,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var errorMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessage = ReadErrorBody<Dictionary<string, string>>(errorResponseContent) ?? new Dictionary<string, string>();
                 if (errorMessage.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessage["Message"]);
@@ -308,15 +308,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseContent);
                 // A deserialized fault without a Message falls through to the dictionary attempt,
                 // not to the generic error, so the same body can be parsed up to three ways.
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var errorMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessage = ReadErrorBody<Dictionary<string, string>>(errorResponseContent) ?? new Dictionary<string, string>();
                 if (errorMessage.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessage["Message"]);
@@ -365,13 +365,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var errorMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessage = ReadErrorBody<Dictionary<string, string>>(errorResponseContent) ?? new Dictionary<string, string>();
                 if (errorMessage.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessage["Message"]);
@@ -420,13 +420,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var errorMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessage = ReadErrorBody<Dictionary<string, string>>(errorResponseContent) ?? new Dictionary<string, string>();
                 if (errorMessage.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessage["Message"]);
@@ -476,13 +476,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var errorMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessage = ReadErrorBody<Dictionary<string, string>>(errorResponseContent) ?? new Dictionary<string, string>();
                 if (errorMessage.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessage["Message"]);
@@ -533,15 +533,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorResponseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     // The server fault is rethrown as a FaultException built from it, which keeps
                     // the fault details the server sent.
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var errorMessage = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessage = ReadErrorBody<Dictionary<string, string>>(errorResponseContent) ?? new Dictionary<string, string>();
                 if (errorMessage.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessage["Message"]);

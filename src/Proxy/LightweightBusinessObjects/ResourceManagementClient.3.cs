@@ -70,17 +70,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // comes first, then a flat object with a "Message" key, then the raw text.
                     // Reordering these would change which exception type callers get for the same
                     // body.
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(content);
                     // A body that is not a structured fault still deserializes but leaves Message
                     // null. That is what sends control on to the fallback shapes.
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
                     // This step expects a flat JSON object whose values are strings. A body of any
-                    // other shape makes the deserializer throw before any FaultException is
-                    // raised.
-                    Dictionary<string, string> keyValuePairs = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    // other shape counts as one without a "Message" key.
+                    Dictionary<string, string> keyValuePairs = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                     if (keyValuePairs.ContainsKey("Message"))
                     {
                         throw new FaultException(keyValuePairs["Message"]);
@@ -142,12 +141,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The structured fault is tried first, then a "Message" key, then the raw
                     // body. Callers depend on this order to get the most specific exception.
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(content);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
-                    Dictionary<string, string> keyValuePairs = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> keyValuePairs = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                     if (keyValuePairs.ContainsKey("Message"))
                     {
                         throw new FaultException(keyValuePairs["Message"]);
@@ -202,13 +201,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string content = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(content))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(content);
                     // A null Message means the body did not match the structured fault shape.
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
-                    Dictionary<string, string> keyValuePairs = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> keyValuePairs = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                     if (keyValuePairs.ContainsKey("Message"))
                     {
                         throw new FaultException(keyValuePairs["Message"]);
@@ -260,14 +259,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string content = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(content))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(content);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
-                    // Only string values are expected here. Nested objects in the body make this
-                    // deserialization throw.
-                    Dictionary<string, string> keyValuePairs = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    // Only string values are expected here. A body with nested objects counts as
+                    // one without a "Message" key.
+                    Dictionary<string, string> keyValuePairs = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                     if (keyValuePairs.ContainsKey("Message"))
                     {
                         throw new FaultException(keyValuePairs["Message"]);
@@ -318,14 +317,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string content = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(content))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(content);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
                     // Once the structured fault has been ruled out, only a "Message" key is looked
                     // for.
-                    Dictionary<string, string> keyValuePairs = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> keyValuePairs = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                     if (keyValuePairs.ContainsKey("Message"))
                     {
                         throw new FaultException(keyValuePairs["Message"]);
@@ -376,14 +375,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string content = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(content))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(content);
+                    if (torvonixFaultException?.Message != null)
                     {
                         // Structured server faults are turned into fault exceptions, so callers
                         // can handle them the same way as WCF service faults.
                         throw torvonixFaultException.GetAsFaultException();
                     }
-                    Dictionary<string, string> keyValuePairs = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> keyValuePairs = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                     if (keyValuePairs.ContainsKey("Message"))
                     {
                         throw new FaultException(keyValuePairs["Message"]);
@@ -434,13 +433,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string content = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(content))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(content);
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
                     // This fallback covers error bodies that carry only a "Message" field.
-                    Dictionary<string, string> keyValuePairs = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> keyValuePairs = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                     if (keyValuePairs.ContainsKey("Message"))
                     {
                         throw new FaultException(keyValuePairs["Message"]);
@@ -491,14 +490,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string content = httpResponse.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(content))
                 {
-                    TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (torvonixFaultException.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(content);
+                    if (torvonixFaultException?.Message != null)
                     {
                         // The structured fault takes precedence over every other reading of the
                         // body.
                         throw torvonixFaultException.GetAsFaultException();
                     }
-                    Dictionary<string, string> keyValuePairs = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> keyValuePairs = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                     if (keyValuePairs.ContainsKey("Message"))
                     {
                         throw new FaultException(keyValuePairs["Message"]);

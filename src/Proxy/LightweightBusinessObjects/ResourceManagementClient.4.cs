@@ -81,19 +81,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The body is first read as the service's own fault shape. A body in a
                     // different JSON shape still deserializes, but its Message comes back null.
-                    var torvonixFault = JsonConvert.DeserializeObject<TorvonixFaultException>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var torvonixFault = ReadErrorBody<TorvonixFaultException>(fault);
 
                     // A non-null Message is taken as proof that the body really was the service
                     // fault, and it is rethrown as a fault exception.
-                    if (torvonixFault.Message != null)
+                    if (torvonixFault?.Message != null)
                     {
                         throw torvonixFault.GetAsFaultException();
                     }
                         
                     // As a fallback, the body is read as a flat JSON object of string values so a
-                    // plain Message field can still be found. A body that is not a JSON object
-                    // makes Newtonsoft throw here instead of producing a fault.
-                    var faultDetails = JsonConvert.DeserializeObject<Dictionary<string, string>>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    // plain Message field can still be found. A body that is not such an object
+                    // counts as one without a Message field.
+                    var faultDetails = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
 
                     if (faultDetails.ContainsKey("Message"))
                     {
@@ -162,15 +162,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Tries the service fault shape first; a null Message means the body had
                     // another shape.
-                    var torvonixFault = JsonConvert.DeserializeObject<TorvonixFaultException>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var torvonixFault = ReadErrorBody<TorvonixFaultException>(fault);
 
-                    if (torvonixFault.Message != null)
+                    if (torvonixFault?.Message != null)
                     {
                         throw torvonixFault.GetAsFaultException();
                     }
                         
                     // Falls back to a flat string dictionary to look for a Message field.
-                    var faultDetails = JsonConvert.DeserializeObject<Dictionary<string, string>>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultDetails = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
 
                     if (faultDetails.ContainsKey("Message"))
                     {
@@ -232,14 +232,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Service fault shape first; a null Message sends the flow to the dictionary
                     // fallback.
-                    var torvonixFault = JsonConvert.DeserializeObject<TorvonixFaultException>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var torvonixFault = ReadErrorBody<TorvonixFaultException>(fault);
 
-                    if (torvonixFault.Message != null)
+                    if (torvonixFault?.Message != null)
                     {
                         throw torvonixFault.GetAsFaultException();
                     }
                         
-                    var faultDetails = JsonConvert.DeserializeObject<Dictionary<string, string>>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultDetails = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
 
                     if (faultDetails.ContainsKey("Message"))
                     {
@@ -304,15 +304,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(fault))
                 {
                     // Service fault shape first; only a non-null Message counts as a match.
-                    var torvonixFault = JsonConvert.DeserializeObject<TorvonixFaultException>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var torvonixFault = ReadErrorBody<TorvonixFaultException>(fault);
 
-                    if (torvonixFault.Message != null)
+                    if (torvonixFault?.Message != null)
                     {
                         throw torvonixFault.GetAsFaultException();
                     }
                         
-                    // A flat JSON object is the fallback; a non-object body throws in Newtonsoft.
-                    var faultDetails = JsonConvert.DeserializeObject<Dictionary<string, string>>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    // A flat JSON object is the fallback; any other body counts as having no Message.
+                    var faultDetails = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
 
                     if (faultDetails.ContainsKey("Message"))
                     {
@@ -372,14 +372,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(fault))
                 {
                     // Service fault shape first; a null Message means another shape.
-                    var torvonixFault = JsonConvert.DeserializeObject<TorvonixFaultException>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var torvonixFault = ReadErrorBody<TorvonixFaultException>(fault);
 
-                    if (torvonixFault.Message != null)
+                    if (torvonixFault?.Message != null)
                     {
                         throw torvonixFault.GetAsFaultException();
                     }
                         
-                    var faultDetails = JsonConvert.DeserializeObject<Dictionary<string, string>>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultDetails = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
 
                     if (faultDetails.ContainsKey("Message"))
                     {
@@ -440,14 +440,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(fault))
                 {
                     // Service fault shape first, then the dictionary fallback below.
-                    var torvonixFault = JsonConvert.DeserializeObject<TorvonixFaultException>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var torvonixFault = ReadErrorBody<TorvonixFaultException>(fault);
 
-                    if (torvonixFault.Message != null)
+                    if (torvonixFault?.Message != null)
                     {
                         throw torvonixFault.GetAsFaultException();
                     }
                         
-                    var faultDetails = JsonConvert.DeserializeObject<Dictionary<string, string>>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultDetails = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
 
                     if (faultDetails.ContainsKey("Message"))
                     {
@@ -510,14 +510,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(fault))
                 {
                     // Service fault shape first; a null Message falls back to the dictionary.
-                    var torvonixFault = JsonConvert.DeserializeObject<TorvonixFaultException>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var torvonixFault = ReadErrorBody<TorvonixFaultException>(fault);
 
-                    if (torvonixFault.Message != null)
+                    if (torvonixFault?.Message != null)
                     {
                         throw torvonixFault.GetAsFaultException();
                     }
                         
-                    var faultDetails = JsonConvert.DeserializeObject<Dictionary<string, string>>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultDetails = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
 
                     if (faultDetails.ContainsKey("Message"))
                     {
@@ -577,14 +577,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(fault))
                 {
                     // Service fault shape first; a null Message falls back to the dictionary.
-                    var torvonixFault = JsonConvert.DeserializeObject<TorvonixFaultException>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var torvonixFault = ReadErrorBody<TorvonixFaultException>(fault);
 
-                    if (torvonixFault.Message != null)
+                    if (torvonixFault?.Message != null)
                     {
                         throw torvonixFault.GetAsFaultException();
                     }
                         
-                    var faultDetails = JsonConvert.DeserializeObject<Dictionary<string, string>>(fault, ClientConfigurationProvider.ReadSerializerSettings);
+                    var faultDetails = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
 
                     if (faultDetails.ContainsKey("Message"))
                     {

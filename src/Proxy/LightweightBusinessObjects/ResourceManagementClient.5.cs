@@ -68,18 +68,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // This first tries to read the body as the server's structured fault
                         // shape.
-                        var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(errString, ClientConfigurationProvider.ReadSerializerSettings);
+                        var fault = ReadErrorBody<TorvonixFaultException>(errString);
 
                         // A null Message means the body did not match the fault shape. The
                         // fallback below then reads it as a flat string map.
-                        if (fault.Message != null)
+                        if (fault?.Message != null)
                             throw fault.GetAsFaultException();
                         else
                         {
                             // This requires a JSON object whose values are strings. Any other body
-                            // makes deserialization itself throw instead of producing a
-                            // FaultException.
-                            Dictionary<string, string> errMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(errString, ClientConfigurationProvider.ReadSerializerSettings);
+                            // counts as one without a "Message" key.
+                            Dictionary<string, string> errMsg = ReadErrorBody<Dictionary<string, string>>(errString) ?? new Dictionary<string, string>();
                             // The lookup uses the default comparer, so the key must be exactly
                             // "Message". When that key is absent, the whole raw body becomes the
                             // fault text.
@@ -133,15 +132,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     var errString = response.Content?.ReadAsStringAsync().Result;
                     if (!string.IsNullOrWhiteSpace(errString))
                     {
-                        var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(errString, ClientConfigurationProvider.ReadSerializerSettings);
+                        var fault = ReadErrorBody<TorvonixFaultException>(errString);
 
                         // A null Message means the body was not the fault shape. The flat-map
                         // fallback is used instead.
-                        if (fault.Message != null)
+                        if (fault?.Message != null)
                             throw fault.GetAsFaultException();
                         else
                         {
-                            Dictionary<string, string> errMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(errString, ClientConfigurationProvider.ReadSerializerSettings);
+                            Dictionary<string, string> errMsg = ReadErrorBody<Dictionary<string, string>>(errString) ?? new Dictionary<string, string>();
                             // The key is case-sensitive. Without it, the raw body is the fault
                             // text.
                             if (errMsg.ContainsKey("Message"))
@@ -190,15 +189,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     var errString = response.Content?.ReadAsStringAsync().Result;
                     if (!string.IsNullOrWhiteSpace(errString))
                     {
-                        var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(errString, ClientConfigurationProvider.ReadSerializerSettings);
+                        var fault = ReadErrorBody<TorvonixFaultException>(errString);
 
                         // This falls back to a flat string map when the fault shape has no
                         // Message.
-                        if (fault.Message != null)
+                        if (fault?.Message != null)
                             throw fault.GetAsFaultException();
                         else
                         {
-                            Dictionary<string, string> errMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(errString, ClientConfigurationProvider.ReadSerializerSettings);
+                            Dictionary<string, string> errMsg = ReadErrorBody<Dictionary<string, string>>(errString) ?? new Dictionary<string, string>();
                             // The "Message" key must match exactly. Otherwise the raw body is
                             // thrown as the fault text.
                             if (errMsg.ContainsKey("Message"))
@@ -247,15 +246,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     var errString = response.Content?.ReadAsStringAsync().Result;
                     if (!string.IsNullOrWhiteSpace(errString))
                     {
-                        var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(errString, ClientConfigurationProvider.ReadSerializerSettings);
+                        var fault = ReadErrorBody<TorvonixFaultException>(errString);
 
                         // This falls back to a flat string map when the fault shape has no
                         // Message.
-                        if (fault.Message != null)
+                        if (fault?.Message != null)
                             throw fault.GetAsFaultException();
                         else
                         {
-                            Dictionary<string, string> errMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(errString, ClientConfigurationProvider.ReadSerializerSettings);
+                            Dictionary<string, string> errMsg = ReadErrorBody<Dictionary<string, string>>(errString) ?? new Dictionary<string, string>();
                             // The "Message" key must match exactly. Otherwise the raw body is used
                             // as the fault text.
                             if (errMsg.ContainsKey("Message"))
@@ -304,15 +303,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     var errString = response.Content?.ReadAsStringAsync().Result;
                     if (!string.IsNullOrWhiteSpace(errString))
                     {
-                        var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(errString, ClientConfigurationProvider.ReadSerializerSettings);
+                        var fault = ReadErrorBody<TorvonixFaultException>(errString);
 
                         // This falls back to a flat string map when the fault shape has no
                         // Message.
-                        if (fault.Message != null)
+                        if (fault?.Message != null)
                             throw fault.GetAsFaultException();
                         else
                         {
-                            Dictionary<string, string> errMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(errString, ClientConfigurationProvider.ReadSerializerSettings);
+                            Dictionary<string, string> errMsg = ReadErrorBody<Dictionary<string, string>>(errString) ?? new Dictionary<string, string>();
                             // The "Message" key must match exactly. Otherwise the raw body is used
                             // as the fault text.
                             if (errMsg.ContainsKey("Message"))
@@ -360,15 +359,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     var errString = response.Content?.ReadAsStringAsync().Result;
                     if (!string.IsNullOrWhiteSpace(errString))
                     {
-                        var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(errString, ClientConfigurationProvider.ReadSerializerSettings);
+                        var fault = ReadErrorBody<TorvonixFaultException>(errString);
 
                         // This falls back to a flat string map when the fault shape has no
                         // Message.
-                        if (fault.Message != null)
+                        if (fault?.Message != null)
                             throw fault.GetAsFaultException();
                         else
                         {
-                            Dictionary<string, string> errMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(errString, ClientConfigurationProvider.ReadSerializerSettings);
+                            Dictionary<string, string> errMsg = ReadErrorBody<Dictionary<string, string>>(errString) ?? new Dictionary<string, string>();
                             // The "Message" key must match exactly. Otherwise the raw body is used
                             // as the fault text.
                             if (errMsg.ContainsKey("Message"))
@@ -417,15 +416,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     var errString = response.Content?.ReadAsStringAsync().Result;
                     if (!string.IsNullOrWhiteSpace(errString))
                     {
-                        var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(errString, ClientConfigurationProvider.ReadSerializerSettings);
+                        var fault = ReadErrorBody<TorvonixFaultException>(errString);
 
                         // This falls back to a flat string map when the fault shape has no
                         // Message.
-                        if (fault.Message != null)
+                        if (fault?.Message != null)
                             throw fault.GetAsFaultException();
                         else
                         {
-                            Dictionary<string, string> errMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(errString, ClientConfigurationProvider.ReadSerializerSettings);
+                            Dictionary<string, string> errMsg = ReadErrorBody<Dictionary<string, string>>(errString) ?? new Dictionary<string, string>();
                             // The "Message" key must match exactly. Otherwise the raw body is used
                             // as the fault text.
                             if (errMsg.ContainsKey("Message"))
@@ -474,15 +473,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     var errString = response.Content?.ReadAsStringAsync().Result;
                     if (!string.IsNullOrWhiteSpace(errString))
                     {
-                        var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(errString, ClientConfigurationProvider.ReadSerializerSettings);
+                        var fault = ReadErrorBody<TorvonixFaultException>(errString);
 
                         // This falls back to a flat string map when the fault shape has no
                         // Message.
-                        if (fault.Message != null)
+                        if (fault?.Message != null)
                             throw fault.GetAsFaultException();
                         else
                         {
-                            Dictionary<string, string> errMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(errString, ClientConfigurationProvider.ReadSerializerSettings);
+                            Dictionary<string, string> errMsg = ReadErrorBody<Dictionary<string, string>>(errString) ?? new Dictionary<string, string>();
                             // The "Message" key must match exactly. Otherwise the raw body is used
                             // as the fault text.
                             if (errMsg.ContainsKey("Message"))
@@ -531,15 +530,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     var errString = response.Content?.ReadAsStringAsync().Result;
                     if (!string.IsNullOrWhiteSpace(errString))
                     {
-                        var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(errString, ClientConfigurationProvider.ReadSerializerSettings);
+                        var fault = ReadErrorBody<TorvonixFaultException>(errString);
 
                         // This falls back to a flat string map when the fault shape has no
                         // Message.
-                        if (fault.Message != null)
+                        if (fault?.Message != null)
                             throw fault.GetAsFaultException();
                         else
                         {
-                            Dictionary<string, string> errMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(errString, ClientConfigurationProvider.ReadSerializerSettings);
+                            Dictionary<string, string> errMsg = ReadErrorBody<Dictionary<string, string>>(errString) ?? new Dictionary<string, string>();
                             // The "Message" key must match exactly. Otherwise the raw body is used
                             // as the fault text.
                             if (errMsg.ContainsKey("Message"))

@@ -76,19 +76,18 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			// TorvonixHttpClientException at the end.
 			if (!string.IsNullOrWhiteSpace(responseObject))
 			{
-				// The typed fault is tried first. A body that is not valid JSON makes this call
-				// throw a JsonException, which propagates to the caller instead of a fault.
-				var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseObject, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+				// The typed fault is tried first. A body that is not valid JSON for it gives null.
+				var faultException = ReadErrorBody<TorvonixFaultException>(responseObject);
 				// A null Message means the body did not match the TorvonixFaultException shape, so
 				// the generic forms below are tried next.
-				if (faultException.Message != null) //This happens when it was thrown by our TorvonixFaultException class.
+				if (faultException?.Message != null) //This happens when it was thrown by our TorvonixFaultException class.
 				{
 					throw faultException.GetAsFaultException();
 				}
 				// This second parse reads the same string again. It expects a flat JSON object. A
-				// body whose values are not strings, or that is an array, can make it throw
-				// instead of reaching the raw-text fault.
-				var dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseObject, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+				// body whose values are not strings, or that is an array, counts as one without the
+				// key.
+				var dictionary = ReadErrorBody<Dictionary<string, string>>(responseObject) ?? new Dictionary<string, string>();
 				// If the key is missing, the whole raw body becomes the fault message.
 				if (dictionary.ContainsKey("Message")) //This happens in exceptions thrown by the WebApi code.
 				{
@@ -134,12 +133,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseObject = response.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(responseObject))
 			{
-				var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseObject, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-				if (faultException.Message != null) //This happens when it was thrown by our TorvonixFaultException class.
+				var faultException = ReadErrorBody<TorvonixFaultException>(responseObject);
+				if (faultException?.Message != null) //This happens when it was thrown by our TorvonixFaultException class.
 				{
 					throw faultException.GetAsFaultException();
 				}
-				var dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseObject, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+				var dictionary = ReadErrorBody<Dictionary<string, string>>(responseObject) ?? new Dictionary<string, string>();
 				if (dictionary.ContainsKey("Message")) //This happens in exceptions thrown by the WebApi code.
 				{
 					throw new System.ServiceModel.FaultException(dictionary["Message"]);
@@ -181,12 +180,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseObject = response.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(responseObject))
 			{
-				var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseObject, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-				if (faultException.Message != null) //This happens when it was thrown by our TorvonixFaultException class.
+				var faultException = ReadErrorBody<TorvonixFaultException>(responseObject);
+				if (faultException?.Message != null) //This happens when it was thrown by our TorvonixFaultException class.
 				{
 					throw faultException.GetAsFaultException();
 				}
-				var dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseObject, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+				var dictionary = ReadErrorBody<Dictionary<string, string>>(responseObject) ?? new Dictionary<string, string>();
 				if (dictionary.ContainsKey("Message")) //This happens in exceptions thrown by the WebApi code.
 				{
 					throw new System.ServiceModel.FaultException(dictionary["Message"]);
@@ -229,12 +228,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseObject = response.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(responseObject))
 			{
-				var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseObject, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-				if (faultException.Message != null) //This happens when it was thrown by our TorvonixFaultException class.
+				var faultException = ReadErrorBody<TorvonixFaultException>(responseObject);
+				if (faultException?.Message != null) //This happens when it was thrown by our TorvonixFaultException class.
 				{
 					throw faultException.GetAsFaultException();
 				}
-				var dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseObject, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+				var dictionary = ReadErrorBody<Dictionary<string, string>>(responseObject) ?? new Dictionary<string, string>();
 				if (dictionary.ContainsKey("Message")) //This happens in exceptions thrown by the WebApi code.
 				{
 					throw new System.ServiceModel.FaultException(dictionary["Message"]);
@@ -276,12 +275,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseObject = response.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(responseObject))
 			{
-				var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseObject, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-				if (faultException.Message != null) //This happens when it was thrown by our TorvonixFaultException class.
+				var faultException = ReadErrorBody<TorvonixFaultException>(responseObject);
+				if (faultException?.Message != null) //This happens when it was thrown by our TorvonixFaultException class.
 				{
 					throw faultException.GetAsFaultException();
 				}
-				var dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseObject, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+				var dictionary = ReadErrorBody<Dictionary<string, string>>(responseObject) ?? new Dictionary<string, string>();
 				if (dictionary.ContainsKey("Message")) //This happens in exceptions thrown by the WebApi code.
 				{
 					throw new System.ServiceModel.FaultException(dictionary["Message"]);
@@ -325,12 +324,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseObject = response.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(responseObject))
 			{
-				var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseObject, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-				if (faultException.Message != null) //This happens when it was thrown by our TorvonixFaultException class.
+				var faultException = ReadErrorBody<TorvonixFaultException>(responseObject);
+				if (faultException?.Message != null) //This happens when it was thrown by our TorvonixFaultException class.
 				{
 					throw faultException.GetAsFaultException();
 				}
-				var dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseObject, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+				var dictionary = ReadErrorBody<Dictionary<string, string>>(responseObject) ?? new Dictionary<string, string>();
 				if (dictionary.ContainsKey("Message")) //This happens in exceptions thrown by the WebApi code.
 				{
 					throw new System.ServiceModel.FaultException(dictionary["Message"]);
@@ -373,12 +372,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseObject = response.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(responseObject))
 			{
-				var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseObject, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-				if (faultException.Message != null) //This happens when it was thrown by our TorvonixFaultException class.
+				var faultException = ReadErrorBody<TorvonixFaultException>(responseObject);
+				if (faultException?.Message != null) //This happens when it was thrown by our TorvonixFaultException class.
 				{
 					throw faultException.GetAsFaultException();
 				}
-				var dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseObject, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+				var dictionary = ReadErrorBody<Dictionary<string, string>>(responseObject) ?? new Dictionary<string, string>();
 				if (dictionary.ContainsKey("Message")) //This happens in exceptions thrown by the WebApi code.
 				{
 					throw new System.ServiceModel.FaultException(dictionary["Message"]);
@@ -420,12 +419,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseObject = response.Content?.ReadAsStringAsync().Result;
 			if (!string.IsNullOrWhiteSpace(responseObject))
 			{
-				var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseObject, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-				if (faultException.Message != null) //This happens when it was thrown by our TorvonixFaultException class.
+				var faultException = ReadErrorBody<TorvonixFaultException>(responseObject);
+				if (faultException?.Message != null) //This happens when it was thrown by our TorvonixFaultException class.
 				{
 					throw faultException.GetAsFaultException();
 				}
-				var dictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseObject, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+				var dictionary = ReadErrorBody<Dictionary<string, string>>(responseObject) ?? new Dictionary<string, string>();
 				if (dictionary.ContainsKey("Message")) //This happens in exceptions thrown by the WebApi code.
 				{
 					throw new System.ServiceModel.FaultException(dictionary["Message"]);

@@ -77,10 +77,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Fault bodies are tried in order of richness: first the structured fault
                     // type, then a plain "Message" property, and finally the raw text. A body that
-                    // is not valid JSON makes this call throw a JsonException rather than a
-                    // FaultException.
-                    TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(faultMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    // is not valid JSON skips the first two.
+                    TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(faultMessage);
+                    if (fault?.Message != null)
                     {
                         // A structured fault is rethrown in its FaultException form, so callers
                         // catching FaultException handle server-side business errors uniformly
@@ -89,11 +88,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        // This path is reached when the JSON does not carry the structured fault's
-                        // Message. Deserializing into string values requires a flat object. Nested
-                        // objects or arrays in the body make this call throw instead of falling
-                        // through to the raw-text fault.
-                        var faultData = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        // This path is reached when the body does not carry the structured fault's
+                        // Message. Deserializing into string values requires a flat object. A body
+                        // with nested objects or arrays falls through to the raw-text fault.
+                        var faultData = ReadErrorBody<Dictionary<string, string>>(faultMessage) ?? new Dictionary<string, string>();
                         if (faultData.ContainsKey("Message"))
                         {
                             // Only the "Message" value is kept here, and any other properties in
@@ -169,14 +167,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The same ordered fault parsing is used as in the other methods: structured
                     // fault, then the "Message" key, then the raw body.
-                    TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(faultMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(faultMessage);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var faultData = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultData = ReadErrorBody<Dictionary<string, string>>(faultMessage) ?? new Dictionary<string, string>();
                         if (faultData.ContainsKey("Message"))
                         {
                             throw new FaultException(faultData["Message"]);
@@ -238,16 +236,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(faultMessage))
                 {
                     // When the body is the JSON literal null, deserialization returns null and
-                    // reading Message fails with a NullReferenceException instead of a
-                    // FaultException.
-                    TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(faultMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    // the raw-text fault is thrown.
+                    TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(faultMessage);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var faultData = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultData = ReadErrorBody<Dictionary<string, string>>(faultMessage) ?? new Dictionary<string, string>();
                         if (faultData.ContainsKey("Message"))
                         {
                             throw new FaultException(faultData["Message"]);
@@ -308,14 +305,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // A structured fault whose Message is null, because the server omitted it,
                     // falls back to a dictionary lookup below.
-                    TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(faultMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(faultMessage);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var faultData = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultData = ReadErrorBody<Dictionary<string, string>>(faultMessage) ?? new Dictionary<string, string>();
                         if (faultData.ContainsKey("Message"))
                         {
                             throw new FaultException(faultData["Message"]);
@@ -376,14 +373,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string faultMessage = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(faultMessage))
                 {
-                    TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(faultMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(faultMessage);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var faultData = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultData = ReadErrorBody<Dictionary<string, string>>(faultMessage) ?? new Dictionary<string, string>();
                         if (faultData.ContainsKey("Message"))
                         {
                             throw new FaultException(faultData["Message"]);
@@ -444,14 +441,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string faultMessage = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(faultMessage))
                 {
-                    TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(faultMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(faultMessage);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var faultData = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultData = ReadErrorBody<Dictionary<string, string>>(faultMessage) ?? new Dictionary<string, string>();
                         if (faultData.ContainsKey("Message"))
                         {
                             throw new FaultException(faultData["Message"]);
@@ -512,14 +509,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The same fault parsing order is used as in the chart operations, so callers
                     // handle recipe errors with the same catch blocks.
-                    TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(faultMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(faultMessage);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var faultData = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultData = ReadErrorBody<Dictionary<string, string>>(faultMessage) ?? new Dictionary<string, string>();
                         if (faultData.ContainsKey("Message"))
                         {
                             throw new FaultException(faultData["Message"]);
@@ -581,14 +578,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string faultMessage = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(faultMessage))
                 {
-                    TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(faultMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(faultMessage);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var faultData = JsonConvert.DeserializeObject<Dictionary<string, string>>(faultMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        var faultData = ReadErrorBody<Dictionary<string, string>>(faultMessage) ?? new Dictionary<string, string>();
                         if (faultData.ContainsKey("Message"))
                         {
                             throw new FaultException(faultData["Message"]);

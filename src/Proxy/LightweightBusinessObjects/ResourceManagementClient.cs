@@ -73,18 +73,18 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(content))
                 {
-                    var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<TorvonixFaultException>(content);
                     // The service's own fault shape is tried first; a non-null Message is what
                     // marks the body as that shape, and only then is it rethrown through
                     // GetAsFaultException.
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
                     // Reached only when the body did not carry a fault Message, so it is read
                     // again as a flat string map to pick up a plain Message field.
-                    var mapResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var mapResult = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                     if (mapResult.ContainsKey("Message"))
                     {
                         throw new FaultException(mapResult["Message"]);
@@ -147,16 +147,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(content))
                 {
-                    var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<TorvonixFaultException>(content);
                     // As in every call here, a fault body is recognised by a non-null Message
                     // before any other shape is tried.
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
                     // Fallback for error bodies that are a plain map with a Message entry.
-                    var mapResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var mapResult = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                     if (mapResult.ContainsKey("Message"))
                     {
                         throw new FaultException(mapResult["Message"]);
@@ -219,15 +219,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(content))
                 {
-                    var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<TorvonixFaultException>(content);
                     // A non-null Message selects the service's own fault conversion over the
                     // generic fault.
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var mapResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var mapResult = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                     if (mapResult.ContainsKey("Message"))
                     {
                         throw new FaultException(mapResult["Message"]);
@@ -288,15 +288,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(content))
                 {
-                    var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<TorvonixFaultException>(content);
                     // The service fault shape takes priority; the map and raw text are read only
                     // when it has no Message.
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var mapResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var mapResult = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                     if (mapResult.ContainsKey("Message"))
                     {
                         throw new FaultException(mapResult["Message"]);
@@ -357,15 +357,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(content))
                 {
-                    var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<TorvonixFaultException>(content);
                     // A non-null Message marks the service fault shape, which is rethrown through
                     // its own conversion.
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var mapResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var mapResult = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                     if (mapResult.ContainsKey("Message"))
                     {
                         throw new FaultException(mapResult["Message"]);
@@ -426,15 +426,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(content))
                 {
-                    var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<TorvonixFaultException>(content);
                     // The typed fault is tried first; a null Message sends the body on to the map
                     // fallback.
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var mapResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var mapResult = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                     if (mapResult.ContainsKey("Message"))
                     {
                         throw new FaultException(mapResult["Message"]);
@@ -495,14 +495,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(content))
                 {
-                    var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<TorvonixFaultException>(content);
                     // A non-null Message selects the service fault conversion.
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var mapResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var mapResult = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                     if (mapResult.ContainsKey("Message"))
                     {
                         throw new FaultException(mapResult["Message"]);
@@ -563,14 +563,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(content))
                 {
-                    var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<TorvonixFaultException>(content);
                     // The service fault shape is checked before the plain map.
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var mapResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var mapResult = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                     if (mapResult.ContainsKey("Message"))
                     {
                         throw new FaultException(mapResult["Message"]);
@@ -631,15 +631,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(content))
                 {
-                    var exception = JsonConvert.DeserializeObject<TorvonixFaultException>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exception = ReadErrorBody<TorvonixFaultException>(content);
                     // A non-null Message marks the service fault shape; otherwise the map and
                     // raw-text fallbacks follow.
-                    if (exception.Message != null)
+                    if (exception?.Message != null)
                     {
                         throw exception.GetAsFaultException();
                     }
 
-                    var mapResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                    var mapResult = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                     if (mapResult.ContainsKey("Message"))
                     {
                         throw new FaultException(mapResult["Message"]);

@@ -101,15 +101,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(responseErrorMessage))
                 {
                     // The server is first assumed to have sent a serialized TorvonixFaultException.
-                    // If the body is not valid JSON for that type, the deserializer throws out of
-                    // this method.
+                    // If the body is not valid JSON for that type, this gives null.
                     TorvonixFaultException exc =
-                      Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(
-                      responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                      ReadErrorBody<TorvonixFaultException>(responseErrorMessage);
                     // A present Message means the body really was a fault object. It is converted
                     // with GetAsFaultException so the caller receives the server's fault as a
                     // FaultException.
-                    if (exc.Message != null)
+                    if (exc?.Message != null)
                     {
                         throw exc.GetAsFaultException();
                     }
@@ -118,8 +116,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         // Otherwise the body is read again as a flat JSON object of string values,
                         // which is the shape of a plain error result that carries a "Message"
                         // entry.
-                        var resultActionResult = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(
-                            responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
                         // Key lookup is case-sensitive, so only an entry named exactly "Message"
                         // is used.
                         if (resultActionResult.ContainsKey("Message"))
@@ -196,16 +193,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // The error body is tried first as a serialized fault, then as a string
                     // dictionary, then as raw text.
                     TorvonixFaultException exc =
-                      Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(
-                      responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exc.Message != null)
+                      ReadErrorBody<TorvonixFaultException>(responseErrorMessage);
+                    if (exc?.Message != null)
                     {
                         throw exc.GetAsFaultException();
                     }
                     else
                     {
-                        var resultActionResult = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(
-                            responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (resultActionResult.ContainsKey("Message"))
                         {
                             throw new FaultException(resultActionResult["Message"]);
@@ -275,16 +270,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // The error body is tried as a fault object first, then as a string
                     // dictionary, then as plain text.
                     TorvonixFaultException exc =
-                      Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(
-                      responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exc.Message != null)
+                      ReadErrorBody<TorvonixFaultException>(responseErrorMessage);
+                    if (exc?.Message != null)
                     {
                         throw exc.GetAsFaultException();
                     }
                     else
                     {
-                        var resultActionResult = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(
-                            responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (resultActionResult.ContainsKey("Message"))
                         {
                             throw new FaultException(resultActionResult["Message"]);
@@ -353,16 +346,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // The server's fault object is preferred when the body parses into one that
                     // has a message.
                     TorvonixFaultException exc =
-                      Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(
-                      responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exc.Message != null)
+                      ReadErrorBody<TorvonixFaultException>(responseErrorMessage);
+                    if (exc?.Message != null)
                     {
                         throw exc.GetAsFaultException();
                     }
                     else
                     {
-                        var resultActionResult = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(
-                            responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (resultActionResult.ContainsKey("Message"))
                         {
                             throw new FaultException(resultActionResult["Message"]);
@@ -431,16 +422,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Same three-step parsing of the error body as in the other methods.
                     TorvonixFaultException exc =
-                      Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(
-                      responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exc.Message != null)
+                      ReadErrorBody<TorvonixFaultException>(responseErrorMessage);
+                    if (exc?.Message != null)
                     {
                         throw exc.GetAsFaultException();
                     }
                     else
                     {
-                        var resultActionResult = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(
-                            responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (resultActionResult.ContainsKey("Message"))
                         {
                             throw new FaultException(resultActionResult["Message"]);
@@ -507,16 +496,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The error body is tried as a fault, then as a dictionary, then as raw text.
                     TorvonixFaultException exc =
-                      Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(
-                      responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exc.Message != null)
+                      ReadErrorBody<TorvonixFaultException>(responseErrorMessage);
+                    if (exc?.Message != null)
                     {
                         throw exc.GetAsFaultException();
                     }
                     else
                     {
-                        var resultActionResult = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(
-                            responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (resultActionResult.ContainsKey("Message"))
                         {
                             throw new FaultException(resultActionResult["Message"]);
@@ -583,16 +570,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Same fallback chain for the error body.
                     TorvonixFaultException exc =
-                      Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(
-                      responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exc.Message != null)
+                      ReadErrorBody<TorvonixFaultException>(responseErrorMessage);
+                    if (exc?.Message != null)
                     {
                         throw exc.GetAsFaultException();
                     }
                     else
                     {
-                        var resultActionResult = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(
-                            responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (resultActionResult.ContainsKey("Message"))
                         {
                             throw new FaultException(resultActionResult["Message"]);
@@ -659,16 +644,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The server fault is preferred when it has a message.
                     TorvonixFaultException exc =
-                      Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(
-                      responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exc.Message != null)
+                      ReadErrorBody<TorvonixFaultException>(responseErrorMessage);
+                    if (exc?.Message != null)
                     {
                         throw exc.GetAsFaultException();
                     }
                     else
                     {
-                        var resultActionResult = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(
-                            responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (resultActionResult.ContainsKey("Message"))
                         {
                             throw new FaultException(resultActionResult["Message"]);
@@ -735,16 +718,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Same three-step parsing of the error body.
                     TorvonixFaultException exc =
-                      Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(
-                      responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exc.Message != null)
+                      ReadErrorBody<TorvonixFaultException>(responseErrorMessage);
+                    if (exc?.Message != null)
                     {
                         throw exc.GetAsFaultException();
                     }
                     else
                     {
-                        var resultActionResult = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(
-                            responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (resultActionResult.ContainsKey("Message"))
                         {
                             throw new FaultException(resultActionResult["Message"]);
@@ -812,16 +793,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The error body is tried as a fault, then as a dictionary, then as raw text.
                     TorvonixFaultException exc =
-                      Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(
-                      responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exc.Message != null)
+                      ReadErrorBody<TorvonixFaultException>(responseErrorMessage);
+                    if (exc?.Message != null)
                     {
                         throw exc.GetAsFaultException();
                     }
                     else
                     {
-                        var resultActionResult = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(
-                            responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (resultActionResult.ContainsKey("Message"))
                         {
                             throw new FaultException(resultActionResult["Message"]);
@@ -888,16 +867,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Same fallback chain for the error body.
                     TorvonixFaultException exc =
-                      Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(
-                      responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exc.Message != null)
+                      ReadErrorBody<TorvonixFaultException>(responseErrorMessage);
+                    if (exc?.Message != null)
                     {
                         throw exc.GetAsFaultException();
                     }
                     else
                     {
-                        var resultActionResult = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(
-                            responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (resultActionResult.ContainsKey("Message"))
                         {
                             throw new FaultException(resultActionResult["Message"]);
@@ -965,16 +942,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The server fault is preferred when it has a message.
                     TorvonixFaultException exc =
-                      Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(
-                      responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exc.Message != null)
+                      ReadErrorBody<TorvonixFaultException>(responseErrorMessage);
+                    if (exc?.Message != null)
                     {
                         throw exc.GetAsFaultException();
                     }
                     else
                     {
-                        var resultActionResult = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(
-                            responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (resultActionResult.ContainsKey("Message"))
                         {
                             throw new FaultException(resultActionResult["Message"]);
@@ -1041,16 +1016,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Same three-step parsing of the error body.
                     TorvonixFaultException exc =
-                      Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(
-                      responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exc.Message != null)
+                      ReadErrorBody<TorvonixFaultException>(responseErrorMessage);
+                    if (exc?.Message != null)
                     {
                         throw exc.GetAsFaultException();
                     }
                     else
                     {
-                        var resultActionResult = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(
-                            responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (resultActionResult.ContainsKey("Message"))
                         {
                             throw new FaultException(resultActionResult["Message"]);
@@ -1117,16 +1090,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The error body is tried as a fault, then as a dictionary, then as raw text.
                     TorvonixFaultException exc =
-                      Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(
-                      responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exc.Message != null)
+                      ReadErrorBody<TorvonixFaultException>(responseErrorMessage);
+                    if (exc?.Message != null)
                     {
                         throw exc.GetAsFaultException();
                     }
                     else
                     {
-                        var resultActionResult = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(
-                            responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (resultActionResult.ContainsKey("Message"))
                         {
                             throw new FaultException(resultActionResult["Message"]);
@@ -1193,16 +1164,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Same fallback chain for the error body.
                     TorvonixFaultException exc =
-                      Newtonsoft.Json.JsonConvert.DeserializeObject<TorvonixFaultException>(
-                      responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (exc.Message != null)
+                      ReadErrorBody<TorvonixFaultException>(responseErrorMessage);
+                    if (exc?.Message != null)
                     {
                         throw exc.GetAsFaultException();
                     }
                     else
                     {
-                        var resultActionResult = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(
-                            responseErrorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
                         if (resultActionResult.ContainsKey("Message"))
                         {
                             throw new FaultException(resultActionResult["Message"]);

@@ -97,8 +97,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// First attempt: read the body as the service's own fault shape. A payload without
 				// that shape leaves Message unset, which selects the fallback branch.
-				var faultResult = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-				if (faultResult.Message != null)
+				var faultResult = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (faultResult?.Message != null)
 				{
 					// Converts the deserialized fault into the FaultException type that callers
 					// catch.
@@ -108,7 +108,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// Second attempt: read the body as a flat JSON object of string values and
 					// look for a "Message" key, for error bodies in the framework's default shape.
-					var faultResultAlternative = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var faultResultAlternative = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 					if (faultResultAlternative.ContainsKey("Message"))
 					{
 						// The key lookup is case-sensitive, so only an exact "Message" key is used
@@ -174,14 +174,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// Fault shape first, then a "Message" dictionary, then the raw body. Each step
 				// runs only when the previous one yields no message.
-				var faultResult = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-				if (faultResult.Message != null)
+				var faultResult = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (faultResult?.Message != null)
 				{
 					throw faultResult.GetAsFaultException();
 				}
 				else
 				{
-					var faultResultAlternative = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var faultResultAlternative = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 					if (faultResultAlternative.ContainsKey("Message"))
 					{
 						throw new FaultException(faultResultAlternative["Message"]);
@@ -244,14 +244,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// The error body is tried first as the service fault shape. A missing Message
 				// sends it to the dictionary fallback.
-				var faultResult = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-				if (faultResult.Message != null)
+				var faultResult = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (faultResult?.Message != null)
 				{
 					throw faultResult.GetAsFaultException();
 				}
 				else
 				{
-					var faultResultAlternative = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var faultResultAlternative = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 					if (faultResultAlternative.ContainsKey("Message"))
 					{
 						throw new FaultException(faultResultAlternative["Message"]);
@@ -313,14 +313,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// Three-step fault parsing: service fault shape, then a "Message" key, then the
 				// raw text.
-				var faultResult = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-				if (faultResult.Message != null)
+				var faultResult = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (faultResult?.Message != null)
 				{
 					throw faultResult.GetAsFaultException();
 				}
 				else
 				{
-					var faultResultAlternative = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var faultResultAlternative = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 					if (faultResultAlternative.ContainsKey("Message"))
 					{
 						throw new FaultException(faultResultAlternative["Message"]);
@@ -382,14 +382,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// Same fault parsing order as the other methods. Keep them in step if the
 				// service's error shape changes.
-				var faultResult = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-				if (faultResult.Message != null)
+				var faultResult = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (faultResult?.Message != null)
 				{
 					throw faultResult.GetAsFaultException();
 				}
 				else
 				{
-					var faultResultAlternative = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var faultResultAlternative = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 					if (faultResultAlternative.ContainsKey("Message"))
 					{
 						throw new FaultException(faultResultAlternative["Message"]);

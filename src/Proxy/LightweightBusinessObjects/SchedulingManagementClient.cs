@@ -91,9 +91,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // leaves Message null do the looser shapes below get a chance. Moving the
                 // dictionary check ahead of this would reduce every structured fault to its
                 // message text.
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
                 // A null Message means the body carried no fault in this shape.
-                if (faultExceptionMessage.Message != null)
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
@@ -102,7 +102,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // ASP.NET Web API uses for its own error bodies. The lookup is case-sensitive
                 // because the dictionary uses the default string comparer. A body keyed "message"
                 // skips this branch and becomes the raw-text fault below.
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -155,13 +155,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -206,15 +206,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
                 // Only a "Message" key with that exact casing is taken from this dictionary. Other
                 // keys are ignored and lead to the raw-body fault.
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -261,13 +261,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // not a FaultException.
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -312,13 +312,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -365,13 +365,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -418,13 +418,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The typed fault shape is checked before the dictionary shape, and that order
                 // decides which exception the caller gets.
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -470,13 +470,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -524,13 +524,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -576,13 +576,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -630,13 +630,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -682,15 +682,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     // A body that parses as a typed fault with a Message is rethrown through
                     // GetAsFaultException, not as a plain FaultException.
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -736,13 +736,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -789,13 +789,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -840,13 +840,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -895,13 +895,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -946,13 +946,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -997,14 +997,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
                 // Reached only when the typed fault parse left Message null.
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -1048,13 +1048,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -1101,13 +1101,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -1154,13 +1154,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -1206,13 +1206,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -1258,13 +1258,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -1308,13 +1308,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -1359,13 +1359,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -1412,13 +1412,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -1463,13 +1463,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -1514,13 +1514,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);
@@ -1565,13 +1565,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (faultExceptionMessage.Message != null)
+                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultExceptionMessage?.Message != null)
                 {
                     throw faultExceptionMessage.GetAsFaultException();
                 }
 
-                var errorMessageAsDictionary = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string,string>>(errorResponseContent, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
                 if (errorMessageAsDictionary.ContainsKey("Message"))
                 {
                     throw new FaultException(errorMessageAsDictionary["Message"]);

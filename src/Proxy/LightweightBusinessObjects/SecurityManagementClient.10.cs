@@ -56,20 +56,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!String.IsNullOrWhiteSpace(result))
 				{
-					// A body that isn't JSON makes this call throw a JsonException instead of a
-					// fault. A JSON null literal returns null, and reading .Message on it then
-					// throws.
-					var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
+					// A body that isn't JSON of this shape, or a JSON null literal, returns null.
+					var faultException = ReadErrorBody<TorvonixFaultException>(result);
 
-					if (faultException.Message != null)
+					if (faultException?.Message != null)
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					// Fallback for error bodies shaped like a flat string map. Nested objects or
-					// arrays make this throw.
-					var exceptionContent = JsonConvert.DeserializeObject<Dictionary<string, string>>(result,
-						ClientConfigurationProvider.ReadSerializerSettings);
+					// Fallback for error bodies shaped like a flat string map. A body with nested
+					// objects or arrays counts as one without "Message".
+					var exceptionContent = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
 
 					if (exceptionContent.ContainsKey("Message"))
 					{
@@ -122,15 +119,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				if (!String.IsNullOrWhiteSpace(result))
 				{
-					var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
+					var faultException = ReadErrorBody<TorvonixFaultException>(result);
 
-					if (faultException.Message != null)
+					if (faultException?.Message != null)
 					{
 						throw faultException.GetAsFaultException();
 					}
 
-					var exceptionContent = JsonConvert.DeserializeObject<Dictionary<string, string>>(result,
-						ClientConfigurationProvider.ReadSerializerSettings);
+					var exceptionContent = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
 
 					if (exceptionContent.ContainsKey("Message"))
 					{

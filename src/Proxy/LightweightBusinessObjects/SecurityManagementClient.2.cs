@@ -83,9 +83,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // changes which message callers see.
             if (!string.IsNullOrWhiteSpace(errorMessage))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorMessage);
                 //Handling TorvonixFaultException returned by the service
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     // A body that parses as a service fault with a Message is rethrown as the
                     // typed fault, so callers can catch the specific fault contract.
@@ -94,7 +94,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 
                 //Handled errors that may be occured between service endpoints and not TorvonixFaultException
-                var obj = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                var obj = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
                 // Dictionary lookup is case-sensitive here, so only a key spelled exactly
                 // "Message" is used. Any other casing falls through to the raw text.
                 if (obj.ContainsKey("Message"))
@@ -156,9 +156,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(errorMessage))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorMessage);
                 //Handling TorvonixFaultException returned by the service
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     // A service fault with a Message takes precedence over the generic "Message"
                     // field check below.
@@ -167,7 +167,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 
                 //Handled errors that may be occured between service endpoints and not TorvonixFaultException
-                var obj = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                var obj = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
                 if (obj.ContainsKey("Message"))
                 {
                     throw new FaultException(obj["Message"]);
@@ -221,9 +221,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(errorMessage))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorMessage);
                 //Handling TorvonixFaultException returned by the service
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     // Typed service faults are checked before the generic dictionary shape.
                     throw torvonixFaultException.GetAsFaultException();
@@ -231,7 +231,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 
                 //Handled errors that may be occured between service endpoints and not TorvonixFaultException
-                var obj = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                var obj = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
                 if (obj.ContainsKey("Message"))
                 {
                     throw new FaultException(obj["Message"]);
@@ -285,9 +285,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(errorMessage))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorMessage);
                 //Handling TorvonixFaultException returned by the service
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     // A service fault with a non-null Message is rethrown in its typed form.
                     throw torvonixFaultException.GetAsFaultException();
@@ -295,7 +295,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 
                 //Handled errors that may be occured between service endpoints and not TorvonixFaultException
-                var obj = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                var obj = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
                 if (obj.ContainsKey("Message"))
                 {
                     throw new FaultException(obj["Message"]);
@@ -349,9 +349,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(errorMessage))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorMessage);
                 //Handling TorvonixFaultException returned by the service
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     // A typed service fault takes precedence over the generic message shapes.
                     throw torvonixFaultException.GetAsFaultException();
@@ -359,7 +359,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 
                 //Handled errors that may be occured between service endpoints and not TorvonixFaultException
-                var obj = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                var obj = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
                 if (obj.ContainsKey("Message"))
                 {
                     throw new FaultException(obj["Message"]);
@@ -412,9 +412,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(errorMessage))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorMessage);
                 //Handling TorvonixFaultException returned by the service
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     // Service faults are recognised by a non-null Message after parsing.
                     throw torvonixFaultException.GetAsFaultException();
@@ -422,7 +422,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 
                 //Handled errors that may be occured between service endpoints and not TorvonixFaultException
-                var obj = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                var obj = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
                 if (obj.ContainsKey("Message"))
                 {
                     throw new FaultException(obj["Message"]);
@@ -478,9 +478,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(errorMessage))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorMessage);
                 //Handling TorvonixFaultException returned by the service
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     // A rejected login reported by the service arrives here as a typed fault,
                     // provided the body carries a Message.
@@ -489,7 +489,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 
                 //Handled errors that may be occured between service endpoints and not TorvonixFaultException
-                var obj = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                var obj = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
                 if (obj.ContainsKey("Message"))
                 {
                     throw new FaultException(obj["Message"]);
@@ -542,9 +542,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(errorMessage))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorMessage);
                 //Handling TorvonixFaultException returned by the service
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     // Service-side validation faults are rethrown in their typed form.
                     throw torvonixFaultException.GetAsFaultException();
@@ -552,7 +552,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 
                 //Handled errors that may be occured between service endpoints and not TorvonixFaultException
-                var obj = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                var obj = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
                 if (obj.ContainsKey("Message"))
                 {
                     throw new FaultException(obj["Message"]);
@@ -605,9 +605,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(errorMessage))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorMessage);
                 //Handling TorvonixFaultException returned by the service
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     // A typed service fault takes precedence over the generic message shapes.
                     throw torvonixFaultException.GetAsFaultException();
@@ -615,7 +615,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 
                 //Handled errors that may be occured between service endpoints and not TorvonixFaultException
-                var obj = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+                var obj = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
                 if (obj.ContainsKey("Message"))
                 {
                     throw new FaultException(obj["Message"]);

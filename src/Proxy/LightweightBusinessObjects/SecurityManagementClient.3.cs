@@ -81,11 +81,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				if (!string.IsNullOrWhiteSpace(errorMessage))
 				{
 					// Try assuming it is a TorvonixFaultException (like in ExceptionHandlingFilter)
-					TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+					TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorMessage);
 					// A body that does not describe a TorvonixFaultException still deserializes,
 					// but leaves Message null. That null is the signal to fall back to the generic
 					// parsing below.
-					if (torvonixFaultException.Message != null)
+					if (torvonixFaultException?.Message != null)
 					{
 						// If we get here, we were able to construct a valid TorvonixFaultException
 						// Transform service response message into readable exception
@@ -95,7 +95,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					{
 						// This is the second attempt. The body is read as a flat map of strings,
 						// and a "Message" entry, when one is present, becomes the fault text.
-						Dictionary<string, string> errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
 						if (errorDictionary.ContainsKey("Message"))
 						{
 							throw new FaultException(errorDictionary["Message"]);
@@ -154,8 +154,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				if (!string.IsNullOrWhiteSpace(errorMessage))
 				{
 					// Try assuming it is a TorvonixFaultException (like in ExceptionHandlingFilter)
-					TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixFaultException.Message != null)
+					TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorMessage);
+					if (torvonixFaultException?.Message != null)
 					{
 						// If we get here, we were able to construct a valid TorvonixFaultException
 						// Transform service response message into readable exception
@@ -163,7 +163,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						Dictionary<string, string> errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
 						if (errorDictionary.ContainsKey("Message"))
 						{
 							throw new FaultException(errorDictionary["Message"]);
@@ -216,8 +216,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				if (!string.IsNullOrWhiteSpace(errorMessage))
 				{
 					// Try assuming it is a TorvonixFaultException (like in ExceptionHandlingFilter)
-					TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixFaultException.Message != null)
+					TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorMessage);
+					if (torvonixFaultException?.Message != null)
 					{
 						// If we get here, we were able to construct a valid TorvonixFaultException
 						// Transform service response message into readable exception
@@ -225,7 +225,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						Dictionary<string, string> errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
 						if (errorDictionary.ContainsKey("Message"))
 						{
 							throw new FaultException(errorDictionary["Message"]);
@@ -278,8 +278,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				if (!string.IsNullOrWhiteSpace(errorMessage))
 				{
 					// Try assuming it is a TorvonixFaultException (like in ExceptionHandlingFilter)
-					TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixFaultException.Message != null)
+					TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorMessage);
+					if (torvonixFaultException?.Message != null)
 					{
 						// If we get here, we were able to construct a valid TorvonixFaultException
 						// Transform service response message into readable exception
@@ -287,7 +287,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						Dictionary<string, string> errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
 						if (errorDictionary.ContainsKey("Message"))
 						{
 							throw new FaultException(errorDictionary["Message"]);
@@ -338,11 +338,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				if (!string.IsNullOrWhiteSpace(errorMessage))
 				{
 					// Try assuming it is a TorvonixFaultException (like in ExceptionHandlingFilter)
-					TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+					TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorMessage);
 					// A non-null Message is taken as proof that the body was a real
 					// TorvonixFaultException. GetAsFaultException then turns it into the readable
 					// fault thrown to the caller.
-					if (torvonixFaultException.Message != null)
+					if (torvonixFaultException?.Message != null)
 					{
 						// If we get here, we were able to construct a valid TorvonixFaultException
 						// Transform service response message into readable exception
@@ -350,7 +350,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						Dictionary<string, string> errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
 						if (errorDictionary.ContainsKey("Message"))
 						{
 							throw new FaultException(errorDictionary["Message"]);
@@ -401,8 +401,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				if (!string.IsNullOrWhiteSpace(errorMessage))
 				{
 					// Try assuming it is a TorvonixFaultException (like in ExceptionHandlingFilter)
-					TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixFaultException.Message != null)
+					TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorMessage);
+					if (torvonixFaultException?.Message != null)
 					{
 						// If we get here, we were able to construct a valid TorvonixFaultException
 						// Transform service response message into readable exception
@@ -412,7 +412,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					{
 						// The map is looked up with the exact key "Message". A body that uses a
 						// different key or casing falls through to the raw-text fault.
-						Dictionary<string, string> errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
 						if (errorDictionary.ContainsKey("Message"))
 						{
 							throw new FaultException(errorDictionary["Message"]);
@@ -465,8 +465,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				if (!string.IsNullOrWhiteSpace(errorMessage))
 				{
 					// Try assuming it is a TorvonixFaultException (like in ExceptionHandlingFilter)
-					TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixFaultException.Message != null)
+					TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorMessage);
+					if (torvonixFaultException?.Message != null)
 					{
 						// If we get here, we were able to construct a valid TorvonixFaultException
 						// Transform service response message into readable exception
@@ -474,7 +474,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						Dictionary<string, string> errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
 						if (errorDictionary.ContainsKey("Message"))
 						{
 							throw new FaultException(errorDictionary["Message"]);
@@ -528,8 +528,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				if (!string.IsNullOrWhiteSpace(errorMessage))
 				{
 					// Try assuming it is a TorvonixFaultException (like in ExceptionHandlingFilter)
-					TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixFaultException.Message != null)
+					TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorMessage);
+					if (torvonixFaultException?.Message != null)
 					{
 						// If we get here, we were able to construct a valid TorvonixFaultException
 						// Transform service response message into readable exception
@@ -537,7 +537,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						Dictionary<string, string> errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
 						if (errorDictionary.ContainsKey("Message"))
 						{
 							throw new FaultException(errorDictionary["Message"]);
@@ -590,8 +590,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				if (!string.IsNullOrWhiteSpace(errorMessage))
 				{
 					// Try assuming it is a TorvonixFaultException (like in ExceptionHandlingFilter)
-					TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
-					if (torvonixFaultException.Message != null)
+					TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(errorMessage);
+					if (torvonixFaultException?.Message != null)
 					{
 						// If we get here, we were able to construct a valid TorvonixFaultException
 						// Transform service response message into readable exception
@@ -599,7 +599,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						Dictionary<string, string> errorDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorMessage, ClientConfigurationProvider.ReadSerializerSettings);
+						Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
 						if (errorDictionary.ContainsKey("Message"))
 						{
 							throw new FaultException(errorDictionary["Message"]);

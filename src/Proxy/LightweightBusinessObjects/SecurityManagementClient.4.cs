@@ -65,19 +65,18 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(responseData))
             {
                 // The first decoding attempt assumes the server's own fault shape. A body that is
-                // not valid JSON makes this call throw a Newtonsoft.Json exception instead of a
-                // FaultException.
-                var errorObject = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseData, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                // not valid JSON gives null here.
+                var errorObject = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseData);
                 // A non-null Message is the sign that the body really was a server fault object.
                 // Any other JSON object still deserializes, just with Message left null.
-                if (errorObject.Message != null)
+                if (errorObject?.Message != null)
                 {
                     throw errorObject.GetAsFaultException();
                 }
                 // The second attempt reads the body as a flat map of strings, the shape of a plain
-                // framework error reply. If any value is a nested object or array, this call
-                // throws instead.
-                var errorCollection = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseData, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                // framework error reply. If any value is a nested object or array, the body counts
+                // as one without "Message".
+                var errorCollection = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseData) ?? new System.Collections.Generic.Dictionary<string, string>();
                 // The key lookup is case-sensitive, so only an exact "Message" key is used.
                 if (errorCollection.ContainsKey("Message"))
                 {
@@ -137,12 +136,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Fault decoding tries the server fault shape first, then a string map with
                 // "Message", then the raw body.
-                var errorObject = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseData, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (errorObject.Message != null)
+                var errorObject = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseData);
+                if (errorObject?.Message != null)
                 {
                     throw errorObject.GetAsFaultException();
                 }
-                var errorCollection = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseData, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorCollection = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseData) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (errorCollection.ContainsKey("Message"))
                 {
                     throw new System.ServiceModel.FaultException(errorCollection["Message"]);
@@ -197,12 +196,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Fault decoding tries the server fault shape first, then a string map with
                 // "Message", then the raw body.
-                var errorObject = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseData, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (errorObject.Message != null)
+                var errorObject = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseData);
+                if (errorObject?.Message != null)
                 {
                     throw errorObject.GetAsFaultException();
                 }
-                var errorCollection = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseData, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorCollection = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseData) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (errorCollection.ContainsKey("Message"))
                 {
                     throw new System.ServiceModel.FaultException(errorCollection["Message"]);
@@ -257,12 +256,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Fault decoding tries the server fault shape first, then a string map with
                 // "Message", then the raw body.
-                var errorObject = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseData, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (errorObject.Message != null)
+                var errorObject = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseData);
+                if (errorObject?.Message != null)
                 {
                     throw errorObject.GetAsFaultException();
                 }
-                var errorCollection = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseData, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorCollection = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseData) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (errorCollection.ContainsKey("Message"))
                 {
                     throw new System.ServiceModel.FaultException(errorCollection["Message"]);
@@ -319,12 +318,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Fault decoding tries the server fault shape first, then a string map with
                 // "Message", then the raw body.
-                var errorObject = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseData, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (errorObject.Message != null)
+                var errorObject = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseData);
+                if (errorObject?.Message != null)
                 {
                     throw errorObject.GetAsFaultException();
                 }
-                var errorCollection = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseData, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorCollection = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseData) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (errorCollection.ContainsKey("Message"))
                 {
                     throw new System.ServiceModel.FaultException(errorCollection["Message"]);
@@ -379,12 +378,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Fault decoding tries the server fault shape first, then a string map with
                 // "Message", then the raw body.
-                var errorObject = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseData, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (errorObject.Message != null)
+                var errorObject = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseData);
+                if (errorObject?.Message != null)
                 {
                     throw errorObject.GetAsFaultException();
                 }
-                var errorCollection = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseData, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorCollection = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseData) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (errorCollection.ContainsKey("Message"))
                 {
                     throw new System.ServiceModel.FaultException(errorCollection["Message"]);
@@ -439,12 +438,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Fault decoding tries the server fault shape first, then a string map with
                 // "Message", then the raw body.
-                var errorObject = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseData, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (errorObject.Message != null)
+                var errorObject = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseData);
+                if (errorObject?.Message != null)
                 {
                     throw errorObject.GetAsFaultException();
                 }
-                var errorCollection = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseData, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorCollection = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseData) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (errorCollection.ContainsKey("Message"))
                 {
                     throw new System.ServiceModel.FaultException(errorCollection["Message"]);
@@ -501,12 +500,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Fault decoding tries the server fault shape first, then a string map with
                 // "Message", then the raw body.
-                var errorObject = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseData, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (errorObject.Message != null)
+                var errorObject = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseData);
+                if (errorObject?.Message != null)
                 {
                     throw errorObject.GetAsFaultException();
                 }
-                var errorCollection = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseData, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorCollection = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseData) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (errorCollection.ContainsKey("Message"))
                 {
                     throw new System.ServiceModel.FaultException(errorCollection["Message"]);
@@ -561,12 +560,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Fault decoding tries the server fault shape first, then a string map with
                 // "Message", then the raw body.
-                var errorObject = Newtonsoft.Json.JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseData, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                if (errorObject.Message != null)
+                var errorObject = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(responseData);
+                if (errorObject?.Message != null)
                 {
                     throw errorObject.GetAsFaultException();
                 }
-                var errorCollection = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseData, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                var errorCollection = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseData) ?? new System.Collections.Generic.Dictionary<string, string>();
                 if (errorCollection.ContainsKey("Message"))
                 {
                     throw new System.ServiceModel.FaultException(errorCollection["Message"]);

@@ -74,28 +74,24 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // as raw text. An empty or whitespace-only body skips all three.
                 if (!string.IsNullOrWhiteSpace(failedApiResultStr))
                 {
-                    // Only a body that is valid JSON gets past this step. A plain-text or HTML
-                    // error page throws a Json.NET reading exception here, before either
-                    // FaultException is reached.
-                    var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(failedApiResultStr, ClientConfigurationProvider.ReadSerializerSettings);
+                    // A plain-text or HTML error page gives null here and skips this step.
+                    var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(failedApiResultStr);
 
                     // A null Message means the body did not have the fault shape, so the next,
                     // looser interpretation is tried.
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
                     // This requires a JSON object whose values all convert to strings. A nested
-                    // object or array value makes this step throw instead of reaching the raw-text
-                    // fallback.
-                    var dict = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(failedApiResultStr, ClientConfigurationProvider.ReadSerializerSettings);
+                    // object or array value leads on to the raw-text fallback.
+                    var dict = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(failedApiResultStr) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (dict.ContainsKey("Message"))
                     {
                         throw new FaultException(dict["Message"]);
                     }
 
-                    // The body was JSON but had no usable message, so the whole body becomes the
-                    // fault text.
+                    // The body had no usable message, so the whole body becomes the fault text.
                     throw new FaultException(failedApiResultStr);
                 }
 
@@ -147,13 +143,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(failedApiResultStr))
                 {
-                    var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(failedApiResultStr, ClientConfigurationProvider.ReadSerializerSettings);
+                    var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(failedApiResultStr);
 
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
-                    var dict = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(failedApiResultStr, ClientConfigurationProvider.ReadSerializerSettings);
+                    var dict = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(failedApiResultStr) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (dict.ContainsKey("Message"))
                     {
                         throw new FaultException(dict["Message"]);
@@ -206,15 +202,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(failedApiResultStr))
                 {
-                    var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(failedApiResultStr, ClientConfigurationProvider.ReadSerializerSettings);
+                    var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(failedApiResultStr);
 
                     // A null Message means the body was not a full fault, so the "Message" field
                     // and then the raw text are tried next.
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
-                    var dict = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(failedApiResultStr, ClientConfigurationProvider.ReadSerializerSettings);
+                    var dict = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(failedApiResultStr) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (dict.ContainsKey("Message"))
                     {
                         throw new FaultException(dict["Message"]);
@@ -266,13 +262,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(failedApiResultStr))
                 {
-                    var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(failedApiResultStr, ClientConfigurationProvider.ReadSerializerSettings);
+                    var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(failedApiResultStr);
 
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
-                    var dict = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(failedApiResultStr, ClientConfigurationProvider.ReadSerializerSettings);
+                    var dict = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(failedApiResultStr) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (dict.ContainsKey("Message"))
                     {
                         throw new FaultException(dict["Message"]);
@@ -324,13 +320,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(failedApiResultStr))
                 {
-                    var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(failedApiResultStr, ClientConfigurationProvider.ReadSerializerSettings);
+                    var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(failedApiResultStr);
 
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
-                    var dict = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(failedApiResultStr, ClientConfigurationProvider.ReadSerializerSettings);
+                    var dict = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(failedApiResultStr) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (dict.ContainsKey("Message"))
                     {
                         throw new FaultException(dict["Message"]);
@@ -383,13 +379,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(failedApiResultStr))
                 {
-                    var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(failedApiResultStr, ClientConfigurationProvider.ReadSerializerSettings);
+                    var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(failedApiResultStr);
 
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
-                    var dict = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(failedApiResultStr, ClientConfigurationProvider.ReadSerializerSettings);
+                    var dict = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(failedApiResultStr) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (dict.ContainsKey("Message"))
                     {
                         throw new FaultException(dict["Message"]);
@@ -442,13 +438,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(failedApiResultStr))
                 {
-                    var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(failedApiResultStr, ClientConfigurationProvider.ReadSerializerSettings);
+                    var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(failedApiResultStr);
 
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
-                    var dict = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(failedApiResultStr, ClientConfigurationProvider.ReadSerializerSettings);
+                    var dict = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(failedApiResultStr) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (dict.ContainsKey("Message"))
                     {
                         throw new FaultException(dict["Message"]);
@@ -501,13 +497,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 if (!string.IsNullOrWhiteSpace(failedApiResultStr))
                 {
-                    var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(failedApiResultStr, ClientConfigurationProvider.ReadSerializerSettings);
+                    var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(failedApiResultStr);
 
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
-                    var dict = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(failedApiResultStr, ClientConfigurationProvider.ReadSerializerSettings);
+                    var dict = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(failedApiResultStr) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (dict.ContainsKey("Message"))
                     {
                         throw new FaultException(dict["Message"]);
@@ -562,13 +558,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // TorvonixHttpClientException.
                 if (!string.IsNullOrWhiteSpace(failedApiResultStr))
                 {
-                    var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(failedApiResultStr, ClientConfigurationProvider.ReadSerializerSettings);
+                    var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(failedApiResultStr);
 
-                    if (torvonixFaultException.Message != null)
+                    if (torvonixFaultException?.Message != null)
                     {
                         throw torvonixFaultException.GetAsFaultException();
                     }
-                    var dict = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(failedApiResultStr, ClientConfigurationProvider.ReadSerializerSettings);
+                    var dict = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(failedApiResultStr) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (dict.ContainsKey("Message"))
                     {
                         throw new FaultException(dict["Message"]);

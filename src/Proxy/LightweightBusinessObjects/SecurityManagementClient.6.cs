@@ -76,11 +76,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				// fault, then a JSON object with a "Message" entry, then plain text. The order
 				// matters because a fault body may also carry a Message key, and the richer fault
 				// must win.
-				var contentException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+				var contentException = ReadErrorBody<TorvonixFaultException>(responseError);
 
 				// A null Message means the body did not have the fault shape, so it is parsed
 				// again as a flat string dictionary.
-				if (contentException.Message != null)
+				if (contentException?.Message != null)
 				{
 					// Service faults are rethrown as WCF FaultExceptions, so callers keep the
 					// contract they would have with a WCF proxy.
@@ -88,7 +88,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				}
 
 				// This parse expects a JSON object whose values are all strings.
-				var responseDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+				var responseDictionary = ReadErrorBody<Dictionary<string, string>>(responseError) ?? new Dictionary<string, string>();
 
 				// This matches the usual Web API error body, whose text is under "Message".
 				if (responseDictionary.ContainsKey("Message"))
@@ -150,14 +150,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// The error body is parsed in the same three-stage order as in
 				// RemoveRolesFromDataGroup.
-				var contentException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+				var contentException = ReadErrorBody<TorvonixFaultException>(responseError);
 
-				if (contentException.Message != null)
+				if (contentException?.Message != null)
 				{
 					throw contentException.GetAsFaultException();
 				}
 
-				var responseDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+				var responseDictionary = ReadErrorBody<Dictionary<string, string>>(responseError) ?? new Dictionary<string, string>();
 
 				if (responseDictionary.ContainsKey("Message"))
 				{
@@ -218,14 +218,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// When the service rejects a batch, the fault is raised for the whole request.
 				// This method does not report which item caused it.
-				var contentException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+				var contentException = ReadErrorBody<TorvonixFaultException>(responseError);
 
-				if (contentException.Message != null)
+				if (contentException?.Message != null)
 				{
 					throw contentException.GetAsFaultException();
 				}
 
-				var responseDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+				var responseDictionary = ReadErrorBody<Dictionary<string, string>>(responseError) ?? new Dictionary<string, string>();
 
 				if (responseDictionary.ContainsKey("Message"))
 				{
@@ -283,14 +283,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 			if (!string.IsNullOrWhiteSpace(responseError))
 			{
-				var contentException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+				var contentException = ReadErrorBody<TorvonixFaultException>(responseError);
 
-				if (contentException.Message != null)
+				if (contentException?.Message != null)
 				{
 					throw contentException.GetAsFaultException();
 				}
 
-				var responseDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+				var responseDictionary = ReadErrorBody<Dictionary<string, string>>(responseError) ?? new Dictionary<string, string>();
 
 				if (responseDictionary.ContainsKey("Message"))
 				{
@@ -347,14 +347,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			// exception below.
 			if (!string.IsNullOrWhiteSpace(responseError))
 			{
-				var contentException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+				var contentException = ReadErrorBody<TorvonixFaultException>(responseError);
 
-				if (contentException.Message != null)
+				if (contentException?.Message != null)
 				{
 					throw contentException.GetAsFaultException();
 				}
 
-				var responseDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+				var responseDictionary = ReadErrorBody<Dictionary<string, string>>(responseError) ?? new Dictionary<string, string>();
 
 				if (responseDictionary.ContainsKey("Message"))
 				{
@@ -410,14 +410,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 			if (!string.IsNullOrWhiteSpace(responseError))
 			{
-				var contentException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+				var contentException = ReadErrorBody<TorvonixFaultException>(responseError);
 
-				if (contentException.Message != null)
+				if (contentException?.Message != null)
 				{
 					throw contentException.GetAsFaultException();
 				}
 
-				var responseDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+				var responseDictionary = ReadErrorBody<Dictionary<string, string>>(responseError) ?? new Dictionary<string, string>();
 
 				if (responseDictionary.ContainsKey("Message"))
 				{
@@ -473,14 +473,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 			if (!string.IsNullOrWhiteSpace(responseError))
 			{
-				var contentException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+				var contentException = ReadErrorBody<TorvonixFaultException>(responseError);
 
-				if (contentException.Message != null)
+				if (contentException?.Message != null)
 				{
 					throw contentException.GetAsFaultException();
 				}
 
-				var responseDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+				var responseDictionary = ReadErrorBody<Dictionary<string, string>>(responseError) ?? new Dictionary<string, string>();
 
 				if (responseDictionary.ContainsKey("Message"))
 				{
@@ -537,14 +537,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// Fault parsing follows the same fault, then "Message", then raw text order used
 				// by every operation in this class.
-				var contentException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+				var contentException = ReadErrorBody<TorvonixFaultException>(responseError);
 
-				if (contentException.Message != null)
+				if (contentException?.Message != null)
 				{
 					throw contentException.GetAsFaultException();
 				}
 
-				var responseDictionary = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseError, ClientConfigurationProvider.ReadSerializerSettings);
+				var responseDictionary = ReadErrorBody<Dictionary<string, string>>(responseError) ?? new Dictionary<string, string>();
 
 				if (responseDictionary.ContainsKey("Message"))
 				{

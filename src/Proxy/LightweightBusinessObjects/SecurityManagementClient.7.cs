@@ -93,11 +93,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The body is first read as the platform's own fault shape. A reply in another
                     // JSON shape still deserializes, but leaves Message null.
-                    var deserializedValue = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var deserializedValue = ReadErrorBody<TorvonixFaultException>(error);
 
                     // A non-null Message means the server sent a structured fault, so its own
                     // conversion keeps the fault details rather than just the text.
-                    if (deserializedValue.Message != null)
+                    if (deserializedValue?.Message != null)
                     {
                         throw deserializedValue.GetAsFaultException();
                     }
@@ -105,9 +105,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // The fallback reads the body as a flat string map to find a plain
                         // "Message" field, for error bodies that are not the platform fault shape.
-                        var exceptionObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(
-                        error,
-                        ClientConfigurationProvider.ReadSerializerSettings);
+                        var exceptionObject = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                         // The default dictionary comparer is case-sensitive, so only the exact key
                         // "Message" matches here.
                         if (exceptionObject.ContainsKey("Message"))
@@ -187,18 +185,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // If the body is JSON but not the fault shape, this still succeeds with a null
                     // Message, and the check below catches that.
-                    var deserializedValue = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var deserializedValue = ReadErrorBody<TorvonixFaultException>(error);
 
-                    if (deserializedValue.Message != null)
+                    if (deserializedValue?.Message != null)
                     {
                         throw deserializedValue.GetAsFaultException();
                     }
                     else
                     {
                         // The fallback for error bodies that are a flat JSON object of strings.
-                        var exceptionObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(
-                        error,
-                        ClientConfigurationProvider.ReadSerializerSettings);
+                        var exceptionObject = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                         if (exceptionObject.ContainsKey("Message"))
                         {
                             throw new FaultException(exceptionObject["Message"]);
@@ -270,18 +266,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var error = postResult.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var deserializedValue = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var deserializedValue = ReadErrorBody<TorvonixFaultException>(error);
 
                     // A structured fault is recognized only by a non-null Message.
-                    if (deserializedValue.Message != null)
+                    if (deserializedValue?.Message != null)
                     {
                         throw deserializedValue.GetAsFaultException();
                     }
                     else
                     {
-                        var exceptionObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(
-                        error,
-                        ClientConfigurationProvider.ReadSerializerSettings);
+                        var exceptionObject = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                         // The lookup is case-sensitive, so a lowercase "message" key falls through
                         // to the raw-body fault.
                         if (exceptionObject.ContainsKey("Message"))
@@ -354,9 +348,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var error = postResult.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var deserializedValue = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var deserializedValue = ReadErrorBody<TorvonixFaultException>(error);
 
-                    if (deserializedValue.Message != null)
+                    if (deserializedValue?.Message != null)
                     {
                         // The server's structured fault is rethrown through its own conversion, so
                         // its details are kept.
@@ -364,9 +358,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var exceptionObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(
-                        error,
-                        ClientConfigurationProvider.ReadSerializerSettings);
+                        var exceptionObject = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                         if (exceptionObject.ContainsKey("Message"))
                         {
                             // The fault reason is taken from the "Message" field of a plain JSON
@@ -438,9 +430,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var error = postResult.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var deserializedValue = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var deserializedValue = ReadErrorBody<TorvonixFaultException>(error);
 
-                    if (deserializedValue.Message != null)
+                    if (deserializedValue?.Message != null)
                     {
                         // A structured fault from the server is converted by its own type, so the
                         // server's details are kept.
@@ -448,9 +440,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var exceptionObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(
-                        error,
-                        ClientConfigurationProvider.ReadSerializerSettings);
+                        var exceptionObject = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                         // Only the exact, case-sensitive key "Message" is used as the fault
                         // reason.
                         if (exceptionObject.ContainsKey("Message"))
@@ -523,19 +513,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var error = postResult.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var deserializedValue = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var deserializedValue = ReadErrorBody<TorvonixFaultException>(error);
 
                     // A null Message means the body was not the platform fault shape, so the
                     // plainer fallbacks below are tried.
-                    if (deserializedValue.Message != null)
+                    if (deserializedValue?.Message != null)
                     {
                         throw deserializedValue.GetAsFaultException();
                     }
                     else
                     {
-                        var exceptionObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(
-                        error,
-                        ClientConfigurationProvider.ReadSerializerSettings);
+                        var exceptionObject = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                         if (exceptionObject.ContainsKey("Message"))
                         {
                             throw new FaultException(exceptionObject["Message"]);
@@ -607,17 +595,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var error = postResult.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var deserializedValue = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var deserializedValue = ReadErrorBody<TorvonixFaultException>(error);
 
-                    if (deserializedValue.Message != null)
+                    if (deserializedValue?.Message != null)
                     {
                         throw deserializedValue.GetAsFaultException();
                     }
                     else
                     {
-                        var exceptionObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(
-                        error,
-                        ClientConfigurationProvider.ReadSerializerSettings);
+                        var exceptionObject = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                         // The plain JSON error object is searched for the exact, case-sensitive
                         // "Message" key.
                         if (exceptionObject.ContainsKey("Message"))
@@ -690,9 +676,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var error = postResult.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var deserializedValue = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var deserializedValue = ReadErrorBody<TorvonixFaultException>(error);
 
-                    if (deserializedValue.Message != null)
+                    if (deserializedValue?.Message != null)
                     {
                         // The server's structured fault is converted directly, keeping its
                         // details.
@@ -700,9 +686,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var exceptionObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(
-                        error,
-                        ClientConfigurationProvider.ReadSerializerSettings);
+                        var exceptionObject = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                         if (exceptionObject.ContainsKey("Message"))
                         {
                             throw new FaultException(exceptionObject["Message"]);
@@ -771,18 +755,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var error = postResult.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var deserializedValue = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var deserializedValue = ReadErrorBody<TorvonixFaultException>(error);
 
                     // A non-null Message marks a structured fault from the server.
-                    if (deserializedValue.Message != null)
+                    if (deserializedValue?.Message != null)
                     {
                         throw deserializedValue.GetAsFaultException();
                     }
                     else
                     {
-                        var exceptionObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(
-                        error,
-                        ClientConfigurationProvider.ReadSerializerSettings);
+                        var exceptionObject = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                         if (exceptionObject.ContainsKey("Message"))
                         {
                             // A plain JSON error object supplies its "Message" value as the fault

@@ -79,9 +79,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The server's own fault format is tried first. A body that does not match it
                 // still deserializes, but with a null Message, which sends control to the next
                 // fallback.
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseAsString);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     // Rethrows the server fault converted to a fault exception, so callers receive
                     // the server's message and not an HTTP status.
@@ -90,7 +90,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 // Second fallback: the body is read as a flat JSON object of string values, for
                 // error bodies that are not in the server's fault format.
-                var responseLowerCaseContent = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+                var responseLowerCaseContent = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
 
                 // The lookup uses the default case-sensitive comparer, so only a key spelled
                 // exactly "Message" matches.
@@ -164,16 +164,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // A body that is not in the server's fault format still deserializes here, with a
                 // null Message, which lets the later fallbacks run.
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseAsString);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
                 // Runs only when the body lacked a fault Message, so a "Message" key found here
                 // comes from a plain JSON error object.
-                var responseLowerCaseContent = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+                var responseLowerCaseContent = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
 
                 if (responseLowerCaseContent.ContainsKey("Message"))
                 {
@@ -238,15 +238,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!string.IsNullOrWhiteSpace(responseAsString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseAsString);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     // The server fault takes priority over the dictionary and raw-text fallbacks.
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var responseLowerCaseContent = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+                var responseLowerCaseContent = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
 
                 if (responseLowerCaseContent.ContainsKey("Message"))
                 {
@@ -312,15 +312,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // First attempt at a structured server fault. A null Message means the body had
                 // some other shape.
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseAsString);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
                 // Read as string-to-string pairs, so only a flat JSON object fits this fallback.
-                var responseLowerCaseContent = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+                var responseLowerCaseContent = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
 
                 if (responseLowerCaseContent.ContainsKey("Message"))
                 {
@@ -385,14 +385,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // exception.
             if (!string.IsNullOrWhiteSpace(responseAsString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseAsString);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var responseLowerCaseContent = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+                var responseLowerCaseContent = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
 
                 if (responseLowerCaseContent.ContainsKey("Message"))
                 {
@@ -456,15 +456,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // "Message" key, then the raw body.
             if (!string.IsNullOrWhiteSpace(responseAsString))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseAsString);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     // Converts the server fault so callers handle it as a fault exception.
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var responseLowerCaseContent = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+                var responseLowerCaseContent = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
 
                 if (responseLowerCaseContent.ContainsKey("Message"))
                 {
@@ -525,14 +525,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(responseAsString))
             {
                 // A server fault for the batch is raised as one exception.
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseAsString);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var responseLowerCaseContent = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+                var responseLowerCaseContent = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
 
                 if (responseLowerCaseContent.ContainsKey("Message"))
                 {
@@ -596,14 +596,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Structured server fault first. Other JSON shapes fall through to the next
                 // checks.
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseAsString);
 
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var responseLowerCaseContent = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
+                var responseLowerCaseContent = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
 
                 if (responseLowerCaseContent.ContainsKey("Message"))
                 {

@@ -83,8 +83,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The first attempt reads the body as the service's own fault shape. A
                     // non-null Message is taken as proof that the body really had that shape.
-                    var deserializedExcep = JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(resultString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializedExcep.Message != null)
+                    var deserializedExcep = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(resultString);
+                    if (deserializedExcep?.Message != null)
                     {
                         // The server's fault is rethrown as a FaultException, so callers handle
                         // this HTTP client the same way as a WCF one.
@@ -94,9 +94,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // This is the fallback for error bodies that are not in the service fault
                         // shape, such as a generic framework error object with a "Message" field.
-                        // Json.NET throws if the body is not a JSON object whose values are all
-                        // strings, and that exception propagates unchanged.
-                        var deserializedObj = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                        // A body that is not a JSON object whose values are all strings counts as one
+                        // without "Message".
+                        var deserializedObj = ReadErrorBody<Dictionary<string, string>>(resultString) ?? new Dictionary<string, string>();
                         if (deserializedObj.ContainsKey("Message"))
                         {
                             // Only the message text is kept; any other fields in the error object
@@ -105,7 +105,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         }
                         else
                         {
-                            // A JSON object without "Message" is passed through verbatim, so the
+                            // A body without "Message" is passed through verbatim, so the
                             // caller still sees what the server sent.
                             throw new FaultException(resultString);
                         }
@@ -167,16 +167,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 resultString = result.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(resultString))
                 {
-                    var deserializedExcep = JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(resultString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var deserializedExcep = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(resultString);
                     // A null Message means the body did not match the service fault shape, so the
                     // generic dictionary parse is tried next.
-                    if (deserializedExcep.Message != null)
+                    if (deserializedExcep?.Message != null)
                     {
                         throw deserializedExcep.GetAsFaultException();
                     }
                     else
                     {
-                        var deserializedObj = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                        var deserializedObj = ReadErrorBody<Dictionary<string, string>>(resultString) ?? new Dictionary<string, string>();
                         if (deserializedObj.ContainsKey("Message"))
                         {
                             throw new FaultException(deserializedObj["Message"]);
@@ -240,8 +240,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 resultString = result.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(resultString))
                 {
-                    var deserializedExcep = JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(resultString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializedExcep.Message != null)
+                    var deserializedExcep = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(resultString);
+                    if (deserializedExcep?.Message != null)
                     {
                         throw deserializedExcep.GetAsFaultException();
                     }
@@ -249,7 +249,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // The body must be a flat JSON object of string values for this parse to
                         // succeed.
-                        var deserializedObj = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                        var deserializedObj = ReadErrorBody<Dictionary<string, string>>(resultString) ?? new Dictionary<string, string>();
                         if (deserializedObj.ContainsKey("Message"))
                         {
                             throw new FaultException(deserializedObj["Message"]);
@@ -311,17 +311,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 resultString = result.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(resultString))
                 {
-                    var deserializedExcep = JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(resultString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var deserializedExcep = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(resultString);
                     // The error shapes are tried in a fixed order: service fault, then an object
                     // with "Message", then raw text. Reordering would change which message callers
                     // see.
-                    if (deserializedExcep.Message != null)
+                    if (deserializedExcep?.Message != null)
                     {
                         throw deserializedExcep.GetAsFaultException();
                     }
                     else
                     {
-                        var deserializedObj = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                        var deserializedObj = ReadErrorBody<Dictionary<string, string>>(resultString) ?? new Dictionary<string, string>();
                         if (deserializedObj.ContainsKey("Message"))
                         {
                             throw new FaultException(deserializedObj["Message"]);
@@ -382,14 +382,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 resultString = result.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(resultString))
                 {
-                    var deserializedExcep = JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(resultString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializedExcep.Message != null)
+                    var deserializedExcep = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(resultString);
+                    if (deserializedExcep?.Message != null)
                     {
                         throw deserializedExcep.GetAsFaultException();
                     }
                     else
                     {
-                        var deserializedObj = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                        var deserializedObj = ReadErrorBody<Dictionary<string, string>>(resultString) ?? new Dictionary<string, string>();
                         if (deserializedObj.ContainsKey("Message"))
                         {
                             throw new FaultException(deserializedObj["Message"]);
@@ -453,16 +453,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 resultString = result.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(resultString))
                 {
-                    var deserializedExcep = JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(resultString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                    var deserializedExcep = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(resultString);
                     // The same fault detection is used as in the other operations: a non-null
                     // Message selects the service fault.
-                    if (deserializedExcep.Message != null)
+                    if (deserializedExcep?.Message != null)
                     {
                         throw deserializedExcep.GetAsFaultException();
                     }
                     else
                     {
-                        var deserializedObj = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                        var deserializedObj = ReadErrorBody<Dictionary<string, string>>(resultString) ?? new Dictionary<string, string>();
                         if (deserializedObj.ContainsKey("Message"))
                         {
                             throw new FaultException(deserializedObj["Message"]);
@@ -522,14 +522,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 resultString = result.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(resultString))
                 {
-                    var deserializedExcep = JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(resultString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializedExcep.Message != null)
+                    var deserializedExcep = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(resultString);
+                    if (deserializedExcep?.Message != null)
                     {
                         throw deserializedExcep.GetAsFaultException();
                     }
                     else
                     {
-                        var deserializedObj = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                        var deserializedObj = ReadErrorBody<Dictionary<string, string>>(resultString) ?? new Dictionary<string, string>();
                         if (deserializedObj.ContainsKey("Message"))
                         {
                             throw new FaultException(deserializedObj["Message"]);
@@ -592,16 +592,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 resultString = result.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(resultString))
                 {
-                    var deserializedExcep = JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(resultString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
-                    if (deserializedExcep.Message != null)
+                    var deserializedExcep = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(resultString);
+                    if (deserializedExcep?.Message != null)
                     {
                         throw deserializedExcep.GetAsFaultException();
                     }
                     else
                     {
-                        // A non-object or non-string-valued error body makes this parse throw a
-                        // Json.NET exception instead of a FaultException.
-                        var deserializedObj = JsonConvert.DeserializeObject<Dictionary<string, string>>(resultString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
+                        // A non-object or non-string-valued error body counts as one without "Message".
+                        var deserializedObj = ReadErrorBody<Dictionary<string, string>>(resultString) ?? new Dictionary<string, string>();
                         if (deserializedObj.ContainsKey("Message"))
                         {
                             throw new FaultException(deserializedObj["Message"]);

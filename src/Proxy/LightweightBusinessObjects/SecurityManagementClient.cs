@@ -89,12 +89,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(errorResponseJsonString))
             {
                 // Let's try to read the response in TorvonixFaultExceptionnComposite...
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseJsonString, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(errorResponseJsonString);
                 // If the JSON does not have the fault shape, deserialization still returns an
                 // object, but its Message is null. That null is the signal to try the next format.
                 // The order of checks matters: the richest format is tried first, then a plain
                 // dictionary, then the raw text.
-                if (fault.Message != null)
+                if (fault?.Message != null)
                 {
                     // The server's structured fault is turned back into a FaultException, so
                     // callers handle it the same way as a WCF fault.
@@ -102,7 +102,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
 
                 // ...If failed, Meybe is in a simple Dictionary format with Message inside...
-                Dictionary<string, string> exceptionHTTPResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseJsonString, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> exceptionHTTPResponse = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
                 // This catches replies shaped like {"Message": "..."}. The key lookup is
                 // case-sensitive, so a reply using "message" falls through to the raw-text fault.
                 if (exceptionHTTPResponse.ContainsKey("Message"))
@@ -164,14 +164,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(errorResponseJsonString))
             {
                 // Let's try to read the response in TorvonixFaultExceptionnComposite...
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseJsonString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(errorResponseJsonString);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
 
                 // ...If failed, Meybe is in a simple Dictionary format with Message inside...
-                Dictionary<string, string> exceptionHTTPResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseJsonString, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> exceptionHTTPResponse = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
                 if (exceptionHTTPResponse.ContainsKey("Message"))
                 {
                     throw new FaultException(exceptionHTTPResponse["Message"]);
@@ -225,14 +225,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(errorResponseJsonString))
             {
                 // Let's try to read the response in TorvonixFaultExceptionnComposite...
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseJsonString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(errorResponseJsonString);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
 
                 // ...If failed, Meybe is in a simple Dictionary format with Message inside...
-                Dictionary<string, string> exceptionHTTPResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseJsonString, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> exceptionHTTPResponse = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
                 if (exceptionHTTPResponse.ContainsKey("Message"))
                 {
                     throw new FaultException(exceptionHTTPResponse["Message"]);
@@ -284,15 +284,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(errorResponseJsonString))
             {
                 // Let's try to read the response in TorvonixFaultExceptionnComposite...
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseJsonString, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(errorResponseJsonString);
                 // A Message that is not null means the body matched the structured fault shape.
-                if (fault.Message != null)
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
 
                 // ...If failed, Meybe is in a simple Dictionary format with Message inside...
-                Dictionary<string, string> exceptionHTTPResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseJsonString, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> exceptionHTTPResponse = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
                 if (exceptionHTTPResponse.ContainsKey("Message"))
                 {
                     throw new FaultException(exceptionHTTPResponse["Message"]);
@@ -344,14 +344,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(errorResponseJsonString))
             {
                 // Let's try to read the response in TorvonixFaultExceptionnComposite...
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseJsonString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(errorResponseJsonString);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
 
                 // ...If failed, Meybe is in a simple Dictionary format with Message inside...
-                Dictionary<string, string> exceptionHTTPResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseJsonString, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> exceptionHTTPResponse = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
                 if (exceptionHTTPResponse.ContainsKey("Message"))
                 {
                     throw new FaultException(exceptionHTTPResponse["Message"]);
@@ -403,14 +403,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(errorResponseJsonString))
             {
                 // Let's try to read the response in TorvonixFaultExceptionnComposite...
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseJsonString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(errorResponseJsonString);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
 
                 // ...If failed, Meybe is in a simple Dictionary format with Message inside...
-                Dictionary<string, string> exceptionHTTPResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseJsonString, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> exceptionHTTPResponse = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
                 if (exceptionHTTPResponse.ContainsKey("Message"))
                 {
                     throw new FaultException(exceptionHTTPResponse["Message"]);
@@ -462,14 +462,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(errorResponseJsonString))
             {
                 // Let's try to read the response in TorvonixFaultExceptionnComposite...
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseJsonString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(errorResponseJsonString);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
 
                 // ...If failed, Meybe is in a simple Dictionary format with Message inside...
-                Dictionary<string, string> exceptionHTTPResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseJsonString, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> exceptionHTTPResponse = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
                 if (exceptionHTTPResponse.ContainsKey("Message"))
                 {
                     throw new FaultException(exceptionHTTPResponse["Message"]);
@@ -523,14 +523,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(errorResponseJsonString))
             {
                 // Let's try to read the response in TorvonixFaultExceptionnComposite...
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseJsonString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(errorResponseJsonString);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
 
                 // ...If failed, Meybe is in a simple Dictionary format with Message inside...
-                Dictionary<string, string> exceptionHTTPResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseJsonString, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> exceptionHTTPResponse = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
                 if (exceptionHTTPResponse.ContainsKey("Message"))
                 {
                     throw new FaultException(exceptionHTTPResponse["Message"]);
@@ -585,14 +585,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             if (!string.IsNullOrWhiteSpace(errorResponseJsonString))
             {
                 // Let's try to read the response in TorvonixFaultExceptionnComposite...
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(errorResponseJsonString, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(errorResponseJsonString);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
 
                 // ...If failed, Meybe is in a simple Dictionary format with Message inside...
-                Dictionary<string, string> exceptionHTTPResponse = JsonConvert.DeserializeObject<Dictionary<string, string>>(errorResponseJsonString, ClientConfigurationProvider.ReadSerializerSettings);
+                Dictionary<string, string> exceptionHTTPResponse = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
                 if (exceptionHTTPResponse.ContainsKey("Message"))
                 {
                     throw new FaultException(exceptionHTTPResponse["Message"]);

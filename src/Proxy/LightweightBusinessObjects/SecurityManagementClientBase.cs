@@ -76,22 +76,21 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			if (!string.IsNullOrWhiteSpace(responseRaw))
 			{
 				//this code block is for handling the TorvonixFaultException response.
-				TorvonixFaultException customException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseRaw, ClientConfigurationProvider.ReadSerializerSettings);
+				TorvonixFaultException customException = ReadErrorBody<TorvonixFaultException>(responseRaw);
 				// The body is first tried as a TorvonixFaultException; a non-null Message is the
-				// sign that the server sent that fault shape. If the body is JSON "null",
-				// customException is null and this line throws NullReferenceException. If the body
-				// is not valid JSON, the deserializer throws before this check.
-				if (customException.Message != null)
+				// sign that the server sent that fault shape. If the body is JSON "null" or not
+				// valid JSON for that shape, customException is null and the check fails.
+				if (customException?.Message != null)
 				{
 					// Server faults of the TorvonixFaultException shape reach the caller as
 					// whatever GetAsFaultException builds.
 					throw customException.GetAsFaultException();
 				}
 				//this code handles all other exceptions
-				Dictionary<string, string> serializedException = JsonConvert.DeserializeObject<Dictionary<string,string>>(responseRaw, ClientConfigurationProvider.ReadSerializerSettings);
+				Dictionary<string, string> serializedException = ReadErrorBody<Dictionary<string,string>>(responseRaw) ?? new Dictionary<string,string>();
 				// Fallback for other error bodies: a flat JSON object whose values read as
-				// strings. A body whose values are nested objects or arrays makes this
-				// deserialization throw instead of reaching the check.
+				// strings. A body whose values are nested objects or arrays counts as one
+				// without a Message key.
 				if (serializedException.ContainsKey("Message"))
 				{
 					// Only the server's Message text is kept; any other keys in the body are
@@ -147,13 +146,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			if (!string.IsNullOrWhiteSpace(responseRaw))
 			{
 				//this code block is for handling the TorvonixFaultException response.
-				TorvonixFaultException customException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseRaw, ClientConfigurationProvider.ReadSerializerSettings);
-				if (customException.Message != null)
+				TorvonixFaultException customException = ReadErrorBody<TorvonixFaultException>(responseRaw);
+				if (customException?.Message != null)
 				{
 					throw customException.GetAsFaultException();
 				}
 				//this code handles all other exceptions
-				Dictionary<string, string> serializedException = JsonConvert.DeserializeObject<Dictionary<string,string>>(responseRaw, ClientConfigurationProvider.ReadSerializerSettings);
+				Dictionary<string, string> serializedException = ReadErrorBody<Dictionary<string,string>>(responseRaw) ?? new Dictionary<string,string>();
 				if (serializedException.ContainsKey("Message"))
 				{
 					throw new FaultException(serializedException["Message"]);
@@ -204,13 +203,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			if (!string.IsNullOrWhiteSpace(responseRaw))
 			{
 				//this code block is for handling the TorvonixFaultException response.
-				TorvonixFaultException customException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseRaw, ClientConfigurationProvider.ReadSerializerSettings);
-				if (customException.Message != null)
+				TorvonixFaultException customException = ReadErrorBody<TorvonixFaultException>(responseRaw);
+				if (customException?.Message != null)
 				{
 					throw customException.GetAsFaultException();
 				}
 				//this code handles all other exceptions
-				Dictionary<string, string> serializedException = JsonConvert.DeserializeObject<Dictionary<string,string>>(responseRaw, ClientConfigurationProvider.ReadSerializerSettings);
+				Dictionary<string, string> serializedException = ReadErrorBody<Dictionary<string,string>>(responseRaw) ?? new Dictionary<string,string>();
 				if (serializedException.ContainsKey("Message"))
 				{
 					throw new FaultException(serializedException["Message"]);
@@ -261,13 +260,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			if (!string.IsNullOrWhiteSpace(responseRaw))
 			{
 				//this code block is for handling the TorvonixFaultException response.
-				TorvonixFaultException customException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseRaw, ClientConfigurationProvider.ReadSerializerSettings);
-				if (customException.Message != null)
+				TorvonixFaultException customException = ReadErrorBody<TorvonixFaultException>(responseRaw);
+				if (customException?.Message != null)
 				{
 					throw customException.GetAsFaultException();
 				}
 				//this code handles all other exceptions
-				Dictionary<string, string> serializedException = JsonConvert.DeserializeObject<Dictionary<string,string>>(responseRaw, ClientConfigurationProvider.ReadSerializerSettings);
+				Dictionary<string, string> serializedException = ReadErrorBody<Dictionary<string,string>>(responseRaw) ?? new Dictionary<string,string>();
 				if (serializedException.ContainsKey("Message"))
 				{
 					throw new FaultException(serializedException["Message"]);
@@ -318,13 +317,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			if (!string.IsNullOrWhiteSpace(responseRaw))
 			{
 				//this code block is for handling the TorvonixFaultException response.
-				TorvonixFaultException customException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseRaw, ClientConfigurationProvider.ReadSerializerSettings);
-				if (customException.Message != null)
+				TorvonixFaultException customException = ReadErrorBody<TorvonixFaultException>(responseRaw);
+				if (customException?.Message != null)
 				{
 					throw customException.GetAsFaultException();
 				}
 				//this code handles all other exceptions
-				Dictionary<string, string> serializedException = JsonConvert.DeserializeObject<Dictionary<string,string>>(responseRaw, ClientConfigurationProvider.ReadSerializerSettings);
+				Dictionary<string, string> serializedException = ReadErrorBody<Dictionary<string,string>>(responseRaw) ?? new Dictionary<string,string>();
 				if (serializedException.ContainsKey("Message"))
 				{
 					throw new FaultException(serializedException["Message"]);
@@ -375,13 +374,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			if (!string.IsNullOrWhiteSpace(responseRaw))
 			{
 				//this code block is for handling the TorvonixFaultException response.
-				TorvonixFaultException customException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseRaw, ClientConfigurationProvider.ReadSerializerSettings);
-				if (customException.Message != null)
+				TorvonixFaultException customException = ReadErrorBody<TorvonixFaultException>(responseRaw);
+				if (customException?.Message != null)
 				{
 					throw customException.GetAsFaultException();
 				}
 				//this code handles all other exceptions
-				Dictionary<string, string> serializedException = JsonConvert.DeserializeObject<Dictionary<string,string>>(responseRaw, ClientConfigurationProvider.ReadSerializerSettings);
+				Dictionary<string, string> serializedException = ReadErrorBody<Dictionary<string,string>>(responseRaw) ?? new Dictionary<string,string>();
 				if (serializedException.ContainsKey("Message"))
 				{
 					throw new FaultException(serializedException["Message"]);
@@ -432,13 +431,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			if (!string.IsNullOrWhiteSpace(responseRaw))
 			{
 				//this code block is for handling the TorvonixFaultException response.
-				TorvonixFaultException customException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseRaw, ClientConfigurationProvider.ReadSerializerSettings);
-				if (customException.Message != null)
+				TorvonixFaultException customException = ReadErrorBody<TorvonixFaultException>(responseRaw);
+				if (customException?.Message != null)
 				{
 					throw customException.GetAsFaultException();
 				}
 				//this code handles all other exceptions
-				Dictionary<string, string> serializedException = JsonConvert.DeserializeObject<Dictionary<string,string>>(responseRaw, ClientConfigurationProvider.ReadSerializerSettings);
+				Dictionary<string, string> serializedException = ReadErrorBody<Dictionary<string,string>>(responseRaw) ?? new Dictionary<string,string>();
 				if (serializedException.ContainsKey("Message"))
 				{
 					throw new FaultException(serializedException["Message"]);
@@ -491,13 +490,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			if (!string.IsNullOrWhiteSpace(responseRaw))
 			{
 				//this code block is for handling the TorvonixFaultException response.
-				TorvonixFaultException customException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseRaw, ClientConfigurationProvider.ReadSerializerSettings);
-				if (customException.Message != null)
+				TorvonixFaultException customException = ReadErrorBody<TorvonixFaultException>(responseRaw);
+				if (customException?.Message != null)
 				{
 					throw customException.GetAsFaultException();
 				}
 				//this code handles all other exceptions
-				Dictionary<string, string> serializedException = JsonConvert.DeserializeObject<Dictionary<string,string>>(responseRaw, ClientConfigurationProvider.ReadSerializerSettings);
+				Dictionary<string, string> serializedException = ReadErrorBody<Dictionary<string,string>>(responseRaw) ?? new Dictionary<string,string>();
 				if (serializedException.ContainsKey("Message"))
 				{
 					throw new FaultException(serializedException["Message"]);

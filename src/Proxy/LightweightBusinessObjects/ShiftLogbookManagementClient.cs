@@ -72,12 +72,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if(!string.IsNullOrWhiteSpace(rawDataResult))
                 {
                     // Service faults are tried first as the product's own fault shape. A body of
-                    // literal JSON null would deserialize to null, and the Message check below
-                    // would then throw NullReferenceException.
-                    TorvonixFaultException torvonixFaultSerialized = JsonConvert.DeserializeObject<TorvonixFaultException>(rawDataResult, ClientConfigurationProvider.ReadSerializerSettings);
+                    // literal JSON null, or one that is not JSON of that shape, gives null here.
+                    TorvonixFaultException torvonixFaultSerialized = ReadErrorBody<TorvonixFaultException>(rawDataResult);
                     // A null Message means the body did not match that shape, so the standard
                     // error format is tried instead.
-                    if(torvonixFaultSerialized.Message != null)
+                    if(torvonixFaultSerialized?.Message != null)
                     {
                         // Converts the deserialized fault into a WCF fault so callers can catch
                         // the same exception types they would get from a service contract.
@@ -87,8 +86,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // Handles the usual Web API error object, such as {"Message":"..."}. A
                         // body that is not a flat JSON object of strings, or that contains nested
-                        // values, makes this call throw a JsonException instead of a fault.
-                        Dictionary<string, string> defaultFaultSerialized = JsonConvert.DeserializeObject<Dictionary<string, string>>(rawDataResult, ClientConfigurationProvider.ReadSerializerSettings);
+                        // values, counts as one without a "Message" key.
+                        Dictionary<string, string> defaultFaultSerialized = ReadErrorBody<Dictionary<string, string>>(rawDataResult) ?? new Dictionary<string, string>();
                         if(defaultFaultSerialized.ContainsKey("Message"))
                         {
                             // Key lookup is case-sensitive, so a "message" key falls through to
@@ -149,14 +148,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // An error body is parsed first as the product fault, then as a Web API error
                     // dictionary, then used raw.
-                    TorvonixFaultException torvonixFaultSerialized = JsonConvert.DeserializeObject<TorvonixFaultException>(rawDataResult, ClientConfigurationProvider.ReadSerializerSettings);
-                    if(torvonixFaultSerialized.Message != null)
+                    TorvonixFaultException torvonixFaultSerialized = ReadErrorBody<TorvonixFaultException>(rawDataResult);
+                    if(torvonixFaultSerialized?.Message != null)
                     {
                         throw torvonixFaultSerialized.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> defaultFaultSerialized = JsonConvert.DeserializeObject<Dictionary<string, string>>(rawDataResult, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> defaultFaultSerialized = ReadErrorBody<Dictionary<string, string>>(rawDataResult) ?? new Dictionary<string, string>();
                         if(defaultFaultSerialized.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(defaultFaultSerialized["Message"]);
@@ -210,14 +209,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // An error body is parsed first as the product fault, then as a Web API error
                     // dictionary, then used raw.
-                    TorvonixFaultException torvonixFaultSerialized = JsonConvert.DeserializeObject<TorvonixFaultException>(rawDataResult, ClientConfigurationProvider.ReadSerializerSettings);
-                    if(torvonixFaultSerialized.Message != null)
+                    TorvonixFaultException torvonixFaultSerialized = ReadErrorBody<TorvonixFaultException>(rawDataResult);
+                    if(torvonixFaultSerialized?.Message != null)
                     {
                         throw torvonixFaultSerialized.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> defaultFaultSerialized = JsonConvert.DeserializeObject<Dictionary<string, string>>(rawDataResult, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> defaultFaultSerialized = ReadErrorBody<Dictionary<string, string>>(rawDataResult) ?? new Dictionary<string, string>();
                         if(defaultFaultSerialized.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(defaultFaultSerialized["Message"]);
@@ -270,14 +269,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // An error body is parsed first as the product fault, then as a Web API error
                     // dictionary, then used raw.
-                    TorvonixFaultException torvonixFaultSerialized = JsonConvert.DeserializeObject<TorvonixFaultException>(rawDataResult, ClientConfigurationProvider.ReadSerializerSettings);
-                    if(torvonixFaultSerialized.Message != null)
+                    TorvonixFaultException torvonixFaultSerialized = ReadErrorBody<TorvonixFaultException>(rawDataResult);
+                    if(torvonixFaultSerialized?.Message != null)
                     {
                         throw torvonixFaultSerialized.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> defaultFaultSerialized = JsonConvert.DeserializeObject<Dictionary<string, string>>(rawDataResult, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> defaultFaultSerialized = ReadErrorBody<Dictionary<string, string>>(rawDataResult) ?? new Dictionary<string, string>();
                         if(defaultFaultSerialized.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(defaultFaultSerialized["Message"]);
@@ -330,14 +329,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // An error body is parsed first as the product fault, then as a Web API error
                     // dictionary, then used raw.
-                    TorvonixFaultException torvonixFaultSerialized = JsonConvert.DeserializeObject<TorvonixFaultException>(rawDataResult, ClientConfigurationProvider.ReadSerializerSettings);
-                    if(torvonixFaultSerialized.Message != null)
+                    TorvonixFaultException torvonixFaultSerialized = ReadErrorBody<TorvonixFaultException>(rawDataResult);
+                    if(torvonixFaultSerialized?.Message != null)
                     {
                         throw torvonixFaultSerialized.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> defaultFaultSerialized = JsonConvert.DeserializeObject<Dictionary<string, string>>(rawDataResult, ClientConfigurationProvider.ReadSerializerSettings);
+                        Dictionary<string, string> defaultFaultSerialized = ReadErrorBody<Dictionary<string, string>>(rawDataResult) ?? new Dictionary<string, string>();
                         if(defaultFaultSerialized.ContainsKey("Message"))
                         {
                             throw new System.ServiceModel.FaultException(defaultFaultSerialized["Message"]);

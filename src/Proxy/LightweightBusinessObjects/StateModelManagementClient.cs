@@ -118,12 +118,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The error body is first read as the service's own fault type. This is the shape
                 // the service is expected to return for business errors.
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
                 // A structured fault is recognised by a non-null Message after deserializing into
                 // TorvonixFaultException. When Message is null, the body is parsed a second time as
                 // a flat string map below.
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     // GetAsFaultException turns the deserialized fault into the exception that is
                     // thrown, so callers catch a fault exception rather than an HTTP-level error.
@@ -135,7 +135,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // an ASP.NET Web API error with a top-level "Message" property. Deserializing
                     // into Dictionary<string, string> expects every top-level value to be readable
                     // as a string.
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     // The lookup uses the default key comparer, so it is case-sensitive. A body
                     // carrying "message" in lower case does not match and falls through to the
@@ -209,15 +209,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -280,15 +280,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -350,15 +350,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -419,15 +419,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -489,15 +489,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -558,15 +558,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -627,15 +627,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -697,15 +697,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -766,15 +766,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -836,15 +836,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -905,15 +905,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -976,15 +976,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -1046,15 +1046,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -1116,15 +1116,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -1185,15 +1185,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -1255,15 +1255,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -1324,15 +1324,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -1393,15 +1393,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -1463,15 +1463,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -1532,15 +1532,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -1601,15 +1601,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -1670,15 +1670,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -1740,15 +1740,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -1809,15 +1809,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -1878,15 +1878,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -1949,15 +1949,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -2019,15 +2019,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {
@@ -2089,15 +2089,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (!String.IsNullOrWhiteSpace(contentError))
             {
-                TorvonixFaultException exception = JsonConvert.DeserializeObject<TorvonixFaultException>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException exception = ReadErrorBody<TorvonixFaultException>(contentError);
 
-                if (exception.Message != null)
+                if (exception?.Message != null)
                 {
                     throw exception.GetAsFaultException();
                 }
                 else
                 {
-                    Dictionary<string, string> other = JsonConvert.DeserializeObject<Dictionary<string, string>>(contentError, ClientConfigurationProvider.ReadSerializerSettings);
+                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     if (other.ContainsKey("Message"))
                     {

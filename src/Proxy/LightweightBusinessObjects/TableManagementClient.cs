@@ -80,12 +80,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 if (!string.IsNullOrWhiteSpace(result))
                 {
                     // First attempt reads the body as a serialized TorvonixFaultException. A body
-                    // that is not JSON, such as a plain-text gateway page, makes Json.NET throw
-                    // here. That parser exception then leaves the method in place of any fault.
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    // that is not JSON, such as a plain-text gateway page, gives null here.
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
                     // Only a fault that carries a message is rethrown in typed form. Otherwise the
                     // same text is parsed again as a flat object below.
-                    if (fault.Message != null)
+                    if (fault?.Message != null)
                     {
                         // GetAsFaultException turns the deserialized object into the exception
                         // thrown here. Nothing after this point runs for a typed fault.
@@ -94,9 +93,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                     // Second attempt reads the body as a flat JSON object of string values, the
                     // {"Message": "..."} error shape. Number and boolean values still convert to
-                    // strings. A nested object or array as a value makes this deserialization
-                    // throw.
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    // strings. A nested object or array as a value makes the body count as one
+                    // without "Message".
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     // Dictionary lookup is case-sensitive here. {"Message":"x"} gives a
                     // FaultException with reason "x", but {"message":"x"} misses and falls through
                     // to the raw-body fault.
@@ -154,13 +153,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -205,13 +204,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -256,13 +255,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -307,13 +306,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -358,13 +357,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -409,13 +408,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -459,13 +458,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -510,13 +509,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -561,13 +560,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -612,13 +611,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -662,13 +661,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -713,13 +712,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -764,13 +763,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -815,13 +814,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -865,13 +864,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -916,13 +915,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -966,13 +965,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -1017,13 +1016,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -1068,13 +1067,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -1119,13 +1118,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -1170,13 +1169,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -1220,13 +1219,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -1270,13 +1269,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -1320,13 +1319,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -1370,13 +1369,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -1420,13 +1419,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -1470,13 +1469,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -1520,13 +1519,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -1571,13 +1570,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -1621,13 +1620,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -1671,13 +1670,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -1721,13 +1720,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -1771,13 +1770,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -1821,13 +1820,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -1871,13 +1870,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -1921,13 +1920,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -1971,13 +1970,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -2021,13 +2020,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -2071,13 +2070,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -2121,13 +2120,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -2172,13 +2171,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -2222,13 +2221,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -2272,13 +2271,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -2322,13 +2321,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -2372,13 +2371,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -2422,13 +2421,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -2472,13 +2471,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -2522,13 +2521,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -2571,13 +2570,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -2621,13 +2620,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -2670,13 +2669,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -2720,13 +2719,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);
@@ -2770,13 +2769,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var result = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(result))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(result, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(result);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
 
-                    var message = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(result, ClientConfigurationProvider.ReadSerializerSettings);
+                    var message = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(result) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (message.ContainsKey("Message"))
                     {
                         throw new FaultException(message["Message"]);

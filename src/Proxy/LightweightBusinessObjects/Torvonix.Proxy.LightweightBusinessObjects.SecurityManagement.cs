@@ -66,16 +66,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The structured fault shape is tried first. A body of another shape still
                     // deserializes, but leaves Message null.
-                    var convertedException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                    var convertedException = ReadErrorBody<TorvonixFaultException>(responseContentString);
                     // A null Message means the body was not a service fault, so the simpler shapes
                     // below are tried next.
-                    if (convertedException.Message != null)
+                    if (convertedException?.Message != null)
                     {
                         throw convertedException.GetAsFaultException();
                     }
                     // Fallback for error bodies that are a flat JSON object of strings carrying a
                     // "Message" entry.
-                    var responseMap = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                    var responseMap = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseContentString) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (responseMap.ContainsKey("Message"))
                     {
                         throw new FaultException(responseMap["Message"]);
@@ -128,12 +128,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // An empty or missing error body falls through to TorvonixHttpClientException.
                 if (!string.IsNullOrWhiteSpace(responseContentString))
                 {
-                    var convertedException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContentString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (convertedException.Message != null)
+                    var convertedException = ReadErrorBody<TorvonixFaultException>(responseContentString);
+                    if (convertedException?.Message != null)
                     {
                         throw convertedException.GetAsFaultException();
                     }
-                    var responseMap = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                    var responseMap = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseContentString) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (responseMap.ContainsKey("Message"))
                     {
                         throw new FaultException(responseMap["Message"]);
@@ -182,12 +182,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // An empty or missing error body falls through to TorvonixHttpClientException.
                 if (!string.IsNullOrWhiteSpace(responseContentString))
                 {
-                    var convertedException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContentString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (convertedException.Message != null)
+                    var convertedException = ReadErrorBody<TorvonixFaultException>(responseContentString);
+                    if (convertedException?.Message != null)
                     {
                         throw convertedException.GetAsFaultException();
                     }
-                    var responseMap = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                    var responseMap = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseContentString) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (responseMap.ContainsKey("Message"))
                     {
                         throw new FaultException(responseMap["Message"]);
@@ -236,12 +236,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // An empty or missing error body falls through to TorvonixHttpClientException.
                 if (!string.IsNullOrWhiteSpace(responseContentString))
                 {
-                    var convertedException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContentString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (convertedException.Message != null)
+                    var convertedException = ReadErrorBody<TorvonixFaultException>(responseContentString);
+                    if (convertedException?.Message != null)
                     {
                         throw convertedException.GetAsFaultException();
                     }
-                    var responseMap = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                    var responseMap = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseContentString) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (responseMap.ContainsKey("Message"))
                     {
                         throw new FaultException(responseMap["Message"]);
@@ -290,12 +290,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // An empty or missing error body falls through to TorvonixHttpClientException.
                 if (!string.IsNullOrWhiteSpace(responseContentString))
                 {
-                    var convertedException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContentString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (convertedException.Message != null)
+                    var convertedException = ReadErrorBody<TorvonixFaultException>(responseContentString);
+                    if (convertedException?.Message != null)
                     {
                         throw convertedException.GetAsFaultException();
                     }
-                    var responseMap = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                    var responseMap = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseContentString) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (responseMap.ContainsKey("Message"))
                     {
                         throw new FaultException(responseMap["Message"]);
@@ -344,12 +344,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // An empty or missing error body falls through to TorvonixHttpClientException.
                 if (!string.IsNullOrWhiteSpace(responseContentString))
                 {
-                    var convertedException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContentString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (convertedException.Message != null)
+                    var convertedException = ReadErrorBody<TorvonixFaultException>(responseContentString);
+                    if (convertedException?.Message != null)
                     {
                         throw convertedException.GetAsFaultException();
                     }
-                    var responseMap = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                    var responseMap = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseContentString) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (responseMap.ContainsKey("Message"))
                     {
                         throw new FaultException(responseMap["Message"]);
@@ -399,12 +399,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // An empty or missing error body falls through to TorvonixHttpClientException.
                 if (!string.IsNullOrWhiteSpace(responseContentString))
                 {
-                    var convertedException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContentString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (convertedException.Message != null)
+                    var convertedException = ReadErrorBody<TorvonixFaultException>(responseContentString);
+                    if (convertedException?.Message != null)
                     {
                         throw convertedException.GetAsFaultException();
                     }
-                    var responseMap = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                    var responseMap = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseContentString) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (responseMap.ContainsKey("Message"))
                     {
                         throw new FaultException(responseMap["Message"]);
@@ -453,12 +453,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // An empty or missing error body falls through to TorvonixHttpClientException.
                 if (!string.IsNullOrWhiteSpace(responseContentString))
                 {
-                    var convertedException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContentString, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (convertedException.Message != null)
+                    var convertedException = ReadErrorBody<TorvonixFaultException>(responseContentString);
+                    if (convertedException?.Message != null)
                     {
                         throw convertedException.GetAsFaultException();
                     }
-                    var responseMap = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(responseContentString, ClientConfigurationProvider.ReadSerializerSettings);
+                    var responseMap = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseContentString) ?? new System.Collections.Generic.Dictionary<string, string>();
                     if (responseMap.ContainsKey("Message"))
                     {
                         throw new FaultException(responseMap["Message"]);

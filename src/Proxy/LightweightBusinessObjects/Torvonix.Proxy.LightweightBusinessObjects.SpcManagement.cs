@@ -101,11 +101,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // Error bodies are tried in a fixed order: the structured server fault shape,
                     // then a flat string map, then the raw text. Reordering these steps changes
                     // which exception type and message callers receive for the same response.
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
                     // A non-null Message is taken as the sign that the body had the structured
                     // fault shape. Any other JSON object deserializes here with Message left null
                     // and moves on to the next attempt.
-                    if (serverError.Message != null) 
+                    if (serverError?.Message != null) 
                     {
                          // The structured fault is turned into a service fault before it is
                          // thrown, so callers catch a FaultException and not the deserialized type
@@ -114,7 +114,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     // Second attempt: the body is read as a flat object of string values, and only
                     // a top-level "Message" entry is used.
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     // Dictionary lookup uses the default ordinal comparer, so the match is
                     // case-sensitive. A body such as {"message":"x"} misses this key and falls
                     // through to a fault carrying the whole raw JSON text as its reason.
@@ -174,12 +174,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -230,12 +230,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -286,12 +286,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -341,12 +341,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -397,12 +397,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -453,12 +453,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -509,12 +509,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -564,12 +564,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -620,12 +620,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -676,12 +676,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -732,12 +732,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -787,12 +787,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -843,12 +843,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -899,12 +899,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -955,12 +955,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -1010,12 +1010,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -1066,12 +1066,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -1121,12 +1121,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -1176,12 +1176,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -1231,12 +1231,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -1286,12 +1286,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -1342,12 +1342,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -1397,12 +1397,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -1453,12 +1453,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -1509,12 +1509,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -1565,12 +1565,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -1621,12 +1621,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -1677,12 +1677,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -1733,12 +1733,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -1789,12 +1789,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -1845,12 +1845,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -1901,12 +1901,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -1957,12 +1957,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -2013,12 +2013,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -2069,12 +2069,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -2125,12 +2125,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -2181,12 +2181,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -2236,12 +2236,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -2292,12 +2292,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -2348,12 +2348,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -2403,12 +2403,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -2458,12 +2458,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -2514,12 +2514,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -2570,12 +2570,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -2626,12 +2626,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -2682,12 +2682,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -2738,12 +2738,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -2794,12 +2794,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -2849,12 +2849,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -2905,12 +2905,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -2961,12 +2961,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -3016,12 +3016,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);
@@ -3073,12 +3073,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var error = responseMessage.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(error))
                 {
-                    var serverError = JsonConvert.DeserializeObject<TorvonixFaultException>(error, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (serverError.Message != null) 
+                    var serverError = ReadErrorBody<TorvonixFaultException>(error);
+                    if (serverError?.Message != null) 
                     {
                          throw serverError.GetAsFaultException();
                     }
-                    var exceptionMsg = JsonConvert.DeserializeObject<Dictionary<string, string>>(error, ClientConfigurationProvider.ReadSerializerSettings);
+                    var exceptionMsg = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                     if (exceptionMsg.ContainsKey("Message"))
                     {
                         throw new FaultException(exceptionMsg["Message"]);

@@ -71,8 +71,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
           // Parsing is tried in three steps, from most to least specific. First the body is read
           // as the service's own fault shape. If its Message is set, the server fault is rethrown
           // with the details that shape carries.
-          Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exp = JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(expStr, ClientConfigurationProvider.ReadSerializerSettings);
-          if (exp.Message != null)
+          Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exp = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(expStr);
+          if (exp?.Message != null)
           {
             throw exp.GetAsFaultException();
           }
@@ -81,7 +81,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // If there is no fault message, the body is read as a flat string map. This covers
             // error bodies such as {"Message":"..."}, and that text becomes the FaultException
             // message.
-            Dictionary<string, string> message = JsonConvert.DeserializeObject<Dictionary<string, string>>(expStr, ClientConfigurationProvider.ReadSerializerSettings);
+            Dictionary<string, string> message = ReadErrorBody<Dictionary<string, string>>(expStr) ?? new Dictionary<string, string>();
             if (message.ContainsKey("Message"))
             {
               throw new FaultException(message["Message"]);
@@ -136,14 +136,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         var expStr = httpResponse.Content?.ReadAsStringAsync().Result;
         if (!string.IsNullOrWhiteSpace(expStr))
         {
-          Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exp = JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(expStr, ClientConfigurationProvider.ReadSerializerSettings);
-          if (exp.Message != null)
+          Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exp = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(expStr);
+          if (exp?.Message != null)
           {
             throw exp.GetAsFaultException();
           }
           else
           {
-            Dictionary<string, string> message = JsonConvert.DeserializeObject<Dictionary<string, string>>(expStr, ClientConfigurationProvider.ReadSerializerSettings);
+            Dictionary<string, string> message = ReadErrorBody<Dictionary<string, string>>(expStr) ?? new Dictionary<string, string>();
             if (message.ContainsKey("Message"))
             {
               throw new FaultException(message["Message"]);
@@ -194,14 +194,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         var expStr = httpResponse.Content?.ReadAsStringAsync().Result;
         if (!string.IsNullOrWhiteSpace(expStr))
         {
-          Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exp = JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(expStr, ClientConfigurationProvider.ReadSerializerSettings);
-          if (exp.Message != null)
+          Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exp = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(expStr);
+          if (exp?.Message != null)
           {
             throw exp.GetAsFaultException();
           }
           else
           {
-            Dictionary<string, string> message = JsonConvert.DeserializeObject<Dictionary<string, string>>(expStr, ClientConfigurationProvider.ReadSerializerSettings);
+            Dictionary<string, string> message = ReadErrorBody<Dictionary<string, string>>(expStr) ?? new Dictionary<string, string>();
             if (message.ContainsKey("Message"))
             {
               throw new FaultException(message["Message"]);
@@ -252,14 +252,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         var expStr = httpResponse.Content?.ReadAsStringAsync().Result;
         if (!string.IsNullOrWhiteSpace(expStr))
         {
-          Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exp = JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(expStr, ClientConfigurationProvider.ReadSerializerSettings);
-          if (exp.Message != null)
+          Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exp = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(expStr);
+          if (exp?.Message != null)
           {
             throw exp.GetAsFaultException();
           }
           else
           {
-            Dictionary<string, string> message = JsonConvert.DeserializeObject<Dictionary<string, string>>(expStr, ClientConfigurationProvider.ReadSerializerSettings);
+            Dictionary<string, string> message = ReadErrorBody<Dictionary<string, string>>(expStr) ?? new Dictionary<string, string>();
             if (message.ContainsKey("Message"))
             {
               throw new FaultException(message["Message"]);
@@ -310,14 +310,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         var expStr = httpResponse.Content?.ReadAsStringAsync().Result;
         if (!string.IsNullOrWhiteSpace(expStr))
         {
-          Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exp = JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(expStr, ClientConfigurationProvider.ReadSerializerSettings);
-          if (exp.Message != null)
+          Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exp = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(expStr);
+          if (exp?.Message != null)
           {
             throw exp.GetAsFaultException();
           }
           else
           {
-            Dictionary<string, string> message = JsonConvert.DeserializeObject<Dictionary<string, string>>(expStr, ClientConfigurationProvider.ReadSerializerSettings);
+            Dictionary<string, string> message = ReadErrorBody<Dictionary<string, string>>(expStr) ?? new Dictionary<string, string>();
             if (message.ContainsKey("Message"))
             {
               throw new FaultException(message["Message"]);
@@ -368,14 +368,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         var expStr = httpResponse.Content?.ReadAsStringAsync().Result;
         if (!string.IsNullOrWhiteSpace(expStr))
         {
-          Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exp = JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(expStr, ClientConfigurationProvider.ReadSerializerSettings);
-          if (exp.Message != null)
+          Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exp = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(expStr);
+          if (exp?.Message != null)
           {
             throw exp.GetAsFaultException();
           }
           else
           {
-            Dictionary<string, string> message = JsonConvert.DeserializeObject<Dictionary<string, string>>(expStr, ClientConfigurationProvider.ReadSerializerSettings);
+            Dictionary<string, string> message = ReadErrorBody<Dictionary<string, string>>(expStr) ?? new Dictionary<string, string>();
             if (message.ContainsKey("Message"))
             {
               throw new FaultException(message["Message"]);
@@ -426,14 +426,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         var expStr = httpResponse.Content?.ReadAsStringAsync().Result;
         if (!string.IsNullOrWhiteSpace(expStr))
         {
-          Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exp = JsonConvert.DeserializeObject<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(expStr, ClientConfigurationProvider.ReadSerializerSettings);
-          if (exp.Message != null)
+          Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException exp = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(expStr);
+          if (exp?.Message != null)
           {
             throw exp.GetAsFaultException();
           }
           else
           {
-            Dictionary<string, string> message = JsonConvert.DeserializeObject<Dictionary<string, string>>(expStr, ClientConfigurationProvider.ReadSerializerSettings);
+            Dictionary<string, string> message = ReadErrorBody<Dictionary<string, string>>(expStr) ?? new Dictionary<string, string>();
             if (message.ContainsKey("Message"))
             {
               throw new FaultException(message["Message"]);

@@ -93,15 +93,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // from the most specific shape down. First the body is read as a serialized
                 // TorvonixFaultException. A non-null Message means the server sent a proper fault,
                 // and it is rethrown as a FaultException for callers.
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(content,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(content);
+                if (torvonixFaultException?.Message != null)
                 { 
                     throw torvonixFaultException.GetAsFaultException();
                 }
                 // Next the body is read as a flat JSON object whose values are all strings.
-                // Newtonsoft throws while reading a body of any other shape, such as an array or
-                // nested values, before the Message check runs.
-                var dict = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                // A body of any other shape, such as an array or nested values, counts as one
+                // without a Message entry.
+                var dict = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                 if (dict.ContainsKey("Message"))
                 {
                     throw new FaultException(dict["Message"]);
@@ -155,12 +155,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var content = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(content,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(content);
+                if (torvonixFaultException?.Message != null)
                 { 
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                var dict = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                var dict = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                 if (dict.ContainsKey("Message"))
                 {
                     throw new FaultException(dict["Message"]);
@@ -209,12 +209,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var content = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(content,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(content);
+                if (torvonixFaultException?.Message != null)
                 { 
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                var dict = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                var dict = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                 if (dict.ContainsKey("Message"))
                 {
                     throw new FaultException(dict["Message"]);
@@ -263,12 +263,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var content = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                TorvonixFaultException torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(content,ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(content);
+                if (torvonixFaultException?.Message != null)
                 { 
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                var dict = JsonConvert.DeserializeObject<Dictionary<string, string>>(content, ClientConfigurationProvider.ReadSerializerSettings);
+                var dict = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                 if (dict.ContainsKey("Message"))
                 {
                     throw new FaultException(dict["Message"]);

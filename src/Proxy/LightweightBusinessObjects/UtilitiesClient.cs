@@ -91,19 +91,18 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// First tries the server's structured fault shape. A body that is not that shape
 				// still deserializes, but with Message left null, which the next check detects.
-				var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseText, ClientConfigurationProvider.ReadSerializerSettings);
+				var faultException = ReadErrorBody<TorvonixFaultException>(responseText);
 
 				// A non-null Message marks a structured fault, so it is rethrown as the fault
 				// exception it carries.
-				if (faultException.Message != null)
+				if (faultException?.Message != null)
 				{
 					throw faultException.GetAsFaultException();
 				}
 
 				// Second fallback for bodies shaped as a flat JSON object with a "Message" field.
-				// A body that is not a string-to-string object makes this deserialization throw
-				// instead of reaching the plain-text fallback.
-				var responseContentDict = JsonConvert.DeserializeObject<Dictionary<string,string> >(responseText, ClientConfigurationProvider.ReadSerializerSettings);
+				// A body that is not a string-to-string object goes on to the plain-text fallback.
+				var responseContentDict = ReadErrorBody<Dictionary<string,string> >(responseText) ?? new Dictionary<string,string>();
 				if (responseContentDict.ContainsKey("Message"))
 				{
 					throw new FaultException(responseContentDict["Message"]);
@@ -158,14 +157,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// Fault parsing order matters: the structured fault first, then the "Message"
 				// dictionary, then the raw text.
-				var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseText, ClientConfigurationProvider.ReadSerializerSettings);
+				var faultException = ReadErrorBody<TorvonixFaultException>(responseText);
 
-				if (faultException.Message != null)
+				if (faultException?.Message != null)
 				{
 					throw faultException.GetAsFaultException();
 				}
 
-				var responseContentDict = JsonConvert.DeserializeObject<Dictionary<string,string> >(responseText, ClientConfigurationProvider.ReadSerializerSettings);
+				var responseContentDict = ReadErrorBody<Dictionary<string,string> >(responseText) ?? new Dictionary<string,string>();
 				if (responseContentDict.ContainsKey("Message"))
 				{
 					throw new FaultException(responseContentDict["Message"]);
@@ -218,14 +217,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// Fault parsing order matters: the structured fault first, then the "Message"
 				// dictionary, then the raw text.
-				var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseText, ClientConfigurationProvider.ReadSerializerSettings);
+				var faultException = ReadErrorBody<TorvonixFaultException>(responseText);
 
-				if (faultException.Message != null)
+				if (faultException?.Message != null)
 				{
 					throw faultException.GetAsFaultException();
 				}
 
-				var responseContentDict = JsonConvert.DeserializeObject<Dictionary<string,string> >(responseText, ClientConfigurationProvider.ReadSerializerSettings);
+				var responseContentDict = ReadErrorBody<Dictionary<string,string> >(responseText) ?? new Dictionary<string,string>();
 				if (responseContentDict.ContainsKey("Message"))
 				{
 					throw new FaultException(responseContentDict["Message"]);
@@ -278,14 +277,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// Fault parsing order matters: the structured fault first, then the "Message"
 				// dictionary, then the raw text.
-				var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseText, ClientConfigurationProvider.ReadSerializerSettings);
+				var faultException = ReadErrorBody<TorvonixFaultException>(responseText);
 
-				if (faultException.Message != null)
+				if (faultException?.Message != null)
 				{
 					throw faultException.GetAsFaultException();
 				}
 
-				var responseContentDict = JsonConvert.DeserializeObject<Dictionary<string,string> >(responseText, ClientConfigurationProvider.ReadSerializerSettings);
+				var responseContentDict = ReadErrorBody<Dictionary<string,string> >(responseText) ?? new Dictionary<string,string>();
 				if (responseContentDict.ContainsKey("Message"))
 				{
 					throw new FaultException(responseContentDict["Message"]);
@@ -338,14 +337,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// Fault parsing order matters: the structured fault first, then the "Message"
 				// dictionary, then the raw text.
-				var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseText, ClientConfigurationProvider.ReadSerializerSettings);
+				var faultException = ReadErrorBody<TorvonixFaultException>(responseText);
 
-				if (faultException.Message != null)
+				if (faultException?.Message != null)
 				{
 					throw faultException.GetAsFaultException();
 				}
 
-				var responseContentDict = JsonConvert.DeserializeObject<Dictionary<string,string> >(responseText, ClientConfigurationProvider.ReadSerializerSettings);
+				var responseContentDict = ReadErrorBody<Dictionary<string,string> >(responseText) ?? new Dictionary<string,string>();
 				if (responseContentDict.ContainsKey("Message"))
 				{
 					throw new FaultException(responseContentDict["Message"]);
@@ -399,14 +398,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// Fault parsing order matters: the structured fault first, then the "Message"
 				// dictionary, then the raw text.
-				var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseText, ClientConfigurationProvider.ReadSerializerSettings);
+				var faultException = ReadErrorBody<TorvonixFaultException>(responseText);
 
-				if (faultException.Message != null)
+				if (faultException?.Message != null)
 				{
 					throw faultException.GetAsFaultException();
 				}
 
-				var responseContentDict = JsonConvert.DeserializeObject<Dictionary<string,string> >(responseText, ClientConfigurationProvider.ReadSerializerSettings);
+				var responseContentDict = ReadErrorBody<Dictionary<string,string> >(responseText) ?? new Dictionary<string,string>();
 				if (responseContentDict.ContainsKey("Message"))
 				{
 					throw new FaultException(responseContentDict["Message"]);
@@ -459,14 +458,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// Fault parsing order matters: the structured fault first, then the "Message"
 				// dictionary, then the raw text.
-				var faultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseText, ClientConfigurationProvider.ReadSerializerSettings);
+				var faultException = ReadErrorBody<TorvonixFaultException>(responseText);
 
-				if (faultException.Message != null)
+				if (faultException?.Message != null)
 				{
 					throw faultException.GetAsFaultException();
 				}
 
-				var responseContentDict = JsonConvert.DeserializeObject<Dictionary<string,string> >(responseText, ClientConfigurationProvider.ReadSerializerSettings);
+				var responseContentDict = ReadErrorBody<Dictionary<string,string> >(responseText) ?? new Dictionary<string,string>();
 				if (responseContentDict.ContainsKey("Message"))
 				{
 					throw new FaultException(responseContentDict["Message"]);

@@ -90,18 +90,18 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The body is first tried as the server's own fault shape. If it has some other
                 // shape, Json.NET still builds an object but leaves Message null, which is why the
                 // next check looks at Message and not at the object itself.
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
                 // The order of these checks matters. A structured fault comes first, then a plain
                 // object with a "Message" key, and the raw text last. Reordering them would turn
                 // structured faults into bare message strings.
-                if (torvonixFaultException.Message != null)
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
                 // This second attempt reads the body as a flat JSON object of strings. A body that
-                // is not such an object, such as plain text, an array or nested values, makes
-                // Json.NET throw here instead of reaching the raw-text fault below.
-                var message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                // is not such an object, such as plain text, an array or nested values, goes on to
+                // the raw-text fault below.
+                var message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 // The key lookup is case-sensitive, so "message" in lower case does not match and
                 // the whole body becomes the fault text.
                 if (message.ContainsKey("Message"))
@@ -152,12 +152,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                var message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -201,12 +201,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                var message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -249,12 +249,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                var message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -297,12 +297,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                var message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -346,12 +346,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                var message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -394,12 +394,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                var message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -442,12 +442,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                var message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -490,12 +490,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                var message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -539,12 +539,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                var message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -588,12 +588,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                var message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -636,12 +636,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                var message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -684,12 +684,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                var message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -732,12 +732,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                var message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -780,12 +780,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                var message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -828,12 +828,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                var message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -877,12 +877,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                var message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -926,12 +926,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                var message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -975,12 +975,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                var message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -1024,12 +1024,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                var message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -1073,12 +1073,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                var message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -1122,12 +1122,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                var message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);
@@ -1171,12 +1171,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var responseContent = responseMessage.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                var torvonixFaultException = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (torvonixFaultException.Message != null)
+                var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (torvonixFaultException?.Message != null)
                 {
                     throw torvonixFaultException.GetAsFaultException();
                 }
-                var message = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var message = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if (message.ContainsKey("Message"))
                 {
                     throw new FaultException(message["Message"]);

@@ -106,9 +106,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// The body is first read as a service fault. A non-null Message is taken as
 					// the sign that it had that shape.
-					var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-					if (fault.Message != null)
+					if (fault?.Message != null)
 					{
 						// This exception is built from the body alone, so the HTTP status code is
 						// not passed on to it.
@@ -119,9 +119,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						// This is the fallback for bodies that are not a service fault, such as
 						// the {"Message": "..."} object that ASP.NET Web API writes for errors. It
 						// needs a JSON object whose values convert to strings. A JSON array, a
-						// nested object or plain text makes Json.NET throw here instead of
-						// reaching a FaultException.
-						var content = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+						// nested object or plain text goes on to the raw-body fault.
+						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 						// The key lookup is case-sensitive, so a lower-case "message" is not
 						// picked up and the whole body becomes the fault text instead.
 						if (content.ContainsKey("Message"))
@@ -182,15 +181,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseContent = response.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseContent) == false)
 				{
-					var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-					if (fault.Message != null)
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
 					else
 					{
-						var content = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 						if (content.ContainsKey("Message"))
 						{
 							throw new FaultException(content["Message"]);
@@ -244,15 +243,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseContent = response.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseContent) == false)
 				{
-					var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-					if (fault.Message != null)
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
 					else
 					{
-						var content = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 						if (content.ContainsKey("Message"))
 						{
 							throw new FaultException(content["Message"]);
@@ -306,15 +305,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseContent = response.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseContent) == false)
 				{
-					var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-					if (fault.Message != null)
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
 					else
 					{
-						var content = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 						if (content.ContainsKey("Message"))
 						{
 							throw new FaultException(content["Message"]);
@@ -368,15 +367,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseContent = response.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseContent) == false)
 				{
-					var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-					if (fault.Message != null)
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
 					else
 					{
-						var content = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 						if (content.ContainsKey("Message"))
 						{
 							throw new FaultException(content["Message"]);
@@ -430,15 +429,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseContent = response.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseContent) == false)
 				{
-					var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-					if (fault.Message != null)
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
 					else
 					{
-						var content = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 						if (content.ContainsKey("Message"))
 						{
 							throw new FaultException(content["Message"]);
@@ -492,15 +491,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseContent = response.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseContent) == false)
 				{
-					var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-					if (fault.Message != null)
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
 					else
 					{
-						var content = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 						if (content.ContainsKey("Message"))
 						{
 							throw new FaultException(content["Message"]);
@@ -554,15 +553,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseContent = response.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseContent) == false)
 				{
-					var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-					if (fault.Message != null)
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
 					else
 					{
-						var content = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 						if (content.ContainsKey("Message"))
 						{
 							throw new FaultException(content["Message"]);
@@ -616,15 +615,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseContent = response.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseContent) == false)
 				{
-					var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-					if (fault.Message != null)
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
 					else
 					{
-						var content = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 						if (content.ContainsKey("Message"))
 						{
 							throw new FaultException(content["Message"]);
@@ -678,15 +677,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseContent = response.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseContent) == false)
 				{
-					var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-					if (fault.Message != null)
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
 					else
 					{
-						var content = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 						if (content.ContainsKey("Message"))
 						{
 							throw new FaultException(content["Message"]);
@@ -740,15 +739,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseContent = response.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseContent) == false)
 				{
-					var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-					if (fault.Message != null)
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
 					else
 					{
-						var content = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 						if (content.ContainsKey("Message"))
 						{
 							throw new FaultException(content["Message"]);
@@ -802,15 +801,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseContent = response.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseContent) == false)
 				{
-					var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-					if (fault.Message != null)
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
 					else
 					{
-						var content = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 						if (content.ContainsKey("Message"))
 						{
 							throw new FaultException(content["Message"]);
@@ -864,15 +863,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseContent = response.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseContent) == false)
 				{
-					var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-					if (fault.Message != null)
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
 					else
 					{
-						var content = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 						if (content.ContainsKey("Message"))
 						{
 							throw new FaultException(content["Message"]);
@@ -926,15 +925,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseContent = response.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseContent) == false)
 				{
-					var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-					if (fault.Message != null)
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
 					else
 					{
-						var content = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 						if (content.ContainsKey("Message"))
 						{
 							throw new FaultException(content["Message"]);
@@ -987,15 +986,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseContent = response.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseContent) == false)
 				{
-					var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-					if (fault.Message != null)
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
 					else
 					{
-						var content = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 						if (content.ContainsKey("Message"))
 						{
 							throw new FaultException(content["Message"]);
@@ -1049,15 +1048,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseContent = response.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseContent) == false)
 				{
-					var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-					if (fault.Message != null)
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
 					else
 					{
-						var content = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 						if (content.ContainsKey("Message"))
 						{
 							throw new FaultException(content["Message"]);
@@ -1111,15 +1110,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseContent = response.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseContent) == false)
 				{
-					var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-					if (fault.Message != null)
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
 					else
 					{
-						var content = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 						if (content.ContainsKey("Message"))
 						{
 							throw new FaultException(content["Message"]);
@@ -1172,15 +1171,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseContent = response.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseContent) == false)
 				{
-					var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-					if (fault.Message != null)
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
 					else
 					{
-						var content = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 						if (content.ContainsKey("Message"))
 						{
 							throw new FaultException(content["Message"]);
@@ -1234,15 +1233,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseContent = response.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseContent) == false)
 				{
-					var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-					if (fault.Message != null)
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
 					else
 					{
-						var content = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 						if (content.ContainsKey("Message"))
 						{
 							throw new FaultException(content["Message"]);
@@ -1296,15 +1295,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseContent = response.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseContent) == false)
 				{
-					var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-					if (fault.Message != null)
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
 					else
 					{
-						var content = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 						if (content.ContainsKey("Message"))
 						{
 							throw new FaultException(content["Message"]);
@@ -1358,15 +1357,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseContent = response.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseContent) == false)
 				{
-					var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-					if (fault.Message != null)
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
 					else
 					{
-						var content = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 						if (content.ContainsKey("Message"))
 						{
 							throw new FaultException(content["Message"]);
@@ -1420,15 +1419,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseContent = response.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseContent) == false)
 				{
-					var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-					if (fault.Message != null)
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
 					else
 					{
-						var content = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 						if (content.ContainsKey("Message"))
 						{
 							throw new FaultException(content["Message"]);
@@ -1482,15 +1481,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseContent = response.Content?.ReadAsStringAsync().Result;
 				if (string.IsNullOrWhiteSpace(responseContent) == false)
 				{
-					var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+					var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
 
-					if (fault.Message != null)
+					if (fault?.Message != null)
 					{
 						throw fault.GetAsFaultException();
 					}
 					else
 					{
-						var content = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 						if (content.ContainsKey("Message"))
 						{
 							throw new FaultException(content["Message"]);
