@@ -65,6 +65,17 @@ namespace Torvonix.Tests
         }
 
         [Fact]
+        public void Body_that_is_not_JSON_is_a_FaultException_carrying_the_body()
+        {
+            using (var replier = new Replier(502, "<html><body>Bad Gateway</body></html>"))
+            {
+                var error = Assert.Throws<FaultException>(() => new RuleManagementClient().CreateRule(null));
+
+                Assert.Equal("<html><body>Bad Gateway</body></html>", error.Message);
+            }
+        }
+
+        [Fact]
         public void No_body_is_a_TorvonixHttpClientException_carrying_the_response()
         {
             using (var replier = new Replier(503, null))

@@ -122,6 +122,29 @@ namespace Torvonix.Tests
         }
 
         [Fact]
+        public async Task Client_credentials_request_is_sent()
+        {
+            var server = new FakeServer(HttpStatusCode.OK, GoodReply);
+            Configure("server", server);
+
+            var response = await new AuthenticationService(ClientConfigurationProvider.DiscoverConfigurationProvider())
+                .GetAccessToken(new AccessTokenRequest { ClientId = "app", ClientSecret = "app-secret" });
+
+            Assert.Equal("token-1", response.AccessToken);
+            Assert.Equal("", (string)JObject.Parse(server.FormField("input"))["Domain"]);
+        }
+
+        [Fact]
+        public async Task Request_timeout_may_be_given_in_seconds()
+        {
+            Configure("server", new FakeServer(HttpStatusCode.OK, GoodReply)).RequestTimeout = "300";
+
+            var response = await Login();
+
+            Assert.Equal("token-1", response.AccessToken);
+        }
+
+        [Fact]
         public void Login_reply_gives_token_and_session()
         {
             Configure("server", new FakeServer(HttpStatusCode.OK, GoodReply));
@@ -137,6 +160,7 @@ namespace Torvonix.Tests
         [InlineData(HttpStatusCode.BadRequest, "{\"error\":\"invalid_grant\",\"error_description\":\"Wrong password\"}", "Wrong password")]
         [InlineData(HttpStatusCode.BadRequest, "{\"error\":\"invalid_grant\"}", ErrorMessages.UnknownAuthenticationError)]
         [InlineData(HttpStatusCode.BadRequest, "", ErrorMessages.UnknownAuthenticationError)]
+        [InlineData(HttpStatusCode.BadRequest, "<html>Bad Request</html>", ErrorMessages.UnknownAuthenticationError)]
         [InlineData(HttpStatusCode.Unauthorized, "{\"error\":\"x\",\"error_description\":\"y\"}", ErrorMessages.UnknownStatusCode)]
         public async Task Refused_login_maps_to_authentication_error(HttpStatusCode status, string body, string expected)
         {

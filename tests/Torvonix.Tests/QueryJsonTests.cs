@@ -69,5 +69,13 @@ namespace Torvonix.Tests
             Assert.Equal(4, rebuilt.DefinitionId);
             Assert.Null(rebuilt.Name);
         }
+
+        [Fact]
+        public void AnEmptyArrayFilterValueReadsAsAnEmptyList()
+        {
+            var filter = JsonConvert.DeserializeObject<Filter>("{\"Name\":\"Id\",\"Value\":[]}", ClientConfigurationProvider.ReadSerializerSettings);
+
+            Assert.Empty(Assert.IsAssignableFrom<System.Collections.IList>(filter.Value));
+        }
     }
 }

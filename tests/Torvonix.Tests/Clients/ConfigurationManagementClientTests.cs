@@ -46,5 +46,16 @@ namespace Torvonix.Tests
             Assert.Equal("Secret", read.ChildConfigs[0].Name);
             Assert.Equal("s3cret", Assert.IsType<string>(read.ChildConfigs[0].Value));
         }
+
+        [Fact]
+        public void Config_with_a_null_value_of_a_value_type_reads_with_no_value()
+        {
+            string json = JsonConvert.SerializeObject(new Config { Name = "Port", ValueType = "System.Int32" }, ClientConfigurationProvider.ReadSerializerSettings);
+
+            var read = JsonConvert.DeserializeObject<Config>(json, ClientConfigurationProvider.ReadSerializerSettings);
+
+            Assert.Equal("Port", read.Name);
+            Assert.Null(read.Value);
+        }
     }
 }
