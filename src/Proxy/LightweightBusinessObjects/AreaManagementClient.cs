@@ -98,8 +98,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // means the server sent its own fault shape, and GetAsFaultException turns it
                     // into the fault that is thrown. The two fallbacks below run only when that
                     // Message is null.
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
@@ -107,9 +107,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // Second try: the body is read as a flat map of strings, so a server reply
                         // such as {"Message":"Area not found"} becomes a FaultException whose
-                        // reason is "Area not found". These JSON reads sit outside the try block,
-                        // so any exception they raise reaches the caller as it is.
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        // reason is "Area not found". A body that is not JSON of either shape
+                        // goes on to the raw-text fallback below.
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -165,14 +165,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -222,14 +222,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -278,14 +278,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -335,14 +335,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -392,14 +392,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -447,14 +447,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -502,14 +502,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -557,16 +557,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                     // When the structured fault has no Message, the body is decoded a second time
                     // as a string map below.
-                    if (fault.Message != null)
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -614,14 +614,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -669,14 +669,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -724,14 +724,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -779,14 +779,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -834,14 +834,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -891,14 +891,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -948,14 +948,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1003,14 +1003,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1058,14 +1058,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1113,14 +1113,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1168,14 +1168,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1224,14 +1224,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1279,14 +1279,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1333,14 +1333,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1388,14 +1388,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1443,14 +1443,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1497,14 +1497,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1552,14 +1552,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1607,14 +1607,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1662,14 +1662,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1717,14 +1717,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1772,14 +1772,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1827,14 +1827,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1882,14 +1882,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1937,14 +1937,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -1992,14 +1992,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -2047,14 +2047,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -2102,14 +2102,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -2157,14 +2157,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -2212,14 +2212,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);
@@ -2268,14 +2268,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseContent))
                 {
-                    var fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                    if (fault.Message != null)
+                    var fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                    if (fault?.Message != null)
                     {
                         throw fault.GetAsFaultException();
                     }
                     else
                     {
-                        var responseObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                        var responseObject = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (responseObject.ContainsKey("Message"))
                         {
                             throw new FaultException(responseObject["Message"]);

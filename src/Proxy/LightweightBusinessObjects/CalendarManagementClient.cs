@@ -126,10 +126,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // A non-success body is first read as the service's own fault shape. The order of
                 // the three attempts matters: the richest shape is tried first, so a body that
                 // carries the fault's fields becomes a typed fault rather than a bare message.
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                 // The fault is rethrown only when it came back with a message. A body without that
                 // field leaves Message null, and the plain map below is tried next.
-                if (fault.Message != null)
+                if (fault?.Message != null)
                 {
                     // GetAsFaultException turns the deserialized fault into the exception callers
                     // catch, rather than throwing the data object itself.
@@ -137,7 +137,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 // Second shape: a flat JSON object whose values are strings. For example,
                 // {"Message":"x"} becomes a FaultException with the text x.
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 // The default dictionary comparer is case-sensitive. A key spelled "message" in
                 // lower case is therefore not matched, and the whole body becomes the fault text
                 // instead.
@@ -208,12 +208,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Error bodies are tried in a fixed order: the fault shape, then a map with a
                 // "Message" key, then the raw text.
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -272,12 +272,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -335,12 +335,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -403,12 +403,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -465,14 +465,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
                 // Without a message on the fault, the body is tried as a plain map and then as raw
                 // text.
-                if (fault.Message != null)
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -530,12 +530,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -592,12 +592,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 // The "Message" key is matched case-sensitively. Any other spelling leaves the raw
                 // body as the fault text.
                 if(errorResult.ContainsKey("Message"))
@@ -656,12 +656,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -721,12 +721,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -785,12 +785,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // A refusal from the server for this call surfaces through the same fault chain:
                 // typed fault, then the "Message" key, then the raw body.
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -848,12 +848,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -914,12 +914,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -977,12 +977,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1040,12 +1040,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1104,12 +1104,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1168,12 +1168,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1232,12 +1232,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1296,12 +1296,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1359,12 +1359,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1422,12 +1422,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1485,12 +1485,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1548,12 +1548,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1611,12 +1611,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1674,12 +1674,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1737,12 +1737,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1800,12 +1800,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1863,12 +1863,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
@@ -1926,12 +1926,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = httpResponse.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException fault = JsonConvert.DeserializeObject<TorvonixFaultException>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                if (fault.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
                     throw fault.GetAsFaultException();
                 }
-                var errorResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
+                var errorResult = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                 if(errorResult.ContainsKey("Message"))
                 {
                     throw new FaultException(errorResult["Message"]);
