@@ -180,7 +180,7 @@ namespace Torvonix.LightBusinessObjects.Infrastructure
             }
             else
             {
-                httpClient.Timeout = double.TryParse(configuration.RequestTimeout, NumberStyles.Float, CultureInfo.InvariantCulture, out var timeoutSeconds) ? TimeSpan.FromSeconds(timeoutSeconds) : TimeSpan.Parse(configuration.RequestTimeout);
+                httpClient.Timeout = configuration.ParseRequestTimeout();
             }
 
             if (!string.IsNullOrEmpty(configuration.ClientTenantName))

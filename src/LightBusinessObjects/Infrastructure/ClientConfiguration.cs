@@ -1,5 +1,6 @@
 using Torvonix.MessageBus.Client;
 using System;
+using System.Globalization;
 using System.Net.Http;
 using System.Windows.Threading;
 
@@ -122,6 +123,15 @@ namespace Torvonix.LightBusinessObjects.Infrastructure
             {
                 throw new OAuthClientException(ErrorMessages.HostNameOrLoadBalancerAddressIsRequired);
             }
+        }
+
+        /// <summary>
+        /// Reads the set RequestTimeout: a number is seconds, anything else a time span; an unparsable
+        /// string throws FormatException.
+        /// </summary>
+        internal TimeSpan ParseRequestTimeout()
+        {
+            return double.TryParse(RequestTimeout, NumberStyles.Float, CultureInfo.InvariantCulture, out var timeoutSeconds) ? TimeSpan.FromSeconds(timeoutSeconds) : TimeSpan.Parse(RequestTimeout);
         }
         #endregion Internal methods
     }

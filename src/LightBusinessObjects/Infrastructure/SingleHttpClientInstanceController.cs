@@ -154,7 +154,7 @@ namespace Torvonix.LightBusinessObjects.Infrastructure
             {
                 // Same timeout rule as AuthenticationService; an unparsable string throws
                 // FormatException here.
-                httpClient.Timeout = double.TryParse(configuration.RequestTimeout, NumberStyles.Float, CultureInfo.InvariantCulture, out var timeoutSeconds) ? TimeSpan.FromSeconds(timeoutSeconds) : TimeSpan.Parse(configuration.RequestTimeout);
+                httpClient.Timeout = configuration.ParseRequestTimeout();
             }
 
             return httpClient;
