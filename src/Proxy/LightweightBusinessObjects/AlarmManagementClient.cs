@@ -95,12 +95,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// The structured fault shape is tried first. A null Message means the body did
 					// not fit that shape, and the looser readings below are tried instead.
-					var faultCallback = ReadErrorBody<TorvonixFaultException>(httpResponseMessageContent);
-					if (faultCallback?.Message != null)
+					var fault = ReadErrorBody<TorvonixFaultException>(httpResponseMessageContent);
+					if (fault?.Message != null)
 					{
 						// The server's fault is rethrown as a service fault. Callers catch the
 						// same kind of exception as for a direct service call.
-						throw faultCallback.GetAsFaultException();
+						throw fault.GetAsFaultException();
 					}
 					else
 					{
@@ -178,10 +178,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// The structured fault is tried first. When its Message is null, the body is
 					// reread as a flat string map.
-					var faultCallback = ReadErrorBody<TorvonixFaultException>(httpResponseMessageContent);
-					if (faultCallback?.Message != null)
+					var fault = ReadErrorBody<TorvonixFaultException>(httpResponseMessageContent);
+					if (fault?.Message != null)
 					{
-						throw faultCallback.GetAsFaultException();
+						throw fault.GetAsFaultException();
 					}
 					else
 					{
@@ -249,10 +249,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// The structured fault is tried first, then the flat Message map, then the raw
 					// body as the fault text.
-					var faultCallback = ReadErrorBody<TorvonixFaultException>(httpResponseMessageContent);
-					if (faultCallback?.Message != null)
+					var fault = ReadErrorBody<TorvonixFaultException>(httpResponseMessageContent);
+					if (fault?.Message != null)
 					{
-						throw faultCallback.GetAsFaultException();
+						throw fault.GetAsFaultException();
 					}
 					else
 					{
@@ -318,10 +318,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// A null Message after deserializing means the body was not in the structured
 					// fault shape.
-					var faultCallback = ReadErrorBody<TorvonixFaultException>(httpResponseMessageContent);
-					if (faultCallback?.Message != null)
+					var fault = ReadErrorBody<TorvonixFaultException>(httpResponseMessageContent);
+					if (fault?.Message != null)
 					{
-						throw faultCallback.GetAsFaultException();
+						throw fault.GetAsFaultException();
 					}
 					else
 					{
@@ -388,10 +388,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// The structured fault is tried first, then the flat Message map, then the raw
 					// body as the fault text.
-					var faultCallback = ReadErrorBody<TorvonixFaultException>(httpResponseMessageContent);
-					if (faultCallback?.Message != null)
+					var fault = ReadErrorBody<TorvonixFaultException>(httpResponseMessageContent);
+					if (fault?.Message != null)
 					{
-						throw faultCallback.GetAsFaultException();
+						throw fault.GetAsFaultException();
 					}
 					else
 					{
@@ -458,10 +458,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// The error body is mapped to a fault in the same order as the other
 					// operations.
-					var faultCallback = ReadErrorBody<TorvonixFaultException>(httpResponseMessageContent);
-					if (faultCallback?.Message != null)
+					var fault = ReadErrorBody<TorvonixFaultException>(httpResponseMessageContent);
+					if (fault?.Message != null)
 					{
-						throw faultCallback.GetAsFaultException();
+						throw fault.GetAsFaultException();
 					}
 					else
 					{
@@ -527,10 +527,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// A null Message means the body was not in the structured fault shape, so the
 					// flat map and then the raw body are used.
-					var faultCallback = ReadErrorBody<TorvonixFaultException>(httpResponseMessageContent);
-					if (faultCallback?.Message != null)
+					var fault = ReadErrorBody<TorvonixFaultException>(httpResponseMessageContent);
+					if (fault?.Message != null)
 					{
-						throw faultCallback.GetAsFaultException();
+						throw fault.GetAsFaultException();
 					}
 					else
 					{

@@ -58,11 +58,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpClient client = GetHttpClientInstance();
             // The operation name has two uses: it is the last segment of the request URI and the
             // name passed to the error message formats. The server route must match it exactly.
-            string resourceBaseAddress = "CreateChangeSetTemplate";
+            string methodName = "CreateChangeSetTemplate";
             // Gives "api/ChangeSet/CreateChangeSetTemplate" with the default prefix. The result is
             // relative, so it resolves against the base address of the client from
             // GetHttpClientInstance.
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -77,14 +77,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // Send failures such as an unreachable host or a timeout are rethrown as
                 // EndpointNotFoundException. The wrapper's first inner exception is passed on as
                 // the cause.
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
                 // Any other exception raised while starting the send is reported as the same
                 // EndpointNotFoundException, so callers need to handle one exception type for
                 // transport problems.
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             // Only 2xx statuses count as success. Every other status, including redirects that
@@ -111,20 +111,20 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // First try: the body is read as the service's own fault shape. A non-null Message
                 // means the server sent a structured fault, which is rebuilt with
                 // GetAsFaultException so callers receive its details.
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
                 // Second try: a plain JSON object whose "Message" key holds the error text.
                 // Hosting layers often report errors in this form when the service's fault shape
                 // does not apply.
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
                     // The key lookup is case-sensitive. A body with "message" in lower case is not
                     // matched here and is reported as raw text by the next line.
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 // When neither shape matches, the whole body text becomes the fault message, so
                 // the server's text still reaches the caller.
@@ -132,7 +132,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             // This is reached only when the error body is empty or missing. The response is handed
             // over to the exception so callers can still inspect its status code and headers.
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -145,8 +145,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/CreateChangeSet". The send, the success path and the error
             // translation are the same as in CreateChangeSetTemplate.
-            string resourceBaseAddress = "CreateChangeSet";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "CreateChangeSet";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -154,11 +154,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -171,19 +171,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -197,8 +197,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // Posts to "api/ChangeSet/UpdateChangeSet". Errors are translated in the same order as
             // in the other operations: structured fault, then a "Message" key, then raw text, and
             // a client exception for an empty body.
-            string resourceBaseAddress = "UpdateChangeSet";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "UpdateChangeSet";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -206,11 +206,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -223,19 +223,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -248,8 +248,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/GetChangeSetById". Although it only reads data, this lookup
             // also uses POST, because the input travels as a JSON body.
-            string resourceBaseAddress = "GetChangeSetById";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "GetChangeSetById";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -257,11 +257,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -274,19 +274,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -299,8 +299,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/GetChangeSetByName". A server-side "not found" reaches the
             // caller as a fault exception, not as a null result.
-            string resourceBaseAddress = "GetChangeSetByName";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "GetChangeSetByName";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -308,11 +308,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -325,19 +325,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -350,8 +350,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/GetChangeSets". The filters travel in the JSON body, so the
             // URI is always the same and never contains a query string.
-            string resourceBaseAddress = "GetChangeSets";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "GetChangeSets";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -359,11 +359,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -376,19 +376,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -400,8 +400,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/LoadChangeSetAttributes".
-            string resourceBaseAddress = "LoadChangeSetAttributes";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "LoadChangeSetAttributes";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -409,11 +409,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -426,19 +426,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -450,8 +450,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/UpdateChangeSetAttributes".
-            string resourceBaseAddress = "UpdateChangeSetAttributes";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "UpdateChangeSetAttributes";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -459,11 +459,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -476,19 +476,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -500,8 +500,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/RemoveChangeSetAttributes".
-            string resourceBaseAddress = "RemoveChangeSetAttributes";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "RemoveChangeSetAttributes";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -509,11 +509,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -526,19 +526,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -550,8 +550,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/LoadChangeSetRelations".
-            string resourceBaseAddress = "LoadChangeSetRelations";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "LoadChangeSetRelations";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -559,11 +559,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -576,19 +576,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -600,8 +600,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/AddChangeSetRelations".
-            string resourceBaseAddress = "AddChangeSetRelations";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "AddChangeSetRelations";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -609,11 +609,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -626,19 +626,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -650,8 +650,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/RemoveChangeSetRelations".
-            string resourceBaseAddress = "RemoveChangeSetRelations";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "RemoveChangeSetRelations";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -659,11 +659,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -676,19 +676,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -700,8 +700,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/LoadChangeSetStateModels".
-            string resourceBaseAddress = "LoadChangeSetStateModels";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "LoadChangeSetStateModels";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -709,11 +709,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -726,19 +726,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -750,8 +750,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/AddChangeSetStateModels".
-            string resourceBaseAddress = "AddChangeSetStateModels";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "AddChangeSetStateModels";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -759,11 +759,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -776,19 +776,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -800,8 +800,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/RemoveChangeSetStateModels".
-            string resourceBaseAddress = "RemoveChangeSetStateModels";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "RemoveChangeSetStateModels";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -809,11 +809,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -826,19 +826,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -851,8 +851,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/AdjustChangeSetState". When the server refuses a state
             // transition, the caller receives it as a fault exception.
-            string resourceBaseAddress = "AdjustChangeSetState";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "AdjustChangeSetState";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -860,11 +860,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -877,19 +877,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -901,8 +901,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/LogChangeSetEvent".
-            string resourceBaseAddress = "LogChangeSetEvent";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "LogChangeSetEvent";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -910,11 +910,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -927,19 +927,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -951,8 +951,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/FullUpdateChangeSet".
-            string resourceBaseAddress = "FullUpdateChangeSet";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "FullUpdateChangeSet";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -960,11 +960,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -977,19 +977,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -1001,8 +1001,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/TerminateChangeSet".
-            string resourceBaseAddress = "TerminateChangeSet";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "TerminateChangeSet";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -1010,11 +1010,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1027,19 +1027,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -1051,8 +1051,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/UnterminateChangeSet".
-            string resourceBaseAddress = "UnterminateChangeSet";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "UnterminateChangeSet";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -1060,11 +1060,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1077,19 +1077,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -1101,8 +1101,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/RequestChangeSetApproval".
-            string resourceBaseAddress = "RequestChangeSetApproval";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "RequestChangeSetApproval";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -1110,11 +1110,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1127,19 +1127,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -1151,8 +1151,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/ApproveChangeSet".
-            string resourceBaseAddress = "ApproveChangeSet";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "ApproveChangeSet";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -1160,11 +1160,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1177,19 +1177,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -1202,8 +1202,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/ApproveChangeSetItem". This single-item route is separate
             // from ApproveChangeSetItems, and the server routes must keep both names.
-            string resourceBaseAddress = "ApproveChangeSetItem";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "ApproveChangeSetItem";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -1211,11 +1211,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1228,19 +1228,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -1252,8 +1252,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/ApproveChangeSetItems".
-            string resourceBaseAddress = "ApproveChangeSetItems";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "ApproveChangeSetItems";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -1261,11 +1261,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1278,19 +1278,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -1302,8 +1302,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/RejectChangeSet".
-            string resourceBaseAddress = "RejectChangeSet";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "RejectChangeSet";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -1311,11 +1311,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1328,19 +1328,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -1352,8 +1352,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/ReworkChangeSet".
-            string resourceBaseAddress = "ReworkChangeSet";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "ReworkChangeSet";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -1361,11 +1361,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1378,19 +1378,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -1402,8 +1402,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/SetChangeSetItems".
-            string resourceBaseAddress = "SetChangeSetItems";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "SetChangeSetItems";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -1411,11 +1411,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1428,19 +1428,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -1452,8 +1452,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/GetChangeSetHistory".
-            string resourceBaseAddress = "GetChangeSetHistory";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "GetChangeSetHistory";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -1461,11 +1461,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1478,19 +1478,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -1502,8 +1502,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/GetChangeSetsForApproval".
-            string resourceBaseAddress = "GetChangeSetsForApproval";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "GetChangeSetsForApproval";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -1511,11 +1511,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1528,19 +1528,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -1552,8 +1552,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/AddChangeSetItems".
-            string resourceBaseAddress = "AddChangeSetItems";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "AddChangeSetItems";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -1561,11 +1561,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1578,19 +1578,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -1602,8 +1602,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/GetObjectFromChangeSet".
-            string resourceBaseAddress = "GetObjectFromChangeSet";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "GetObjectFromChangeSet";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -1611,11 +1611,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1628,19 +1628,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -1652,8 +1652,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/SetChangeSetObjectsEffective".
-            string resourceBaseAddress = "SetChangeSetObjectsEffective";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "SetChangeSetObjectsEffective";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -1661,11 +1661,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1678,19 +1678,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -1702,8 +1702,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/SetChangeSetMainStateModel".
-            string resourceBaseAddress = "SetChangeSetMainStateModel";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "SetChangeSetMainStateModel";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -1711,11 +1711,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1728,19 +1728,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
         /// <summary>
@@ -1752,8 +1752,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             HttpClient client = GetHttpClientInstance();
             // Posts to "api/ChangeSet/UpdateChangeSetRelations".
-            string resourceBaseAddress = "UpdateChangeSetRelations";
-            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, resourceBaseAddress);
+            string methodName = "UpdateChangeSetRelations";
+            string requestUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage result;
             try
             {
@@ -1761,11 +1761,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             catch (Exception storedEx)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceBaseAddress), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1778,19 +1778,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string responseContent = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(responseContent))
             {
-                TorvonixFaultException responseStruct1 = ReadErrorBody<TorvonixFaultException>(responseContent);
-                if (responseStruct1?.Message != null)
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(responseContent);
+                if (fault?.Message != null)
                 {
-                    throw responseStruct1.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
-                Dictionary<string, string> responseStruct2 = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                if (responseStruct2.ContainsKey("Message"))
+                Dictionary<string, string> messageDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(responseStruct2["Message"]);
+                    throw new FaultException(messageDictionary["Message"]);
                 }
                 throw new FaultException(responseContent);
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(resourceBaseAddress), result);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), result);
         }
 
 		#endregion

@@ -96,10 +96,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The output is parsed with the same serializer settings that were used to write
                 // the request, so names and type handling agree in both directions. An empty body
                 // parses to null, and the method then returns null instead of throwing.
-                var createConfigOutput = (CreateConfigOutput)JsonConvert.DeserializeObject(responseString, typeof(CreateConfigOutput),
+                return (CreateConfigOutput)JsonConvert.DeserializeObject(responseString, typeof(CreateConfigOutput),
                     ClientConfigurationProvider.ReadSerializerSettings);
-
-                return createConfigOutput;
             }
             // Content may be null on an error response. A null or whitespace-only body skips fault
             // parsing and goes straight to the HTTP client exception below.
@@ -108,14 +106,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Error bodies are tried first as the server's own fault shape. A body that is not
                 // JSON, such as an HTML error page, gives null here.
-                var faultString = ReadErrorBody<TorvonixFaultException>(content);
+                var fault = ReadErrorBody<TorvonixFaultException>(content);
                 // A null fault or Message means the body did not carry the fault shape's message,
                 // so the body is read a second time in a simpler form.
-                if (faultString?.Message != null)
+                if (fault?.Message != null)
                 {
                     // The server's fault is turned into a FaultException by its own method, so the
                     // caller sees the same fault type it would get from a WCF service.
-                    throw faultString.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
                 else
                 {
@@ -184,18 +182,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseString = result.Content.ReadAsStringAsync().Result;
                 result.Dispose();
 
-                var getConfigByIdOutput = (GetConfigByIdOutput)JsonConvert.DeserializeObject(responseString, typeof(GetConfigByIdOutput),
+                return (GetConfigByIdOutput)JsonConvert.DeserializeObject(responseString, typeof(GetConfigByIdOutput),
                     ClientConfigurationProvider.ReadSerializerSettings);
-
-                return getConfigByIdOutput;
             }
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = ReadErrorBody<TorvonixFaultException>(content);
-                if (faultString?.Message != null)
+                var fault = ReadErrorBody<TorvonixFaultException>(content);
+                if (fault?.Message != null)
                 {
-                    throw faultString.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
                 else
                 {
@@ -254,18 +250,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseString = result.Content.ReadAsStringAsync().Result;
                 result.Dispose();
 
-                var getConfigsByFilterOutput = (GetConfigsByFilterOutput)JsonConvert.DeserializeObject(responseString, typeof(GetConfigsByFilterOutput),
+                return (GetConfigsByFilterOutput)JsonConvert.DeserializeObject(responseString, typeof(GetConfigsByFilterOutput),
                     ClientConfigurationProvider.ReadSerializerSettings);
-
-                return getConfigsByFilterOutput;
             }
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = ReadErrorBody<TorvonixFaultException>(content);
-                if (faultString?.Message != null)
+                var fault = ReadErrorBody<TorvonixFaultException>(content);
+                if (fault?.Message != null)
                 {
-                    throw faultString.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
                 else
                 {
@@ -324,18 +318,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseString = result.Content.ReadAsStringAsync().Result;
                 result.Dispose();
 
-                var getConfigByPathOutput = (GetConfigByPathOutput)JsonConvert.DeserializeObject(responseString, typeof(GetConfigByPathOutput),
+                return (GetConfigByPathOutput)JsonConvert.DeserializeObject(responseString, typeof(GetConfigByPathOutput),
                     ClientConfigurationProvider.ReadSerializerSettings);
-
-                return getConfigByPathOutput;
             }
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = ReadErrorBody<TorvonixFaultException>(content);
-                if (faultString?.Message != null)
+                var fault = ReadErrorBody<TorvonixFaultException>(content);
+                if (fault?.Message != null)
                 {
-                    throw faultString.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
                 else
                 {
@@ -394,18 +386,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseString = result.Content.ReadAsStringAsync().Result;
                 result.Dispose();
 
-                var getConfigByPathAndDepthOutput = (GetConfigByPathAndDepthOutput)JsonConvert.DeserializeObject(responseString, typeof(GetConfigByPathAndDepthOutput),
+                return (GetConfigByPathAndDepthOutput)JsonConvert.DeserializeObject(responseString, typeof(GetConfigByPathAndDepthOutput),
                     ClientConfigurationProvider.ReadSerializerSettings);
-
-                return getConfigByPathAndDepthOutput;
             }
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = ReadErrorBody<TorvonixFaultException>(content);
-                if (faultString?.Message != null)
+                var fault = ReadErrorBody<TorvonixFaultException>(content);
+                if (fault?.Message != null)
                 {
-                    throw faultString.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
                 else
                 {
@@ -465,18 +455,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseString = result.Content.ReadAsStringAsync().Result;
                 result.Dispose();
 
-                var getAllConfigsOutput = (GetAllConfigsOutput)JsonConvert.DeserializeObject(responseString, typeof(GetAllConfigsOutput),
+                return (GetAllConfigsOutput)JsonConvert.DeserializeObject(responseString, typeof(GetAllConfigsOutput),
                     ClientConfigurationProvider.ReadSerializerSettings);
-
-                return getAllConfigsOutput;
             }
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = ReadErrorBody<TorvonixFaultException>(content);
-                if (faultString?.Message != null)
+                var fault = ReadErrorBody<TorvonixFaultException>(content);
+                if (fault?.Message != null)
                 {
-                    throw faultString.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
                 else
                 {
@@ -535,18 +523,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseString = result.Content.ReadAsStringAsync().Result;
                 result.Dispose();
 
-                var getConfigsForPathOutput = (GetConfigsForPathOutput)JsonConvert.DeserializeObject(responseString, typeof(GetConfigsForPathOutput),
+                return (GetConfigsForPathOutput)JsonConvert.DeserializeObject(responseString, typeof(GetConfigsForPathOutput),
                     ClientConfigurationProvider.ReadSerializerSettings);
-
-                return getConfigsForPathOutput;
             }
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = ReadErrorBody<TorvonixFaultException>(content);
-                if (faultString?.Message != null)
+                var fault = ReadErrorBody<TorvonixFaultException>(content);
+                if (fault?.Message != null)
                 {
-                    throw faultString.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
                 else
                 {
@@ -605,18 +591,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseString = result.Content.ReadAsStringAsync().Result;
                 result.Dispose();
 
-                var getConfigsForPathsOutput = (GetConfigsForPathsOutput)JsonConvert.DeserializeObject(responseString, typeof(GetConfigsForPathsOutput),
+                return (GetConfigsForPathsOutput)JsonConvert.DeserializeObject(responseString, typeof(GetConfigsForPathsOutput),
                     ClientConfigurationProvider.ReadSerializerSettings);
-
-                return getConfigsForPathsOutput;
             }
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = ReadErrorBody<TorvonixFaultException>(content);
-                if (faultString?.Message != null)
+                var fault = ReadErrorBody<TorvonixFaultException>(content);
+                if (fault?.Message != null)
                 {
-                    throw faultString.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
                 else
                 {
@@ -675,18 +659,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseString = result.Content.ReadAsStringAsync().Result;
                 result.Dispose();
 
-                var getConfigsForPathsAndDepthOutput = (GetConfigsForPathsAndDepthOutput)JsonConvert.DeserializeObject(responseString, typeof(GetConfigsForPathsAndDepthOutput),
+                return (GetConfigsForPathsAndDepthOutput)JsonConvert.DeserializeObject(responseString, typeof(GetConfigsForPathsAndDepthOutput),
                     ClientConfigurationProvider.ReadSerializerSettings);
-
-                return getConfigsForPathsAndDepthOutput;
             }
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = ReadErrorBody<TorvonixFaultException>(content);
-                if (faultString?.Message != null)
+                var fault = ReadErrorBody<TorvonixFaultException>(content);
+                if (fault?.Message != null)
                 {
-                    throw faultString.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
                 else
                 {
@@ -745,18 +727,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseString = result.Content.ReadAsStringAsync().Result;
                 result.Dispose();
 
-                var configExistsOutput = (ConfigExistsOutput)JsonConvert.DeserializeObject(responseString, typeof(ConfigExistsOutput),
+                return (ConfigExistsOutput)JsonConvert.DeserializeObject(responseString, typeof(ConfigExistsOutput),
                     ClientConfigurationProvider.ReadSerializerSettings);
-
-                return configExistsOutput;
             }
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = ReadErrorBody<TorvonixFaultException>(content);
-                if (faultString?.Message != null)
+                var fault = ReadErrorBody<TorvonixFaultException>(content);
+                if (fault?.Message != null)
                 {
-                    throw faultString.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
                 else
                 {
@@ -815,18 +795,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseString = result.Content.ReadAsStringAsync().Result;
                 result.Dispose();
 
-                var updateConfigOutput = (UpdateConfigOutput)JsonConvert.DeserializeObject(responseString, typeof(UpdateConfigOutput),
+                return (UpdateConfigOutput)JsonConvert.DeserializeObject(responseString, typeof(UpdateConfigOutput),
                     ClientConfigurationProvider.ReadSerializerSettings);
-
-                return updateConfigOutput;
             }
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = ReadErrorBody<TorvonixFaultException>(content);
-                if (faultString?.Message != null)
+                var fault = ReadErrorBody<TorvonixFaultException>(content);
+                if (fault?.Message != null)
                 {
-                    throw faultString.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
                 else
                 {
@@ -885,18 +863,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseString = result.Content.ReadAsStringAsync().Result;
                 result.Dispose();
 
-                var removeConfigOutput = (RemoveConfigOutput)JsonConvert.DeserializeObject(responseString, typeof(RemoveConfigOutput),
+                return (RemoveConfigOutput)JsonConvert.DeserializeObject(responseString, typeof(RemoveConfigOutput),
                     ClientConfigurationProvider.ReadSerializerSettings);
-
-                return removeConfigOutput;
             }
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = ReadErrorBody<TorvonixFaultException>(content);
-                if (faultString?.Message != null)
+                var fault = ReadErrorBody<TorvonixFaultException>(content);
+                if (fault?.Message != null)
                 {
-                    throw faultString.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
                 else
                 {
@@ -955,18 +931,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseString = result.Content.ReadAsStringAsync().Result;
                 result.Dispose();
 
-                var invalidateCacheOutput = (InvalidateCacheOutput)JsonConvert.DeserializeObject(responseString, typeof(InvalidateCacheOutput),
+                return (InvalidateCacheOutput)JsonConvert.DeserializeObject(responseString, typeof(InvalidateCacheOutput),
                     ClientConfigurationProvider.ReadSerializerSettings);
-
-                return invalidateCacheOutput;
             }
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = ReadErrorBody<TorvonixFaultException>(content);
-                if (faultString?.Message != null)
+                var fault = ReadErrorBody<TorvonixFaultException>(content);
+                if (fault?.Message != null)
                 {
-                    throw faultString.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
                 else
                 {
@@ -1024,18 +998,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseString = result.Content.ReadAsStringAsync().Result;
                 result.Dispose();
 
-                var fullUpdateConfigOutput = (FullUpdateConfigOutput)JsonConvert.DeserializeObject(responseString, typeof(FullUpdateConfigOutput),
+                return (FullUpdateConfigOutput)JsonConvert.DeserializeObject(responseString, typeof(FullUpdateConfigOutput),
                     ClientConfigurationProvider.ReadSerializerSettings);
-
-                return fullUpdateConfigOutput;
             }
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = ReadErrorBody<TorvonixFaultException>(content);
-                if (faultString?.Message != null)
+                var fault = ReadErrorBody<TorvonixFaultException>(content);
+                if (fault?.Message != null)
                 {
-                    throw faultString.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
                 else
                 {
@@ -1094,18 +1066,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseString = result.Content.ReadAsStringAsync().Result;
                 result.Dispose();
 
-                var getCreateOrUpdateConfigsOutput = (GetCreateOrUpdateConfigsOutput)JsonConvert.DeserializeObject(responseString, typeof(GetCreateOrUpdateConfigsOutput),
+                return (GetCreateOrUpdateConfigsOutput)JsonConvert.DeserializeObject(responseString, typeof(GetCreateOrUpdateConfigsOutput),
                     ClientConfigurationProvider.ReadSerializerSettings);
-
-                return getCreateOrUpdateConfigsOutput;
             }
             var content = result.Content == null ? null : result.Content.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
             {
-                var faultString = ReadErrorBody<TorvonixFaultException>(content);
-                if (faultString?.Message != null)
+                var fault = ReadErrorBody<TorvonixFaultException>(content);
+                if (fault?.Message != null)
                 {
-                    throw faultString.GetAsFaultException();
+                    throw fault.GetAsFaultException();
                 }
                 else
                 {

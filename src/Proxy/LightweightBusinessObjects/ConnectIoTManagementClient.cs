@@ -110,9 +110,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     // This is a fallback for flat error objects such as {"Message":"..."}. Any
                     // non-string value or non-object body counts as a map without "Message".
-                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
-                    if (feEvent.ContainsKey("Message"))
-                        throw new FaultException(feEvent["Message"]);
+                    var messageDictionary = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
+                    if (messageDictionary.ContainsKey("Message"))
+                        throw new FaultException(messageDictionary["Message"]);
                     throw new FaultException(returnErrorJsonValue);
                 }
             }
@@ -167,9 +167,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
-                    if (feEvent.ContainsKey("Message"))
-                        throw new FaultException(feEvent["Message"]);
+                    var messageDictionary = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
+                    if (messageDictionary.ContainsKey("Message"))
+                        throw new FaultException(messageDictionary["Message"]);
                     throw new FaultException(returnErrorJsonValue);
                 }
             }
@@ -216,9 +216,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
-                    if (feEvent.ContainsKey("Message"))
-                        throw new FaultException(feEvent["Message"]);
+                    var messageDictionary = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
+                    if (messageDictionary.ContainsKey("Message"))
+                        throw new FaultException(messageDictionary["Message"]);
                     throw new FaultException(returnErrorJsonValue);
                 }
             }
@@ -268,9 +268,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
-                    if (feEvent.ContainsKey("Message"))
-                        throw new FaultException(feEvent["Message"]);
+                    var messageDictionary = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
+                    if (messageDictionary.ContainsKey("Message"))
+                        throw new FaultException(messageDictionary["Message"]);
                     throw new FaultException(returnErrorJsonValue);
                 }
             }
@@ -316,9 +316,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
-                    if (feEvent.ContainsKey("Message"))
-                        throw new FaultException(feEvent["Message"]);
+                    var messageDictionary = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
+                    if (messageDictionary.ContainsKey("Message"))
+                        throw new FaultException(messageDictionary["Message"]);
                     throw new FaultException(returnErrorJsonValue);
                 }
             }
@@ -365,9 +365,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
-                    if (feEvent.ContainsKey("Message"))
-                        throw new FaultException(feEvent["Message"]);
+                    var messageDictionary = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
+                    if (messageDictionary.ContainsKey("Message"))
+                        throw new FaultException(messageDictionary["Message"]);
                     throw new FaultException(returnErrorJsonValue);
                 }
             }
@@ -419,9 +419,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
-                    if (feEvent.ContainsKey("Message"))
-                        throw new FaultException(feEvent["Message"]);
+                    var messageDictionary = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
+                    if (messageDictionary.ContainsKey("Message"))
+                        throw new FaultException(messageDictionary["Message"]);
                     throw new FaultException(returnErrorJsonValue);
                 }
             }
@@ -468,9 +468,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
-                    if (feEvent.ContainsKey("Message"))
-                        throw new FaultException(feEvent["Message"]);
+                    var messageDictionary = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
+                    if (messageDictionary.ContainsKey("Message"))
+                        throw new FaultException(messageDictionary["Message"]);
                     throw new FaultException(returnErrorJsonValue);
                 }
             }
@@ -520,9 +520,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
-                    if (feEvent.ContainsKey("Message"))
-                        throw new FaultException(feEvent["Message"]);
+                    var messageDictionary = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
+                    if (messageDictionary.ContainsKey("Message"))
+                        throw new FaultException(messageDictionary["Message"]);
                     throw new FaultException(returnErrorJsonValue);
                 }
             }
@@ -568,9 +568,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
-                    if (feEvent.ContainsKey("Message"))
-                        throw new FaultException(feEvent["Message"]);
+                    var messageDictionary = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
+                    if (messageDictionary.ContainsKey("Message"))
+                        throw new FaultException(messageDictionary["Message"]);
                     throw new FaultException(returnErrorJsonValue);
                 }
             }
@@ -625,9 +625,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
-                    if (feEvent.ContainsKey("Message"))
-                        throw new FaultException(feEvent["Message"]);
+                    var messageDictionary = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
+                    if (messageDictionary.ContainsKey("Message"))
+                        throw new FaultException(messageDictionary["Message"]);
                     throw new FaultException(returnErrorJsonValue);
                 }
             }
@@ -675,9 +675,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
-                    if (feEvent.ContainsKey("Message"))
-                        throw new FaultException(feEvent["Message"]);
+                    var messageDictionary = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
+                    if (messageDictionary.ContainsKey("Message"))
+                        throw new FaultException(messageDictionary["Message"]);
                     throw new FaultException(returnErrorJsonValue);
                 }
             }
@@ -724,9 +724,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
-                    if (feEvent.ContainsKey("Message"))
-                        throw new FaultException(feEvent["Message"]);
+                    var messageDictionary = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
+                    if (messageDictionary.ContainsKey("Message"))
+                        throw new FaultException(messageDictionary["Message"]);
                     throw new FaultException(returnErrorJsonValue);
                 }
             }
@@ -773,9 +773,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
-                    if (feEvent.ContainsKey("Message"))
-                        throw new FaultException(feEvent["Message"]);
+                    var messageDictionary = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
+                    if (messageDictionary.ContainsKey("Message"))
+                        throw new FaultException(messageDictionary["Message"]);
                     throw new FaultException(returnErrorJsonValue);
                 }
             }
@@ -822,9 +822,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
-                    if (feEvent.ContainsKey("Message"))
-                        throw new FaultException(feEvent["Message"]);
+                    var messageDictionary = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
+                    if (messageDictionary.ContainsKey("Message"))
+                        throw new FaultException(messageDictionary["Message"]);
                     throw new FaultException(returnErrorJsonValue);
                 }
             }
@@ -879,9 +879,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
-                    if (feEvent.ContainsKey("Message"))
-                        throw new FaultException(feEvent["Message"]);
+                    var messageDictionary = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
+                    if (messageDictionary.ContainsKey("Message"))
+                        throw new FaultException(messageDictionary["Message"]);
                     throw new FaultException(returnErrorJsonValue);
                 }
             }
@@ -928,9 +928,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
-                    if (feEvent.ContainsKey("Message"))
-                        throw new FaultException(feEvent["Message"]);
+                    var messageDictionary = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
+                    if (messageDictionary.ContainsKey("Message"))
+                        throw new FaultException(messageDictionary["Message"]);
                     throw new FaultException(returnErrorJsonValue);
                 }
             }
@@ -976,9 +976,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
-                    if (feEvent.ContainsKey("Message"))
-                        throw new FaultException(feEvent["Message"]);
+                    var messageDictionary = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
+                    if (messageDictionary.ContainsKey("Message"))
+                        throw new FaultException(messageDictionary["Message"]);
                     throw new FaultException(returnErrorJsonValue);
                 }
             }
@@ -1027,9 +1027,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
-                    if (feEvent.ContainsKey("Message"))
-                        throw new FaultException(feEvent["Message"]);
+                    var messageDictionary = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
+                    if (messageDictionary.ContainsKey("Message"))
+                        throw new FaultException(messageDictionary["Message"]);
                     throw new FaultException(returnErrorJsonValue);
                 }
             }
@@ -1078,9 +1078,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
-                    if (feEvent.ContainsKey("Message"))
-                        throw new FaultException(feEvent["Message"]);
+                    var messageDictionary = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
+                    if (messageDictionary.ContainsKey("Message"))
+                        throw new FaultException(messageDictionary["Message"]);
                     throw new FaultException(returnErrorJsonValue);
                 }
             }
@@ -1127,9 +1127,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
-                    if (feEvent.ContainsKey("Message"))
-                        throw new FaultException(feEvent["Message"]);
+                    var messageDictionary = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
+                    if (messageDictionary.ContainsKey("Message"))
+                        throw new FaultException(messageDictionary["Message"]);
                     throw new FaultException(returnErrorJsonValue);
                 }
             }
@@ -1180,9 +1180,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw fe.GetAsFaultException();
                     }
-                    var feEvent = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
-                    if (feEvent.ContainsKey("Message"))
-                        throw new FaultException(feEvent["Message"]);
+                    var messageDictionary = ReadErrorBody<Dictionary<string, string>>(returnErrorJsonValue) ?? new Dictionary<string, string>();
+                    if (messageDictionary.ContainsKey("Message"))
+                        throw new FaultException(messageDictionary["Message"]);
                     throw new FaultException(returnErrorJsonValue);
                 }
             }

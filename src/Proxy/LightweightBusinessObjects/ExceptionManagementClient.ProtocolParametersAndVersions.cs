@@ -52,8 +52,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 responseMessage.Dispose();
                 // An empty 2xx body makes JsonConvert return null, so callers can get null instead
                 // of an output object.
-                UpdateProtocolParametersOutput result = JsonConvert.DeserializeObject<UpdateProtocolParametersOutput>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                return result;
+                return JsonConvert.DeserializeObject<UpdateProtocolParametersOutput>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
@@ -121,8 +120,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 String responseAsString = responseMessage.Content.ReadAsStringAsync().Result;
                 responseMessage.Dispose();
-                RemoveProtocolParametersOutput result = JsonConvert.DeserializeObject<RemoveProtocolParametersOutput>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                return result;
+                return JsonConvert.DeserializeObject<RemoveProtocolParametersOutput>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
@@ -176,8 +174,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 String responseAsString = responseMessage.Content.ReadAsStringAsync().Result;
                 responseMessage.Dispose();
-                LoadProtocolParametersOutput result = JsonConvert.DeserializeObject<LoadProtocolParametersOutput>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                return result;
+                return JsonConvert.DeserializeObject<LoadProtocolParametersOutput>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
@@ -231,8 +228,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 String responseAsString = responseMessage.Content.ReadAsStringAsync().Result;
                 responseMessage.Dispose();
-                CreateProtocolVersionOutput result = JsonConvert.DeserializeObject<CreateProtocolVersionOutput>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                return result;
+                return JsonConvert.DeserializeObject<CreateProtocolVersionOutput>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
@@ -286,8 +282,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 String responseAsString = responseMessage.Content.ReadAsStringAsync().Result;
                 responseMessage.Dispose();
-                UpdateProtocolRelatedAttributesOutput result = JsonConvert.DeserializeObject<UpdateProtocolRelatedAttributesOutput>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                return result;
+                return JsonConvert.DeserializeObject<UpdateProtocolRelatedAttributesOutput>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
@@ -341,8 +336,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 String responseAsString = responseMessage.Content.ReadAsStringAsync().Result;
                 responseMessage.Dispose();
-                RemoveProtocolRelatedAttributesOutput result = JsonConvert.DeserializeObject<RemoveProtocolRelatedAttributesOutput>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                return result;
+                return JsonConvert.DeserializeObject<RemoveProtocolRelatedAttributesOutput>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
@@ -399,8 +393,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 String responseAsString = responseMessage.Content.ReadAsStringAsync().Result;
                 responseMessage.Dispose();
-                RemoveProtocolRelatedRelationsOutput result = JsonConvert.DeserializeObject<RemoveProtocolRelatedRelationsOutput>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                return result;
+                return JsonConvert.DeserializeObject<RemoveProtocolRelatedRelationsOutput>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
@@ -458,8 +451,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The body has already been copied to a string, so disposing here does not affect
                 // the deserialization that follows.
                 responseMessage.Dispose();
-                AddProtocolStateDetailsOutput result = JsonConvert.DeserializeObject<AddProtocolStateDetailsOutput>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                return result;
+                return JsonConvert.DeserializeObject<AddProtocolStateDetailsOutput>(responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {

@@ -68,15 +68,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
 
             // Content can be null on an error response. In that case the null-conditional read
-            // leaves jsonResult2 null, and the method goes straight to the client exception at the
+            // leaves errorBody null, and the method goes straight to the client exception at the
             // end.
-            string jsonResult2 = response.Content?.ReadAsStringAsync().Result;
-            if (!string.IsNullOrWhiteSpace(jsonResult2))
+            string errorBody = response.Content?.ReadAsStringAsync().Result;
+            if (!string.IsNullOrWhiteSpace(errorBody))
             {
                 // The error body is tried in three shapes, from most to least structured. First
                 // comes the platform fault object, which is rethrown with its own details through
                 // GetAsFaultException.
-                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(jsonResult2);
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(errorBody);
                 // A body that parses but carries no Message is not treated as a platform fault. It
                 // drops to the next, plainer shape.
                 if (fault?.Message != null)
@@ -84,17 +84,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 // The second shape is a flat JSON object whose values are all strings. If any
                 // value is a nested object or an array, the body goes on to the fallback below.
-                var jsonResultDef = ReadErrorBody<Dictionary<string, string>>(jsonResult2) ?? new Dictionary<string, string>();
+                var messageDictionary = ReadErrorBody<Dictionary<string, string>>(errorBody) ?? new Dictionary<string, string>();
                 // Only the exact key "Message" is checked. Any other key falls through to the
                 // raw-text fault.
-                if (jsonResultDef.ContainsKey("Message"))
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new System.ServiceModel.FaultException(jsonResultDef["Message"]);
+                    throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                 }
 
                 // The last resort is to surface the whole error body as the fault text, so the
                 // caller still sees what the server sent.
-                throw new System.ServiceModel.FaultException(jsonResult2);
+                throw new System.ServiceModel.FaultException(errorBody);
             }
             // This point is reached only when the error body is null, empty or whitespace. The
             // response object is handed over so the caller can inspect the status code.
@@ -145,24 +145,24 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 return JsonConvert.DeserializeObject<SetProtocolVersionEffectiveOutput>(jsonResult, ClientConfigurationProvider.ReadSerializerSettings);
             }
 
-            string jsonResult2 = response.Content?.ReadAsStringAsync().Result;
-            if (!string.IsNullOrWhiteSpace(jsonResult2))
+            string errorBody = response.Content?.ReadAsStringAsync().Result;
+            if (!string.IsNullOrWhiteSpace(errorBody))
             {
                 // The platform fault shape is tried first, because it can carry more than a
                 // message string.
-                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(jsonResult2);
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(errorBody);
                 if (fault?.Message != null)
                     throw fault.GetAsFaultException();
 
                 // This step runs only when the fault object had no Message. Its values must all be
                 // JSON strings for this dictionary read to succeed.
-                var jsonResultDef = ReadErrorBody<Dictionary<string, string>>(jsonResult2) ?? new Dictionary<string, string>();
-                if (jsonResultDef.ContainsKey("Message"))
+                var messageDictionary = ReadErrorBody<Dictionary<string, string>>(errorBody) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new System.ServiceModel.FaultException(jsonResultDef["Message"]);
+                    throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                 }
 
-                throw new System.ServiceModel.FaultException(jsonResult2);
+                throw new System.ServiceModel.FaultException(errorBody);
             }
             // This is reached only with no usable error body. The status and headers travel with
             // the exception through the response object.
@@ -210,22 +210,22 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 return JsonConvert.DeserializeObject<PerformProtocolStateTransitionOutput>(jsonResult, ClientConfigurationProvider.ReadSerializerSettings);
             }
 
-            string jsonResult2 = response.Content?.ReadAsStringAsync().Result;
-            if (!string.IsNullOrWhiteSpace(jsonResult2))
+            string errorBody = response.Content?.ReadAsStringAsync().Result;
+            if (!string.IsNullOrWhiteSpace(errorBody))
             {
-                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(jsonResult2);
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(errorBody);
                 // When Message is present, the fault's own conversion decides which exception type
                 // the caller sees.
                 if (fault?.Message != null)
                     throw fault.GetAsFaultException();
 
-                var jsonResultDef = ReadErrorBody<Dictionary<string, string>>(jsonResult2) ?? new Dictionary<string, string>();
-                if (jsonResultDef.ContainsKey("Message"))
+                var messageDictionary = ReadErrorBody<Dictionary<string, string>>(errorBody) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new System.ServiceModel.FaultException(jsonResultDef["Message"]);
+                    throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                 }
 
-                throw new System.ServiceModel.FaultException(jsonResult2);
+                throw new System.ServiceModel.FaultException(errorBody);
             }
             // An error status with a blank or missing body ends here, not in a FaultException.
             throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
@@ -270,21 +270,21 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 return JsonConvert.DeserializeObject<LoadProtocolExecutedPathsOutput>(jsonResult, ClientConfigurationProvider.ReadSerializerSettings);
             }
 
-            string jsonResult2 = response.Content?.ReadAsStringAsync().Result;
-            if (!string.IsNullOrWhiteSpace(jsonResult2))
+            string errorBody = response.Content?.ReadAsStringAsync().Result;
+            if (!string.IsNullOrWhiteSpace(errorBody))
             {
-                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(jsonResult2);
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(errorBody);
                 if (fault?.Message != null)
                     throw fault.GetAsFaultException();
 
-                var jsonResultDef = ReadErrorBody<Dictionary<string, string>>(jsonResult2) ?? new Dictionary<string, string>();
-                if (jsonResultDef.ContainsKey("Message"))
+                var messageDictionary = ReadErrorBody<Dictionary<string, string>>(errorBody) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new System.ServiceModel.FaultException(jsonResultDef["Message"]);
+                    throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                 }
 
                 // No parsing is left to try, so the raw body becomes the fault message.
-                throw new System.ServiceModel.FaultException(jsonResult2);
+                throw new System.ServiceModel.FaultException(errorBody);
             }
             throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
         }
@@ -328,21 +328,21 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 return JsonConvert.DeserializeObject<PerformProtocolInstanceOutput>(jsonResult, ClientConfigurationProvider.ReadSerializerSettings);
             }
 
-            string jsonResult2 = response.Content?.ReadAsStringAsync().Result;
-            if (!string.IsNullOrWhiteSpace(jsonResult2))
+            string errorBody = response.Content?.ReadAsStringAsync().Result;
+            if (!string.IsNullOrWhiteSpace(errorBody))
             {
-                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(jsonResult2);
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(errorBody);
                 if (fault?.Message != null)
                     throw fault.GetAsFaultException();
 
-                var jsonResultDef = ReadErrorBody<Dictionary<string, string>>(jsonResult2) ?? new Dictionary<string, string>();
-                if (jsonResultDef.ContainsKey("Message"))
+                var messageDictionary = ReadErrorBody<Dictionary<string, string>>(errorBody) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
                     // The server's plain "Message" text becomes the whole fault reason.
-                    throw new System.ServiceModel.FaultException(jsonResultDef["Message"]);
+                    throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                 }
 
-                throw new System.ServiceModel.FaultException(jsonResult2);
+                throw new System.ServiceModel.FaultException(errorBody);
             }
             throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
         }
@@ -386,20 +386,20 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 return JsonConvert.DeserializeObject<AdjustProtocolInstanceStateOutput>(jsonResult, ClientConfigurationProvider.ReadSerializerSettings);
             }
 
-            string jsonResult2 = response.Content?.ReadAsStringAsync().Result;
-            if (!string.IsNullOrWhiteSpace(jsonResult2))
+            string errorBody = response.Content?.ReadAsStringAsync().Result;
+            if (!string.IsNullOrWhiteSpace(errorBody))
             {
-                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(jsonResult2);
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(errorBody);
                 if (fault?.Message != null)
                     throw fault.GetAsFaultException();
 
-                var jsonResultDef = ReadErrorBody<Dictionary<string, string>>(jsonResult2) ?? new Dictionary<string, string>();
-                if (jsonResultDef.ContainsKey("Message"))
+                var messageDictionary = ReadErrorBody<Dictionary<string, string>>(errorBody) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new System.ServiceModel.FaultException(jsonResultDef["Message"]);
+                    throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                 }
 
-                throw new System.ServiceModel.FaultException(jsonResult2);
+                throw new System.ServiceModel.FaultException(errorBody);
             }
             // A blank error body leaves only the status code to report.
             throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
@@ -442,21 +442,21 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 return JsonConvert.DeserializeObject<LoadProtocolStateDetailOutput>(jsonResult, ClientConfigurationProvider.ReadSerializerSettings);
             }
 
-            string jsonResult2 = response.Content?.ReadAsStringAsync().Result;
-            if (!string.IsNullOrWhiteSpace(jsonResult2))
+            string errorBody = response.Content?.ReadAsStringAsync().Result;
+            if (!string.IsNullOrWhiteSpace(errorBody))
             {
-                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(jsonResult2);
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(errorBody);
                 // Platform faults take priority over the generic "Message" dictionary.
                 if (fault?.Message != null)
                     throw fault.GetAsFaultException();
 
-                var jsonResultDef = ReadErrorBody<Dictionary<string, string>>(jsonResult2) ?? new Dictionary<string, string>();
-                if (jsonResultDef.ContainsKey("Message"))
+                var messageDictionary = ReadErrorBody<Dictionary<string, string>>(errorBody) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new System.ServiceModel.FaultException(jsonResultDef["Message"]);
+                    throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                 }
 
-                throw new System.ServiceModel.FaultException(jsonResult2);
+                throw new System.ServiceModel.FaultException(errorBody);
             }
             throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
         }
@@ -498,22 +498,22 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 return JsonConvert.DeserializeObject<LoadProtocolInstanceWithRelationAndPathDataOutput>(jsonResult, ClientConfigurationProvider.ReadSerializerSettings);
             }
 
-            string jsonResult2 = response.Content?.ReadAsStringAsync().Result;
-            if (!string.IsNullOrWhiteSpace(jsonResult2))
+            string errorBody = response.Content?.ReadAsStringAsync().Result;
+            if (!string.IsNullOrWhiteSpace(errorBody))
             {
                 // This uses the same three-step error parsing as the other methods, so a change to
                 // the server's fault format affects all of them the same way.
-                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(jsonResult2);
+                TorvonixFaultException fault = ReadErrorBody<TorvonixFaultException>(errorBody);
                 if (fault?.Message != null)
                     throw fault.GetAsFaultException();
 
-                var jsonResultDef = ReadErrorBody<Dictionary<string, string>>(jsonResult2) ?? new Dictionary<string, string>();
-                if (jsonResultDef.ContainsKey("Message"))
+                var messageDictionary = ReadErrorBody<Dictionary<string, string>>(errorBody) ?? new Dictionary<string, string>();
+                if (messageDictionary.ContainsKey("Message"))
                 {
-                    throw new System.ServiceModel.FaultException(jsonResultDef["Message"]);
+                    throw new System.ServiceModel.FaultException(messageDictionary["Message"]);
                 }
 
-                throw new System.ServiceModel.FaultException(jsonResult2);
+                throw new System.ServiceModel.FaultException(errorBody);
             }
             throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
         }
