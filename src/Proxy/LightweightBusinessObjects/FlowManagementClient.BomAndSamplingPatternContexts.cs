@@ -70,8 +70,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 httpResult.Dispose();
                 // An empty success body deserializes to null, so callers can receive null rather
                 // than an output object.
-                var result = JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects.RemoveStepBomContextsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                return result;
+                return JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects.RemoveStepBomContextsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             // A response without content gives null here. Null and whitespace-only bodies both
             // skip the fault parsing and reach the final throw.
@@ -139,8 +138,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 string responseContent = httpResult.Content.ReadAsStringAsync().Result;
                 httpResult.Dispose();
-                var result = JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects.UpdateStepBomContextsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                return result;
+                return JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects.UpdateStepBomContextsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             // Error bodies are tried in order: the structured fault, then a "Message" entry, then
             // the raw text. An empty body falls through to the final throw.
@@ -201,8 +199,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string responseContent = httpResult.Content.ReadAsStringAsync().Result;
                 httpResult.Dispose();
                 // An empty success body yields a null result.
-                var result = JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects.LoadStepBomContextsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                return result;
+                return JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects.LoadStepBomContextsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             // Error bodies are tried in order: the structured fault, then a "Message" entry, then
             // the raw text. An empty body falls through to the final throw.
@@ -262,8 +259,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 string responseContent = httpResult.Content.ReadAsStringAsync().Result;
                 httpResult.Dispose();
-                var result = JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects.AddStepSamplingPatternContextsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                return result;
+                return JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects.AddStepSamplingPatternContextsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             // Error bodies are tried in order: the structured fault, then a "Message" entry, then
             // the raw text. An empty body falls through to the final throw.
@@ -323,8 +319,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 string responseContent = httpResult.Content.ReadAsStringAsync().Result;
                 httpResult.Dispose();
-                var result = JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects.RemoveStepSamplingPatternContextsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                return result;
+                return JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects.RemoveStepSamplingPatternContextsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             // Error bodies are tried in order: the structured fault, then a "Message" entry, then
             // the raw text. An empty body falls through to the final throw.
@@ -384,8 +379,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 string responseContent = httpResult.Content.ReadAsStringAsync().Result;
                 httpResult.Dispose();
-                var result = JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects.UpdateStepSamplingPatternContextsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                return result;
+                return JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects.UpdateStepSamplingPatternContextsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             // Error bodies are tried in order: the structured fault, then a "Message" entry, then
             // the raw text. An empty body falls through to the final throw.
@@ -446,8 +440,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string responseContent = httpResult.Content.ReadAsStringAsync().Result;
                 httpResult.Dispose();
                 // An empty success body yields a null result.
-                var result = JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects.LoadStepSamplingPatternContextsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                return result;
+                return JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects.LoadStepSamplingPatternContextsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             // Error bodies are tried in order: the structured fault, then a "Message" entry, then
             // the raw text. An empty body falls through to the final throw.
@@ -507,8 +500,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 string responseContent = httpResult.Content.ReadAsStringAsync().Result;
                 httpResult.Dispose();
-                var result = JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects.AddStepChartContextsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                return result;
+                return JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects.AddStepChartContextsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             // Error bodies are tried in order: the structured fault, then a "Message" entry, then
             // the raw text. An empty body falls through to the final throw.

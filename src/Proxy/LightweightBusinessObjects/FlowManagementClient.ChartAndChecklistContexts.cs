@@ -21,11 +21,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			HttpClient httpClientInstance = GetHttpClientInstance();
 			// This name is both the route segment and the name shown in error messages. Renaming
 			// it changes the endpoint that is called.
-			string text = "RemoveStepChartContexts";
+			string methodName = "RemoveStepChartContexts";
 			// The base address and the route name are joined with no separator, so
 			// ResourceBaseAddress must already end in a slash. For example, a base ending in
 			// "FlowManagement/" gives a URI ending in "FlowManagement/RemoveStepChartContexts".
-			string requestUri = $"{ResourceBaseAddress}{text}";
+			string requestUri = $"{ResourceBaseAddress}{methodName}";
 			HttpResponseMessage httpResponseMessage;
 			try
 			{
@@ -40,14 +40,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// The AggregateException wrapper is dropped and its inner exception kept, so
 				// callers see the real transport cause under an EndpointNotFoundException.
-				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(text), ex.InnerException);
+				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
 				// Failures that are not wrapped, such as an invalid request URI, are reported as
 				// the same exception type. Callers need only one catch for all failures before a
 				// response arrives.
-				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(text), ex2.InnerException);
+				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			if (httpResponseMessage.IsSuccessStatusCode)
 			{
@@ -83,7 +83,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			// Reached only for a failed status with a null, empty or whitespace body. The response
 			// is passed along so callers can inspect the status code.
-			throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(text), httpResponseMessage);
+			throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 		}
 		/// <summary>
 		/// Same request and error handling as RemoveStepChartContexts, posting to the
@@ -94,8 +94,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			HttpClient httpClientInstance = GetHttpClientInstance();
 			// The route name is also used in error messages. It must match the server route
 			// exactly.
-			string text = "UpdateStepChartContexts";
-			string requestUri = $"{ResourceBaseAddress}{text}";
+			string methodName = "UpdateStepChartContexts";
+			string requestUri = $"{ResourceBaseAddress}{methodName}";
 			HttpResponseMessage httpResponseMessage;
 			try
 			{
@@ -106,11 +106,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch (AggregateException ex)
 			{
-				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(text), ex.InnerException);
+				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(text), ex2.InnerException);
+				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			if (httpResponseMessage.IsSuccessStatusCode)
 			{
@@ -133,7 +133,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				}
 				throw new System.ServiceModel.FaultException(errorResponse);
 			}
-			throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(text), httpResponseMessage);
+			throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 		}
 		/// <summary>
 		/// Same request and error handling as RemoveStepChartContexts, posting to the
@@ -144,8 +144,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			HttpClient httpClientInstance = GetHttpClientInstance();
 			// The route name is also used in error messages. It must match the server route
 			// exactly.
-			string text = "LoadStepChartContexts";
-			string requestUri = $"{ResourceBaseAddress}{text}";
+			string methodName = "LoadStepChartContexts";
+			string requestUri = $"{ResourceBaseAddress}{methodName}";
 			HttpResponseMessage httpResponseMessage;
 			try
 			{
@@ -156,11 +156,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch (AggregateException ex)
 			{
-				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(text), ex.InnerException);
+				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(text), ex2.InnerException);
+				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			if (httpResponseMessage.IsSuccessStatusCode)
 			{
@@ -183,7 +183,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				}
 				throw new System.ServiceModel.FaultException(errorResponse);
 			}
-			throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(text), httpResponseMessage);
+			throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 		}
 		/// <summary>
 		/// Same request and error handling as RemoveStepChartContexts, posting to the
@@ -195,8 +195,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			HttpClient httpClientInstance = GetHttpClientInstance();
 			// The route name is also used in error messages. It must match the server route
 			// exactly.
-			string text = "ResolveChartForMaterial";
-			string requestUri = $"{ResourceBaseAddress}{text}";
+			string methodName = "ResolveChartForMaterial";
+			string requestUri = $"{ResourceBaseAddress}{methodName}";
 			HttpResponseMessage httpResponseMessage;
 			try
 			{
@@ -207,11 +207,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch (AggregateException ex)
 			{
-				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(text), ex.InnerException);
+				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(text), ex2.InnerException);
+				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			if (httpResponseMessage.IsSuccessStatusCode)
 			{
@@ -234,7 +234,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				}
 				throw new System.ServiceModel.FaultException(errorResponse);
 			}
-			throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(text), httpResponseMessage);
+			throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 		}
 		/// <summary>
 		/// Same request and error handling as RemoveStepChartContexts, posting to the
@@ -245,8 +245,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			HttpClient httpClientInstance = GetHttpClientInstance();
 			// The route name is also used in error messages. It must match the server route
 			// exactly.
-			string text = "AddStepChecklistContexts";
-			string requestUri = $"{ResourceBaseAddress}{text}";
+			string methodName = "AddStepChecklistContexts";
+			string requestUri = $"{ResourceBaseAddress}{methodName}";
 			HttpResponseMessage httpResponseMessage;
 			try
 			{
@@ -257,11 +257,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch (AggregateException ex)
 			{
-				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(text), ex.InnerException);
+				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(text), ex2.InnerException);
+				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			if (httpResponseMessage.IsSuccessStatusCode)
 			{
@@ -284,7 +284,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				}
 				throw new System.ServiceModel.FaultException(errorResponse);
 			}
-			throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(text), httpResponseMessage);
+			throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 		}
 		/// <summary>
 		/// Same request and error handling as RemoveStepChartContexts, posting to the
@@ -295,8 +295,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			HttpClient httpClientInstance = GetHttpClientInstance();
 			// The route name is also used in error messages. It must match the server route
 			// exactly.
-			string text = "RemoveStepChecklistContexts";
-			string requestUri = $"{ResourceBaseAddress}{text}";
+			string methodName = "RemoveStepChecklistContexts";
+			string requestUri = $"{ResourceBaseAddress}{methodName}";
 			HttpResponseMessage httpResponseMessage;
 			try
 			{
@@ -307,11 +307,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch (AggregateException ex)
 			{
-				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(text), ex.InnerException);
+				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(text), ex2.InnerException);
+				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			if (httpResponseMessage.IsSuccessStatusCode)
 			{
@@ -334,7 +334,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				}
 				throw new System.ServiceModel.FaultException(errorResponse);
 			}
-			throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(text), httpResponseMessage);
+			throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 		}
 		/// <summary>
 		/// Same request and error handling as RemoveStepChartContexts, posting to the
@@ -345,8 +345,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			HttpClient httpClientInstance = GetHttpClientInstance();
 			// The route name is also used in error messages. It must match the server route
 			// exactly.
-			string text = "UpdateStepChecklistContexts";
-			string requestUri = $"{ResourceBaseAddress}{text}";
+			string methodName = "UpdateStepChecklistContexts";
+			string requestUri = $"{ResourceBaseAddress}{methodName}";
 			HttpResponseMessage httpResponseMessage;
 			try
 			{
@@ -357,11 +357,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch (AggregateException ex)
 			{
-				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(text), ex.InnerException);
+				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(text), ex2.InnerException);
+				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			if (httpResponseMessage.IsSuccessStatusCode)
 			{
@@ -384,7 +384,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				}
 				throw new System.ServiceModel.FaultException(errorResponse);
 			}
-			throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(text), httpResponseMessage);
+			throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 		}
 		/// <summary>
 		/// Same request and error handling as RemoveStepChartContexts, posting to the
@@ -395,8 +395,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			HttpClient httpClientInstance = GetHttpClientInstance();
 			// The route name is also used in error messages. It must match the server route
 			// exactly.
-			string text = "LoadStepChecklistContexts";
-			string requestUri = $"{ResourceBaseAddress}{text}";
+			string methodName = "LoadStepChecklistContexts";
+			string requestUri = $"{ResourceBaseAddress}{methodName}";
 			HttpResponseMessage httpResponseMessage;
 			try
 			{
@@ -407,11 +407,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch (AggregateException ex)
 			{
-				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(text), ex.InnerException);
+				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(text), ex2.InnerException);
+				throw new System.ServiceModel.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			if (httpResponseMessage.IsSuccessStatusCode)
 			{
@@ -436,7 +436,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				}
 				throw new System.ServiceModel.FaultException(errorResponse);
 			}
-			throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(text), httpResponseMessage);
+			throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 		}
 	}
 }

@@ -29,11 +29,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             // This name is both the last segment of the address and the text shown in every error
             // message below. Renaming it changes which server action is called.
-            var managerName = "AddStepDataCollectionContexts";
+            var methodName = "AddStepDataCollectionContexts";
             // Plain concatenation with no separator between the parts. ResourceBaseAddress must
             // therefore end with a slash: "api/FlowManagement/" plus this name gives
             // "api/FlowManagement/AddStepDataCollectionContexts".
-            var resourceAddress = string.Format("{0}{1}", ResourceBaseAddress, managerName);
+            var resourceAddress = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 
             HttpResponseMessage response;
 
@@ -50,13 +50,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Every failure to obtain a response is reported as EndpointNotFoundException,
                 // whatever its cause, including timeouts and serialization errors.
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(managerName), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
             catch (Exception exception)
             {
                 // Failures that are not task-wrapped get the same exception type as wrapped ones,
                 // so callers need only one catch for the request stage.
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(managerName), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
                 
             // If the response was successful,
@@ -108,7 +108,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				
             }
             // This is reached only for an unsuccessful status with an empty or absent body.
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(managerName), response);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
 
 } 
 		/// <summary>
@@ -120,10 +120,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             var client = GetHttpClientInstance();
 
-            var managerName = "RemoveStepDataCollectionContexts";
+            var methodName = "RemoveStepDataCollectionContexts";
             // The base address must end with a slash, as the name is appended directly. "base/"
             // gives "base/RemoveStepDataCollectionContexts".
-            var resourceAddress = string.Format("{0}{1}", ResourceBaseAddress, managerName);
+            var resourceAddress = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 
             HttpResponseMessage response;
 
@@ -136,11 +136,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(managerName), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
             catch (Exception exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(managerName), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
                 
             // If the response was successful,
@@ -180,7 +180,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				throw new FaultException(responseResult);
 				
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(managerName), response);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
 
 } 
 		/// <summary>
@@ -192,10 +192,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             var client = GetHttpClientInstance();
 
-            var managerName = "UpdateStepDataCollectionContexts";
+            var methodName = "UpdateStepDataCollectionContexts";
             // The name is appended to a base that must end with a slash. The same name is used in
             // the error messages.
-            var resourceAddress = string.Format("{0}{1}", ResourceBaseAddress, managerName);
+            var resourceAddress = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 
             HttpResponseMessage response;
 
@@ -208,11 +208,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(managerName), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
             catch (Exception exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(managerName), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
                 
             // If the response was successful,
@@ -251,7 +251,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				throw new FaultException(responseResult);
 				
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(managerName), response);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
 
 } 
 		/// <summary>
@@ -263,9 +263,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             var client = GetHttpClientInstance();
 
-            var managerName = "LoadStepDataCollectionContexts";
+            var methodName = "LoadStepDataCollectionContexts";
             // The address is the base followed directly by "LoadStepDataCollectionContexts".
-            var resourceAddress = string.Format("{0}{1}", ResourceBaseAddress, managerName);
+            var resourceAddress = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 
             HttpResponseMessage response;
 
@@ -278,11 +278,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(managerName), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
             catch (Exception exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(managerName), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
                 
             // If the response was successful,
@@ -320,7 +320,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				throw new FaultException(responseResult);
 				
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(managerName), response);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
 
 } 
 		/// <summary>
@@ -332,9 +332,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             var client = GetHttpClientInstance();
 
-            var managerName = "ResolveDataCollectionForMaterial";
+            var methodName = "ResolveDataCollectionForMaterial";
             // The address is the base followed directly by "ResolveDataCollectionForMaterial".
-            var resourceAddress = string.Format("{0}{1}", ResourceBaseAddress, managerName);
+            var resourceAddress = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 
             HttpResponseMessage response;
 
@@ -347,11 +347,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(managerName), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
             catch (Exception exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(managerName), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
                 
             // If the response was successful,
@@ -389,7 +389,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				throw new FaultException(responseResult);
 				
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(managerName), response);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
 
 } 
 		/// <summary>
@@ -401,9 +401,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             var client = GetHttpClientInstance();
 
-            var managerName = "GetDocumentsForMaterial";
+            var methodName = "GetDocumentsForMaterial";
             // The address is the base followed directly by "GetDocumentsForMaterial".
-            var resourceAddress = string.Format("{0}{1}", ResourceBaseAddress, managerName);
+            var resourceAddress = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 
             HttpResponseMessage response;
 
@@ -415,11 +415,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(managerName), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
             catch (Exception exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(managerName), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
                 
             // If the response was successful,
@@ -457,7 +457,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				throw new FaultException(responseResult);
 				
             }
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(managerName), response);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
 
 } 
 		/// <summary>
@@ -469,9 +469,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             var client = GetHttpClientInstance();
 
-            var managerName = "GetResourcesForStep";
+            var methodName = "GetResourcesForStep";
             // The address is the base followed directly by "GetResourcesForStep".
-            var resourceAddress = string.Format("{0}{1}", ResourceBaseAddress, managerName);
+            var resourceAddress = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 
             HttpResponseMessage response;
 
@@ -484,11 +484,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(managerName), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
             catch (Exception exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(managerName), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
                 
             // If the response was successful,
@@ -527,7 +527,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				
             }
             // An unsuccessful status with no body ends here.
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(managerName), response);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
 
 } 
 		/// <summary>
@@ -539,9 +539,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             var client = GetHttpClientInstance();
 
-            var managerName = "AddStepBomContexts";
+            var methodName = "AddStepBomContexts";
             // The address is the base followed directly by "AddStepBomContexts".
-            var resourceAddress = string.Format("{0}{1}", ResourceBaseAddress, managerName);
+            var resourceAddress = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 
             HttpResponseMessage response;
 
@@ -553,11 +553,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(managerName), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
             catch (Exception exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(managerName), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
                 
             // If the response was successful,
@@ -596,7 +596,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				
             }
             // An unsuccessful status with no body ends here.
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(managerName), response);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
 
 } 
     }

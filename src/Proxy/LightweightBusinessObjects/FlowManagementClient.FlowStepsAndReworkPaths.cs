@@ -50,8 +50,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // lines would read from a disposed stream.
                 var jsonContent = httpResponseMessage.Content.ReadAsStringAsync().Result;
                 httpResponseMessage.Dispose();
-                var result = Newtonsoft.Json.JsonConvert.DeserializeObject<UpdateFlowStepsOutput>(jsonContent, ClientConfigurationProvider.ReadSerializerSettings);
-                return result;
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<UpdateFlowStepsOutput>(jsonContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
@@ -118,8 +117,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 var jsonContent = httpResponseMessage.Content.ReadAsStringAsync().Result;
                 httpResponseMessage.Dispose();
-                var result = Newtonsoft.Json.JsonConvert.DeserializeObject<RemoveFlowStepsOutput>(jsonContent, ClientConfigurationProvider.ReadSerializerSettings);
-                return result;
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<RemoveFlowStepsOutput>(jsonContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
@@ -176,8 +174,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 var jsonContent = httpResponseMessage.Content.ReadAsStringAsync().Result;
                 httpResponseMessage.Dispose();
-                var result = Newtonsoft.Json.JsonConvert.DeserializeObject<LoadFlowChildsOutput>(jsonContent, ClientConfigurationProvider.ReadSerializerSettings);
-                return result;
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<LoadFlowChildsOutput>(jsonContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
@@ -234,8 +231,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 var jsonContent = httpResponseMessage.Content.ReadAsStringAsync().Result;
                 httpResponseMessage.Dispose();
-                var result = Newtonsoft.Json.JsonConvert.DeserializeObject<LoadAllFlowChildrenOutput>(jsonContent, ClientConfigurationProvider.ReadSerializerSettings);
-                return result;
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<LoadAllFlowChildrenOutput>(jsonContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
@@ -292,8 +288,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 var jsonContent = httpResponseMessage.Content.ReadAsStringAsync().Result;
                 httpResponseMessage.Dispose();
-                var result = Newtonsoft.Json.JsonConvert.DeserializeObject<LoadReworkPathsOutput>(jsonContent, ClientConfigurationProvider.ReadSerializerSettings);
-                return result;
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<LoadReworkPathsOutput>(jsonContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
@@ -350,8 +345,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 var jsonContent = httpResponseMessage.Content.ReadAsStringAsync().Result;
                 httpResponseMessage.Dispose();
-                var result = Newtonsoft.Json.JsonConvert.DeserializeObject<AddReworkPathsOutput>(jsonContent, ClientConfigurationProvider.ReadSerializerSettings);
-                return result;
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<AddReworkPathsOutput>(jsonContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
@@ -408,8 +402,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 var jsonContent = httpResponseMessage.Content.ReadAsStringAsync().Result;
                 httpResponseMessage.Dispose();
-                var result = Newtonsoft.Json.JsonConvert.DeserializeObject<RemoveReworkPathsOutput>(jsonContent, ClientConfigurationProvider.ReadSerializerSettings);
-                return result;
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<RemoveReworkPathsOutput>(jsonContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
@@ -466,8 +459,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 var jsonContent = httpResponseMessage.Content.ReadAsStringAsync().Result;
                 httpResponseMessage.Dispose();
-                var result = Newtonsoft.Json.JsonConvert.DeserializeObject<UpdateReworkPathsOutput>(jsonContent, ClientConfigurationProvider.ReadSerializerSettings);
-                return result;
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<UpdateReworkPathsOutput>(jsonContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {

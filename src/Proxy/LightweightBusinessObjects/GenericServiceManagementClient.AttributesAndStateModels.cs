@@ -82,12 +82,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         // Fallback for error bodies without the platform fault shape. The body is
                         // read as a flat map of string keys to string values, and only its
                         // "Message" entry is used.
-                        Dictionary<string, string> fltVar = ReadErrorBody<Dictionary<string, string>>(faultBody) ?? new Dictionary<string, string>();
-                        if (fltVar.ContainsKey("Message"))
+                        Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(faultBody) ?? new Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
                         {
                             // Only the message text travels on. Any other keys in the error body
                             // are dropped.
-                            throw new System.ServiceModel.FaultException(fltVar["Message"]);
+                            throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                         }
                         else
                         {
@@ -160,10 +160,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // Non-platform error bodies are read as a flat string map, and only
                         // "Message" is used.
-                        Dictionary<string, string> fltVar = ReadErrorBody<Dictionary<string, string>>(faultBody) ?? new Dictionary<string, string>();
-                        if (fltVar.ContainsKey("Message"))
+                        Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(faultBody) ?? new Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(fltVar["Message"]);
+                            throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                         }
                         else
                         {
@@ -228,10 +228,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     else
                     {
                         // Fallback parse of the error body as a flat string dictionary.
-                        Dictionary<string, string> fltVar = ReadErrorBody<Dictionary<string, string>>(faultBody) ?? new Dictionary<string, string>();
-                        if (fltVar.ContainsKey("Message"))
+                        Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(faultBody) ?? new Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(fltVar["Message"]);
+                            throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                         }
                         else
                         {
@@ -293,10 +293,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     else
                     {
                         // For other error shapes, only the "Message" entry of a flat map is used.
-                        Dictionary<string, string> fltVar = ReadErrorBody<Dictionary<string, string>>(faultBody) ?? new Dictionary<string, string>();
-                        if (fltVar.ContainsKey("Message"))
+                        Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(faultBody) ?? new Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(fltVar["Message"]);
+                            throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                         }
                         else
                         {
@@ -360,10 +360,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     else
                     {
                         // Error bodies that are not platform faults are read as a string map.
-                        Dictionary<string, string> fltVar = ReadErrorBody<Dictionary<string, string>>(faultBody) ?? new Dictionary<string, string>();
-                        if (fltVar.ContainsKey("Message"))
+                        Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(faultBody) ?? new Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(fltVar["Message"]);
+                            throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                         }
                         else
                         {
@@ -426,10 +426,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     else
                     {
                         // Fallback to the "Message" entry of a flat string map.
-                        Dictionary<string, string> fltVar = ReadErrorBody<Dictionary<string, string>>(faultBody) ?? new Dictionary<string, string>();
-                        if (fltVar.ContainsKey("Message"))
+                        Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(faultBody) ?? new Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(fltVar["Message"]);
+                            throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                         }
                         else
                         {
@@ -492,10 +492,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // For other bodies, the "Message" key is used if present, and otherwise
                         // the whole body.
-                        Dictionary<string, string> fltVar = ReadErrorBody<Dictionary<string, string>>(faultBody) ?? new Dictionary<string, string>();
-                        if (fltVar.ContainsKey("Message"))
+                        Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(faultBody) ?? new Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(fltVar["Message"]);
+                            throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                         }
                         else
                         {
@@ -557,10 +557,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // Other error bodies are read as a flat string map, and only "Message" is
                         // used.
-                        Dictionary<string, string> fltVar = ReadErrorBody<Dictionary<string, string>>(faultBody) ?? new Dictionary<string, string>();
-                        if (fltVar.ContainsKey("Message"))
+                        Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(faultBody) ?? new Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(fltVar["Message"]);
+                            throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                         }
                         else
                         {

@@ -56,8 +56,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The same serializer settings are used to write the request and read the reply,
                 // so both sides of the call share one JSON configuration. If the body is the JSON
                 // literal null, the method returns null rather than throwing.
-                var output = JsonConvert.DeserializeObject<TerminateAllVersionsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                return output;
+                return JsonConvert.DeserializeObject<TerminateAllVersionsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
@@ -77,10 +76,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     else
                     {
                         //Get the message from dictionary
-                        var responseDictinoary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
-                        if (responseDictinoary.ContainsKey("Message"))
+                        var responseDictionary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
+                        if (responseDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(responseDictinoary["Message"]);
+                            throw new System.ServiceModel.FaultException(responseDictionary["Message"]);
                         }
                         else
                         {
@@ -130,8 +129,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 response.Dispose();
                 // The batch output is returned exactly as deserialized. Any per-operation results
                 // inside it are left for the caller to examine.
-                var output = JsonConvert.DeserializeObject<BatchExecuteOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                return output;
+                return JsonConvert.DeserializeObject<BatchExecuteOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
@@ -150,12 +148,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     else
                     {
                         //Get the message from dictionary
-                        var responseDictinoary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
+                        var responseDictionary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
                         // This branch covers error bodies whose top-level "Message" holds the
                         // text. The key must match in exactly this casing.
-                        if (responseDictinoary.ContainsKey("Message"))
+                        if (responseDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(responseDictinoary["Message"]);
+                            throw new System.ServiceModel.FaultException(responseDictionary["Message"]);
                         }
                         else
                         {
@@ -203,8 +201,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 response.Dispose();
                 // The cloned object's details come only from the server reply. A null reply body
                 // yields a null output.
-                var output = JsonConvert.DeserializeObject<CloneObjectOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                return output;
+                return JsonConvert.DeserializeObject<CloneObjectOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
@@ -221,12 +218,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     else
                     {
                         //Get the message from dictionary
-                        var responseDictinoary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
+                        var responseDictionary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
                         // The lookup only finds the exact key "Message". Other casings fall back
                         // to the raw body.
-                        if (responseDictinoary.ContainsKey("Message"))
+                        if (responseDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(responseDictinoary["Message"]);
+                            throw new System.ServiceModel.FaultException(responseDictionary["Message"]);
                         }
                         else
                         {
@@ -273,8 +270,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 response.Dispose();
                 // No check is made on the output, so an empty attribute collection or a null
                 // output is passed to the caller unchanged.
-                var output = JsonConvert.DeserializeObject<LoadObjectAttributesOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                return output;
+                return JsonConvert.DeserializeObject<LoadObjectAttributesOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
@@ -291,11 +287,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     else
                     {
                         //Get the message from dictionary
-                        var responseDictinoary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
+                        var responseDictionary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
                         // Fault text is taken from "Message" when present, with the exact casing.
-                        if (responseDictinoary.ContainsKey("Message"))
+                        if (responseDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(responseDictinoary["Message"]);
+                            throw new System.ServiceModel.FaultException(responseDictionary["Message"]);
                         }
                         else
                         {
@@ -339,8 +335,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content.ReadAsStringAsync().Result;
                 response.Dispose();
                 // The output is returned exactly as deserialized, with no check for null.
-                var output = JsonConvert.DeserializeObject<LoadObjectsAttributesOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                return output;
+                return JsonConvert.DeserializeObject<LoadObjectsAttributesOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
@@ -357,11 +352,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     else
                     {
                         //Get the message from dictionary
-                        var responseDictinoary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
+                        var responseDictionary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
                         // This is a case-sensitive lookup of the "Message" key.
-                        if (responseDictinoary.ContainsKey("Message"))
+                        if (responseDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(responseDictinoary["Message"]);
+                            throw new System.ServiceModel.FaultException(responseDictionary["Message"]);
                         }
                         else
                         {
@@ -407,8 +402,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseContent = response.Content.ReadAsStringAsync().Result;
                 response.Dispose();
                 // A null JSON body gives a null output instead of an exception.
-                var output = JsonConvert.DeserializeObject<LoadObjectRelationsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                return output;
+                return JsonConvert.DeserializeObject<LoadObjectRelationsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
@@ -424,12 +418,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     else
                     {
                         //Get the message from dictionary
-                        var responseDictinoary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
+                        var responseDictionary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
                         // Top-level "Message" text is preferred over the raw body when the fault
                         // parse yields none.
-                        if (responseDictinoary.ContainsKey("Message"))
+                        if (responseDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(responseDictinoary["Message"]);
+                            throw new System.ServiceModel.FaultException(responseDictionary["Message"]);
                         }
                         else
                         {
@@ -472,8 +466,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The body is captured as a string before the response is disposed.
                 var responseContent = response.Content.ReadAsStringAsync().Result;
                 response.Dispose();
-                var output = JsonConvert.DeserializeObject<LoadObjectsRelationsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                return output;
+                return JsonConvert.DeserializeObject<LoadObjectsRelationsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
@@ -490,11 +483,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     else
                     {
                         //Get the message from dictionary
-                        var responseDictinoary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
+                        var responseDictionary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
                         // The key comparison is ordinal and case-sensitive.
-                        if (responseDictinoary.ContainsKey("Message"))
+                        if (responseDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(responseDictinoary["Message"]);
+                            throw new System.ServiceModel.FaultException(responseDictionary["Message"]);
                         }
                         else
                         {
@@ -538,8 +531,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The body is read before Dispose, which also releases the content.
                 var responseContent = response.Content.ReadAsStringAsync().Result;
                 response.Dispose();
-                var output = JsonConvert.DeserializeObject<LoadObjectStateModelsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                return output;
+                return JsonConvert.DeserializeObject<LoadObjectStateModelsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
@@ -555,11 +547,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     else
                     {
                         //Get the message from dictionary
-                        var responseDictinoary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
+                        var responseDictionary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
                         // Only the exact key "Message" is recognized.
-                        if (responseDictinoary.ContainsKey("Message"))
+                        if (responseDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(responseDictinoary["Message"]);
+                            throw new System.ServiceModel.FaultException(responseDictionary["Message"]);
                         }
                         else
                         {
@@ -602,8 +594,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The body is read before the response and its content are disposed.
                 var responseContent = response.Content.ReadAsStringAsync().Result;
                 response.Dispose();
-                var output = JsonConvert.DeserializeObject<LoadObjectsStateModelsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
-                return output;
+                return JsonConvert.DeserializeObject<LoadObjectsStateModelsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
@@ -619,12 +610,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     else
                     {
                         //Get the message from dictionary
-                        var responseDictinoary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
+                        var responseDictionary = ReadErrorBody<Dictionary<string, string>>(exceptionResult) ?? new Dictionary<string, string>();
                         // The case-sensitive "Message" key supplies the fault text when it is
                         // present.
-                        if (responseDictinoary.ContainsKey("Message"))
+                        if (responseDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(responseDictinoary["Message"]);
+                            throw new System.ServiceModel.FaultException(responseDictionary["Message"]);
                         }
                         else
                         {

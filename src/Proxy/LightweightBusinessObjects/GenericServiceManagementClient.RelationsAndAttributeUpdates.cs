@@ -74,17 +74,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else
             {
                 // The null-conditional operator covers error replies that carry no content object.
-                // In that case messasge stays null and the check below treats it the same as an
+                // In that case message stays null and the check below treats it the same as an
                 // empty body.
-                string messasge = response.Content?.ReadAsStringAsync().Result;
+                string message = response.Content?.ReadAsStringAsync().Result;
                 // An empty or whitespace body gives nothing to build a fault message from, so that
                 // case skips JSON parsing and falls through to the HTTP client exception.
-                if (!string.IsNullOrWhiteSpace(messasge))
+                if (!string.IsNullOrWhiteSpace(message))
                 {
                     // The first attempt reads the body as a service fault. If the body has a
                     // different shape, deserialization still succeeds but leaves Message null, and
                     // that null is what selects the fallback path.
-                    TorvonixFaultException deserializeTorvonixFault = ReadErrorBody<TorvonixFaultException>(messasge);
+                    TorvonixFaultException deserializeTorvonixFault = ReadErrorBody<TorvonixFaultException>(message);
                     if (deserializeTorvonixFault?.Message != null)
                     {
                         // GetAsFaultException turns the service fault into a FaultException, so
@@ -97,7 +97,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // The fallback reads the body as a flat object of string values, which
                         // covers error replies that only carry a "Message" property.
-                        Dictionary<string, string> serviceMessage = ReadErrorBody<Dictionary<string, string>>(messasge) ?? new Dictionary<string, string>();
+                        Dictionary<string, string> serviceMessage = ReadErrorBody<Dictionary<string, string>>(message) ?? new Dictionary<string, string>();
                         if (serviceMessage.ContainsKey("Message"))
                         {
                             // Only the text under the "Message" key is surfaced. Any other keys in
@@ -108,7 +108,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         {
                             // When no "Message" key exists, the raw body text becomes the fault
                             // message, so the caller still sees what the service sent.
-                            throw new FaultException(messasge);
+                            throw new FaultException(message);
                         }
                     }
                 }
@@ -158,12 +158,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             else
             {
-                string messasge = response.Content?.ReadAsStringAsync().Result;
-                if (!string.IsNullOrWhiteSpace(messasge))
+                string message = response.Content?.ReadAsStringAsync().Result;
+                if (!string.IsNullOrWhiteSpace(message))
                 {
                     // A null Message means the body was not a service fault, which selects the
                     // dictionary and raw-text fallbacks.
-                    TorvonixFaultException deserializeTorvonixFault = ReadErrorBody<TorvonixFaultException>(messasge);
+                    TorvonixFaultException deserializeTorvonixFault = ReadErrorBody<TorvonixFaultException>(message);
                     if (deserializeTorvonixFault?.Message != null)
                     {
                         throw deserializeTorvonixFault.GetAsFaultException();
@@ -171,14 +171,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        Dictionary<string, string> serviceMessage = ReadErrorBody<Dictionary<string, string>>(messasge) ?? new Dictionary<string, string>();
+                        Dictionary<string, string> serviceMessage = ReadErrorBody<Dictionary<string, string>>(message) ?? new Dictionary<string, string>();
                         if (serviceMessage.ContainsKey("Message"))
                         {
                             throw new FaultException(serviceMessage["Message"]);
                         }
                         else
                         {
-                            throw new FaultException(messasge);
+                            throw new FaultException(message);
                         }
                     }
                 }
@@ -224,12 +224,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             else
             {
-                string messasge = response.Content?.ReadAsStringAsync().Result;
-                if (!string.IsNullOrWhiteSpace(messasge))
+                string message = response.Content?.ReadAsStringAsync().Result;
+                if (!string.IsNullOrWhiteSpace(message))
                 {
                     // A null Message means the body was not a service fault, which selects the
                     // dictionary and raw-text fallbacks.
-                    TorvonixFaultException deserializeTorvonixFault = ReadErrorBody<TorvonixFaultException>(messasge);
+                    TorvonixFaultException deserializeTorvonixFault = ReadErrorBody<TorvonixFaultException>(message);
                     if (deserializeTorvonixFault?.Message != null)
                     {
                         throw deserializeTorvonixFault.GetAsFaultException();
@@ -237,14 +237,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        Dictionary<string, string> serviceMessage = ReadErrorBody<Dictionary<string, string>>(messasge) ?? new Dictionary<string, string>();
+                        Dictionary<string, string> serviceMessage = ReadErrorBody<Dictionary<string, string>>(message) ?? new Dictionary<string, string>();
                         if (serviceMessage.ContainsKey("Message"))
                         {
                             throw new FaultException(serviceMessage["Message"]);
                         }
                         else
                         {
-                            throw new FaultException(messasge);
+                            throw new FaultException(message);
                         }
                     }
                 }
@@ -290,12 +290,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             else
             {
-                string messasge = response.Content?.ReadAsStringAsync().Result;
-                if (!string.IsNullOrWhiteSpace(messasge))
+                string message = response.Content?.ReadAsStringAsync().Result;
+                if (!string.IsNullOrWhiteSpace(message))
                 {
                     // A null Message means the body was not a service fault, which selects the
                     // dictionary and raw-text fallbacks.
-                    TorvonixFaultException deserializeTorvonixFault = ReadErrorBody<TorvonixFaultException>(messasge);
+                    TorvonixFaultException deserializeTorvonixFault = ReadErrorBody<TorvonixFaultException>(message);
                     if (deserializeTorvonixFault?.Message != null)
                     {
                         throw deserializeTorvonixFault.GetAsFaultException();
@@ -303,14 +303,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        Dictionary<string, string> serviceMessage = ReadErrorBody<Dictionary<string, string>>(messasge) ?? new Dictionary<string, string>();
+                        Dictionary<string, string> serviceMessage = ReadErrorBody<Dictionary<string, string>>(message) ?? new Dictionary<string, string>();
                         if (serviceMessage.ContainsKey("Message"))
                         {
                             throw new FaultException(serviceMessage["Message"]);
                         }
                         else
                         {
-                            throw new FaultException(messasge);
+                            throw new FaultException(message);
                         }
                     }
                 }
@@ -356,12 +356,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             else
             {
-                string messasge = response.Content?.ReadAsStringAsync().Result;
-                if (!string.IsNullOrWhiteSpace(messasge))
+                string message = response.Content?.ReadAsStringAsync().Result;
+                if (!string.IsNullOrWhiteSpace(message))
                 {
                     // A null Message means the body was not a service fault, which selects the
                     // dictionary and raw-text fallbacks.
-                    TorvonixFaultException deserializeTorvonixFault = ReadErrorBody<TorvonixFaultException>(messasge);
+                    TorvonixFaultException deserializeTorvonixFault = ReadErrorBody<TorvonixFaultException>(message);
                     if (deserializeTorvonixFault?.Message != null)
                     {
                         throw deserializeTorvonixFault.GetAsFaultException();
@@ -369,14 +369,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        Dictionary<string, string> serviceMessage = ReadErrorBody<Dictionary<string, string>>(messasge) ?? new Dictionary<string, string>();
+                        Dictionary<string, string> serviceMessage = ReadErrorBody<Dictionary<string, string>>(message) ?? new Dictionary<string, string>();
                         if (serviceMessage.ContainsKey("Message"))
                         {
                             throw new FaultException(serviceMessage["Message"]);
                         }
                         else
                         {
-                            throw new FaultException(messasge);
+                            throw new FaultException(message);
                         }
                     }
                 }
@@ -422,12 +422,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             else
             {
-                string messasge = response.Content?.ReadAsStringAsync().Result;
-                if (!string.IsNullOrWhiteSpace(messasge))
+                string message = response.Content?.ReadAsStringAsync().Result;
+                if (!string.IsNullOrWhiteSpace(message))
                 {
                     // A null Message means the body was not a service fault, which selects the
                     // dictionary and raw-text fallbacks.
-                    TorvonixFaultException deserializeTorvonixFault = ReadErrorBody<TorvonixFaultException>(messasge);
+                    TorvonixFaultException deserializeTorvonixFault = ReadErrorBody<TorvonixFaultException>(message);
                     if (deserializeTorvonixFault?.Message != null)
                     {
                         throw deserializeTorvonixFault.GetAsFaultException();
@@ -435,14 +435,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        Dictionary<string, string> serviceMessage = ReadErrorBody<Dictionary<string, string>>(messasge) ?? new Dictionary<string, string>();
+                        Dictionary<string, string> serviceMessage = ReadErrorBody<Dictionary<string, string>>(message) ?? new Dictionary<string, string>();
                         if (serviceMessage.ContainsKey("Message"))
                         {
                             throw new FaultException(serviceMessage["Message"]);
                         }
                         else
                         {
-                            throw new FaultException(messasge);
+                            throw new FaultException(message);
                         }
                     }
                 }
@@ -488,12 +488,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             else
             {
-                string messasge = response.Content?.ReadAsStringAsync().Result;
-                if (!string.IsNullOrWhiteSpace(messasge))
+                string message = response.Content?.ReadAsStringAsync().Result;
+                if (!string.IsNullOrWhiteSpace(message))
                 {
                     // A null Message means the body was not a service fault, which selects the
                     // dictionary and raw-text fallbacks.
-                    TorvonixFaultException deserializeTorvonixFault = ReadErrorBody<TorvonixFaultException>(messasge);
+                    TorvonixFaultException deserializeTorvonixFault = ReadErrorBody<TorvonixFaultException>(message);
                     if (deserializeTorvonixFault?.Message != null)
                     {
                         throw deserializeTorvonixFault.GetAsFaultException();
@@ -501,14 +501,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        Dictionary<string, string> serviceMessage = ReadErrorBody<Dictionary<string, string>>(messasge) ?? new Dictionary<string, string>();
+                        Dictionary<string, string> serviceMessage = ReadErrorBody<Dictionary<string, string>>(message) ?? new Dictionary<string, string>();
                         if (serviceMessage.ContainsKey("Message"))
                         {
                             throw new FaultException(serviceMessage["Message"]);
                         }
                         else
                         {
-                            throw new FaultException(messasge);
+                            throw new FaultException(message);
                         }
                     }
                 }
@@ -554,12 +554,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             else
             {
-                string messasge = response.Content?.ReadAsStringAsync().Result;
-                if (!string.IsNullOrWhiteSpace(messasge))
+                string message = response.Content?.ReadAsStringAsync().Result;
+                if (!string.IsNullOrWhiteSpace(message))
                 {
                     // A null Message means the body was not a service fault, which selects the
                     // dictionary and raw-text fallbacks.
-                    TorvonixFaultException deserializeTorvonixFault = ReadErrorBody<TorvonixFaultException>(messasge);
+                    TorvonixFaultException deserializeTorvonixFault = ReadErrorBody<TorvonixFaultException>(message);
                     if (deserializeTorvonixFault?.Message != null)
                     {
                         throw deserializeTorvonixFault.GetAsFaultException();
@@ -567,14 +567,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        Dictionary<string, string> serviceMessage = ReadErrorBody<Dictionary<string, string>>(messasge) ?? new Dictionary<string, string>();
+                        Dictionary<string, string> serviceMessage = ReadErrorBody<Dictionary<string, string>>(message) ?? new Dictionary<string, string>();
                         if (serviceMessage.ContainsKey("Message"))
                         {
                             throw new FaultException(serviceMessage["Message"]);
                         }
                         else
                         {
-                            throw new FaultException(messasge);
+                            throw new FaultException(message);
                         }
                     }
                 }

@@ -97,9 +97,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // The body is first tried as the service's own fault shape. Message being set
                     // is the signal that it matched; a body of another shape deserializes with
                     // Message left null, and a body that is not JSON gives no fault at all.
-                    TorvonixFaultException torvonixFaul = ReadErrorBody<TorvonixFaultException>(responseString);
-                    if (torvonixFaul?.Message != null)
-                        throw torvonixFaul.GetAsFaultException();
+                    TorvonixFaultException torvonixFault = ReadErrorBody<TorvonixFaultException>(responseString);
+                    if (torvonixFault?.Message != null)
+                        throw torvonixFault.GetAsFaultException();
 
                     // Second attempt for error bodies that are a flat JSON object with a "Message"
                     // member. A body whose values are not all strings, or that is not an object,
@@ -167,9 +167,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string responseString = result.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseString))
                 {
-                    TorvonixFaultException torvonixFaul = ReadErrorBody<TorvonixFaultException>(responseString);
-                    if (torvonixFaul?.Message != null)
-                        throw torvonixFaul.GetAsFaultException();
+                    TorvonixFaultException torvonixFault = ReadErrorBody<TorvonixFaultException>(responseString);
+                    if (torvonixFault?.Message != null)
+                        throw torvonixFault.GetAsFaultException();
 
                     Dictionary<string, string> dic = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
                     if (dic.ContainsKey("Message"))
@@ -230,9 +230,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string responseString = result.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseString))
                 {
-                    TorvonixFaultException torvonixFaul = ReadErrorBody<TorvonixFaultException>(responseString);
-                    if (torvonixFaul?.Message != null)
-                        throw torvonixFaul.GetAsFaultException();
+                    TorvonixFaultException torvonixFault = ReadErrorBody<TorvonixFaultException>(responseString);
+                    if (torvonixFault?.Message != null)
+                        throw torvonixFault.GetAsFaultException();
 
                     Dictionary<string, string> dic = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
                     if (dic.ContainsKey("Message"))
@@ -293,9 +293,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string responseString = result.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseString))
                 {
-                    TorvonixFaultException torvonixFaul = ReadErrorBody<TorvonixFaultException>(responseString);
-                    if (torvonixFaul?.Message != null)
-                        throw torvonixFaul.GetAsFaultException();
+                    TorvonixFaultException torvonixFault = ReadErrorBody<TorvonixFaultException>(responseString);
+                    if (torvonixFault?.Message != null)
+                        throw torvonixFault.GetAsFaultException();
 
                     Dictionary<string, string> dic = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
                     if (dic.ContainsKey("Message"))
@@ -365,9 +365,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 string responseString = result.Content?.ReadAsStringAsync().Result;
                 if (!string.IsNullOrWhiteSpace(responseString))
                 {
-                    TorvonixFaultException torvonixFaul = ReadErrorBody<TorvonixFaultException>(responseString);
-                    if (torvonixFaul?.Message != null)
-                        throw torvonixFaul.GetAsFaultException();
+                    TorvonixFaultException torvonixFault = ReadErrorBody<TorvonixFaultException>(responseString);
+                    if (torvonixFault?.Message != null)
+                        throw torvonixFault.GetAsFaultException();
 
                     Dictionary<string, string> dic = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
                     if (dic.ContainsKey("Message"))

@@ -54,11 +54,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(relativeAddress), aggregateException.InnerException);
             } 
-            catch (Exception innerException) 
+            catch (Exception exception) 
             {
                 // This branch keeps only the inner exception of the caught one, so a non-aggregate
                 // failure with no inner exception is rethrown with a null inner exception.
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(relativeAddress), innerException.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(relativeAddress), exception.InnerException);
             }
  
             if (httpResponse.IsSuccessStatusCode)
@@ -128,9 +128,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(relativeAddress), aggregateException.InnerException);
             } 
-            catch (Exception innerException) 
+            catch (Exception exception) 
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(relativeAddress), innerException.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(relativeAddress), exception.InnerException);
             }
  
             if (httpResponse.IsSuccessStatusCode)
@@ -190,9 +190,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(relativeAddress), aggregateException.InnerException);
             } 
-            catch (Exception innerException) 
+            catch (Exception exception) 
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(relativeAddress), innerException.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(relativeAddress), exception.InnerException);
             }
  
             if (httpResponse.IsSuccessStatusCode)
@@ -251,9 +251,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(relativeAddress), aggregateException.InnerException);
             } 
-            catch (Exception innerException) 
+            catch (Exception exception) 
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(relativeAddress), innerException.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(relativeAddress), exception.InnerException);
             }
  
             if (httpResponse.IsSuccessStatusCode)
@@ -313,9 +313,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(relativeAddress), aggregateException.InnerException);
             } 
-            catch (Exception innerException) 
+            catch (Exception exception) 
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(relativeAddress), innerException.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(relativeAddress), exception.InnerException);
             }
  
             if (httpResponse.IsSuccessStatusCode)
