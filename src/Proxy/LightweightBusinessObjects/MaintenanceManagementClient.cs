@@ -90,8 +90,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				// message also disposes its content, so the read must stay above this line.
 				responseMessage.Dispose();
 				// A reply body of JSON null deserializes to null, and that null is returned as is.
-				LoadMaintenancePlanActivitiesOutput result = JsonConvert.DeserializeObject<LoadMaintenancePlanActivitiesOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<LoadMaintenancePlanActivitiesOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -172,8 +171,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				// Same ordering as in every method: the string is read first, then the response is
 				// disposed.
 				responseMessage.Dispose();
-				LoadMaintenancePlanInstancesForPlanOutput result = JsonConvert.DeserializeObject<LoadMaintenancePlanInstancesForPlanOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<LoadMaintenancePlanInstancesForPlanOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -236,8 +234,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				GetMaosForMaintenancePlanInstancesOutput result = JsonConvert.DeserializeObject<GetMaosForMaintenancePlanInstancesOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<GetMaosForMaintenancePlanInstancesOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -298,8 +295,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				GetMaosForGenericEntitiesOutput result = JsonConvert.DeserializeObject<GetMaosForGenericEntitiesOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<GetMaosForGenericEntitiesOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -361,8 +357,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				RequestMaintenanceActivityOrdersOutput result = JsonConvert.DeserializeObject<RequestMaintenanceActivityOrdersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<RequestMaintenanceActivityOrdersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -423,8 +418,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				PerformMaintenanceActivityOrderOutput result = JsonConvert.DeserializeObject<PerformMaintenanceActivityOrderOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<PerformMaintenanceActivityOrderOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -485,8 +479,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				ApproveMaintenanceActivityOrdersOutput result = JsonConvert.DeserializeObject<ApproveMaintenanceActivityOrdersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<ApproveMaintenanceActivityOrdersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -547,8 +540,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				RejectMaintenanceActivityOrdersOutput result = JsonConvert.DeserializeObject<RejectMaintenanceActivityOrdersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<RejectMaintenanceActivityOrdersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -609,8 +601,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				ReleaseMaintenanceActivityOrdersOutput result = JsonConvert.DeserializeObject<ReleaseMaintenanceActivityOrdersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<ReleaseMaintenanceActivityOrdersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -671,8 +662,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				BeginMaintenanceActivityOrdersOutput result = JsonConvert.DeserializeObject<BeginMaintenanceActivityOrdersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<BeginMaintenanceActivityOrdersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -733,8 +723,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				AcceptMaintenanceActivityOrdersOutput result = JsonConvert.DeserializeObject<AcceptMaintenanceActivityOrdersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<AcceptMaintenanceActivityOrdersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -795,8 +784,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				SpecialAcceptMaintenanceActivityOrdersOutput result = JsonConvert.DeserializeObject<SpecialAcceptMaintenanceActivityOrdersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<SpecialAcceptMaintenanceActivityOrdersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -857,8 +845,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				CompleteMaintenanceActivityOrdersOutput result = JsonConvert.DeserializeObject<CompleteMaintenanceActivityOrdersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<CompleteMaintenanceActivityOrdersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -919,8 +906,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				SkipMaintenanceActivityOrdersOutput result = JsonConvert.DeserializeObject<SkipMaintenanceActivityOrdersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<SkipMaintenanceActivityOrdersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -981,8 +967,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				ReworkMaintenanceActivityOrdersOutput result = JsonConvert.DeserializeObject<ReworkMaintenanceActivityOrdersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<ReworkMaintenanceActivityOrdersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -1043,8 +1028,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				SpecialReworkMaintenanceActivityOrdersOutput result = JsonConvert.DeserializeObject<SpecialReworkMaintenanceActivityOrdersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<SpecialReworkMaintenanceActivityOrdersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -1109,8 +1093,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				UpdateMaintenanceActivityOrderScheduleAndCountersOutput result = JsonConvert.DeserializeObject<UpdateMaintenanceActivityOrderScheduleAndCountersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<UpdateMaintenanceActivityOrderScheduleAndCountersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -1173,8 +1156,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				SpecialUpdateMaintenanceActivityOrderScheduleAndCountersOutput result = JsonConvert.DeserializeObject<SpecialUpdateMaintenanceActivityOrderScheduleAndCountersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<SpecialUpdateMaintenanceActivityOrderScheduleAndCountersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -1235,8 +1217,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				IncreaseMaintenanceCountersOutput result = JsonConvert.DeserializeObject<IncreaseMaintenanceCountersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<IncreaseMaintenanceCountersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -1296,8 +1277,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				PerformMaosChecklistItemOutput result = JsonConvert.DeserializeObject<PerformMaosChecklistItemOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<PerformMaosChecklistItemOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -1358,8 +1338,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				GetPersonnelInfoForMaintenanceActivityOrderPerformOutput result = JsonConvert.DeserializeObject<GetPersonnelInfoForMaintenanceActivityOrderPerformOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<GetPersonnelInfoForMaintenanceActivityOrderPerformOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -1420,8 +1399,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				FullUpdateMaintenancePlansOutput result = JsonConvert.DeserializeObject<FullUpdateMaintenancePlansOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<FullUpdateMaintenancePlansOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -1482,8 +1460,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				GetActivityChangesForSetEffectiveMaintenancePlanOutput result = JsonConvert.DeserializeObject<GetActivityChangesForSetEffectiveMaintenancePlanOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<GetActivityChangesForSetEffectiveMaintenancePlanOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -1544,8 +1521,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				SetEffectiveMaintenancePlansOutput result = JsonConvert.DeserializeObject<SetEffectiveMaintenancePlansOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<SetEffectiveMaintenancePlansOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -1608,8 +1584,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				CreateMaintenancePlansVersionOutput result = JsonConvert.DeserializeObject<CreateMaintenancePlansVersionOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<CreateMaintenancePlansVersionOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -1670,8 +1645,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				GetMaintenanceActivityOrderPartInfoFromMaintenanceActivityOrderOutput result = JsonConvert.DeserializeObject<GetMaintenanceActivityOrderPartInfoFromMaintenanceActivityOrderOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<GetMaintenanceActivityOrderPartInfoFromMaintenanceActivityOrderOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -1732,8 +1706,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				JoinMaintenanceActivityOrdersOutput result = JsonConvert.DeserializeObject<JoinMaintenanceActivityOrdersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<JoinMaintenanceActivityOrdersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -1794,8 +1767,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				SeparateMaintenanceActivityOrdersOutput result = JsonConvert.DeserializeObject<SeparateMaintenanceActivityOrdersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<SeparateMaintenanceActivityOrdersOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -1856,8 +1828,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				GetPossibleMAOsForJoinOutput result = JsonConvert.DeserializeObject<GetPossibleMAOsForJoinOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<GetPossibleMAOsForJoinOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -1918,8 +1889,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				GetMaintenancePlanInstanceAndMaintenancePlanForEntityOutput result = JsonConvert.DeserializeObject<GetMaintenancePlanInstanceAndMaintenancePlanForEntityOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<GetMaintenancePlanInstanceAndMaintenancePlanForEntityOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -1980,8 +1950,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				GetMaintenanceActivityOrdersForEntityTypeAsDataSetOutput result = JsonConvert.DeserializeObject<GetMaintenanceActivityOrdersForEntityTypeAsDataSetOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<GetMaintenanceActivityOrdersForEntityTypeAsDataSetOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -2042,8 +2011,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				GetRequestableMaintenanceActivitiesForEntityTypeOutput result = JsonConvert.DeserializeObject<GetRequestableMaintenanceActivitiesForEntityTypeOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<GetRequestableMaintenanceActivitiesForEntityTypeOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -2104,8 +2072,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				GetRequestableMaintenanceActivitiesForEntityOutput result = JsonConvert.DeserializeObject<GetRequestableMaintenanceActivitiesForEntityOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<GetRequestableMaintenanceActivitiesForEntityOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -2166,8 +2133,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				string resultString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
-				GetMaintenanceActivityOrdersByEntityOutput result = JsonConvert.DeserializeObject<GetMaintenanceActivityOrdersByEntityOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<GetMaintenanceActivityOrdersByEntityOutput>(resultString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{

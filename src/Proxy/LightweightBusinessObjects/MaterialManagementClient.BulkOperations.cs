@@ -70,7 +70,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				response.Dispose();
 
 				// The reply is read with the same serializer settings used for the request.
-				return (TrackInMaterialsOutput)JsonConvert.DeserializeObject<TrackInMaterialsOutput>(returnValue, ClientConfigurationProvider.ReadSerializerSettings);
+				return JsonConvert.DeserializeObject<TrackInMaterialsOutput>(returnValue, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -153,7 +153,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				returnValue = response.Content.ReadAsStringAsync().Result;
 				response.Dispose();
 
-				return (TrackOutMaterialsOutput)JsonConvert.DeserializeObject<TrackOutMaterialsOutput>(returnValue, ClientConfigurationProvider.ReadSerializerSettings);
+				return JsonConvert.DeserializeObject<TrackOutMaterialsOutput>(returnValue, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -222,7 +222,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				returnValue = response.Content.ReadAsStringAsync().Result;
 				response.Dispose();
 
-				return (DispatchMaterialsOutput)JsonConvert.DeserializeObject<DispatchMaterialsOutput>(returnValue, ClientConfigurationProvider.ReadSerializerSettings);
+				return JsonConvert.DeserializeObject<DispatchMaterialsOutput>(returnValue, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -291,7 +291,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				returnValue = response.Content.ReadAsStringAsync().Result;
 				response.Dispose();
 
-				return (UndispatchMaterialsOutput)JsonConvert.DeserializeObject<UndispatchMaterialsOutput>(returnValue, ClientConfigurationProvider.ReadSerializerSettings);
+				return JsonConvert.DeserializeObject<UndispatchMaterialsOutput>(returnValue, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -358,7 +358,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				returnValue = response.Content.ReadAsStringAsync().Result;
 				response.Dispose();
 
-				return (MoveMaterialsToNextStepOutput)JsonConvert.DeserializeObject<MoveMaterialsToNextStepOutput>(returnValue, ClientConfigurationProvider.ReadSerializerSettings);
+				return JsonConvert.DeserializeObject<MoveMaterialsToNextStepOutput>(returnValue, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -425,7 +425,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				returnValue = response.Content.ReadAsStringAsync().Result;
 				response.Dispose();
 
-				return (ComplexMoveMaterialsToNextStepOutput)JsonConvert.DeserializeObject<ComplexMoveMaterialsToNextStepOutput>(returnValue, ClientConfigurationProvider.ReadSerializerSettings);
+				return JsonConvert.DeserializeObject<ComplexMoveMaterialsToNextStepOutput>(returnValue, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -492,7 +492,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				returnValue = response.Content.ReadAsStringAsync().Result;
 				response.Dispose();
 
-				return (CreateMaterialsOutput)JsonConvert.DeserializeObject<CreateMaterialsOutput>(returnValue, ClientConfigurationProvider.ReadSerializerSettings);
+				return JsonConvert.DeserializeObject<CreateMaterialsOutput>(returnValue, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -559,7 +559,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				returnValue = response.Content.ReadAsStringAsync().Result;
 				response.Dispose();
 
-				return (HoldMaterialsOutput)JsonConvert.DeserializeObject<HoldMaterialsOutput>(returnValue, ClientConfigurationProvider.ReadSerializerSettings);
+				return JsonConvert.DeserializeObject<HoldMaterialsOutput>(returnValue, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{
@@ -626,7 +626,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				returnValue = response.Content.ReadAsStringAsync().Result;
 				response.Dispose();
 
-				return (StoreMaterialsOutput)JsonConvert.DeserializeObject<StoreMaterialsOutput>(returnValue, ClientConfigurationProvider.ReadSerializerSettings);
+				return JsonConvert.DeserializeObject<StoreMaterialsOutput>(returnValue, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 			else
 			{

@@ -17,18 +17,18 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// reply arrives. It returns the decoded output. A server-side error reaches the caller as
         /// a FaultException, a send failure as an EndpointNotFoundException, and an error status
         /// with no body as a TorvonixHttpClientException. The methods below repeat this same
-        /// sequence and differ only in the key and in the input and output types.
+        /// sequence and differ only in the method name and in the input and output types.
         /// </summary>
         public SetMaterialMainStateModelOutput SetMaterialMainStateModel(SetMaterialMainStateModelInput input)
         {
             HttpClient client = GetHttpClientInstance();
-            // The key is both the last segment of the request path and the operation name placed
+            // The method name is both the last segment of the request path and the operation name placed
             // in error messages. It must match the server's operation name exactly.
-            const string infocoKey = "SetMaterialMainStateModel";
-            // The key is appended straight after ResourceBaseAddress with nothing in between, so
+            const string methodName = "SetMaterialMainStateModel";
+            // The method name is appended straight after ResourceBaseAddress with nothing in between, so
             // the base address has to end with the separator itself. For example, a base of
             // ".../MaterialManagement/" gives ".../MaterialManagement/SetMaterialMainStateModel".
-            string fullUriPath = string.Format("{0}{1}", ResourceBaseAddress, infocoKey);
+            string fullUriPath = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage response;
             try
             {
@@ -43,13 +43,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The AggregateException only wraps the real cause, so its inner exception is
                 // passed on as the cause. Every transport failure, not just an unreachable host,
                 // reaches callers as EndpointNotFoundException.
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(infocoKey), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
             catch (Exception exception)
             {
                 // Any other failure while building or sending the request is reported with the
                 // same exception type, so callers need only one catch for send problems.
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(infocoKey), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
             // Only non-2xx statuses go through the error mapping below. A success status is always
             // decoded as the output type.
@@ -88,7 +88,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // This path is only reached when the error status comes with an empty or
                 // whitespace body. The response is attached so callers can still inspect the
                 // status code.
-                throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(infocoKey), response);
+                throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
             }
             // The body is read fully into a string before the response is disposed, because
             // disposing also disposes the content stream.
@@ -106,9 +106,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         public AdjustMaterialStateOutput AdjustMaterialState(AdjustMaterialStateInput input)
         {
             HttpClient client = GetHttpClientInstance();
-            // The key must match the server operation name, because it forms the path segment.
-            const string infocoKey = "AdjustMaterialState";
-            string fullUriPath = string.Format("{0}{1}", ResourceBaseAddress, infocoKey);
+            // The method name must match the server operation name, because it forms the path segment.
+            const string methodName = "AdjustMaterialState";
+            string fullUriPath = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage response;
             try
             {
@@ -116,11 +116,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(infocoKey), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
             catch (Exception exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(infocoKey), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
             // Error statuses map to fault exceptions in the same order: the server fault first,
             // then a "Message" entry, then the raw body.
@@ -144,7 +144,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw new FaultException(responseError);
                 }
 
-                throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(infocoKey), response);
+                throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
             }
             // The body is read before disposal, as the stream is gone afterwards.
             string responseContent = response.Content.ReadAsStringAsync().Result;
@@ -159,8 +159,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         public AttachMaterialsOutput AttachMaterials(AttachMaterialsInput input)
         {
             HttpClient client = GetHttpClientInstance();
-            const string infocoKey = "AttachMaterials";
-            string fullUriPath = string.Format("{0}{1}", ResourceBaseAddress, infocoKey);
+            const string methodName = "AttachMaterials";
+            string fullUriPath = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage response;
             try
             {
@@ -168,11 +168,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(infocoKey), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
             catch (Exception exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(infocoKey), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
             // A non-empty error body always ends in a FaultException, and an empty one in a
             // TorvonixHttpClientException.
@@ -196,7 +196,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw new FaultException(responseError);
                 }
 
-                throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(infocoKey), response);
+                throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
             }
             // The content is read before the response is disposed.
             string responseContent = response.Content.ReadAsStringAsync().Result;
@@ -211,8 +211,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         public LogMaterialEventOutput LogMaterialEvent(LogMaterialEventInput input)
         {
             HttpClient client = GetHttpClientInstance();
-            const string infocoKey = "LogMaterialEvent";
-            string fullUriPath = string.Format("{0}{1}", ResourceBaseAddress, infocoKey);
+            const string methodName = "LogMaterialEvent";
+            string fullUriPath = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage response;
             try
             {
@@ -222,11 +222,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The inner exception of the AggregateException is kept as the cause of the
                 // reported failure.
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(infocoKey), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
             catch (Exception exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(infocoKey), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
             if (!response.IsSuccessStatusCode)
             {
@@ -248,7 +248,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw new FaultException(responseError);
                 }
 
-                throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(infocoKey), response);
+                throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
             }
             // The content is read before the response is disposed.
             string responseContent = response.Content.ReadAsStringAsync().Result;
@@ -263,8 +263,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         public FullUpdateMaterialOutput FullUpdateMaterial(FullUpdateMaterialInput input)
         {
             HttpClient client = GetHttpClientInstance();
-            const string infocoKey = "FullUpdateMaterial";
-            string fullUriPath = string.Format("{0}{1}", ResourceBaseAddress, infocoKey);
+            const string methodName = "FullUpdateMaterial";
+            string fullUriPath = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage response;
             try
             {
@@ -272,11 +272,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(infocoKey), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
             catch (Exception exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(infocoKey), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
             // Error statuses map to fault exceptions in the same order as in
             // SetMaterialMainStateModel.
@@ -300,7 +300,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw new FaultException(responseError);
                 }
 
-                throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(infocoKey), response);
+                throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
             }
             // The content is read before the response is disposed.
             string responseContent = response.Content.ReadAsStringAsync().Result;
@@ -315,8 +315,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         public UpdateMaterialRelationsOutput UpdateMaterialRelations(UpdateMaterialRelationsInput input)
         {
             HttpClient client = GetHttpClientInstance();
-            const string infocoKey = "UpdateMaterialRelations";
-            string fullUriPath = string.Format("{0}{1}", ResourceBaseAddress, infocoKey);
+            const string methodName = "UpdateMaterialRelations";
+            string fullUriPath = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage response;
             try
             {
@@ -324,11 +324,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(infocoKey), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
             catch (Exception exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(infocoKey), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
             // Error statuses map to fault exceptions in the same order as in
             // SetMaterialMainStateModel.
@@ -352,7 +352,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw new FaultException(responseError);
                 }
 
-                throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(infocoKey), response);
+                throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
             }
             // The content is read before the response is disposed.
             string responseContent = response.Content.ReadAsStringAsync().Result;
@@ -367,8 +367,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         public DetachAllMaterialsOutput DetachAllMaterials(DetachAllMaterialsInput input)
         {
             HttpClient client = GetHttpClientInstance();
-            const string infocoKey = "DetachAllMaterials";
-            string fullUriPath = string.Format("{0}{1}", ResourceBaseAddress, infocoKey);
+            const string methodName = "DetachAllMaterials";
+            string fullUriPath = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage response;
             try
             {
@@ -376,11 +376,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(infocoKey), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
             catch (Exception exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(infocoKey), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
             // Error statuses map to fault exceptions in the same order as in
             // SetMaterialMainStateModel.
@@ -404,7 +404,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw new FaultException(responseError);
                 }
 
-                throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(infocoKey), response);
+                throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
             }
             // The content is read before the response is disposed.
             string responseContent = response.Content.ReadAsStringAsync().Result;
@@ -419,8 +419,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         public DetachMaterialsOutput DetachMaterials(DetachMaterialsInput input)
         {
             HttpClient client = GetHttpClientInstance();
-            const string infocoKey = "DetachMaterials";
-            string fullUriPath = string.Format("{0}{1}", ResourceBaseAddress, infocoKey);
+            const string methodName = "DetachMaterials";
+            string fullUriPath = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage response;
             try
             {
@@ -428,11 +428,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(infocoKey), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
             catch (Exception exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(infocoKey), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
             // Error statuses map to fault exceptions in the same order as in
             // SetMaterialMainStateModel.
@@ -456,7 +456,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw new FaultException(responseError);
                 }
 
-                throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(infocoKey), response);
+                throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
             }
             // The content is read before the response is disposed.
             string responseContent = response.Content.ReadAsStringAsync().Result;
@@ -471,8 +471,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         public LoadContainersForMaterialOutput LoadContainersForMaterial(LoadContainersForMaterialInput input)
         {
             HttpClient client = GetHttpClientInstance();
-            const string infocoKey = "LoadContainersForMaterial";
-            string fullUriPath = string.Format("{0}{1}", ResourceBaseAddress, infocoKey);
+            const string methodName = "LoadContainersForMaterial";
+            string fullUriPath = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage response;
             try
             {
@@ -480,11 +480,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (AggregateException exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(infocoKey), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
             catch (Exception exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(infocoKey), exception.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), exception.InnerException);
             }
             // Error statuses map to fault exceptions in the same order as in
             // SetMaterialMainStateModel.
@@ -508,7 +508,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw new FaultException(responseError);
                 }
 
-                throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(infocoKey), response);
+                throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
             }
             // The content is read before the response is disposed.
             string responseContent = response.Content.ReadAsStringAsync().Result;

@@ -76,8 +76,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 response.Dispose();
                 // The same serializer settings are used for the request and the response, so both
                 // sides map names and types the same way.
-                var operationResult = JsonConvert.DeserializeObject<Torvonix.Foundation.BusinessOrchestration.MultimediaManagement.OutputObjects.GenerateDeepZoomCatalogOutput>(responseContentString, ClientConfigurationProvider.ReadSerializerSettings);
-                return operationResult;
+                return JsonConvert.DeserializeObject<Torvonix.Foundation.BusinessOrchestration.MultimediaManagement.OutputObjects.GenerateDeepZoomCatalogOutput>(responseContentString, ClientConfigurationProvider.ReadSerializerSettings);
             }
 
             // fault situation
@@ -156,8 +155,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The content is read first because disposing the response releases the content it
                 // owns.
                 response.Dispose();
-                var operationResult = JsonConvert.DeserializeObject<Torvonix.Foundation.BusinessOrchestration.MultimediaManagement.OutputObjects.GetDeepZoomCatalogsOutput>(responseContentString, ClientConfigurationProvider.ReadSerializerSettings);
-                return operationResult;
+                return JsonConvert.DeserializeObject<Torvonix.Foundation.BusinessOrchestration.MultimediaManagement.OutputObjects.GetDeepZoomCatalogsOutput>(responseContentString, ClientConfigurationProvider.ReadSerializerSettings);
             }
 
             // fault situation
@@ -221,8 +219,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 var responseContentString = response.Content.ReadAsStringAsync().Result;
                 response.Dispose();
-                var operationResult = JsonConvert.DeserializeObject<MoveToFolderOutput>(responseContentString, ClientConfigurationProvider.ReadSerializerSettings);
-                return operationResult;
+                return JsonConvert.DeserializeObject<MoveToFolderOutput>(responseContentString, ClientConfigurationProvider.ReadSerializerSettings);
             }
 
             // fault situation
@@ -286,8 +283,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 var responseContentString = response.Content.ReadAsStringAsync().Result;
                 response.Dispose();
-                var operationResult = JsonConvert.DeserializeObject<DeleteMultimediaOutput>(responseContentString, ClientConfigurationProvider.ReadSerializerSettings);
-                return operationResult;
+                return JsonConvert.DeserializeObject<DeleteMultimediaOutput>(responseContentString, ClientConfigurationProvider.ReadSerializerSettings);
             }
 
             // fault situation
