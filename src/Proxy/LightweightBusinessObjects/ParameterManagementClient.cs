@@ -77,8 +77,7 @@ public class ParameterManagementClient : TorvonixHttpClientBase
             httpResponseMessage.Dispose();
             // A body holding the JSON literal null yields a null output. Callers receive that as
             // is.
-            var response = JsonConvert.DeserializeObject<CreateParameterOutput>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
-            return response;
+            return JsonConvert.DeserializeObject<CreateParameterOutput>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
         }
         else
         {
@@ -155,8 +154,7 @@ public class ParameterManagementClient : TorvonixHttpClientBase
         {
             var responseBody = httpResponseMessage.Content.ReadAsStringAsync().Result;
             httpResponseMessage.Dispose();
-            var response = JsonConvert.DeserializeObject<CreateParameterTemplateOutput>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
-            return response;
+            return JsonConvert.DeserializeObject<CreateParameterTemplateOutput>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
         }
         else
         {
@@ -217,8 +215,7 @@ public class ParameterManagementClient : TorvonixHttpClientBase
         {
             var responseBody = httpResponseMessage.Content.ReadAsStringAsync().Result;
             httpResponseMessage.Dispose();
-            var response = JsonConvert.DeserializeObject<UpdateParameterOutput>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
-            return response;
+            return JsonConvert.DeserializeObject<UpdateParameterOutput>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
         }
         else
         {
@@ -274,8 +271,7 @@ public class ParameterManagementClient : TorvonixHttpClientBase
         {
             var responseBody = httpResponseMessage.Content.ReadAsStringAsync().Result;
             httpResponseMessage.Dispose();
-            var response = JsonConvert.DeserializeObject<LoadParameterAttributesOutput>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
-            return response;
+            return JsonConvert.DeserializeObject<LoadParameterAttributesOutput>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
         }
         else
         {
@@ -331,8 +327,7 @@ public class ParameterManagementClient : TorvonixHttpClientBase
         {
             var responseBody = httpResponseMessage.Content.ReadAsStringAsync().Result;
             httpResponseMessage.Dispose();
-            var response = JsonConvert.DeserializeObject<UpdateParameterAttributesOutput>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
-            return response;
+            return JsonConvert.DeserializeObject<UpdateParameterAttributesOutput>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
         }
         else
         {
@@ -388,8 +383,7 @@ public class ParameterManagementClient : TorvonixHttpClientBase
         {
             var responseBody = httpResponseMessage.Content.ReadAsStringAsync().Result;
             httpResponseMessage.Dispose();
-            var response = JsonConvert.DeserializeObject<RemoveParameterAttributesOutput>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
-            return response;
+            return JsonConvert.DeserializeObject<RemoveParameterAttributesOutput>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
         }
         else
         {
@@ -445,8 +439,7 @@ public class ParameterManagementClient : TorvonixHttpClientBase
         {
             var responseBody = httpResponseMessage.Content.ReadAsStringAsync().Result;
             httpResponseMessage.Dispose();
-            var response = JsonConvert.DeserializeObject<LoadParameterRelationsOutput>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
-            return response;
+            return JsonConvert.DeserializeObject<LoadParameterRelationsOutput>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
         }
         else
         {
@@ -502,8 +495,7 @@ public class ParameterManagementClient : TorvonixHttpClientBase
         {
             var responseBody = httpResponseMessage.Content.ReadAsStringAsync().Result;
             httpResponseMessage.Dispose();
-            var response = JsonConvert.DeserializeObject<AddParameterRelationsOutput>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
-            return response;
+            return JsonConvert.DeserializeObject<AddParameterRelationsOutput>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
         }
         else
         {
@@ -559,8 +551,7 @@ public class ParameterManagementClient : TorvonixHttpClientBase
         {
             var responseBody = httpResponseMessage.Content.ReadAsStringAsync().Result;
             httpResponseMessage.Dispose();
-            var response = JsonConvert.DeserializeObject<RemoveParameterRelationsOutput>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
-            return response;
+            return JsonConvert.DeserializeObject<RemoveParameterRelationsOutput>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
         }
         else
         {
@@ -617,8 +608,7 @@ public class ParameterManagementClient : TorvonixHttpClientBase
         {
             var responseBody = httpResponseMessage.Content.ReadAsStringAsync().Result;
             httpResponseMessage.Dispose();
-            var response = JsonConvert.DeserializeObject<FullUpdateParameterOutput>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
-            return response;
+            return JsonConvert.DeserializeObject<FullUpdateParameterOutput>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
         }
         else
         {
@@ -676,8 +666,7 @@ public class ParameterManagementClient : TorvonixHttpClientBase
         {
             var responseBody = httpResponseMessage.Content.ReadAsStringAsync().Result;
             httpResponseMessage.Dispose();
-            var response = JsonConvert.DeserializeObject<UpdateParameterRelationsOutput>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
-            return response;
+            return JsonConvert.DeserializeObject<UpdateParameterRelationsOutput>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
         }
         else
         {
@@ -733,8 +722,7 @@ public class ParameterManagementClient : TorvonixHttpClientBase
         {
             var responseBody = httpResponseMessage.Content.ReadAsStringAsync().Result;
             httpResponseMessage.Dispose();
-            var response = JsonConvert.DeserializeObject<TerminateParameterOutput>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
-            return response;
+            return JsonConvert.DeserializeObject<TerminateParameterOutput>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
         }
         else
         {
@@ -790,8 +778,7 @@ public class ParameterManagementClient : TorvonixHttpClientBase
         {
             var responseBody = httpResponseMessage.Content.ReadAsStringAsync().Result;
             httpResponseMessage.Dispose();
-            var response = JsonConvert.DeserializeObject<UnterminateParameterOutput>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
-            return response;
+            return JsonConvert.DeserializeObject<UnterminateParameterOutput>(responseBody, ClientConfigurationProvider.ReadSerializerSettings);
         }
         else
         {

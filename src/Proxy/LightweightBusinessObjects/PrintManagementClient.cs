@@ -44,7 +44,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string methodName = "CreatePrintableDocumentVersions";
             // For example, "api/Print/" and "CreatePrintableDocumentVersions" give
             // "api/Print/CreatePrintableDocumentVersions".
-            string storeResource = String.Format("{0}{1}", ResourceBaseAddress, methodName);
+            string requestUri = String.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage response;
 
             try
@@ -53,7 +53,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				// AggregateException. The request body and the reply body are both handled with
 				// ClientConfigurationProvider.ReadSerializerSettings, so both directions use one
 				// JSON configuration.
-				response = httpClientInstance.PostAsync(storeResource, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+				response = httpClientInstance.PostAsync(requestUri, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch(AggregateException ex)
             {
@@ -151,12 +151,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // Last route segment. This posts to "api/Print/UpdatePrintableDocuments" unless
             // ResourceBaseAddress is overridden.
             string methodName = "UpdatePrintableDocuments";
-            string storeResource = String.Format("{0}{1}", ResourceBaseAddress, methodName);
+            string requestUri = String.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage response;
 
             try
             {
-				response = httpClientInstance.PostAsync(storeResource, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+				response = httpClientInstance.PostAsync(requestUri, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch(AggregateException ex)
             {
@@ -225,12 +225,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // Last route segment. This posts to "api/Print/FullUpdatePrintableDocuments" unless
             // ResourceBaseAddress is overridden.
             string methodName = "FullUpdatePrintableDocuments";
-            string storeResource = String.Format("{0}{1}", ResourceBaseAddress, methodName);
+            string requestUri = String.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage response;
 
             try
             {
-				response = httpClientInstance.PostAsync(storeResource, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+				response = httpClientInstance.PostAsync(requestUri, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch(AggregateException ex)
             {
@@ -296,12 +296,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // Last route segment. This posts to "api/Print/AddPrintableDocumentsContextItems"
             // unless ResourceBaseAddress is overridden.
             string methodName = "AddPrintableDocumentsContextItems";
-            string storeResource = String.Format("{0}{1}", ResourceBaseAddress, methodName);
+            string requestUri = String.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage response;
 
             try
             {
-				response = httpClientInstance.PostAsync(storeResource, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+				response = httpClientInstance.PostAsync(requestUri, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch(AggregateException ex)
             {
@@ -367,12 +367,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // Last route segment. This posts to "api/Print/RemovePrintableDocumentsContextItems"
             // unless ResourceBaseAddress is overridden.
             string methodName = "RemovePrintableDocumentsContextItems";
-            string storeResource = String.Format("{0}{1}", ResourceBaseAddress, methodName);
+            string requestUri = String.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage response;
 
             try
             {
-				response = httpClientInstance.PostAsync(storeResource, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+				response = httpClientInstance.PostAsync(requestUri, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch(AggregateException ex)
             {
@@ -438,12 +438,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // Last route segment. This posts to "api/Print/UpdatePrintableDocumentsContextItems"
             // unless ResourceBaseAddress is overridden.
             string methodName = "UpdatePrintableDocumentsContextItems";
-            string storeResource = String.Format("{0}{1}", ResourceBaseAddress, methodName);
+            string requestUri = String.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage response;
 
             try
             {
-				response = httpClientInstance.PostAsync(storeResource, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+				response = httpClientInstance.PostAsync(requestUri, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch(AggregateException ex)
             {
@@ -510,12 +510,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // Last route segment. This posts to "api/Print/LoadPrintableDocumentsContextItems"
             // unless ResourceBaseAddress is overridden.
             string methodName = "LoadPrintableDocumentsContextItems";
-            string storeResource = String.Format("{0}{1}", ResourceBaseAddress, methodName);
+            string requestUri = String.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage response;
 
             try
             {
-				response = httpClientInstance.PostAsync(storeResource, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+				response = httpClientInstance.PostAsync(requestUri, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch(AggregateException ex)
             {
@@ -581,12 +581,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // Last route segment. This posts to "api/Print/SetPrintableDocumentVersionsEffective"
             // unless ResourceBaseAddress is overridden.
             string methodName = "SetPrintableDocumentVersionsEffective";
-            string storeResource = String.Format("{0}{1}", ResourceBaseAddress, methodName);
+            string requestUri = String.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage response;
 
             try
             {
-				response = httpClientInstance.PostAsync(storeResource, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+				response = httpClientInstance.PostAsync(requestUri, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch(AggregateException ex)
             {
@@ -652,12 +652,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // Last route segment. This posts to "api/Print/ResolvePrintableDocumentsForEntity"
             // unless ResourceBaseAddress is overridden.
             string methodName = "ResolvePrintableDocumentsForEntity";
-            string storeResource = String.Format("{0}{1}", ResourceBaseAddress, methodName);
+            string requestUri = String.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage response;
 
             try
             {
-				response = httpClientInstance.PostAsync(storeResource, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+				response = httpClientInstance.PostAsync(requestUri, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch(AggregateException ex)
             {
@@ -723,12 +723,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // Last route segment. This posts to "api/Print/GetPrintersForPrinterType" unless
             // ResourceBaseAddress is overridden.
             string methodName = "GetPrintersForPrinterType";
-            string storeResource = String.Format("{0}{1}", ResourceBaseAddress, methodName);
+            string requestUri = String.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage response;
 
             try
             {
-				response = httpClientInstance.PostAsync(storeResource, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+				response = httpClientInstance.PostAsync(requestUri, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch(AggregateException ex)
             {
@@ -795,12 +795,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // Last route segment. This posts to "api/Print/PreviewPrintableDocuments" unless
             // ResourceBaseAddress is overridden.
             string methodName = "PreviewPrintableDocuments";
-            string storeResource = String.Format("{0}{1}", ResourceBaseAddress, methodName);
+            string requestUri = String.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage response;
 
             try
             {
-				response = httpClientInstance.PostAsync(storeResource, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+				response = httpClientInstance.PostAsync(requestUri, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch(AggregateException ex)
             {
@@ -866,12 +866,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // Last route segment. This posts to "api/Print/PrintPrintableDocuments" unless
             // ResourceBaseAddress is overridden.
             string methodName = "PrintPrintableDocuments";
-            string storeResource = String.Format("{0}{1}", ResourceBaseAddress, methodName);
+            string requestUri = String.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage response;
 
             try
             {
-				response = httpClientInstance.PostAsync(storeResource, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+				response = httpClientInstance.PostAsync(requestUri, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch(AggregateException ex)
             {
@@ -937,12 +937,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // Last route segment. This posts to "api/Print/CalculatePrintableDocumentsPrintLayout"
             // unless ResourceBaseAddress is overridden.
             string methodName = "CalculatePrintableDocumentsPrintLayout";
-            string storeResource = String.Format("{0}{1}", ResourceBaseAddress, methodName);
+            string requestUri = String.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage response;
 
             try
             {
-				response = httpClientInstance.PostAsync(storeResource, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+				response = httpClientInstance.PostAsync(requestUri, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch(AggregateException ex)
             {
@@ -1009,12 +1009,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // context-item routes. This posts to
             // "api/Print/LoadPrintableDocumentPrintHistoriesContextItems".
             string methodName = "LoadPrintableDocumentPrintHistoriesContextItems";
-            string storeResource = String.Format("{0}{1}", ResourceBaseAddress, methodName);
+            string requestUri = String.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage response;
 
             try
             {
-				response = httpClientInstance.PostAsync(storeResource, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+				response = httpClientInstance.PostAsync(requestUri, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch(AggregateException ex)
             {
@@ -1080,12 +1080,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // Last route segment, singular like the method name. This posts to
             // "api/Print/UpdatePrintableDocumentLayout" unless ResourceBaseAddress is overridden.
             string methodName = "UpdatePrintableDocumentLayout";
-            string storeResource = String.Format("{0}{1}", ResourceBaseAddress, methodName);
+            string requestUri = String.Format("{0}{1}", ResourceBaseAddress, methodName);
             HttpResponseMessage response;
 
             try
             {
-				response = httpClientInstance.PostAsync(storeResource, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+				response = httpClientInstance.PostAsync(requestUri, input, new JsonMediaTypeFormatter() {SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch(AggregateException ex)
             {

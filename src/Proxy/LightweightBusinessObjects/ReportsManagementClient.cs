@@ -73,10 +73,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				// As a fallback, the body is read as a flat JSON object of strings, and its
 				// Message field is used if present. Otherwise the raw body becomes the fault text.
-				var temps = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
-				if (temps.ContainsKey("Message"))
+				var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
+				if (dictionary.ContainsKey("Message"))
 				{
-					throw new FaultException(temps["Message"]);
+					throw new FaultException(dictionary["Message"]);
 				}
 				throw new FaultException(content);
 			}
@@ -124,10 +124,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					throw torvonixFaultException.GetAsFaultException();
 				}
 
-				var temps = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
-				if (temps.ContainsKey("Message"))
+				var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
+				if (dictionary.ContainsKey("Message"))
 				{
-					throw new FaultException(temps["Message"]);
+					throw new FaultException(dictionary["Message"]);
 				}
 				throw new FaultException(content);
 			}
@@ -175,10 +175,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					throw torvonixFaultException.GetAsFaultException();
 				}
 
-				var temps = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
-				if (temps.ContainsKey("Message"))
+				var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
+				if (dictionary.ContainsKey("Message"))
 				{
-					throw new FaultException(temps["Message"]);
+					throw new FaultException(dictionary["Message"]);
 				}
 				throw new FaultException(content);
 			}

@@ -55,11 +55,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The body is read in full before the response is disposed, because disposing also
                 // releases the content stream.
-                string res = result.Content.ReadAsStringAsync().Result;
+                string responseContent = result.Content.ReadAsStringAsync().Result;
                 result.Dispose();
                 // A 2xx response with an empty body deserializes to null, so callers must allow a
                 // null output.
-                return JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.ResourceManagement.OutputObjects.GetResourceByIdOutput>(res, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.ResourceManagement.OutputObjects.GetResourceByIdOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             // The content may be null on an error response, which gives a null string here. The
             // whitespace check below then treats that the same as an empty body.
@@ -78,12 +78,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // This path covers error bodies that are a flat JSON object, such as the generic
                 // error object from the hosting framework. Each member value must read as a string
                 // for this conversion to succeed.
-                var sourceobject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
                 // The key lookup is case-sensitive. A member named "message" falls through and the
                 // raw body is used instead.
-                if (sourceobject.ContainsKey("Message"))
+                if (dictionary.ContainsKey("Message"))
                 {
-                    throw new System.ServiceModel.FaultException(sourceobject["Message"]);
+                    throw new System.ServiceModel.FaultException(dictionary["Message"]);
                 }
                 // When nothing better is found, the whole body text becomes the fault message, so
                 // callers still see the server's text.
@@ -131,9 +131,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // path, not as a success.
             if (result.IsSuccessStatusCode)
             {
-                string res = result.Content.ReadAsStringAsync().Result;
+                string responseContent = result.Content.ReadAsStringAsync().Result;
                 result.Dispose();
-                return JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.ResourceManagement.OutputObjects.GetResourceByNameOutput>(res, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.ResourceManagement.OutputObjects.GetResourceByNameOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             string content = result.Content?.ReadAsStringAsync().Result;
             // An empty error body skips fault parsing and ends in TorvonixHttpClientException.
@@ -142,10 +142,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var faultException = ReadErrorBody<TorvonixFaultException>(content);
                 if (faultException?.Message != null)
                     throw faultException.GetAsFaultException();
-                var sourceobject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
-                if (sourceobject.ContainsKey("Message"))
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
+                if (dictionary.ContainsKey("Message"))
                 {
-                    throw new System.ServiceModel.FaultException(sourceobject["Message"]);
+                    throw new System.ServiceModel.FaultException(dictionary["Message"]);
                 }
                 throw new System.ServiceModel.FaultException(content);
             }
@@ -185,9 +185,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // Any 2xx status counts as success, and the update result is read from the body.
             if (result.IsSuccessStatusCode)
             {
-                string res = result.Content.ReadAsStringAsync().Result;
+                string responseContent = result.Content.ReadAsStringAsync().Result;
                 result.Dispose();
-                return JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.ResourceManagement.OutputObjects.UpdateResourceOutput>(res, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.ResourceManagement.OutputObjects.UpdateResourceOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             string content = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
@@ -197,10 +197,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var faultException = ReadErrorBody<TorvonixFaultException>(content);
                 if (faultException?.Message != null)
                     throw faultException.GetAsFaultException();
-                var sourceobject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
-                if (sourceobject.ContainsKey("Message"))
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
+                if (dictionary.ContainsKey("Message"))
                 {
-                    throw new System.ServiceModel.FaultException(sourceobject["Message"]);
+                    throw new System.ServiceModel.FaultException(dictionary["Message"]);
                 }
                 throw new System.ServiceModel.FaultException(content);
             }
@@ -241,9 +241,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             if (result.IsSuccessStatusCode)
             {
-                string res = result.Content.ReadAsStringAsync().Result;
+                string responseContent = result.Content.ReadAsStringAsync().Result;
                 result.Dispose();
-                return JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.ResourceManagement.OutputObjects.TerminateResourceOutput>(res, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.ResourceManagement.OutputObjects.TerminateResourceOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             string content = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
@@ -253,10 +253,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // the exception that is thrown.
                 if (faultException?.Message != null)
                     throw faultException.GetAsFaultException();
-                var sourceobject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
-                if (sourceobject.ContainsKey("Message"))
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
+                if (dictionary.ContainsKey("Message"))
                 {
-                    throw new System.ServiceModel.FaultException(sourceobject["Message"]);
+                    throw new System.ServiceModel.FaultException(dictionary["Message"]);
                 }
                 throw new System.ServiceModel.FaultException(content);
             }
@@ -296,9 +296,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             if (result.IsSuccessStatusCode)
             {
-                string res = result.Content.ReadAsStringAsync().Result;
+                string responseContent = result.Content.ReadAsStringAsync().Result;
                 result.Dispose();
-                return JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.ResourceManagement.OutputObjects.ChangeResourcesAutomationModeOutput>(res, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.ResourceManagement.OutputObjects.ChangeResourcesAutomationModeOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             string content = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
@@ -308,10 +308,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var faultException = ReadErrorBody<TorvonixFaultException>(content);
                 if (faultException?.Message != null)
                     throw faultException.GetAsFaultException();
-                var sourceobject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
-                if (sourceobject.ContainsKey("Message"))
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
+                if (dictionary.ContainsKey("Message"))
                 {
-                    throw new System.ServiceModel.FaultException(sourceobject["Message"]);
+                    throw new System.ServiceModel.FaultException(dictionary["Message"]);
                 }
                 throw new System.ServiceModel.FaultException(content);
             }
@@ -349,9 +349,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             if (result.IsSuccessStatusCode)
             {
-                string res = result.Content.ReadAsStringAsync().Result;
+                string responseContent = result.Content.ReadAsStringAsync().Result;
                 result.Dispose();
-                return JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.ResourceManagement.OutputObjects.ChangeResourcesRunningModeOutput>(res, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.ResourceManagement.OutputObjects.ChangeResourcesRunningModeOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             string content = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
@@ -359,12 +359,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var faultException = ReadErrorBody<TorvonixFaultException>(content);
                 if (faultException?.Message != null)
                     throw faultException.GetAsFaultException();
-                var sourceobject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
                 // Only the "Message" member is kept, and any other members in the error object are
                 // dropped.
-                if (sourceobject.ContainsKey("Message"))
+                if (dictionary.ContainsKey("Message"))
                 {
-                    throw new System.ServiceModel.FaultException(sourceobject["Message"]);
+                    throw new System.ServiceModel.FaultException(dictionary["Message"]);
                 }
                 throw new System.ServiceModel.FaultException(content);
             }
@@ -402,11 +402,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             if (result.IsSuccessStatusCode)
             {
-                string res = result.Content.ReadAsStringAsync().Result;
+                string responseContent = result.Content.ReadAsStringAsync().Result;
                 result.Dispose();
                 // The output is read with the shared settings, so type handling matches what the
                 // server wrote.
-                return JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.ResourceManagement.OutputObjects.UnterminateResourceOutput>(res, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.ResourceManagement.OutputObjects.UnterminateResourceOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             string content = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
@@ -414,10 +414,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var faultException = ReadErrorBody<TorvonixFaultException>(content);
                 if (faultException?.Message != null)
                     throw faultException.GetAsFaultException();
-                var sourceobject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
-                if (sourceobject.ContainsKey("Message"))
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
+                if (dictionary.ContainsKey("Message"))
                 {
-                    throw new System.ServiceModel.FaultException(sourceobject["Message"]);
+                    throw new System.ServiceModel.FaultException(dictionary["Message"]);
                 }
                 throw new System.ServiceModel.FaultException(content);
             }
@@ -455,9 +455,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             if (result.IsSuccessStatusCode)
             {
-                string res = result.Content.ReadAsStringAsync().Result;
+                string responseContent = result.Content.ReadAsStringAsync().Result;
                 result.Dispose();
-                return JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.ResourceManagement.OutputObjects.LogResourceEventOutput>(res, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.ResourceManagement.OutputObjects.LogResourceEventOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             string content = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
@@ -467,10 +467,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // in the same body.
                 if (faultException?.Message != null)
                     throw faultException.GetAsFaultException();
-                var sourceobject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
-                if (sourceobject.ContainsKey("Message"))
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
+                if (dictionary.ContainsKey("Message"))
                 {
-                    throw new System.ServiceModel.FaultException(sourceobject["Message"]);
+                    throw new System.ServiceModel.FaultException(dictionary["Message"]);
                 }
                 throw new System.ServiceModel.FaultException(content);
             }
@@ -508,11 +508,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             if (result.IsSuccessStatusCode)
             {
-                string res = result.Content.ReadAsStringAsync().Result;
+                string responseContent = result.Content.ReadAsStringAsync().Result;
                 result.Dispose();
                 // The output type must match what the server returns for this action. A different
                 // shape fills only the members with matching names.
-                return JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.ResourceManagement.OutputObjects.ComplexLogResourceEventOutput>(res, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<Navigo.BusinessOrchestration.ResourceManagement.OutputObjects.ComplexLogResourceEventOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             string content = result.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(content))
@@ -520,10 +520,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var faultException = ReadErrorBody<TorvonixFaultException>(content);
                 if (faultException?.Message != null)
                     throw faultException.GetAsFaultException();
-                var sourceobject = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
-                if (sourceobject.ContainsKey("Message"))
+                var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(content) ?? new System.Collections.Generic.Dictionary<string, string>();
+                if (dictionary.ContainsKey("Message"))
                 {
-                    throw new System.ServiceModel.FaultException(sourceobject["Message"]);
+                    throw new System.ServiceModel.FaultException(dictionary["Message"]);
                 }
                 throw new System.ServiceModel.FaultException(content);
             }

@@ -85,10 +85,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 httpResponse.Dispose();
                 // The body is parsed with the shared serializer settings. An empty or "null" body
                 // gives a null output rather than an exception, so callers may receive null.
-                UpdateRuleOutput output =
-                    Newtonsoft.Json.JsonConvert.DeserializeObject<UpdateRuleOutput>(
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<UpdateRuleOutput>(
                         responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                return output;
             }
             else
             {
@@ -116,12 +114,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         // Otherwise the body is read again as a flat JSON object of string values,
                         // which is the shape of a plain error result that carries a "Message"
                         // entry.
-                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
+                        var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
                         // Key lookup is case-sensitive, so only an entry named exactly "Message"
                         // is used.
-                        if (resultActionResult.ContainsKey("Message"))
+                        if (dictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(resultActionResult["Message"]);
+                            throw new FaultException(dictionary["Message"]);
                         }
                         else
                         {
@@ -178,10 +176,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // Read before disposing, since disposing the response also releases its content.
                 var responseAsString = httpResponse.Content.ReadAsStringAsync().Result;
                 httpResponse.Dispose();
-                UpdateRuleAttributesOutput output =
-                    Newtonsoft.Json.JsonConvert.DeserializeObject<UpdateRuleAttributesOutput>(
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<UpdateRuleAttributesOutput>(
                         responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                return output;
             }
             else
             {
@@ -200,10 +196,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
-                        if (resultActionResult.ContainsKey("Message"))
+                        var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
+                        if (dictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(resultActionResult["Message"]);
+                            throw new FaultException(dictionary["Message"]);
                         }
                         else
                         {
@@ -256,10 +252,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The body must be read before Dispose, or the content is no longer available.
                 var responseAsString = httpResponse.Content.ReadAsStringAsync().Result;
                 httpResponse.Dispose();
-                CreateRuleOutput output =
-                    Newtonsoft.Json.JsonConvert.DeserializeObject<CreateRuleOutput>(
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<CreateRuleOutput>(
                         responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                return output;
             }
             else
             {
@@ -277,10 +271,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
-                        if (resultActionResult.ContainsKey("Message"))
+                        var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
+                        if (dictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(resultActionResult["Message"]);
+                            throw new FaultException(dictionary["Message"]);
                         }
                         else
                         {
@@ -332,10 +326,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // Read before disposing the response, whose content goes away with it.
                 var responseAsString = httpResponse.Content.ReadAsStringAsync().Result;
                 httpResponse.Dispose();
-                CreateRuleTemplateOutput output =
-                    Newtonsoft.Json.JsonConvert.DeserializeObject<CreateRuleTemplateOutput>(
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<CreateRuleTemplateOutput>(
                         responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                return output;
             }
             else
             {
@@ -353,10 +345,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
-                        if (resultActionResult.ContainsKey("Message"))
+                        var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
+                        if (dictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(resultActionResult["Message"]);
+                            throw new FaultException(dictionary["Message"]);
                         }
                         else
                         {
@@ -409,10 +401,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var responseAsString = httpResponse.Content.ReadAsStringAsync().Result;
                 httpResponse.Dispose();
                 // A null or empty body yields a null output, not an exception.
-                GetRuleByIdOutput output =
-                    Newtonsoft.Json.JsonConvert.DeserializeObject<GetRuleByIdOutput>(
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<GetRuleByIdOutput>(
                         responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                return output;
             }
             else
             {
@@ -429,10 +419,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
-                        if (resultActionResult.ContainsKey("Message"))
+                        var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
+                        if (dictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(resultActionResult["Message"]);
+                            throw new FaultException(dictionary["Message"]);
                         }
                         else
                         {
@@ -483,10 +473,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The content is read before Dispose.
                 var responseAsString = httpResponse.Content.ReadAsStringAsync().Result;
                 httpResponse.Dispose();
-                GetRuleByNameOutput output =
-                    Newtonsoft.Json.JsonConvert.DeserializeObject<GetRuleByNameOutput>(
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<GetRuleByNameOutput>(
                         responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                return output;
             }
             else
             {
@@ -503,10 +491,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
-                        if (resultActionResult.ContainsKey("Message"))
+                        var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
+                        if (dictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(resultActionResult["Message"]);
+                            throw new FaultException(dictionary["Message"]);
                         }
                         else
                         {
@@ -557,10 +545,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The content is read before the response is disposed.
                 var responseAsString = httpResponse.Content.ReadAsStringAsync().Result;
                 httpResponse.Dispose();
-                RemoveRuleAttributesOutput output =
-                    Newtonsoft.Json.JsonConvert.DeserializeObject<RemoveRuleAttributesOutput>(
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<RemoveRuleAttributesOutput>(
                         responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                return output;
             }
             else
             {
@@ -577,10 +563,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
-                        if (resultActionResult.ContainsKey("Message"))
+                        var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
+                        if (dictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(resultActionResult["Message"]);
+                            throw new FaultException(dictionary["Message"]);
                         }
                         else
                         {
@@ -631,10 +617,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The content is read before Dispose.
                 var responseAsString = httpResponse.Content.ReadAsStringAsync().Result;
                 httpResponse.Dispose();
-                TerminateRuleOutput output =
-                    Newtonsoft.Json.JsonConvert.DeserializeObject<TerminateRuleOutput>(
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<TerminateRuleOutput>(
                         responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                return output;
             }
             else
             {
@@ -651,10 +635,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
-                        if (resultActionResult.ContainsKey("Message"))
+                        var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
+                        if (dictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(resultActionResult["Message"]);
+                            throw new FaultException(dictionary["Message"]);
                         }
                         else
                         {
@@ -705,10 +689,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The content is read before the response is disposed.
                 var responseAsString = httpResponse.Content.ReadAsStringAsync().Result;
                 httpResponse.Dispose();
-                UnterminateRuleOutput output =
-                    Newtonsoft.Json.JsonConvert.DeserializeObject<UnterminateRuleOutput>(
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<UnterminateRuleOutput>(
                         responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                return output;
             }
             else
             {
@@ -725,10 +707,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
-                        if (resultActionResult.ContainsKey("Message"))
+                        var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
+                        if (dictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(resultActionResult["Message"]);
+                            throw new FaultException(dictionary["Message"]);
                         }
                         else
                         {
@@ -780,10 +762,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The content is read before Dispose.
                 var responseAsString = httpResponse.Content.ReadAsStringAsync().Result;
                 httpResponse.Dispose();
-                FullUpdateRuleOutput output =
-                    Newtonsoft.Json.JsonConvert.DeserializeObject<FullUpdateRuleOutput>(
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<FullUpdateRuleOutput>(
                         responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                return output;
             }
             else
             {
@@ -800,10 +780,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
-                        if (resultActionResult.ContainsKey("Message"))
+                        var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
+                        if (dictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(resultActionResult["Message"]);
+                            throw new FaultException(dictionary["Message"]);
                         }
                         else
                         {
@@ -854,10 +834,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The content is read before the response is disposed.
                 var responseAsString = httpResponse.Content.ReadAsStringAsync().Result;
                 httpResponse.Dispose();
-                AddRuleRelationsOutput output =
-                    Newtonsoft.Json.JsonConvert.DeserializeObject<AddRuleRelationsOutput>(
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<AddRuleRelationsOutput>(
                         responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                return output;
             }
             else
             {
@@ -874,10 +852,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
-                        if (resultActionResult.ContainsKey("Message"))
+                        var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
+                        if (dictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(resultActionResult["Message"]);
+                            throw new FaultException(dictionary["Message"]);
                         }
                         else
                         {
@@ -929,10 +907,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The content is read before Dispose.
                 var responseAsString = httpResponse.Content.ReadAsStringAsync().Result;
                 httpResponse.Dispose();
-                UpdateRuleRelationsOutput output =
-                    Newtonsoft.Json.JsonConvert.DeserializeObject<UpdateRuleRelationsOutput>(
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<UpdateRuleRelationsOutput>(
                         responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                return output;
             }
             else
             {
@@ -949,10 +925,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
-                        if (resultActionResult.ContainsKey("Message"))
+                        var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
+                        if (dictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(resultActionResult["Message"]);
+                            throw new FaultException(dictionary["Message"]);
                         }
                         else
                         {
@@ -1003,10 +979,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The content is read before the response is disposed.
                 var responseAsString = httpResponse.Content.ReadAsStringAsync().Result;
                 httpResponse.Dispose();
-                RemoveRuleRelationsOutput output =
-                    Newtonsoft.Json.JsonConvert.DeserializeObject<RemoveRuleRelationsOutput>(
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<RemoveRuleRelationsOutput>(
                         responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                return output;
             }
             else
             {
@@ -1023,10 +997,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
-                        if (resultActionResult.ContainsKey("Message"))
+                        var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
+                        if (dictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(resultActionResult["Message"]);
+                            throw new FaultException(dictionary["Message"]);
                         }
                         else
                         {
@@ -1077,10 +1051,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The content is read before Dispose.
                 var responseAsString = httpResponse.Content.ReadAsStringAsync().Result;
                 httpResponse.Dispose();
-                LoadRuleRelationsOutput output =
-                    Newtonsoft.Json.JsonConvert.DeserializeObject<LoadRuleRelationsOutput>(
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<LoadRuleRelationsOutput>(
                         responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                return output;
             }
             else
             {
@@ -1097,10 +1069,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
-                        if (resultActionResult.ContainsKey("Message"))
+                        var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
+                        if (dictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(resultActionResult["Message"]);
+                            throw new FaultException(dictionary["Message"]);
                         }
                         else
                         {
@@ -1151,10 +1123,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The content is read before the response is disposed.
                 var responseAsString = httpResponse.Content.ReadAsStringAsync().Result;
                 httpResponse.Dispose();
-                LoadRuleAttributesOutput output =
-                    Newtonsoft.Json.JsonConvert.DeserializeObject<LoadRuleAttributesOutput>(
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<LoadRuleAttributesOutput>(
                         responseAsString, ClientConfigurationProvider.ReadSerializerSettings);
-                return output;
             }
             else
             {
@@ -1171,10 +1141,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var resultActionResult = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
-                        if (resultActionResult.ContainsKey("Message"))
+                        var dictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseErrorMessage) ?? new System.Collections.Generic.Dictionary<string, string>();
+                        if (dictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(resultActionResult["Message"]);
+                            throw new FaultException(dictionary["Message"]);
                         }
                         else
                         {
