@@ -62,8 +62,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The same serializer settings as the request are used, so type handling and
                 // naming agree in both directions. An empty body deserializes to null, and null is
                 // returned to the caller.
-                var result = JsonConvert.DeserializeObject<global::Torvonix.Foundation.BusinessOrchestration.SecurityManagement.OutputObjects.RemoveRolesFromDataGroupOutput>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<global::Torvonix.Foundation.BusinessOrchestration.SecurityManagement.OutputObjects.RemoveRolesFromDataGroupOutput>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 
 			// Content can be null on an error response, so the read is guarded. A null or blank
@@ -140,8 +139,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
 
-                var result = JsonConvert.DeserializeObject<global::Torvonix.Foundation.BusinessOrchestration.SecurityManagement.OutputObjects.CreateDataGroupRoleAccessModeOutput>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<global::Torvonix.Foundation.BusinessOrchestration.SecurityManagement.OutputObjects.CreateDataGroupRoleAccessModeOutput>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 
 			var responseError = responseMessage.Content?.ReadAsStringAsync().Result;
@@ -208,8 +206,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
 
-                var result = JsonConvert.DeserializeObject<global::Torvonix.Foundation.BusinessOrchestration.SecurityManagement.OutputObjects.CreateDataGroupRoleAccessModeCollectionOutput>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<global::Torvonix.Foundation.BusinessOrchestration.SecurityManagement.OutputObjects.CreateDataGroupRoleAccessModeCollectionOutput>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 
 			var responseError = responseMessage.Content?.ReadAsStringAsync().Result;
@@ -273,8 +270,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
 
-                var result = JsonConvert.DeserializeObject<global::Torvonix.Foundation.BusinessOrchestration.SecurityManagement.OutputObjects.UpdateDataGroupRoleAccessModeOutput>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<global::Torvonix.Foundation.BusinessOrchestration.SecurityManagement.OutputObjects.UpdateDataGroupRoleAccessModeOutput>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 
 			// Content may be null on an error response, so the read is guarded as in the other
@@ -337,8 +333,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
 
-                var result = JsonConvert.DeserializeObject<global::Torvonix.Foundation.BusinessOrchestration.SecurityManagement.OutputObjects.UpdateDataGroupRoleAccessModeCollectionOutput>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<global::Torvonix.Foundation.BusinessOrchestration.SecurityManagement.OutputObjects.UpdateDataGroupRoleAccessModeCollectionOutput>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 
 			var responseError = responseMessage.Content?.ReadAsStringAsync().Result;
@@ -402,8 +397,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 // The output type here is taken from the InputObjects namespace to match the
                 // declared return type. Both must be changed together.
-                var result = JsonConvert.DeserializeObject<global::Torvonix.Foundation.BusinessOrchestration.SecurityManagement.InputObjects.UpdateDataGroupAndRolesAccessModeOutput>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<global::Torvonix.Foundation.BusinessOrchestration.SecurityManagement.InputObjects.UpdateDataGroupAndRolesAccessModeOutput>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 
 			var responseError = responseMessage.Content?.ReadAsStringAsync().Result;
@@ -465,8 +459,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				responseMessage.Dispose();
 
                 // An empty success body yields a null result rather than an exception.
-                var result = JsonConvert.DeserializeObject<RemoveDataGroupRoleAccessModeOutput>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<RemoveDataGroupRoleAccessModeOutput>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 
 			var responseError = responseMessage.Content?.ReadAsStringAsync().Result;
@@ -527,8 +520,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				var responseString = responseMessage.Content.ReadAsStringAsync().Result;
 				responseMessage.Dispose();
 
-                var result = JsonConvert.DeserializeObject<RemoveDataGroupRoleAccessModeCollectionOutput>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
-				return result;
+				return JsonConvert.DeserializeObject<RemoveDataGroupRoleAccessModeCollectionOutput>(responseString, ClientConfigurationProvider.ReadSerializerSettings);
 			}
 
 			var responseError = responseMessage.Content?.ReadAsStringAsync().Result;

@@ -94,12 +94,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 
                 //Handled errors that may be occured between service endpoints and not TorvonixFaultException
-                var obj = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
                 // Dictionary lookup is case-sensitive here, so only a key spelled exactly
                 // "Message" is used. Any other casing falls through to the raw text.
-                if (obj.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(obj["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 // The whole body becomes the fault text when no known message field is found, so
@@ -167,10 +167,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 
                 //Handled errors that may be occured between service endpoints and not TorvonixFaultException
-                var obj = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
-                if (obj.ContainsKey("Message"))
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(obj["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(errorMessage);
@@ -231,10 +231,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 
                 //Handled errors that may be occured between service endpoints and not TorvonixFaultException
-                var obj = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
-                if (obj.ContainsKey("Message"))
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(obj["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(errorMessage);
@@ -295,10 +295,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 
                 //Handled errors that may be occured between service endpoints and not TorvonixFaultException
-                var obj = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
-                if (obj.ContainsKey("Message"))
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(obj["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(errorMessage);
@@ -359,10 +359,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 
                 //Handled errors that may be occured between service endpoints and not TorvonixFaultException
-                var obj = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
-                if (obj.ContainsKey("Message"))
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(obj["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(errorMessage);
@@ -422,10 +422,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 
                 //Handled errors that may be occured between service endpoints and not TorvonixFaultException
-                var obj = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
-                if (obj.ContainsKey("Message"))
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(obj["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(errorMessage);
@@ -489,10 +489,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 
                 //Handled errors that may be occured between service endpoints and not TorvonixFaultException
-                var obj = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
-                if (obj.ContainsKey("Message"))
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(obj["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(errorMessage);
@@ -552,10 +552,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 
                 //Handled errors that may be occured between service endpoints and not TorvonixFaultException
-                var obj = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
-                if (obj.ContainsKey("Message"))
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(obj["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(errorMessage);
@@ -615,10 +615,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 
                 //Handled errors that may be occured between service endpoints and not TorvonixFaultException
-                var obj = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
-                if (obj.ContainsKey("Message"))
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorMessage) ?? new Dictionary<string, string>();
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(obj["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(errorMessage);

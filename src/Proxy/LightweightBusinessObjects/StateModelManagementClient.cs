@@ -135,16 +135,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // an ASP.NET Web API error with a top-level "Message" property. Deserializing
                     // into Dictionary<string, string> expects every top-level value to be readable
                     // as a string.
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
                     // The lookup uses the default key comparer, so it is case-sensitive. A body
                     // carrying "message" in lower case does not match and falls through to the
                     // raw-text fault below.
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
                         // Only the "Message" value is kept as fault text; any other keys in the
                         // object are dropped.
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -217,11 +217,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -288,11 +288,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -358,11 +358,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -427,11 +427,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -497,11 +497,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -566,11 +566,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -635,11 +635,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -705,11 +705,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -774,11 +774,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -844,11 +844,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -913,11 +913,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -984,11 +984,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -1054,11 +1054,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -1124,11 +1124,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -1193,11 +1193,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -1263,11 +1263,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -1332,11 +1332,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -1401,11 +1401,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -1471,11 +1471,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -1540,11 +1540,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -1609,11 +1609,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -1678,11 +1678,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -1748,11 +1748,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -1817,11 +1817,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -1886,11 +1886,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -1957,11 +1957,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -2027,11 +2027,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {
@@ -2097,11 +2097,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    Dictionary<string, string> other = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(contentError) ?? new Dictionary<string, string>();
 
-                    if (other.ContainsKey("Message"))
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(other["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     else
                     {

@@ -53,7 +53,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // The route is the resource prefix followed by the operation name. For example,
             // "api/UIPage/" plus "GetUIPageById" gives "api/UIPage/GetUIPageById". Renaming this
             // method changes the URL it posts to.
-            var method = $"{this.ResourceBaseAddress}{operationName}";
+            var requestUri = $"{this.ResourceBaseAddress}{operationName}";
             HttpResponseMessage httpResponse;
             try
             {
@@ -61,7 +61,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // exception holds the actual transport error. The formatter uses the same
                 // serializer settings as the response parsing, so names and types round-trip
                 // consistently.
-                httpResponse = httpClient.PostAsync<Torvonix.Foundation.BusinessOrchestration.UIPageManagement.InputObjects.GetUIPageByIdInput>(method, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                httpResponse = httpClient.PostAsync<Torvonix.Foundation.BusinessOrchestration.UIPageManagement.InputObjects.GetUIPageByIdInput>(requestUri, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException ex)
             {
@@ -125,13 +125,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             var httpClient = this.GetHttpClientInstance();
             var operationName = nameof(GetUIPageByName);
-            var method = $"{this.ResourceBaseAddress}{operationName}";
+            var requestUri = $"{this.ResourceBaseAddress}{operationName}";
             HttpResponseMessage httpResponse;
             try
             {
                 // Same request pattern as GetUIPageById: a JSON POST with the shared serializer
                 // settings, blocked on synchronously.
-                httpResponse = httpClient.PostAsync<Torvonix.Foundation.BusinessOrchestration.UIPageManagement.InputObjects.GetUIPageByNameInput>(method, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                httpResponse = httpClient.PostAsync<Torvonix.Foundation.BusinessOrchestration.UIPageManagement.InputObjects.GetUIPageByNameInput>(requestUri, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException ex)
             {
@@ -179,13 +179,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             var httpClient = this.GetHttpClientInstance();
             var operationName = nameof(LocalizeUIPage);
-            var method = $"{this.ResourceBaseAddress}{operationName}";
+            var requestUri = $"{this.ResourceBaseAddress}{operationName}";
             HttpResponseMessage httpResponse;
             try
             {
                 // Same request pattern as GetUIPageById. The route becomes
                 // "api/UIPage/LocalizeUIPage".
-                httpResponse = httpClient.PostAsync<Torvonix.Foundation.BusinessOrchestration.UIPageManagement.InputObjects.LocalizeUIPageInput>(method, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                httpResponse = httpClient.PostAsync<Torvonix.Foundation.BusinessOrchestration.UIPageManagement.InputObjects.LocalizeUIPageInput>(requestUri, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException ex)
             {
@@ -233,13 +233,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             var httpClient = this.GetHttpClientInstance();
             var operationName = nameof(GetUIPageForAction);
-            var method = $"{this.ResourceBaseAddress}{operationName}";
+            var requestUri = $"{this.ResourceBaseAddress}{operationName}";
             HttpResponseMessage httpResponse;
             try
             {
                 // Same request pattern as GetUIPageById. The route becomes
                 // "api/UIPage/GetUIPageForAction".
-                httpResponse = httpClient.PostAsync<Torvonix.Foundation.BusinessOrchestration.UIPageManagement.InputObjects.GetUIPageForActionInput>(method, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                httpResponse = httpClient.PostAsync<Torvonix.Foundation.BusinessOrchestration.UIPageManagement.InputObjects.GetUIPageForActionInput>(requestUri, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException ex)
             {
