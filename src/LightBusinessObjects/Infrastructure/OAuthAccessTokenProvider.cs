@@ -99,8 +99,7 @@ namespace Torvonix.LightBusinessObjects.Infrastructure
                         // Blocks on the async call with Result; any failure, including a rejected
                         // password, is rethrown as EndpointNotFoundException with the original as
                         // inner exception.
-                        var response = authenticationService.GetAccessToken(_requestMessage).Result;
-                        _responseMessage = response;
+                        _responseMessage = authenticationService.GetAccessToken(_requestMessage).Result;
                     }
                     catch (Exception ex)
                     {

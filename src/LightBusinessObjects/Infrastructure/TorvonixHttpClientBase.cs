@@ -58,9 +58,7 @@ namespace Torvonix.LightBusinessObjects.Infrastructure
             // client for that address.
             endpoint = endpointProvider.GetNextEndpoint();
 
-            HttpClient client = SingleHttpClientInstanceController.Instance.GetHttpClient(endpoint);
-
-            return client;
+            return SingleHttpClientInstanceController.Instance.GetHttpClient(endpoint);
         }
 
         /// <summary>

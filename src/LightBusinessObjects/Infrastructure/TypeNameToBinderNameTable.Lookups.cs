@@ -67,8 +67,7 @@ namespace Torvonix.LightBusinessObjects.Infrastructure
         /// </summary>
         private static Lazy<TypeNameToBinderNameTable> _current = new Lazy<TypeNameToBinderNameTable>(() =>
         {
-            TypeNameToBinderNameTable typeNameToBinderNameTable = new TypeNameToBinderNameTable();
-            return typeNameToBinderNameTable;
+            return new TypeNameToBinderNameTable();
         });
     }
 }

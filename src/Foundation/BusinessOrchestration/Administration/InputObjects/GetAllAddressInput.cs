@@ -21,8 +21,7 @@ namespace Torvonix.Foundation.BusinessOrchestration.Administration.InputObjects
             // object itself is passed as the request, so all of its members, including those
             // inherited from BaseInput, are what reach the service.
             AdministrationClient _administrationClient = new AdministrationClient();
-            GetAllAddressOutput getAllAddressOutput = _administrationClient.GetAllAddresses(this);
-            return getAllAddressOutput;
+            return _administrationClient.GetAllAddresses(this);
         }
     }
 }

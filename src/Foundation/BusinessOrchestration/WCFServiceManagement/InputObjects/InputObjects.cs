@@ -26,9 +26,9 @@ namespace Torvonix.Foundation.BusinessOrchestration.WCFServiceManagement.InputOb
             // Uses the WCF service management client, not the security management one; this file
             // declares class names that also exist in the security management namespace, so a file
             // that imports both needs full type names.
-            WCFServiceManagementClient obj = new WCFServiceManagementClient();
+            WCFServiceManagementClient proxy = new WCFServiceManagementClient();
             // Returns the created service contract.
-            return obj.CreateService(this);
+            return proxy.CreateService(this);
         }
     }
 
@@ -49,8 +49,8 @@ namespace Torvonix.Foundation.BusinessOrchestration.WCFServiceManagement.InputOb
         public GetServiceByNameOutput GetServiceByNameSync()
         {
             // Returns the service with that name.
-            WCFServiceManagementClient obj = new WCFServiceManagementClient();
-            return obj.GetServiceByName(this);
+            WCFServiceManagementClient proxy = new WCFServiceManagementClient();
+            return proxy.GetServiceByName(this);
         }
     }
 
@@ -72,9 +72,9 @@ namespace Torvonix.Foundation.BusinessOrchestration.WCFServiceManagement.InputOb
         {
             // This GetServiceByIdInput differs from the security management one: it returns a
             // ServiceContract and no role contexts.
-            WCFServiceManagementClient obj = new WCFServiceManagementClient();
+            WCFServiceManagementClient proxy = new WCFServiceManagementClient();
             // Blocks until the service replies.
-            return obj.GetServiceById(this);
+            return proxy.GetServiceById(this);
         }
     }
 
@@ -95,8 +95,8 @@ namespace Torvonix.Foundation.BusinessOrchestration.WCFServiceManagement.InputOb
         public GetAllServicesOutput GetAllServicesSync()
         {
             // Returns the contracts that match the filter.
-            WCFServiceManagementClient obj = new WCFServiceManagementClient();
-            return obj.GetAllServices(this);
+            WCFServiceManagementClient proxy = new WCFServiceManagementClient();
+            return proxy.GetAllServices(this);
         }
     }
 
@@ -117,8 +117,8 @@ namespace Torvonix.Foundation.BusinessOrchestration.WCFServiceManagement.InputOb
         public UpdateServiceOutput UpdateServiceSync()
         {
             // Returns the updated contract.
-            WCFServiceManagementClient obj = new WCFServiceManagementClient();
-            return obj.UpdateService(this);
+            WCFServiceManagementClient proxy = new WCFServiceManagementClient();
+            return proxy.UpdateService(this);
         }
     }
 
@@ -143,9 +143,9 @@ namespace Torvonix.Foundation.BusinessOrchestration.WCFServiceManagement.InputOb
         public ActivateServiceByIdOutput ActivateServiceByIdSync()
         {
             // LastTransactionId is sent with the id; the service receives both values together.
-            WCFServiceManagementClient obj = new WCFServiceManagementClient();
+            WCFServiceManagementClient proxy = new WCFServiceManagementClient();
             // Returns the contract after activation.
-            return obj.ActivateServiceById(this);
+            return proxy.ActivateServiceById(this);
         }
     }
 
@@ -170,9 +170,9 @@ namespace Torvonix.Foundation.BusinessOrchestration.WCFServiceManagement.InputOb
         public DeactivateServiceByIdOutput DeactivateServiceByIdSync()
         {
             // Carries the same id and LastTransactionId pair as activation.
-            WCFServiceManagementClient obj = new WCFServiceManagementClient();
+            WCFServiceManagementClient proxy = new WCFServiceManagementClient();
             // Returns the contract after deactivation.
-            return obj.DeactivateServiceById(this);
+            return proxy.DeactivateServiceById(this);
         }
     }
 
@@ -194,8 +194,8 @@ namespace Torvonix.Foundation.BusinessOrchestration.WCFServiceManagement.InputOb
         {
             // The removal output is empty, so success is shown only by the absence of an
             // exception.
-            WCFServiceManagementClient obj = new WCFServiceManagementClient();
-            return obj.RemoveService(this);
+            WCFServiceManagementClient proxy = new WCFServiceManagementClient();
+            return proxy.RemoveService(this);
         }
     }
 
@@ -211,9 +211,9 @@ namespace Torvonix.Foundation.BusinessOrchestration.WCFServiceManagement.InputOb
         public GetSystemInfoOutput GetSystemInfoSync()
         {
             // The request has no fields of its own beyond those it inherits from BaseInput.
-            WCFServiceManagementClient obj = new WCFServiceManagementClient();
+            WCFServiceManagementClient proxy = new WCFServiceManagementClient();
             // Returns two data sets, SystemInfo and SystemInfoMain.
-            return obj.GetSystemInfo(this);
+            return proxy.GetSystemInfo(this);
         }
     }
 
@@ -230,8 +230,8 @@ namespace Torvonix.Foundation.BusinessOrchestration.WCFServiceManagement.InputOb
         {
             // The output includes nullable keyboard wedge settings; null means the service sent no
             // value for that setting.
-            WCFServiceManagementClient obj = new WCFServiceManagementClient();
-            return obj.GetRunningApplication(this);
+            WCFServiceManagementClient proxy = new WCFServiceManagementClient();
+            return proxy.GetRunningApplication(this);
         }
     }
 
@@ -252,8 +252,8 @@ namespace Torvonix.Foundation.BusinessOrchestration.WCFServiceManagement.InputOb
         public CreateBindingOutput CreateBindingSync()
         {
             // A binding is described by a BindingProtocol value.
-            WCFServiceManagementClient obj = new WCFServiceManagementClient();
-            return obj.CreateBinding(this);
+            WCFServiceManagementClient proxy = new WCFServiceManagementClient();
+            return proxy.CreateBinding(this);
         }
     }
 
@@ -274,8 +274,8 @@ namespace Torvonix.Foundation.BusinessOrchestration.WCFServiceManagement.InputOb
         public GetBindingByNameOutput GetBindingByNameSync()
         {
             // Returns the binding with that name.
-            WCFServiceManagementClient obj = new WCFServiceManagementClient();
-            return obj.GetBindingByName(this);
+            WCFServiceManagementClient proxy = new WCFServiceManagementClient();
+            return proxy.GetBindingByName(this);
         }
     }
 
@@ -296,8 +296,8 @@ namespace Torvonix.Foundation.BusinessOrchestration.WCFServiceManagement.InputOb
         public GetBindingByIdOutput GetBindingByIdSync()
         {
             // Returns the binding with that id.
-            WCFServiceManagementClient obj = new WCFServiceManagementClient();
-            return obj.GetBindingById(this);
+            WCFServiceManagementClient proxy = new WCFServiceManagementClient();
+            return proxy.GetBindingById(this);
         }
     }
 
@@ -319,8 +319,8 @@ namespace Torvonix.Foundation.BusinessOrchestration.WCFServiceManagement.InputOb
         {
             // The removal output is empty, so success is shown only by the absence of an
             // exception.
-            WCFServiceManagementClient obj = new WCFServiceManagementClient();
-            return obj.RemoveBinding(this);
+            WCFServiceManagementClient proxy = new WCFServiceManagementClient();
+            return proxy.RemoveBinding(this);
         }
     }
 
@@ -341,8 +341,8 @@ namespace Torvonix.Foundation.BusinessOrchestration.WCFServiceManagement.InputOb
         public UpdateBindingOutput UpdateBindingSync()
         {
             // Returns the updated binding.
-            WCFServiceManagementClient obj = new WCFServiceManagementClient();
-            return obj.UpdateBinding(this);
+            WCFServiceManagementClient proxy = new WCFServiceManagementClient();
+            return proxy.UpdateBinding(this);
         }
     }
 
@@ -358,8 +358,8 @@ namespace Torvonix.Foundation.BusinessOrchestration.WCFServiceManagement.InputOb
         public GetAllProtocolsOutput GetAllProtocolsSync()
         {
             // Returns every protocol; no filter is sent.
-            WCFServiceManagementClient obj = new WCFServiceManagementClient();
-            return obj.GetAllProtocols(this);
+            WCFServiceManagementClient proxy = new WCFServiceManagementClient();
+            return proxy.GetAllProtocols(this);
         }
     }
 }
