@@ -37,8 +37,8 @@ namespace Torvonix.Navigo.BusinessOrchestration.LaborManagement.InputObjects
         {
             // A new client is built for each call; the area, team, position and employee all
             // travel in this one request.
-            LaborManagementClient xLableClient = new LaborManagementClient();
-            return xLableClient.AssignEmployeesToTeams(this);
+            LaborManagementClient client = new LaborManagementClient();
+            return client.AssignEmployeesToTeams(this);
         }
     }
 }

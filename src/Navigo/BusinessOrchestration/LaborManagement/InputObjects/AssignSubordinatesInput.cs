@@ -26,8 +26,8 @@ namespace Torvonix.Navigo.BusinessOrchestration.LaborManagement.InputObjects
         public AssignSubordinatesOutput AssignSubordinatesSync()
         {
             // A new client is built for each call, so no client state is kept between calls.
-            LaborManagementClient xLableClient = new LaborManagementClient();
-            return xLableClient.AssignSubordinates(this);
+            LaborManagementClient client = new LaborManagementClient();
+            return client.AssignSubordinates(this);
         }
     }
 }

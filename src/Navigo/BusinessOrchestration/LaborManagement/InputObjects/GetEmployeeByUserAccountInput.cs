@@ -25,8 +25,8 @@ namespace Torvonix.Navigo.BusinessOrchestration.LaborManagement.InputObjects
         public GetEmployeeByUserAccountOutput GetEmployeeByUserAccountSync()
         {
             // A new client is built for each call, so no client state is kept between calls.
-            LaborManagementClient xLableClient = new LaborManagementClient();
-            return xLableClient.GetEmployeeByUserAccount(this);
+            LaborManagementClient client = new LaborManagementClient();
+            return client.GetEmployeeByUserAccount(this);
         }
     }
 }

@@ -15,8 +15,8 @@ namespace Torvonix.Navigo.BusinessOrchestration.LaborManagement.InputObjects
         public GetUsersWithoutEmployeesOutput GetUsersWithoutEmployeesSync()
         {
             // A new client is built for each call, so no client state is kept between calls.
-            LaborManagementClient xLableClient = new LaborManagementClient();
-            return xLableClient.GetUsersWithoutEmployees(this);
+            LaborManagementClient client = new LaborManagementClient();
+            return client.GetUsersWithoutEmployees(this);
         }
     }
 }

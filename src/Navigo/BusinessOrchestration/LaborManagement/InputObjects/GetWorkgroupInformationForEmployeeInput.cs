@@ -21,8 +21,8 @@ namespace Torvonix.Navigo.BusinessOrchestration.LaborManagement.InputObjects
         public GetWorkgroupInformationForEmployeeOutput GetWorkgroupInformationForEmployeeSync()
         {
             // A new client is built for each call, so no client state is kept between calls.
-            LaborManagementClient xLableClient = new LaborManagementClient();
-            return xLableClient.GetWorkgroupInformationForEmployee(this);
+            LaborManagementClient client = new LaborManagementClient();
+            return client.GetWorkgroupInformationForEmployee(this);
         }
     }
 }

@@ -51,9 +51,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
             // EffectiveEndDate, the transition, its reason and the note are shared by all orders
             // in the collection. The nullable end date is sent as null when it is not set. The
             // object is sent as it stands, so fill it in before calling.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The service output is returned as is, with no check or conversion on this side.
-            return lmp.AcceptMaintenanceActivityOrders(this);
+            return client.AcceptMaintenanceActivityOrders(this);
         }
         #endregion
     }

@@ -41,10 +41,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
             // All orders in the collection share one ScheduleDate and one note text. The date is
             // nullable and is sent as null when left unset. A new client is made for each call, so
             // set every property before calling.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The service reply is returned unchanged. The approval happens in the service, not in
             // this class.
-            return lmp.ApproveMaintenanceActivityOrders(this);
+            return client.ApproveMaintenanceActivityOrders(this);
         }
         #endregion
     }

@@ -44,10 +44,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
             // The transition, its reason and the note apply alike to every order in the
             // collection. Any of them left null is sent as null. A new client is created for each
             // call and is not reused.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The service reply is returned unchanged. The start of the orders is done by the
             // service, not in this class.
-            return lmp.BeginMaintenanceActivityOrders(this);
+            return client.BeginMaintenanceActivityOrders(this);
         }
         #endregion
     }

@@ -56,9 +56,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
             // The end date, transition, reason, note and RootCause are each one value shared by
             // all orders in the collection. They cannot be given per order. Unset values go to the
             // service as null, because the whole object is sent here.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The service completes the orders, and its output is returned unchanged.
-            return lmp.CompleteMaintenanceActivityOrders(this);
+            return client.CompleteMaintenanceActivityOrders(this);
         }
         #endregion
     }

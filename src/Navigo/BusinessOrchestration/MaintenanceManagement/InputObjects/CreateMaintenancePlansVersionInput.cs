@@ -33,9 +33,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
         {
             // The method name omits Version, but it calls the versioning operation on the service.
             // Each collection item describes one plan, and all of them are sent in one call.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The reply from the service is returned unchanged.
-            return lmp.CreateMaintenancePlans(this);
+            return client.CreateMaintenancePlans(this);
         }
         #endregion
     }

@@ -32,9 +32,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
             // The class name is plural while the file name is singular. Each item in the
             // collection is a full update input for one plan, and all of them are sent in a single
             // call.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The service performs the updates, and its output is returned unchanged.
-            return lmp.FullUpdateMaintenancePlans(this);
+            return client.FullUpdateMaintenancePlans(this);
         }
         #endregion
     }

@@ -28,9 +28,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
             // This only asks the service which plan instances a set-effective would change.
             // Nothing is set effective by this call, so it can be run ahead of
             // SetEffectiveMaintenancePlansSync to preview the outcome.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The reply comes straight from the service and is returned unchanged.
-            return lmp.GetActivityChangesForSetEffectiveMaintenancePlans(this);
+            return client.GetActivityChangesForSetEffectiveMaintenancePlans(this);
         }
         #endregion
     }

@@ -28,9 +28,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
         {
             // Only the given order is sent. The part information comes from the service, not from
             // data held in this class. A new client is created for each call.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The service output is returned unchanged.
-            return lmp.GetMaintenanceActivityOrderPartInfoFromMaintenanceActivityOrder(this);
+            return client.GetMaintenanceActivityOrderPartInfoFromMaintenanceActivityOrder(this);
         }
         #endregion
     }

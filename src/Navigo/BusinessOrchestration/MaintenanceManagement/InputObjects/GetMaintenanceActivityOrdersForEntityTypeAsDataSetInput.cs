@@ -64,10 +64,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
             // unset. The two include-only flags are plain bools and default to false. The dates,
             // filters and query object may each be left null. The whole object is sent at this
             // point, so set everything before calling.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The DataSet comes back from the service inside the output object and is returned
             // unchanged.
-            return lmp.GetMaintenanceActivityOrdersForEntityTypeAsDataSet(this);
+            return client.GetMaintenanceActivityOrdersForEntityTypeAsDataSet(this);
         }
         #endregion
     }

@@ -31,9 +31,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
         {
              // LevelsToLoad is nullable here, unlike in the join input. Leaving it unset sends
              // null rather than 0. A new client is created for each call.
-             Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+             Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The service output is returned unchanged, with no check on this side.
-            return lmp.GetMaintenancePlanInstanceAndMaintenancePlanForEntity(this);
+            return client.GetMaintenancePlanInstanceAndMaintenancePlanForEntity(this);
         }
         #endregion
     }

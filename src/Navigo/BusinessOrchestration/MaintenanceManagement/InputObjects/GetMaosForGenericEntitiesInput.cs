@@ -41,9 +41,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
             // Entities is typed as a collection of plain objects, so nothing here checks what kind
             // of entity each item is. The service decides what it accepts. The dates are nullable
             // and are sent as they are.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The service reply is returned as is, with no check or conversion on this side.
-            return lmp.GetMaosForGenericEntities(this);
+            return client.GetMaosForGenericEntities(this);
         }
         #endregion
     }

@@ -46,10 +46,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
             // sent as it is at this moment. StartDate and EndDate may be left null, and
             // IncludeExecutedMaos is false unless set, so orders already executed are left out by
             // default.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The reply comes straight from the service. Any filtering by the date range and the
             // executed flag happens there, not in this class.
-            return lmp.GetMaosForMaintenancePlanInstances(this);
+            return client.GetMaosForMaintenancePlanInstances(this);
         }
         #endregion
     }

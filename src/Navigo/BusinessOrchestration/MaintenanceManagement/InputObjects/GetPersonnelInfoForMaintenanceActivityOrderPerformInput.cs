@@ -29,9 +29,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
             // Only the one order is sent. The personnel details are worked out by the service, not
             // on this side. A new client is created for each call, and the object is sent as it
             // stands.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The service output is returned unchanged.
-            return lmp.GetPersonnelInfoForMaintenanceActivityOrderPerform(this);
+            return client.GetPersonnelInfoForMaintenanceActivityOrderPerform(this);
         }
         #endregion
     }

@@ -34,9 +34,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
         {
             // LevelsToLoad is an int and defaults to 0 when it is not set. The service decides
             // what a given depth loads. A new client is created for each call.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The service reply is returned unchanged.
-            return lmp.GetPossibleMAOsForJoin(this);
+            return client.GetPossibleMAOsForJoin(this);
         }
         #endregion
     }

@@ -30,9 +30,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
         {
             // IsToFilterByOwnerRole is a plain bool and defaults to false, unlike the nullable
             // flag in the DataSet input. A new client is created for each call.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The service reply is returned unchanged, with no check or conversion on this side.
-            return lmp.GetRequestableMaintenanceActivitiesForEntityType(this);
+            return client.GetRequestableMaintenanceActivitiesForEntityType(this);
         }
         #endregion
 

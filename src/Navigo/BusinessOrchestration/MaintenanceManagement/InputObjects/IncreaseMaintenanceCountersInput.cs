@@ -31,9 +31,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
             // Each item in the collection is sent to the service as given, and all items go in one
             // call. Nothing here checks the amounts or looks for duplicate counters. A new client
             // is created for each call.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The counters are changed by the service, and its reply is returned unchanged.
-            return lmp.IncreaseMaintenanceCounters(this);
+            return client.IncreaseMaintenanceCounters(this);
         }
 
         #endregion

@@ -37,9 +37,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
             // The dictionary is keyed by order objects, so which entry matches a key depends on
             // how that type defines equality. Both the collection and the dictionary are sent
             // together in one request.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The join is done by the service, and its result is returned unchanged.
-            return lmp.JoinMaintenanceActivityOrders(this);
+            return client.JoinMaintenanceActivityOrders(this);
         }
         #endregion
     }

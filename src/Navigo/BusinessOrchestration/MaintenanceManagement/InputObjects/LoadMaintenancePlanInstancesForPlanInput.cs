@@ -28,10 +28,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
             // between calls or between input objects. The call blocks until the service replies.
             // Set MaintenancePlan before calling, because the whole object is handed over as it
             // stands.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The service's output is returned unchanged. No check or conversion happens on this
             // side.
-            return lmp.LoadMaintenancePlanInstancesForPlan(this);
+            return client.LoadMaintenancePlanInstancesForPlan(this);
         }
         #endregion
 

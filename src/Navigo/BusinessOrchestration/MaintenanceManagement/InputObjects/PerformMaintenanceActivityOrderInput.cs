@@ -87,10 +87,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
             // update and remove or delete. Points are given both as collections and as XML
             // strings. SkipDCValidation is a nullable bool, so leaving it unset sends null rather
             // than false. All of these are sent together in one call.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The service performs the order with everything above in a single request. Its reply
             // is returned unchanged, with no check on this side.
-            return lmp.PerformMaintenanceActivityOrder(this);
+            return client.PerformMaintenanceActivityOrder(this);
         }
         #endregion
 

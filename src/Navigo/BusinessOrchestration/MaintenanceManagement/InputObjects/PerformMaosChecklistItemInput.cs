@@ -28,9 +28,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
             // Each item in the collection is a separate per-order checklist input, and all of them
             // go in one request. A new client is created for each call, so nothing is shared
             // between calls.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The service reply is returned unchanged, with no check or conversion on this side.
-            return lmp.PerformMaosChecklistItem(this);
+            return client.PerformMaosChecklistItem(this);
         }
         #endregion
     }

@@ -35,9 +35,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
             // Only the orders and one shared note are sent, with no date or state model
             // transition. Every order in the collection gets the same NotesToAppend value. A new
             // client is created for each call.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The reply comes straight from the service, with no check or conversion on this side.
-            return lmp.RejectMaintenanceActivityOrders(this);
+            return client.RejectMaintenanceActivityOrders(this);
         }
         #endregion
     }

@@ -41,10 +41,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
             // ScheduleDate and NotesToAppend apply to every order in the collection. The date is
             // nullable and is sent as null when left unset. The object is sent in full, so set all
             // properties before calling this method.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The service output is returned unchanged. The release is carried out by the service,
             // not in this class.
-            return lmp.ReleaseMaintenanceActivityOrders(this);
+            return client.ReleaseMaintenanceActivityOrders(this);
         }
         #endregion
     }

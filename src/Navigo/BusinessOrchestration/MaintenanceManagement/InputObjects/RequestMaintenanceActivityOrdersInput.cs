@@ -77,10 +77,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
             // schedule date, owner role and employee, release and approval modes, and state model
             // transition. The nullable modes and date are sent as null when left unset. Fill in
             // every property before calling, since the object is sent in full at this point.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The service's output is returned unchanged. The requests are made by the service,
             // not by this class.
-            return lmp.RequestMaintenanceActivityOrders(this);
+            return client.RequestMaintenanceActivityOrders(this);
         }
         #endregion
     }

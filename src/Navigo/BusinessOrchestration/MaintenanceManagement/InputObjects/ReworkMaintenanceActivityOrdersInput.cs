@@ -40,9 +40,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
             // CurrentDataCollectionPoints is one collection sent alongside all the orders, not
             // grouped per order. The note is shared by all orders. A new client is created for
             // each call, and the object is sent as it stands.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The rework is done by the service, and its output is returned as is.
-            return lmp.ReworkMaintenanceActivityOrders(this);
+            return client.ReworkMaintenanceActivityOrders(this);
         }
         #endregion
     }

@@ -38,9 +38,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
             // The dictionary is keyed by order objects, so which entry matches a key depends on
             // how that type defines equality. The orders and the dictionary go to the service in a
             // single call.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The separation is done by the service, and its output is returned unchanged.
-            return lmp.SeparateMaintenanceActivityOrders(this);
+            return client.SeparateMaintenanceActivityOrders(this);
         }
         #endregion
     }

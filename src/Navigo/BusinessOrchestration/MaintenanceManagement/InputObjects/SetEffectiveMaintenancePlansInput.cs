@@ -34,9 +34,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
             // ForceUpdate is false unless set. It is one flag applied to the whole collection, not
             // per plan. Per the method summary, this call belongs after the new plans and their
             // instances have been created.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The service output is returned unchanged, with no check on this side.
-            return lmp.SetEffectiveMaintenancePlans(this);
+            return client.SetEffectiveMaintenancePlans(this);
         }
         #endregion
 

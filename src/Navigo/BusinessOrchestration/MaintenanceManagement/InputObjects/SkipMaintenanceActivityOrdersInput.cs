@@ -45,9 +45,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
             // The note, transition and reason are applied alike to every order in the collection.
             // There is no date property, so a skip sends no schedule or end date. A new client is
             // created for each call.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The service reply is returned unchanged, with no check on this side.
-            return lmp.SkipMaintenanceActivityOrders(this);
+            return client.SkipMaintenanceActivityOrders(this);
         }
         #endregion
     }

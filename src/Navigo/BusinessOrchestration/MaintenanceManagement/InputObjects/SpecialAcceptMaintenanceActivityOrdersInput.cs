@@ -50,10 +50,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
             // This has the same properties as the accept input but goes to a separate service
             // operation. Which of the two is called decides how the orders are accepted. Shared
             // values apply to every order, and unset ones are sent as null.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The reply comes straight from the special accept operation and is returned
             // unchanged.
-            return lmp.SpecialAcceptMaintenanceActivityOrders(this);
+            return client.SpecialAcceptMaintenanceActivityOrders(this);
         }
         #endregion
     }

@@ -39,9 +39,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
             // This has the same properties as the rework input but calls a separate service
             // operation. Choosing this method instead of the plain rework changes which operation
             // handles the orders. The points and note are sent as a single set.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The reply from the special rework operation is returned unchanged.
-            return lmp.SpecialReworkMaintenanceActivityOrders(this);
+            return client.SpecialReworkMaintenanceActivityOrders(this);
         }
         #endregion
     }

@@ -30,9 +30,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
             // This has the same single collection as the plain update but goes to a separate
             // service operation. Calling this method rather than the plain update selects that
             // operation.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The service output is returned as is, with no check on this side.
-            return lmp.SpecialUpdateMaintenanceActivityOrdersScheduleAndCounters(this);
+            return client.SpecialUpdateMaintenanceActivityOrdersScheduleAndCounters(this);
         }
         #endregion
     }

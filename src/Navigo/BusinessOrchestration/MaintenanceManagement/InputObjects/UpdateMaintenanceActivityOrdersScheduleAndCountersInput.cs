@@ -30,10 +30,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.MaintenanceManagement.InputObjec
             // The only input is the schedule-and-counters collection. Each item carries its own
             // values, so nothing is shared across orders here. A new client is created for each
             // call.
-            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient lmp = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
+            Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient client = new Torvonix.Proxy.LightweightBusinessObjects.MaintenanceManagementClient();
             // The method name says Order but the class name says Orders. Both refer to the same
             // service call, whose output is returned unchanged.
-            return lmp.UpdateMaintenanceActivityOrderScheduleAndCounters(this);
+            return client.UpdateMaintenanceActivityOrderScheduleAndCounters(this);
         }
         #endregion
     }

@@ -22,8 +22,8 @@ namespace Torvonix.Navigo.BusinessOrchestration.MobileManagementNavigo.InputObje
         {
             // A new mobile management client is built for each call, so no client state is kept
             // between calls.
-            MobileManagementNavigoClient xMeClient = new MobileManagementNavigoClient();
-            return xMeClient.GetWidgetsData(this);
+            MobileManagementNavigoClient client = new MobileManagementNavigoClient();
+            return client.GetWidgetsData(this);
         }
     }
 }

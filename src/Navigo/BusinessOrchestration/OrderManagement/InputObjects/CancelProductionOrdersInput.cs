@@ -21,8 +21,8 @@ namespace Torvonix.Navigo.BusinessOrchestration.OrderManagement.InputObjects
         public CancelProductionOrdersOutput CancelProductionOrdersSync()
         {
             // A new client is built for each call, so no client state is kept between calls.
-            OrderManagementClient xMeClient = new OrderManagementClient();
-            return xMeClient.CancelProductionOrders(this);
+            OrderManagementClient client = new OrderManagementClient();
+            return client.CancelProductionOrders(this);
         }
     }
 }

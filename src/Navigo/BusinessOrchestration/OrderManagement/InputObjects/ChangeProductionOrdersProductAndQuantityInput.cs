@@ -27,8 +27,8 @@ namespace Torvonix.Navigo.BusinessOrchestration.OrderManagement.InputObjects
         public ChangeProductionOrdersProductAndQuantityOutput ChangeProductionOrdersProductAndQuantitySync()
         {
             // A new client is built for each call, so no client state is kept between calls.
-            OrderManagementClient xMeClient = new OrderManagementClient();
-            return xMeClient.ChangeProductionOrdersProductAndQuantity(this);
+            OrderManagementClient client = new OrderManagementClient();
+            return client.ChangeProductionOrdersProductAndQuantity(this);
         }
     }
 }

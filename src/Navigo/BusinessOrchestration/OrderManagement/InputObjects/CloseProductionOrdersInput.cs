@@ -28,8 +28,8 @@ namespace Torvonix.Navigo.BusinessOrchestration.OrderManagement.InputObjects
         {
             // A new client is built for each call; the nullable terminate flag is sent as it
             // stands, so null reaches the service unchanged.
-            OrderManagementClient xOxyClient = new OrderManagementClient();
-            return xOxyClient.CloseProductionOrders(this);
+            OrderManagementClient client = new OrderManagementClient();
+            return client.CloseProductionOrders(this);
         }
     }
 }

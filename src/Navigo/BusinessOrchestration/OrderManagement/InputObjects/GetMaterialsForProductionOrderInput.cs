@@ -21,8 +21,8 @@ namespace Torvonix.Navigo.BusinessOrchestration.OrderManagement.InputObjects
         public GetMaterialsForProductionOrderOutput GetMaterialsForProductionOrderSync()
         {
             // A new client is built for each call, so no client state is kept between calls.
-            OrderManagementClient xMeClient = new OrderManagementClient();
-            return xMeClient.GetMaterialsForProductionOrder(this);
+            OrderManagementClient client = new OrderManagementClient();
+            return client.GetMaterialsForProductionOrder(this);
         }
     }
 }

@@ -38,8 +38,8 @@ namespace Torvonix.Navigo.BusinessOrchestration.OrderManagement.InputObjects
         public GetPossibleMaterialsForProductionOrderOutput GetPossibleMaterialsForProductionOrderSync()
         {
             // A new client is built for each call, so no client state is kept between calls.
-            OrderManagementClient xMeClient = new OrderManagementClient();
-            return xMeClient.GetPossibleMaterialsForProductionOrder(this);
+            OrderManagementClient client = new OrderManagementClient();
+            return client.GetPossibleMaterialsForProductionOrder(this);
         }
     }
 }

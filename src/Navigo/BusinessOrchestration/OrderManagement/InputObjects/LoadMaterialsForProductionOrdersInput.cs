@@ -27,8 +27,8 @@ namespace Torvonix.Navigo.BusinessOrchestration.OrderManagement.InputObjects
         {
             // A new client is built for each call; LevelsToLoad is sent as set and is zero unless
             // assigned.
-            OrderManagementClient xOxyClient = new OrderManagementClient();
-            return xOxyClient.LoadMaterialsForProductionOrders(this);
+            OrderManagementClient client = new OrderManagementClient();
+            return client.LoadMaterialsForProductionOrders(this);
         }
     }
 }

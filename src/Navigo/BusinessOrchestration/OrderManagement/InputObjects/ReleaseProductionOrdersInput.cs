@@ -21,8 +21,8 @@ namespace Torvonix.Navigo.BusinessOrchestration.OrderManagement.InputObjects
         public ReleaseProductionOrdersOutput ReleaseProductionOrdersSync()
         {
             // A new client is built for each call, so no client state is kept between calls.
-            OrderManagementClient xMeClient = new OrderManagementClient();
-            return xMeClient.ReleaseProductionOrders(this);
+            OrderManagementClient client = new OrderManagementClient();
+            return client.ReleaseProductionOrders(this);
         }
     }
 }

@@ -22,8 +22,8 @@ namespace Torvonix.Navigo.BusinessOrchestration.OrderManagement.InputObjects
         public ReopenProductionOrdersOutput ReopenProductionOrdersSync()
         {
             // A new client is built for each call, so no client state is kept between calls.
-            OrderManagementClient xMeClient = new OrderManagementClient();
-            return xMeClient.ReopenProductionOrders(this);
+            OrderManagementClient client = new OrderManagementClient();
+            return client.ReopenProductionOrders(this);
         }
     }
 }

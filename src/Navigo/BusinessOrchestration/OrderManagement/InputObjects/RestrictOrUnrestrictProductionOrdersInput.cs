@@ -21,9 +21,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.OrderManagement.InputObjects
         public RestrictOrUnrestrictProductionOrdersOutput RestrictOrUnrestrictProductionOrdersSync()
         {
             // A new client is created on every call, so no client state is shared between calls.
-            OrderManagementClient xMeClient = new OrderManagementClient();
+            OrderManagementClient client = new OrderManagementClient();
             // Blocks until the service replies and passes this input object as the request.
-            return xMeClient.RestrictOrUnrestrictProductionOrders(this);
+            return client.RestrictOrUnrestrictProductionOrders(this);
         }
     }
 }

@@ -27,8 +27,8 @@ namespace Torvonix.Navigo.BusinessOrchestration.OrderManagement.InputObjects
         {
             // A new client is built for each call; IsToExplodeBOM is false unless the caller sets
             // it.
-            OrderManagementClient xMeClient = new OrderManagementClient();
-            return xMeClient.StartProductionOrders(this);
+            OrderManagementClient client = new OrderManagementClient();
+            return client.StartProductionOrders(this);
         }
     }
 }

@@ -21,8 +21,8 @@ namespace Torvonix.Navigo.BusinessOrchestration.OrderManagement.InputObjects
         public UnreleaseProductionOrdersOutput UnreleaseProductionOrdersSync()
         {
             // A new client is built for each call, so no client state is kept between calls.
-            OrderManagementClient xMeClient = new OrderManagementClient();
-            return xMeClient.UnreleaseProductionOrders(this);
+            OrderManagementClient client = new OrderManagementClient();
+            return client.UnreleaseProductionOrders(this);
         }
     }
 }

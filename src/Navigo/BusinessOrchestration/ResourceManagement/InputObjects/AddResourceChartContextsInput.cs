@@ -30,9 +30,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public AddResourceChartContextsOutput AddResourceChartContextsSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // The chart contexts travel as an NgpDataSet, without any check here.
-            return l_Operation.AddResourceChartContexts(this);
+            return client.AddResourceChartContexts(this);
         }
     }
 }

@@ -28,10 +28,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public AddResourceDataCollectionContextsOutput AddResourceDataCollectionContextsSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // The contexts travel as an NgpDataSet, so their structure is not checked here before
             // sending.
-            return l_Operation.AddResourceDataCollectionContexts(this);
+            return client.AddResourceDataCollectionContexts(this);
         }
     }
 }

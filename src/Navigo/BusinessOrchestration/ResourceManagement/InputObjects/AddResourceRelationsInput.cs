@@ -29,9 +29,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public AddResourceRelationsOutput AddResourceRelationsSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // Relations is sent as one collection together with its owning Resource.
-            return l_Operation.AddResourceRelations(this);
+            return client.AddResourceRelations(this);
         }
     }
 }

@@ -28,9 +28,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public AddResourceServicesOutput AddResourceServicesSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // ResourceServices is sent as one collection together with the Resource.
-            return l_Operation.AddResourceServices(this);
+            return client.AddResourceServices(this);
         }
     }
 }

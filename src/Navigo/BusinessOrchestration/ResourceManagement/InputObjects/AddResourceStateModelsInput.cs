@@ -29,10 +29,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public AddResourceStateModelsOutput AddResourceStateModelsSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // The whole input, Resource and StateModels, is sent as one request; a null
             // StateModels is sent as null, not as an empty collection.
-            return l_Operation.AddResourceStateModels(this);
+            return client.AddResourceStateModels(this);
         }
     }
 }

@@ -29,10 +29,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public AddSubResourcesOutput AddSubResourcesSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // SubResources is sent as one collection with the parent Resource, in a single
             // request.
-            return l_Operation.AddSubResources(this);
+            return client.AddSubResources(this);
         }
     }
 }

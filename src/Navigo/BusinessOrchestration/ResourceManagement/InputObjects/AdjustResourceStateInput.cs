@@ -34,10 +34,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public AdjustResourceStateOutput AdjustResourceStateSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // StateModel and StateModelStateName are sent as given, with no check here that the
             // name belongs to that model.
-            return l_Operation.AdjustResourceState(this);
+            return client.AdjustResourceState(this);
         }
     }
 }

@@ -43,10 +43,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public AttachConsumableToResourceOutput AttachConsumableToResourceSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // Order is an int and is always sent, as 0 when unset. Material, MaterialResource and
             // ResourceContainers are sent as given, null included.
-            return l_Operation.AttachConsumableToResource(this);
+            return client.AttachConsumableToResource(this);
         }
     }
 }

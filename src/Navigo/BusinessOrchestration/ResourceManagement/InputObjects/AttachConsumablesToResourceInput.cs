@@ -29,10 +29,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public AttachConsumablesToResourceOutput AttachConsumablesToResourceSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // Materials is a Dictionary, so each Material can appear only once, matched by that
             // type's own equality; the parameters travel with their material.
-            return l_Operation.AttachConsumablesToResource(this);
+            return client.AttachConsumablesToResource(this);
         }
     }
 }

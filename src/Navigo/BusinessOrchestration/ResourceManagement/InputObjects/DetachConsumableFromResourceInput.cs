@@ -29,9 +29,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public DetachConsumableFromResourceOutput DetachConsumableFromResourceSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // One material is detached per request.
-            return l_Operation.DetachConsumableFromResource(this);
+            return client.DetachConsumableFromResource(this);
         }
     }
 }

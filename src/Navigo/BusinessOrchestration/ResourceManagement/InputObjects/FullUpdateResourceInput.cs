@@ -165,11 +165,11 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         {
             // A new ResourceManagementClient is built for every call, so no client state is shared
             // between two sync calls on this input or on different inputs.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // The whole input is sent as the request, including every unset collection or data
             // set; the server's reply is returned as is, and any exception from the client reaches
             // the caller unchanged.
-            return l_Operation.FullUpdateResource(this);
+            return client.FullUpdateResource(this);
         }
     }
 }

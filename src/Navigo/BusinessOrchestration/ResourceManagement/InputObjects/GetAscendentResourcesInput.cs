@@ -35,10 +35,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public GetAscendentResourcesOutput GetAscendentResourcesSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // Depth is a short and LevelsToLoad an int, so both always go out; by the property
             // comment, LevelsToLoad only applies when Depth is 0.
-            return l_Operation.GetAscendentResources(this);
+            return client.GetAscendentResources(this);
         }
     }
 }

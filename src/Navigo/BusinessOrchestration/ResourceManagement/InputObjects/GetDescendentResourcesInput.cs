@@ -35,10 +35,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public GetDescendentResourcesOutput GetDescendentResourcesSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // The same Depth and LevelsToLoad rule as for ascendent resources applies:
             // LevelsToLoad counts only for a recursive search, with Depth 0.
-            return l_Operation.GetDescendentResources(this);
+            return client.GetDescendentResources(this);
         }
     }
 }

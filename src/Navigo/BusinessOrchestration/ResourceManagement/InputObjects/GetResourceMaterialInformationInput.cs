@@ -33,10 +33,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public GetResourceMaterialInformationOutput GetResourceMaterialInformationSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // IsOnlyProcessingOrder is a nullable bool, so null is sent as null, a distinct third
             // value, not as false.
-            return l_Operation.GetResourceMaterialInformation(this);
+            return client.GetResourceMaterialInformation(this);
         }
     }
 }

@@ -27,9 +27,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public GetStoredMaterialsForResourceOutput GetStoredMaterialsForResourceSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // Only Resource and LevelsToLoad are sent; a LevelsToLoad left unset goes out as 0.
-            return l_Operation.GetStoredMaterialsForResource(this);
+            return client.GetStoredMaterialsForResource(this);
         }
     }
 }

@@ -31,9 +31,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public LoadResourceAttributesOutput LoadResourceAttributesSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // AttributeNames is sent as given, with the same name-only lookup used for removal.
-            return l_Operation.LoadResourceAttributes(this);
+            return client.LoadResourceAttributes(this);
         }
     }
 }

@@ -30,10 +30,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public LoadResourceChecklistsOutput LoadResourceChecklistContextsSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // The reply type is LoadResourceChecklistsOutput, which does not follow this
             // operation's name, so callers must use that type.
-            return l_Operation.LoadResourceChecklistContexts(this);
+            return client.LoadResourceChecklistContexts(this);
         }
     }
 }

@@ -30,9 +30,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public LoadResourceDataCollectionContextsOutput LoadResourceDataCollectionContextsSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // Filters is sent as given, null included.
-            return l_Operation.LoadResourceDataCollectionContexts(this);
+            return client.LoadResourceDataCollectionContexts(this);
         }
     }
 }

@@ -55,11 +55,11 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public LoadResourceRelationsOutput LoadResourceRelationsSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // IsSource and IsTarget are plain bools, so both always go out, and leaving them unset
             // sends false for each. The name, type and entity filters are sent as given, null
             // included, and LevelsToLoad applies only to a recursive search.
-            return l_Operation.LoadResourceRelations(this);
+            return client.LoadResourceRelations(this);
         }
     }
 }

@@ -25,10 +25,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         {
             // A fresh client per call; the call blocks the calling thread until the server
             // replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // Only Resource is carried besides what BaseInput holds, so the request depends
             // entirely on the resource passed in.
-            return l_Operation.LoadResourceStateModels(this);
+            return client.LoadResourceStateModels(this);
         }
     }
 }

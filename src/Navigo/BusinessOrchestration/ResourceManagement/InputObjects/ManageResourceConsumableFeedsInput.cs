@@ -34,10 +34,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public ManageResourceConsumableFeedsOutput ManageResourceConsumableFeedsSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // Both dictionaries are keyed by Resource, so each resource appears at most once per
             // dictionary. The attach and detach sets go out together in a single request.
-            return l_Operation.ManageResourceConsumableFeeds(this);
+            return client.ManageResourceConsumableFeeds(this);
         }
     }
 }

@@ -28,9 +28,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public ManageResourceMaterialOrderOutput ManageResourceMaterialOrderSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // The manage collection is sent as one request together with the Resource.
-            return l_Operation.ManageResourceMaterialOrder(this);
+            return client.ManageResourceMaterialOrder(this);
         }
     }
 }

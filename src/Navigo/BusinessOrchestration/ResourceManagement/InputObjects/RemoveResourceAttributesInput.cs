@@ -30,10 +30,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public RemoveResourceAttributesOutput RemoveResourceAttributesSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // Attributes are named only by string, so the names must match the stored names as the
             // server compares them.
-            return l_Operation.RemoveResourceAttributes(this);
+            return client.RemoveResourceAttributes(this);
         }
     }
 }

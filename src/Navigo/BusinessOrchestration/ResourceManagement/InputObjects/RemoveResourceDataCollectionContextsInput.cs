@@ -28,10 +28,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public RemoveResourceDataCollectionContextsOutput RemoveResourceDataCollectionContextsSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // The contexts to remove are sent as an NgpDataSet, the same carrier used for adding,
             // without any check here.
-            return l_Operation.RemoveResourceDataCollectionContexts(this);
+            return client.RemoveResourceDataCollectionContexts(this);
         }
     }
 }

@@ -29,9 +29,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public RemoveResourceRelationsOutput RemoveResourceRelationsSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // Relations is sent whole, in the same collection type used for adding and updating.
-            return l_Operation.RemoveResourceRelations(this);
+            return client.RemoveResourceRelations(this);
         }
     }
 }

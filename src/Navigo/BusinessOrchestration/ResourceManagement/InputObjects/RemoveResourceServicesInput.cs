@@ -28,10 +28,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public RemoveResourceServicesOutput RemoveResourceServicesSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // Removal takes a ServiceCollection, not the ResourceServiceCollection used to add or
             // update.
-            return l_Operation.RemoveResourceServices(this);
+            return client.RemoveResourceServices(this);
         }
     }
 }

@@ -29,10 +29,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public RemoveResourceStateModelsOutput RemoveResourceStateModelsSync()
         {
           // A fresh client per call; the call blocks until the server replies.
-          ResourceManagementClient l_Operation = new ResourceManagementClient();
+          ResourceManagementClient client = new ResourceManagementClient();
           // StateModels here is a StateModelCollection, not the CurrentEntityStateCollection used
           // when adding, so callers cannot pass the same collection to both operations.
-          return l_Operation.RemoveResourceStateModels(this);
+          return client.RemoveResourceStateModels(this);
         }
     }
 }

@@ -29,9 +29,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public RemoveSubResourcesOutput RemoveSubResourcesSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // SubResources is sent as one collection, with the same shape used for adding.
-            return l_Operation.RemoveSubResources(this);
+            return client.RemoveSubResources(this);
         }
     }
 }

@@ -33,10 +33,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public ResolveDataCollectionForResourceOutput ResolveDataCollectionForResourceSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // StateTransition is sent as a plain string, so it must match the server's transition
             // name exactly.
-            return l_Operation.ResolveDataCollectionForResource(this);
+            return client.ResolveDataCollectionForResource(this);
         }
     }
 }

@@ -29,10 +29,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public SetResourceMainStateModelOutput SetResourceMainStateModelSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // StateModel is a single CurrentEntityState, so exactly one state model is sent per
             // request.
-            return l_Operation.SetResourceMainStateModel(this);
+            return client.SetResourceMainStateModel(this);
         }
     }
 }

@@ -34,10 +34,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public SetorUnsetResourceDispatchableOutput SetorUnsetResourceDispatchableSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // Both flags are plain bools, so they are always sent; leaving one unset sends false
             // rather than omitting it.
-            return l_Operation.SetorUnsetResourceDispatchable(this);
+            return client.SetorUnsetResourceDispatchable(this);
         }
     }
 }

@@ -29,10 +29,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public UpdateResourceAttributesOutput UpdateResourceAttributesSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // Attributes are sent exactly as held in the collection; nothing here removes
             // duplicates or checks names.
-            return l_Operation.UpdateResourceAttributes(this);
+            return client.UpdateResourceAttributes(this);
         }
     }
 }

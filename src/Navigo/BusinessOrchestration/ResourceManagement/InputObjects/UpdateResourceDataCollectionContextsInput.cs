@@ -28,9 +28,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public UpdateResourceDataCollectionContextsOutput UpdateResourceDataCollectionContextsSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // The contexts to update are sent as an NgpDataSet, without any check here.
-            return l_Operation.UpdateResourceDataCollectionContexts(this);
+            return client.UpdateResourceDataCollectionContexts(this);
         }
     }
 }

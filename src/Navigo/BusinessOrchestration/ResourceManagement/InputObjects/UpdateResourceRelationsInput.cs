@@ -29,10 +29,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public UpdateResourceRelationsOutput UpdateResourceRelationsSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // Relations is sent whole; unlike the full update, no relation attributes travel with
             // it.
-            return l_Operation.UpdateResourceRelations(this);
+            return client.UpdateResourceRelations(this);
         }
     }
 }

@@ -28,9 +28,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.ResourceManagement.InputObjects
         public UpdateResourceServicesOutput UpdateResourceServicesSync()
         {
             // A fresh client per call; the call blocks until the server replies.
-            ResourceManagementClient l_Operation = new ResourceManagementClient();
+            ResourceManagementClient client = new ResourceManagementClient();
             // ResourceServices is sent whole, in the same collection type used for adding.
-            return l_Operation.UpdateResourceServices(this);
+            return client.UpdateResourceServices(this);
         }
     }
 }

@@ -52,10 +52,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.ProductManage
         {
             // A new proxy client is created per call and not disposed. The BOM, its parameters and
             // both attachment lists travel in one blocking request.
-            Proxy.LightweightBusinessObjects.ProductManagementClient pc = new Proxy.LightweightBusinessObjects.ProductManagementClient();
+            Proxy.LightweightBusinessObjects.ProductManagementClient productManagementClient = new Proxy.LightweightBusinessObjects.ProductManagementClient();
             // Returns the output, including the BOM and its attachments, exactly as the service
             // produces it.
-            return pc.FullUpdateBOM(this);
+            return productManagementClient.FullUpdateBOM(this);
         }
     }
 }

@@ -53,10 +53,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.ProductManage
             // A new proxy client is built on every call and is not closed afterwards. The product
             // group, its update parameters and both attachment lists go to the service in a single
             // blocking request.
-            Proxy.LightweightBusinessObjects.ProductManagementClient pc = new Proxy.LightweightBusinessObjects.ProductManagementClient();
+            Proxy.LightweightBusinessObjects.ProductManagementClient productManagementClient = new Proxy.LightweightBusinessObjects.ProductManagementClient();
             // Returns the service output unchanged. Any communication or service exception passes
             // straight to the caller.
-            return pc.FullUpdateProductGroup(this);
+            return productManagementClient.FullUpdateProductGroup(this);
         }
     }
 }

@@ -54,10 +54,10 @@ namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.ProductManage
             // synchronous full update opens its own channel. The whole input object, including the
             // product, the parameters and both attachment lists, is sent as one request, and the
             // caller blocks until the service replies.
-            Proxy.LightweightBusinessObjects.ProductManagementClient pc = new Proxy.LightweightBusinessObjects.ProductManagementClient();
+            Proxy.LightweightBusinessObjects.ProductManagementClient productManagementClient = new Proxy.LightweightBusinessObjects.ProductManagementClient();
             // Returns the service output as it is. Faults raised by the proxy reach the caller
             // without being caught here.
-            return pc.FullUpdateProduct(this);
+            return productManagementClient.FullUpdateProduct(this);
         }
     }
 }

@@ -30,9 +30,9 @@ namespace Torvonix.Navigo.BusinessOrchestration.FacilityManagement.ProductManage
             // A new proxy client is created per call and not closed. The proxy operation name puts
             // Step before Product, unlike this class's own name, so it must be matched exactly
             // when renaming.
-            Proxy.LightweightBusinessObjects.ProductManagementClient productManagementClientn = new Proxy.LightweightBusinessObjects.ProductManagementClient();
+            Proxy.LightweightBusinessObjects.ProductManagementClient productManagementClient = new Proxy.LightweightBusinessObjects.ProductManagementClient();
             // Blocks until the service answers, and faults reach the caller uncaught.
-            return productManagementClientn.LoadStepProductYieldAndCycleTimeContexts(this);
+            return productManagementClient.LoadStepProductYieldAndCycleTimeContexts(this);
         }
     }
 }
