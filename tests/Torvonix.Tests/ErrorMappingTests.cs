@@ -19,7 +19,8 @@ namespace Torvonix.Tests
     /// only in how they send (POST with a JSON body, or GET with a query string for
     /// GenericService GetObjectById/GetObjectByName, LoadBalancing GetHostPipelineCounter and
     /// Security HasReportPermission) and in the cause kept by a failure before the send
-    /// (GenericServiceManagementClient.9.cs and FlowManagementClient.11.cs keep the exception itself).
+    /// (GenericServiceManagementClient.NpmPackagesAndAttachments.cs and
+    /// FlowManagementClient.CertificationRequirementsContexts.cs keep the exception itself).
     /// </summary>
     [Collection(StandInCollection.Name)]
     public class ErrorMappingTests
