@@ -6,7 +6,7 @@ using Torvonix.Navigo.BusinessOrchestration.AlarmManagement.InputObjects;
 using Torvonix.Navigo.BusinessOrchestration.AlarmManagement.OutputObjects;
 using Newtonsoft.Json;
 using System.Collections.Generic;
-using EP = System.ServiceModel;
+using System.ServiceModel;
 
 namespace Torvonix.Proxy.LightweightBusinessObjects
 {
@@ -64,13 +64,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The first inner exception holds the real cause, such as a refused connection or
                 // a timeout. It is kept as the inner exception so callers can inspect it under a
                 // uniform EndpointNotFoundException.
-                throw new EP.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(ClearNotifications)), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(ClearNotifications)), ex.InnerException);
             }
             catch (Exception ex)
             {
                 // Any other failure while sending is also reported as EndpointNotFoundException.
                 // Callers therefore only need to handle one exception type for send failures.
-                throw new EP.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(ClearNotifications)), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(ClearNotifications)), ex.InnerException);
             }
 
 			//Http Response
@@ -111,11 +111,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						{
 							// For example, a body of {"Message":"Alarm not found"} becomes a
 							// FaultException with the text "Alarm not found".
-							throw new EP.FaultException(responseObj["Message"]);
+							throw new FaultException(responseObj["Message"]);
 						}
 						// When there is no Message key, the whole raw body becomes the fault text,
 						// so no server detail is lost.
-						throw new EP.FaultException(httpResponseMessageContent);
+						throw new FaultException(httpResponseMessageContent);
 					}
 				}
 				// The response is attached to the exception so the caller can still read the
@@ -153,11 +153,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Send failures surface as EndpointNotFoundException, with the unwrapped cause
                 // attached.
-                throw new EP.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(FullUpdateNotification)), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(FullUpdateNotification)), ex.InnerException);
             }
             catch (Exception ex)
             {
-                throw new EP.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(FullUpdateNotification)), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(FullUpdateNotification)), ex.InnerException);
             }
 
 			//Http Response
@@ -188,9 +188,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						Dictionary<string, string> responseObj = ReadErrorBody<Dictionary<string, string>>(httpResponseMessageContent) ?? new Dictionary<string, string>();
 						if (responseObj.ContainsKey("Message"))
 						{
-							throw new EP.FaultException(responseObj["Message"]);
+							throw new FaultException(responseObj["Message"]);
 						}
-						throw new EP.FaultException(httpResponseMessageContent);
+						throw new FaultException(httpResponseMessageContent);
 					}
 				}
 				// This is reached only for an empty, whitespace-only or missing body. The response
@@ -226,11 +226,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
             catch (AggregateException ex)
             {
-                throw new EP.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(GetNotificationsForEmployee)), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(GetNotificationsForEmployee)), ex.InnerException);
             }
             catch (Exception ex)
             {
-                throw new EP.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(GetNotificationsForEmployee)), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(GetNotificationsForEmployee)), ex.InnerException);
             }
 
 			//Http Response
@@ -259,9 +259,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						Dictionary<string, string> responseObj = ReadErrorBody<Dictionary<string, string>>(httpResponseMessageContent) ?? new Dictionary<string, string>();
 						if (responseObj.ContainsKey("Message"))
 						{
-							throw new EP.FaultException(responseObj["Message"]);
+							throw new FaultException(responseObj["Message"]);
 						}
-						throw new EP.FaultException(httpResponseMessageContent);
+						throw new FaultException(httpResponseMessageContent);
 					}
 				}
 				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(nameof(GetNotificationsForEmployee)), httpResponseMessage);
@@ -295,11 +295,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
             catch (AggregateException ex)
             {
-                throw new EP.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(GetNotificationsForEmployeeAsDataSet)), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(GetNotificationsForEmployeeAsDataSet)), ex.InnerException);
             }
             catch (Exception ex)
             {
-                throw new EP.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(GetNotificationsForEmployeeAsDataSet)), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(GetNotificationsForEmployeeAsDataSet)), ex.InnerException);
             }
 
 			//Http Response
@@ -330,9 +330,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						Dictionary<string, string> responseObj = ReadErrorBody<Dictionary<string, string>>(httpResponseMessageContent) ?? new Dictionary<string, string>();
 						if (responseObj.ContainsKey("Message"))
 						{
-							throw new EP.FaultException(responseObj["Message"]);
+							throw new FaultException(responseObj["Message"]);
 						}
-						throw new EP.FaultException(httpResponseMessageContent);
+						throw new FaultException(httpResponseMessageContent);
 					}
 				}
 				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(nameof(GetNotificationsForEmployeeAsDataSet)), httpResponseMessage);
@@ -366,11 +366,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
             catch (AggregateException ex)
             {
-                throw new EP.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(LoadNotificationEmployeeTracking)), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(LoadNotificationEmployeeTracking)), ex.InnerException);
             }
             catch (Exception ex)
             {
-                throw new EP.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(LoadNotificationEmployeeTracking)), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(LoadNotificationEmployeeTracking)), ex.InnerException);
             }
 
 			//Http Response
@@ -398,9 +398,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						Dictionary<string, string> responseObj = ReadErrorBody<Dictionary<string, string>>(httpResponseMessageContent) ?? new Dictionary<string, string>();
 						if (responseObj.ContainsKey("Message"))
 						{
-							throw new EP.FaultException(responseObj["Message"]);
+							throw new FaultException(responseObj["Message"]);
 						}
-						throw new EP.FaultException(httpResponseMessageContent);
+						throw new FaultException(httpResponseMessageContent);
 					}
 				}
 				// This is reached only when there is no usable body. The response travels with the
@@ -436,11 +436,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
             catch (AggregateException ex)
             {
-                throw new EP.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(LoadNotificationParameters)), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(LoadNotificationParameters)), ex.InnerException);
             }
             catch (Exception ex)
             {
-                throw new EP.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(LoadNotificationParameters)), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(LoadNotificationParameters)), ex.InnerException);
             }
 
 			//Http Response
@@ -468,9 +468,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						Dictionary<string, string> responseObj = ReadErrorBody<Dictionary<string, string>>(httpResponseMessageContent) ?? new Dictionary<string, string>();
 						if (responseObj.ContainsKey("Message"))
 						{
-							throw new EP.FaultException(responseObj["Message"]);
+							throw new FaultException(responseObj["Message"]);
 						}
-						throw new EP.FaultException(httpResponseMessageContent);
+						throw new FaultException(httpResponseMessageContent);
 					}
 				}
 				// The response is attached so the caller can inspect the status code of an
@@ -505,11 +505,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
             catch (AggregateException ex)
             {
-                throw new EP.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(GetNotificationById)), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(GetNotificationById)), ex.InnerException);
             }
             catch (Exception ex)
             {
-                throw new EP.EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(GetNotificationById)), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(nameof(GetNotificationById)), ex.InnerException);
             }
 
 			//Http Response
@@ -537,9 +537,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						Dictionary<string, string> responseObj = ReadErrorBody<Dictionary<string, string>>(httpResponseMessageContent) ?? new Dictionary<string, string>();
 						if (responseObj.ContainsKey("Message"))
 						{
-							throw new EP.FaultException(responseObj["Message"]);
+							throw new FaultException(responseObj["Message"]);
 						}
-						throw new EP.FaultException(httpResponseMessageContent);
+						throw new FaultException(httpResponseMessageContent);
 					}
 				}
 				// This is reached only for a missing or blank error body. The response stays

@@ -110,12 +110,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					// A fallback for error bodies that are a flat JSON object but not the service
 					// fault shape. A body that is not such an object yields an empty dictionary,
 					// so the raw text becomes the fault.
-					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-					if (stringContent.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
 						// The "Message" key is matched by exact name with the dictionary's default
 						// case-sensitive comparer, so "message" goes to the raw-body branch.
-						throw new FaultException(stringContent["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					else
 					{
@@ -178,10 +178,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				{
 					// Reached only when the body is not the service fault shape, that is, when it
 					// could not be parsed or its Message came back null.
-					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-					if (stringContent.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(stringContent["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					else
 					{
@@ -238,10 +238,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				}
 				else
 				{
-					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-					if (stringContent.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(stringContent["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					else
 					{
@@ -299,10 +299,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				}
 				else
 				{
-					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-					if (stringContent.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(stringContent["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					else
 					{
@@ -358,10 +358,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				}
 				else
 				{
-					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-					if (stringContent.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(stringContent["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					else
 					{
@@ -417,10 +417,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				}
 				else
 				{
-					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-					if (stringContent.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(stringContent["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					else
 					{
@@ -475,10 +475,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				}
 				else
 				{
-					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-					if (stringContent.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(stringContent["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					else
 					{
@@ -532,10 +532,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				}
 				else
 				{
-					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-					if (stringContent.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(stringContent["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					else
 					{
@@ -589,10 +589,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				}
 				else
 				{
-					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-					if (stringContent.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(stringContent["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					else
 					{
@@ -646,10 +646,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				}
 				else
 				{
-					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-					if (stringContent.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(stringContent["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					else
 					{
@@ -703,10 +703,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				}
 				else
 				{
-					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-					if (stringContent.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(stringContent["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					else
 					{
@@ -760,10 +760,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				}
 				else
 				{
-					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-					if (stringContent.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(stringContent["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					else
 					{
@@ -817,10 +817,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				}
 				else
 				{
-					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-					if (stringContent.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(stringContent["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					else
 					{
@@ -874,10 +874,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				}
 				else
 				{
-					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-					if (stringContent.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(stringContent["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					else
 					{
@@ -933,10 +933,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				}
 				else
 				{
-					Dictionary<string, string> stringContent = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-					if (stringContent.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(stringContent["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					else
 					{

@@ -72,19 +72,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // read the reply, so both sides keep one JSON shape.
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
                 // Send failures such as an unreachable host or a timeout are rethrown as
                 // EndpointNotFoundException. The wrapper's first inner exception is passed on as
                 // the cause.
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
                 // Any other exception raised while starting the send is reported as the same
                 // EndpointNotFoundException, so callers need to handle one exception type for
                 // transport problems.
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             // Only 2xx statuses count as success. Every other status, including redirects that
@@ -152,13 +152,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -204,13 +204,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -255,13 +255,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -306,13 +306,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -357,13 +357,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -407,13 +407,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -457,13 +457,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -507,13 +507,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -557,13 +557,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -607,13 +607,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -657,13 +657,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -707,13 +707,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -757,13 +757,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -807,13 +807,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -858,13 +858,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -908,13 +908,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -958,13 +958,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1008,13 +1008,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1058,13 +1058,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1108,13 +1108,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1158,13 +1158,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1209,13 +1209,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1259,13 +1259,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1309,13 +1309,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1359,13 +1359,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1409,13 +1409,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1459,13 +1459,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1509,13 +1509,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1559,13 +1559,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1609,13 +1609,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1659,13 +1659,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1709,13 +1709,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)
@@ -1759,13 +1759,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException storedEx)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
-            catch (Exception storedEx)
+            catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), storedEx.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
             if (result.IsSuccessStatusCode)

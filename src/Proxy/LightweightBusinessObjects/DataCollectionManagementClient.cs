@@ -43,7 +43,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             // Fetched on each call rather than held in a field, so each request uses whatever
             // GetHttpClientInstance returns at call time.
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             // Must match the server action name, because it becomes the last URL segment. It is
             // also passed to the error message builders so every failure names the operation.
             string methodName = "AddDataCollectionRelations";
@@ -60,7 +60,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // AggregateException, which the first catch handles. The formatter uses the same
                 // serializer settings as the response parsing below, so requests and responses
                 // share one configuration.
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -151,7 +151,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.AddDataCollectionRelatedRelationsOutput AddDataCollectionRelatedRelations(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.AddDataCollectionRelatedRelations input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "AddDataCollectionRelatedRelations";
             // Example: "api/DataCollection/AddDataCollectionRelatedRelations".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -159,7 +159,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -220,7 +220,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.CreateDataCollectionOutput CreateDataCollection(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.CreateDataCollectionInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "CreateDataCollection";
             // Example: "api/DataCollection/CreateDataCollection".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -228,7 +228,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -288,7 +288,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.CreateDataCollectionVersionOutput CreateDataCollectionVersion(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.CreateDataCollectionVersionInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "CreateDataCollectionVersion";
             // Example: "api/DataCollection/CreateDataCollectionVersion".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -296,7 +296,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -356,7 +356,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.FullUpdateDataCollectionOutput FullUpdateDataCollection(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.FullUpdateDataCollectionInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "FullUpdateDataCollection";
             // Example: "api/DataCollection/FullUpdateDataCollection".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -364,7 +364,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -424,7 +424,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.LoadDataCollectionLimitSetOutput LoadDataCollectionLimitSet(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.LoadDataCollectionLimitSetInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "LoadDataCollectionLimitSet";
             // Example: "api/DataCollection/LoadDataCollectionLimitSet".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -432,7 +432,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -492,7 +492,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.RemoveDataCollectionRelationsOutput RemoveDataCollectionRelations(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.RemoveDataCollectionRelationsInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "RemoveDataCollectionRelations";
             // Example: "api/DataCollection/RemoveDataCollectionRelations".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -500,7 +500,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -560,7 +560,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.RemoveDataCollectionRelatedRelationsOutput RemoveDataCollectionRelatedRelations(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.RemoveDataCollectionRelatedRelationsInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "RemoveDataCollectionRelatedRelations";
             // Example: "api/DataCollection/RemoveDataCollectionRelatedRelations".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -568,7 +568,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -628,7 +628,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.UpdateDataCollectionRelationsOutput UpdateDataCollectionRelations(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.UpdateDataCollectionRelationsInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "UpdateDataCollectionRelations";
             // Example: "api/DataCollection/UpdateDataCollectionRelations".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -636,7 +636,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -696,7 +696,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.UpdateDataCollectionRelatedRelationsOutput UpdateDataCollectionRelatedRelations(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.UpdateDataCollectionRelatedRelationsInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "UpdateDataCollectionRelatedRelations";
             // Example: "api/DataCollection/UpdateDataCollectionRelatedRelations".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -704,7 +704,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -764,7 +764,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.CreateDataCollectionLimitSetOutput CreateDataCollectionLimitSet(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.CreateDataCollectionLimitSetInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "CreateDataCollectionLimitSet";
             // Example: "api/DataCollection/CreateDataCollectionLimitSet".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -774,7 +774,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The input is serialized with the shared settings. The same settings parse the
                 // response, so both directions use one configuration.
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -832,7 +832,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.UpdateDataCollectionLimitSetOutput UpdateDataCollectionLimitSet(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.UpdateDataCollectionLimitSetInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "UpdateDataCollectionLimitSet";
             // Example: "api/DataCollection/UpdateDataCollectionLimitSet".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -840,7 +840,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -900,7 +900,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.FullUpdateDataCollectionLimitSetOutput FullUpdateDataCollectionLimitSet(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.FullUpdateDataCollectionLimitSetInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "FullUpdateDataCollectionLimitSet";
             // Example: "api/DataCollection/FullUpdateDataCollectionLimitSet".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -908,7 +908,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -968,7 +968,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.LoadDataCollectionLimitSetAttributesOutput LoadDataCollectionLimitSetAttributes(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.LoadDataCollectionLimitSetAttributesInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "LoadDataCollectionLimitSetAttributes";
             // Example: "api/DataCollection/LoadDataCollectionLimitSetAttributes".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -976,7 +976,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -1035,7 +1035,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.UpdateDataCollectionLimitSetAttributesOutput UpdateDataCollectionLimitSetAttributes(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.UpdateDataCollectionLimitSetAttributesInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "UpdateDataCollectionLimitSetAttributes";
             // Example: "api/DataCollection/UpdateDataCollectionLimitSetAttributes".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -1043,7 +1043,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -1102,7 +1102,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.RemoveDataCollectionLimitSetAttributesOutput RemoveDataCollectionLimitSetAttributes(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.RemoveDataCollectionLimitSetAttributesInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "RemoveDataCollectionLimitSetAttributes";
             // Example: "api/DataCollection/RemoveDataCollectionLimitSetAttributes".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -1110,7 +1110,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -1170,7 +1170,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.LoadDataCollectionLimitSetRelationsOutput LoadDataCollectionLimitSetRelations(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.LoadDataCollectionLimitSetRelationsInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "LoadDataCollectionLimitSetRelations";
             // Example: "api/DataCollection/LoadDataCollectionLimitSetRelations".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -1178,7 +1178,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -1238,7 +1238,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.AddDataCollectionLimitSetRelationsOutput AddDataCollectionLimitSetRelations(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.AddDataCollectionLimitSetRelationsInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "AddDataCollectionLimitSetRelations";
             // Example: "api/DataCollection/AddDataCollectionLimitSetRelations".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -1246,7 +1246,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -1306,7 +1306,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.RemoveDataCollectionLimitSetRelationsOutput RemoveDataCollectionLimitSetRelations(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.RemoveDataCollectionLimitSetRelationsInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "RemoveDataCollectionLimitSetRelations";
             // Example: "api/DataCollection/RemoveDataCollectionLimitSetRelations".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -1314,7 +1314,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -1374,7 +1374,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.UpdateDataCollectionLimitSetRelationsOutput UpdateDataCollectionLimitSetRelations(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.UpdateDataCollectionLimitSetRelationsInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "UpdateDataCollectionLimitSetRelations";
             // Example: "api/DataCollection/UpdateDataCollectionLimitSetRelations".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -1382,7 +1382,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -1442,7 +1442,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.AddDataCollectionLimitSetParameterLimitsOutput AddDataCollectionLimitSetParameterLimits(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.AddDataCollectionLimitSetParameterLimitsInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "AddDataCollectionLimitSetParameterLimits";
             // Example: "api/DataCollection/AddDataCollectionLimitSetParameterLimits".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -1450,7 +1450,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -1510,7 +1510,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.RemoveDataCollectionLimitSetParameterLimitsOutput RemoveDataCollectionLimitSetParameterLimits(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.RemoveDataCollectionLimitSetParameterLimitsInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "RemoveDataCollectionLimitSetParameterLimits";
             // Example: "api/DataCollection/RemoveDataCollectionLimitSetParameterLimits".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -1518,7 +1518,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -1578,7 +1578,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.UpdateDataCollectionLimitSetParameterLimitsOutput UpdateDataCollectionLimitSetParameterLimits(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.UpdateDataCollectionLimitSetParameterLimitsInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "UpdateDataCollectionLimitSetParameterLimits";
             // Example: "api/DataCollection/UpdateDataCollectionLimitSetParameterLimits".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -1586,7 +1586,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -1647,7 +1647,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.TerminateDataCollectionLimitSetOutput TerminateDataCollectionLimitSet(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.TerminateDataCollectionLimitSetInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "TerminateDataCollectionLimitSet";
             // Example: "api/DataCollection/TerminateDataCollectionLimitSet".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -1655,7 +1655,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -1715,7 +1715,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.LoadDataCollectionInstanceAttributesOutput LoadDataCollectionInstanceAttributes(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.LoadDataCollectionInstanceAttributesInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "LoadDataCollectionInstanceAttributes";
             // Example: "api/DataCollection/LoadDataCollectionInstanceAttributes".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -1723,7 +1723,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -1783,7 +1783,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.UpdateDataCollectionInstanceAttributesOutput UpdateDataCollectionInstanceAttributes(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.UpdateDataCollectionInstanceAttributesInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "UpdateDataCollectionInstanceAttributes";
             // Example: "api/DataCollection/UpdateDataCollectionInstanceAttributes".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -1791,7 +1791,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -1850,7 +1850,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.RemoveDataCollectionInstanceAttributesOutput RemoveDataCollectionInstanceAttributes(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.RemoveDataCollectionInstanceAttributesInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "RemoveDataCollectionInstanceAttributes";
             // Example: "api/DataCollection/RemoveDataCollectionInstanceAttributes".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -1858,7 +1858,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -1918,7 +1918,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.LoadDataCollectionInstanceRelationsOutput LoadDataCollectionInstanceRelations(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.LoadDataCollectionInstanceRelationsInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "LoadDataCollectionInstanceRelations";
             // Example: "api/DataCollection/LoadDataCollectionInstanceRelations".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -1926,7 +1926,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -1985,7 +1985,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.AddDataCollectionInstanceRelationsOutput AddDataCollectionInstanceRelations(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.AddDataCollectionInstanceRelationsInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "AddDataCollectionInstanceRelations";
             // Example: "api/DataCollection/AddDataCollectionInstanceRelations".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -1993,7 +1993,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -2052,7 +2052,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.UpdateDataCollectionInstanceRelationsOutput UpdateDataCollectionInstanceRelations(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.UpdateDataCollectionInstanceRelationsInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "UpdateDataCollectionInstanceRelations";
             // Example: "api/DataCollection/UpdateDataCollectionInstanceRelations".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -2060,7 +2060,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -2120,7 +2120,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.RemoveDataCollectionInstanceRelationsOutput RemoveDataCollectionInstanceRelations(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.RemoveDataCollectionInstanceRelationsInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "RemoveDataCollectionInstanceRelations";
             // Example: "api/DataCollection/RemoveDataCollectionInstanceRelations".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -2128,7 +2128,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -2187,7 +2187,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.PerformImmediateDataCollectionOutput PerformImmediateDataCollection(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.PerformImmediateDataCollectionInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "PerformImmediateDataCollection";
             // Example: "api/DataCollection/PerformImmediateDataCollection".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -2195,7 +2195,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -2254,7 +2254,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.OpenDataCollectionInstanceOutput OpenDataCollectionInstance(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.OpenDataCollectionInstanceInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "OpenDataCollectionInstance";
             // Example: "api/DataCollection/OpenDataCollectionInstance".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -2264,7 +2264,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // Blocks on .Result. A faulted task arrives as AggregateException and is rethrown
                 // as EndpointNotFoundException with the inner cause attached.
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -2322,7 +2322,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.CloseDataCollectionInstanceOutput CloseDataCollectionInstance(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.CloseDataCollectionInstanceInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "CloseDataCollectionInstance";
             // Example: "api/DataCollection/CloseDataCollectionInstance".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -2330,7 +2330,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -2391,7 +2391,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.PostDataCollectionPointsOutput PostDataCollectionPoints(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.PostDataCollectionPointsInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "PostDataCollectionPoints";
             // Example: "api/DataCollection/PostDataCollectionPoints".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -2399,7 +2399,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -2459,7 +2459,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.TerminateDataCollectionInstanceOutput TerminateDataCollectionInstance(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.TerminateDataCollectionInstanceInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "TerminateDataCollectionInstance";
             // Example: "api/DataCollection/TerminateDataCollectionInstance".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -2467,7 +2467,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -2526,7 +2526,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.UnterminateDataCollectionInstanceOutput UnterminateDataCollectionInstance(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.UnterminateDataCollectionInstanceInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "UnterminateDataCollectionInstance";
             // Example: "api/DataCollection/UnterminateDataCollectionInstance".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -2534,7 +2534,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -2594,7 +2594,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.GetDataCollectionInstancesForMaterialOutput GetDataCollectionInstancesForMaterial(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.GetDataCollectionInstancesForMaterialInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "GetDataCollectionInstancesForMaterial";
             // Example: "api/DataCollection/GetDataCollectionInstancesForMaterial".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -2602,7 +2602,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -2661,7 +2661,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.GetDataCollectionInstancesForResourceOutput GetDataCollectionInstancesForResource(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.GetDataCollectionInstancesForResourceInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "GetDataCollectionInstancesForResource";
             // Example: "api/DataCollection/GetDataCollectionInstancesForResource".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -2669,7 +2669,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -2728,7 +2728,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.ValidateDataCollectionInstanceOutput ValidateDataCollectionInstance(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.ValidateDataCollectionInstanceInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "ValidateDataCollectionInstance";
             // Example: "api/DataCollection/ValidateDataCollectionInstance".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -2736,7 +2736,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -2796,7 +2796,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.GetDataCollectionPointsAsXmlOutput GetDataCollectionPointsAsXml(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.GetDataCollectionPointsAsXmlInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "GetDataCollectionPointsAsXml";
             // Example: "api/DataCollection/GetDataCollectionPointsAsXml".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -2804,7 +2804,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -2864,7 +2864,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.PreviewDataCollectionInstanceOutput PreviewDataCollectionInstance(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.PreviewDataCollectionInstanceInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "PreviewDataCollectionInstance";
             // Example: "api/DataCollection/PreviewDataCollectionInstance".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -2872,7 +2872,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -2932,7 +2932,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.CorrectDataCollectionInstanceOutput CorrectDataCollectionInstance(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.CorrectDataCollectionInstanceInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "CorrectDataCollectionInstance";
             // Example: "api/DataCollection/CorrectDataCollectionInstance".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -2940,7 +2940,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -3000,7 +3000,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.GetEDCChartDataOutput GetEDCChartData(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.GetEDCChartDataInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "GetEDCChartData";
             // Example: "api/DataCollection/GetEDCChartData". The name is sent as written,
             // including the uppercase EDC.
@@ -3009,7 +3009,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -3068,7 +3068,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.ResetDataCollectionInstanceOutput ResetDataCollectionInstance(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.ResetDataCollectionInstanceInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "ResetDataCollectionInstance";
             // Example: "api/DataCollection/ResetDataCollectionInstance".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -3076,7 +3076,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -3135,7 +3135,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.LoadDataCollectionParameterInformationOutput LoadDataCollectionParameterInformation(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.LoadDataCollectionParameterInformationInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "LoadDataCollectionParameterInformation";
             // Example: "api/DataCollection/LoadDataCollectionParameterInformation".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -3143,7 +3143,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {
@@ -3202,7 +3202,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// </summary>
         public Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.OutputObjects.ValidateDataCollectionMaterialOutput ValidateDataCollectionMaterial(Torvonix.Navigo.BusinessOrchestration.EdcManagement.DataCollectionManagement.InputObjects.ValidateDataCollectionMaterialInput input)
         {
-            var torvonixMessageHandlerInstance = this.GetHttpClientInstance();
+            var client = this.GetHttpClientInstance();
             string methodName = "ValidateDataCollectionMaterial";
             // Example: "api/DataCollection/ValidateDataCollectionMaterial".
             string methodUrl = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
@@ -3210,7 +3210,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpResponseMessage response;
             try
             {
-                response = torvonixMessageHandlerInstance.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = client.PostAsync(methodUrl, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aex)
             {

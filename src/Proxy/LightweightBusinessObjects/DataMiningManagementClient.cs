@@ -108,16 +108,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The second attempt reads the same body text as a flat object of string values.
                 // This is the shape of a Web API error such as {"Message":"An error has
                 // occurred."}.
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 // The key lookup uses the default Dictionary comparer, so it is ordinal and
                 // case-sensitive. "Message" matches and "message" does not; a body with only the
                 // lowercase key is passed through whole by the throw below.
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
                     // For the example above, the caller gets a FaultException whose reason is "An
                     // error has occurred.". Other keys in the body are dropped.
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 // Last resort: the raw body text becomes the fault reason, so a JSON error in any
@@ -182,11 +182,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(responseWithError);
@@ -247,11 +247,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 // Reached only when the fault shape had no Message. A body like {"Message":"x"}
                 // read as a string dictionary yields the reason "x".
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 // Any remaining non-blank body becomes the reason text verbatim.
@@ -311,11 +311,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(responseWithError);
@@ -375,11 +375,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 // A body like {"Error":"x"} has no Message key, so the reason is the whole JSON
@@ -439,11 +439,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
 
                 // Reparses the body text already read; nothing is read from the response again.
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(responseWithError);
@@ -503,12 +503,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
                     // Only the value under "Message" is kept; other keys in the body are dropped.
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(responseWithError);
@@ -567,11 +567,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 // Using the raw body as the reason keeps unrecognised JSON error formats visible
@@ -631,12 +631,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 // The key match is ordinal and case-sensitive.
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(responseWithError);
@@ -694,11 +694,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(responseWithError);
@@ -756,11 +756,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 // Fallback when the body has neither a fault Message nor a "Message" key.
@@ -820,11 +820,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(responseWithError);
@@ -881,11 +881,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(responseWithError);
@@ -943,11 +943,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
 
                 // Reads the top-level pairs as strings for the "Message" lookup.
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 // Unrecognised JSON error bodies pass through as the fault reason.
@@ -1007,11 +1007,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(responseWithError);
@@ -1069,11 +1069,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 // The last step before the body would be lost: its text becomes the reason.
@@ -1131,13 +1131,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
                     // For example, {"Message":"Bad input"} gives a FaultException with the reason
                     // "Bad input".
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(responseWithError);
@@ -1196,11 +1196,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(responseWithError);
@@ -1259,12 +1259,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
                     // The key lookup is case-sensitive, so "message" in lowercase is not found.
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(responseWithError);
@@ -1321,11 +1321,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
 
                 // A second parse of the same body text.
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(responseWithError);
@@ -1384,11 +1384,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 // Falls back to the raw text as the reason.
@@ -1446,11 +1446,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(responseWithError);
@@ -1508,11 +1508,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 // The whole body text becomes the reason.
@@ -1570,11 +1570,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(responseWithError);
@@ -1632,12 +1632,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 // Exact-case lookup of the "Message" key.
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(responseWithError);
@@ -1695,11 +1695,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(responseWithError);
@@ -1758,11 +1758,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 // The raw body text becomes the reason.
@@ -1820,11 +1820,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(responseWithError);
@@ -1882,11 +1882,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(responseWithError);
@@ -1945,11 +1945,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 // Unrecognised JSON errors pass through as text.
@@ -2007,12 +2007,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 // Case-sensitive key check.
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(responseWithError);
@@ -2070,11 +2070,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(responseWithError);
@@ -2132,11 +2132,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 // Falls back to the raw body as the reason.
@@ -2195,11 +2195,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(responseWithError);
@@ -2258,11 +2258,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 // The whole body text becomes the reason.
@@ -2320,12 +2320,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
                 // Exact-case lookup of "Message".
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(responseWithError);
@@ -2383,11 +2383,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(responseWithError);
@@ -2446,11 +2446,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 // The raw body becomes the reason.
@@ -2508,11 +2508,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var exceptionWithoutMessage = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(responseWithError) ?? new System.Collections.Generic.Dictionary<string, string>();
 
-                if (exceptionWithoutMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionWithoutMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(responseWithError);

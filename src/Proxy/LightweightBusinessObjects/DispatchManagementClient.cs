@@ -50,10 +50,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			HttpClient httpClientInstance = GetHttpClientInstance();
 			// The action name serves both as the last path segment and as the name shown in error
 			// messages.
-			string actionUri = "GetDispatchListForResource";
+			string methodName = "GetDispatchListForResource";
 			// For example, "api/Dispatch/" and "GetDispatchListForResource" give
 			// "api/Dispatch/GetDispatchListForResource".
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -69,13 +69,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				// inner exception holds the real cause, for example TaskCanceledException on a
 				// timeout or HttpRequestException on a refused connection, and it is passed on as
 				// the cause here.
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
 				// Any other exception, such as one thrown before a request task exists, is
 				// reported with the same exception type and action name as a transport failure.
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			// Statuses 200 to 299 count as success, so a 204 also takes this branch. Any 3xx, 4xx
@@ -112,13 +112,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					// Second shape tried is a flat JSON object with a "Message" member, as ASP.NET
 					// Web API writes for its own errors. This parse expects an object whose values
 					// read as strings.
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					// The lookup uses the dictionary's default ordinal comparer. A body of
 					// {"message":"..."} does not match and falls through to the raw-body fault
 					// below.
-					if (responseAsMessage.ContainsKey("Message"))
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					// Last resort: the whole body text becomes the fault message. For example,
 					// {"error":"x"} produces a FaultException whose message is that JSON text.
@@ -127,7 +127,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				// Reached only when an error response has no usable body, such as a bare 404 or
 				// 503. The response message is passed along with the exception.
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -139,8 +139,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public GetDispatchListForResourceAsDataSetOutput GetDispatchListForResourceAsDataSet(GetDispatchListForResourceAsDataSetInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "GetDispatchListForResourceAsDataSet";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "GetDispatchListForResourceAsDataSet";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -148,11 +148,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -174,15 +174,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -193,8 +193,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public GetDispatchListForMaterialOutput GetDispatchListForMaterial(GetDispatchListForMaterialInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "GetDispatchListForMaterial";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "GetDispatchListForMaterial";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -205,11 +205,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -229,15 +229,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -248,8 +248,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public GetDispatchListForMaterialAsDataSetOutput GetDispatchListForMaterialAsDataSet(GetDispatchListForMaterialAsDataSetInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "GetDispatchListForMaterialAsDataSet";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "GetDispatchListForMaterialAsDataSet";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -257,11 +257,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			// Only a 2xx body reaches JsonConvert here. The error shapes below are never tried on
@@ -283,15 +283,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -302,8 +302,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public GetUndispatchableMaterialOutput GetUndispatchableMaterial(GetUndispatchableMaterialInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "GetUndispatchableMaterial";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "GetUndispatchableMaterial";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -313,11 +313,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// Reached when the send task itself fails, for example on a DNS failure or a
 				// timeout. No HTTP status exists yet, so no fault parsing is attempted.
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -337,15 +337,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -356,8 +356,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public GetUndispatchableMaterialAsDataSetOutput GetUndispatchableMaterialAsDataSet(GetUndispatchableMaterialAsDataSetInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "GetUndispatchableMaterialAsDataSet";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "GetUndispatchableMaterialAsDataSet";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -365,11 +365,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -391,15 +391,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -410,8 +410,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public CreateServiceOutput CreateService(CreateServiceInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "CreateService";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "CreateService";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -421,11 +421,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -445,15 +445,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -464,8 +464,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public GetServiceByIdOutput GetServiceById(GetServiceByIdInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "GetServiceById";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "GetServiceById";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -473,11 +473,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -497,17 +497,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					// A body with a top-level "Message" string is reported with just that text,
 					// and the object's other members are dropped.
-					if (responseAsMessage.ContainsKey("Message"))
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -518,8 +518,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public GetServiceByNameOutput GetServiceByName(GetServiceByNameInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "GetServiceByName";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "GetServiceByName";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -527,11 +527,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -553,15 +553,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -571,8 +571,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public UpdateServiceOutput UpdateService(UpdateServiceInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "UpdateService";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "UpdateService";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -580,13 +580,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
 				// Covers exceptions raised outside the task, which .Result does not wrap. They get
 				// the same exception type as transport failures.
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -606,15 +606,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -624,8 +624,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public UpdateServiceAttributesOutput UpdateServiceAttributes(UpdateServiceAttributesInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "UpdateServiceAttributes";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "UpdateServiceAttributes";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -633,11 +633,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -659,15 +659,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -677,8 +677,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public LoadServiceAttributesOutput LoadServiceAttributes(LoadServiceAttributesInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "LoadServiceAttributes";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "LoadServiceAttributes";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -686,11 +686,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -712,15 +712,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -730,8 +730,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public RemoveServiceAttributesOutput RemoveServiceAttributes(RemoveServiceAttributesInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "RemoveServiceAttributes";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "RemoveServiceAttributes";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -741,11 +741,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -765,15 +765,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -784,8 +784,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public TerminateServiceOutput TerminateService(TerminateServiceInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "TerminateService";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "TerminateService";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -793,11 +793,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -817,16 +817,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
 				// A failed status with an empty body, such as a bare 500, lands here.
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -836,8 +836,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public UnterminateServiceOutput UnterminateService(UnterminateServiceInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "UnterminateService";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "UnterminateService";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -845,11 +845,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -869,16 +869,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					// Reached when the body matched neither known error shape.
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -888,8 +888,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public FullUpdateServiceOutput FullUpdateService(FullUpdateServiceInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "FullUpdateService";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "FullUpdateService";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -897,11 +897,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			// Any status outside 200 to 299 is treated as an error, including a 3xx that reaches
@@ -923,15 +923,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -941,8 +941,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public AddServiceRelationsOutput AddServiceRelations(AddServiceRelationsInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "AddServiceRelations";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "AddServiceRelations";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -952,11 +952,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// The inner exception becomes the cause. The outer AggregateException only
 				// reflects the wrapping done by .Result.
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -976,15 +976,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -994,8 +994,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public RemoveServiceRelationsOutput RemoveServiceRelations(RemoveServiceRelationsInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "RemoveServiceRelations";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "RemoveServiceRelations";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -1003,11 +1003,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -1027,17 +1027,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 					// Only the exact spelling "Message" matches, because keys are compared
 					// ordinally.
-					if (responseAsMessage.ContainsKey("Message"))
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -1047,8 +1047,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public UpdateServiceRelationsOutput UpdateServiceRelations(UpdateServiceRelationsInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "UpdateServiceRelations";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "UpdateServiceRelations";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -1058,11 +1058,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -1082,15 +1082,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -1100,8 +1100,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public CreateServiceTemplateOutput CreateServiceTemplate(CreateServiceTemplateInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "CreateServiceTemplate";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "CreateServiceTemplate";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -1109,11 +1109,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -1135,15 +1135,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -1153,8 +1153,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public LoadServiceRelationsOutput LoadServiceRelations(LoadServiceRelationsInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "LoadServiceRelations";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "LoadServiceRelations";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -1162,11 +1162,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -1188,15 +1188,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -1206,8 +1206,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public EnableOrDisableServiceOutput EnableOrDisableService(EnableOrDisableServiceInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "EnableOrDisableService";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "EnableOrDisableService";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -1217,11 +1217,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -1241,15 +1241,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -1259,8 +1259,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public AddServiceResourcesOutput AddServiceResources(AddServiceResourcesInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "AddServiceResources";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "AddServiceResources";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -1268,13 +1268,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
 				// Exceptions the task did not wrap still end as EndpointNotFoundException with
 				// "AddServiceResources" in the message.
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -1294,15 +1294,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -1312,8 +1312,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public UpdateServiceResourcesOutput UpdateServiceResources(UpdateServiceResourcesInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "UpdateServiceResources";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "UpdateServiceResources";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -1321,11 +1321,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			// Success is decided by the status alone. A 2xx body is never checked for an embedded
@@ -1347,15 +1347,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -1365,8 +1365,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public RemoveServiceResourcesOutput RemoveServiceResources(RemoveServiceResourcesInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "RemoveServiceResources";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "RemoveServiceResources";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -1374,11 +1374,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -1399,15 +1399,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -1418,8 +1418,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public GetServiceServiceContextsOutput GetServiceServiceContexts(GetServiceServiceContextsInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "GetServiceServiceContexts";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "GetServiceServiceContexts";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -1427,11 +1427,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -1453,15 +1453,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -1472,8 +1472,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public AddServiceRecipeContextsOutput AddServiceRecipeContexts(AddServiceRecipeContextsInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "AddServiceRecipeContexts";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "AddServiceRecipeContexts";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -1483,11 +1483,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// A timeout set on the shared client shows up here as a canceled task, inside the
 				// AggregateException.
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -1507,15 +1507,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -1526,8 +1526,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public RemoveServiceRecipeContextsOutput RemoveServiceRecipeContexts(RemoveServiceRecipeContextsInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "RemoveServiceRecipeContexts";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "RemoveServiceRecipeContexts";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -1535,11 +1535,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -1559,17 +1559,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
 						// Only the text under "Message" becomes the fault reason, and any other
 						// members of the error object are lost.
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -1580,8 +1580,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public UpdateServiceRecipeContextsOutput UpdateServiceRecipeContexts(UpdateServiceRecipeContextsInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "UpdateServiceRecipeContexts";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "UpdateServiceRecipeContexts";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -1589,11 +1589,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -1615,15 +1615,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -1634,8 +1634,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public LoadServiceRecipeContextsOutput LoadServiceRecipeContexts(LoadServiceRecipeContextsInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "LoadServiceRecipeContexts";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "LoadServiceRecipeContexts";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -1643,11 +1643,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -1667,17 +1667,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
 				// Only reached with no usable error text, so the exception carries the action name
 				// "LoadServiceRecipeContexts" and the response.
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -1691,8 +1691,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			HttpClient httpClientInstance = GetHttpClientInstance();
 			// Changing this string moves the call to another server action, even though the input
 			// type stays the same.
-			string actionUri = "ResolveRecipeForMaterial";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "ResolveRecipeForMaterial";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -1700,11 +1700,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -1724,15 +1724,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -1743,8 +1743,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public UpdateSortRuleSetOutput UpdateSortRuleSet(UpdateSortRuleSetInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "UpdateSortRuleSet";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "UpdateSortRuleSet";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -1753,11 +1753,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -1777,15 +1777,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -1796,8 +1796,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public UpdateSortRuleSetAttributesOutput UpdateSortRuleSetAttributes(UpdateSortRuleSetAttributesInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "UpdateSortRuleSetAttributes";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "UpdateSortRuleSetAttributes";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -1805,11 +1805,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -1831,15 +1831,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -1849,8 +1849,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public CreateSortRuleSetOutput CreateSortRuleSet(CreateSortRuleSetInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "CreateSortRuleSet";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "CreateSortRuleSet";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -1858,11 +1858,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -1884,15 +1884,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -1903,8 +1903,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public CreateSortRuleSetTemplateOutput CreateSortRuleSetTemplate(CreateSortRuleSetTemplateInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "CreateSortRuleSetTemplate";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "CreateSortRuleSetTemplate";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -1914,11 +1914,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// No response object exists in this case, so the only context kept is the action
 				// name and the inner exception.
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -1938,15 +1938,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -1956,8 +1956,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public GetSortRuleSetByIdOutput GetSortRuleSetById(GetSortRuleSetByIdInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "GetSortRuleSetById";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "GetSortRuleSetById";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -1965,11 +1965,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -1991,15 +1991,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 					// The dictionary parse repeats the JSON read on the same text. It runs only
 					// when the fault shape gave a null Message.
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -2009,8 +2009,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public GetSortRuleSetByNameOutput GetSortRuleSetByName(GetSortRuleSetByNameInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "GetSortRuleSetByName";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "GetSortRuleSetByName";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -2018,11 +2018,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -2044,15 +2044,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -2062,8 +2062,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public AddSortRuleSetRulesOutput AddSortRuleSetRules(AddSortRuleSetRulesInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "AddSortRuleSetRules";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "AddSortRuleSetRules";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -2072,11 +2072,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -2096,15 +2096,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -2114,8 +2114,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public RemoveSortRuleSetRulesOutput RemoveSortRuleSetRules(RemoveSortRuleSetRulesInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "RemoveSortRuleSetRules";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "RemoveSortRuleSetRules";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -2123,11 +2123,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -2147,17 +2147,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					// The full body text becomes the message here, so its length is not limited on
 					// this side.
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -2167,8 +2167,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public UpdateSortRuleSetRulesOutput UpdateSortRuleSetRules(UpdateSortRuleSetRulesInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "UpdateSortRuleSetRules";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "UpdateSortRuleSetRules";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -2176,11 +2176,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			// For example, 200 and 204 take this branch, while 400, 404 and 500 go to the error
@@ -2202,15 +2202,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -2221,8 +2221,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public RemoveSortRuleSetAttributesOutput RemoveSortRuleSetAttributes(RemoveSortRuleSetAttributesInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "RemoveSortRuleSetAttributes";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "RemoveSortRuleSetAttributes";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -2230,11 +2230,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -2254,17 +2254,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
 				// This is the only exception in the method that receives the response message
 				// itself.
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -2275,8 +2275,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public TerminateSortRuleSetOutput TerminateSortRuleSet(TerminateSortRuleSetInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "TerminateSortRuleSet";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "TerminateSortRuleSet";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -2284,13 +2284,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
 				// Reports failures that were not delivered through the task, using the same
 				// exception type as the handler above.
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -2310,15 +2310,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -2328,8 +2328,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public UnterminateSortRuleSetOutput UnterminateSortRuleSet(UnterminateSortRuleSetInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "UnterminateSortRuleSet";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "UnterminateSortRuleSet";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -2337,11 +2337,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -2361,17 +2361,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
 						// The FaultException reason is the server's "Message" text as sent, with
 						// no action name added.
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -2381,8 +2381,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public FullUpdateSortRuleSetOutput FullUpdateSortRuleSet(FullUpdateSortRuleSetInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "FullUpdateSortRuleSet";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "FullUpdateSortRuleSet";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -2390,11 +2390,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -2416,15 +2416,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -2434,8 +2434,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public AddSortRuleSetRelationsOutput AddSortRuleSetRelations(AddSortRuleSetRelationsInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "AddSortRuleSetRelations";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "AddSortRuleSetRelations";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -2443,11 +2443,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -2469,15 +2469,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -2488,8 +2488,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public UpdateSortRuleSetRelationsOutput UpdateSortRuleSetRelations(UpdateSortRuleSetRelationsInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "UpdateSortRuleSetRelations";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "UpdateSortRuleSetRelations";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -2497,11 +2497,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -2523,15 +2523,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -2542,8 +2542,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public RemoveSortRuleSetRelationsOutput RemoveSortRuleSetRelations(RemoveSortRuleSetRelationsInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "RemoveSortRuleSetRelations";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "RemoveSortRuleSetRelations";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -2551,11 +2551,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -2575,17 +2575,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					// Reached for error bodies without a recognised shape. The text is kept
 					// whole so nothing the server said is dropped.
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -2596,8 +2596,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public LoadSortRuleSetRelationsOutput LoadSortRuleSetRelations(LoadSortRuleSetRelationsInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "LoadSortRuleSetRelations";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "LoadSortRuleSetRelations";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -2607,11 +2607,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// Transport failures carry "LoadSortRuleSetRelations" in their message, which
 				// identifies the action without the full URI.
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -2631,15 +2631,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 		  
@@ -2650,8 +2650,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public LoadSortRuleSetAttributesOutput LoadSortRuleSetAttributes(LoadSortRuleSetAttributesInput input) 
 		{  
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string actionUri = "LoadSortRuleSetAttributes";
-			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, actionUri);
+			string methodName = "LoadSortRuleSetAttributes";
+			string resourceUri = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 			HttpResponseMessage httpResponseMessage;
 			try
 			{  
@@ -2659,11 +2659,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch(AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch(Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(actionUri), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			
 			if (httpResponseMessage.IsSuccessStatusCode)
@@ -2685,15 +2685,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> responseAsMessage = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-					if (responseAsMessage.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(responseAsMessage["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					throw new FaultException(responseData);
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(actionUri), httpResponseMessage);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
 			}
 		}
 	}

@@ -66,9 +66,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw serverException.GetAsFaultException();
                 }
 
-                var fault = ReadErrorBody<Dictionary<string, string>>(faultMessage) ?? new Dictionary<string, string>();
-                if (fault.ContainsKey("Message"))
-                    throw new System.ServiceModel.FaultException(fault["Message"]);
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(faultMessage) ?? new Dictionary<string, string>();
+                if (errorDictionary.ContainsKey("Message"))
+                    throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
 
                 // A non-empty body that matches neither shape becomes the fault text unchanged.
                 throw new System.ServiceModel.FaultException(faultMessage);

@@ -110,13 +110,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 					// The second attempt reads the body as a flat string-to-string object, the
 					// shape ASP.NET Web API uses for plain errors such as {"Message": "..."}.
-					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
 					// The lookup is case-sensitive: a body keyed "message" does not match and
 					// falls through to the raw-text fault.
-					if (responseBody.ContainsKey("Message")) 
+					if (errorDictionary.ContainsKey("Message")) 
 					{
-						throw new FaultException(responseBody["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					
 					// As a last resort, the whole body text becomes the fault message, so no
@@ -181,11 +181,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
-					if (responseBody.ContainsKey("Message")) 
+					if (errorDictionary.ContainsKey("Message")) 
 					{
-						throw new FaultException(responseBody["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					
 					throw new FaultException(responseBodyAsText);
@@ -246,11 +246,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
-					if (responseBody.ContainsKey("Message")) 
+					if (errorDictionary.ContainsKey("Message")) 
 					{
-						throw new FaultException(responseBody["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					
 					throw new FaultException(responseBodyAsText);
@@ -315,11 +315,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
-					if (responseBody.ContainsKey("Message")) 
+					if (errorDictionary.ContainsKey("Message")) 
 					{
-						throw new FaultException(responseBody["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					
 					throw new FaultException(responseBodyAsText);
@@ -384,11 +384,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
-					if (responseBody.ContainsKey("Message")) 
+					if (errorDictionary.ContainsKey("Message")) 
 					{
-						throw new FaultException(responseBody["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					
 					throw new FaultException(responseBodyAsText);
@@ -452,11 +452,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
-					if (responseBody.ContainsKey("Message")) 
+					if (errorDictionary.ContainsKey("Message")) 
 					{
-						throw new FaultException(responseBody["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					
 					throw new FaultException(responseBodyAsText);
@@ -517,11 +517,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
-					if (responseBody.ContainsKey("Message")) 
+					if (errorDictionary.ContainsKey("Message")) 
 					{
-						throw new FaultException(responseBody["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					
 					throw new FaultException(responseBodyAsText);
@@ -582,11 +582,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
-					if (responseBody.ContainsKey("Message")) 
+					if (errorDictionary.ContainsKey("Message")) 
 					{
-						throw new FaultException(responseBody["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					
 					throw new FaultException(responseBodyAsText);
@@ -651,11 +651,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
-					if (responseBody.ContainsKey("Message")) 
+					if (errorDictionary.ContainsKey("Message")) 
 					{
-						throw new FaultException(responseBody["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					
 					throw new FaultException(responseBodyAsText);
@@ -719,11 +719,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
-					if (responseBody.ContainsKey("Message")) 
+					if (errorDictionary.ContainsKey("Message")) 
 					{
-						throw new FaultException(responseBody["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					
 					throw new FaultException(responseBodyAsText);
@@ -785,11 +785,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
-					if (responseBody.ContainsKey("Message")) 
+					if (errorDictionary.ContainsKey("Message")) 
 					{
-						throw new FaultException(responseBody["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					
 					throw new FaultException(responseBodyAsText);
@@ -851,11 +851,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
-					if (responseBody.ContainsKey("Message")) 
+					if (errorDictionary.ContainsKey("Message")) 
 					{
-						throw new FaultException(responseBody["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					
 					throw new FaultException(responseBodyAsText);
@@ -917,11 +917,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
-					if (responseBody.ContainsKey("Message")) 
+					if (errorDictionary.ContainsKey("Message")) 
 					{
-						throw new FaultException(responseBody["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					
 					throw new FaultException(responseBodyAsText);
@@ -982,11 +982,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
-					if (responseBody.ContainsKey("Message")) 
+					if (errorDictionary.ContainsKey("Message")) 
 					{
-						throw new FaultException(responseBody["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					
 					throw new FaultException(responseBodyAsText);
@@ -1049,11 +1049,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
-					if (responseBody.ContainsKey("Message")) 
+					if (errorDictionary.ContainsKey("Message")) 
 					{
-						throw new FaultException(responseBody["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					
 					throw new FaultException(responseBodyAsText);
@@ -1114,11 +1114,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
-					if (responseBody.ContainsKey("Message")) 
+					if (errorDictionary.ContainsKey("Message")) 
 					{
-						throw new FaultException(responseBody["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					
 					throw new FaultException(responseBodyAsText);
@@ -1179,11 +1179,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
-					if (responseBody.ContainsKey("Message")) 
+					if (errorDictionary.ContainsKey("Message")) 
 					{
-						throw new FaultException(responseBody["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					
 					throw new FaultException(responseBodyAsText);
@@ -1244,11 +1244,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
-					if (responseBody.ContainsKey("Message")) 
+					if (errorDictionary.ContainsKey("Message")) 
 					{
-						throw new FaultException(responseBody["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					
 					throw new FaultException(responseBodyAsText);
@@ -1309,11 +1309,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
-					if (responseBody.ContainsKey("Message")) 
+					if (errorDictionary.ContainsKey("Message")) 
 					{
-						throw new FaultException(responseBody["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					
 					throw new FaultException(responseBodyAsText);
@@ -1374,11 +1374,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
-					if (responseBody.ContainsKey("Message")) 
+					if (errorDictionary.ContainsKey("Message")) 
 					{
-						throw new FaultException(responseBody["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					
 					throw new FaultException(responseBodyAsText);
@@ -1441,11 +1441,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
-					if (responseBody.ContainsKey("Message")) 
+					if (errorDictionary.ContainsKey("Message")) 
 					{
-						throw new FaultException(responseBody["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					
 					throw new FaultException(responseBodyAsText);
@@ -1509,11 +1509,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
-					if (responseBody.ContainsKey("Message")) 
+					if (errorDictionary.ContainsKey("Message")) 
 					{
-						throw new FaultException(responseBody["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					
 					throw new FaultException(responseBodyAsText);
@@ -1575,11 +1575,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
-					if (responseBody.ContainsKey("Message")) 
+					if (errorDictionary.ContainsKey("Message")) 
 					{
-						throw new FaultException(responseBody["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					
 					throw new FaultException(responseBodyAsText);
@@ -1641,11 +1641,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
-					if (responseBody.ContainsKey("Message")) 
+					if (errorDictionary.ContainsKey("Message")) 
 					{
-						throw new FaultException(responseBody["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					
 					throw new FaultException(responseBodyAsText);
@@ -1706,11 +1706,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
-					if (responseBody.ContainsKey("Message")) 
+					if (errorDictionary.ContainsKey("Message")) 
 					{
-						throw new FaultException(responseBody["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					
 					throw new FaultException(responseBodyAsText);
@@ -1772,11 +1772,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw exception.GetAsFaultException();
 					}
 
-					var responseBody = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseBodyAsText) ?? new Dictionary<string, string>();
 
-					if (responseBody.ContainsKey("Message")) 
+					if (errorDictionary.ContainsKey("Message")) 
 					{
-						throw new FaultException(responseBody["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 					
 					throw new FaultException(responseBodyAsText);

@@ -22,10 +22,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             // The route name doubles as the text used in error messages, so it must match the
             // server action name exactly.
-            string routeUrl = $"UpdateProtocolStateDetails";
+            string methodName = "UpdateProtocolStateDetails";
             // ResourceBaseAddress is joined with the route name without a separator. It is
             // therefore expected to end with a slash.
-            string requestUrl = $"{this.ResourceBaseAddress}{routeUrl}";
+            string requestUrl = $"{this.ResourceBaseAddress}{methodName}";
             //Request
             System.Net.Http.HttpResponseMessage httpResponse;
             try
@@ -40,14 +40,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // The AggregateException wrapper is stripped, so the caller sees the real
                 // transport error as the inner exception of an EndpointNotFoundException, the
                 // WCF-style "service unreachable" exception.
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(routeUrl), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (System.Exception ex)
             {
                 // Failures thrown before the task is created, such as a malformed request URL, are
                 // reported with the same endpoint-not-found wrapping. This gives callers a single
                 // exception type for "the request never got a reply".
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(routeUrl), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
 
             //Response
@@ -104,7 +104,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // An empty or whitespace-only error body leaves nothing to parse. The
                     // undisposed response is passed along so the caller can still inspect the
                     // status code and headers.
-                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(routeUrl), httpResponse);
+                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponse);
                 }
             }
         }
@@ -117,8 +117,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             System.Net.Http.HttpClient httpClient = this.GetHttpClientInstance();
 
-            string routeUrl = $"RemoveProtocolStateDetails";
-            string requestUrl = $"{this.ResourceBaseAddress}{routeUrl}";
+            string methodName = "RemoveProtocolStateDetails";
+            string requestUrl = $"{this.ResourceBaseAddress}{methodName}";
             //Request
             System.Net.Http.HttpResponseMessage httpResponse;
             try
@@ -129,11 +129,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (System.AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(routeUrl), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (System.Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(routeUrl), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
 
             //Response
@@ -176,7 +176,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // With no usable body, the undisposed response travels with the exception so
                     // its status can still be examined.
-                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(routeUrl), httpResponse);
+                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponse);
                 }
             }
         }
@@ -189,8 +189,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             System.Net.Http.HttpClient httpClient = this.GetHttpClientInstance();
 
-            string routeUrl = $"LoadProtocolStateDetails";
-            string requestUrl = $"{this.ResourceBaseAddress}{routeUrl}";
+            string methodName = "LoadProtocolStateDetails";
+            string requestUrl = $"{this.ResourceBaseAddress}{methodName}";
             //Request
             System.Net.Http.HttpResponseMessage httpResponse;
             try
@@ -201,11 +201,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (System.AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(routeUrl), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (System.Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(routeUrl), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
 
             //Response
@@ -246,7 +246,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // An empty error body yields an HTTP client exception that carries the
                     // response instead of a fault.
-                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(routeUrl), httpResponse);
+                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponse);
                 }
             }
         }
@@ -259,8 +259,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             System.Net.Http.HttpClient httpClient = this.GetHttpClientInstance();
 
-            string routeUrl = $"LoadProtocolStateParameters";
-            string requestUrl = $"{this.ResourceBaseAddress}{routeUrl}";
+            string methodName = "LoadProtocolStateParameters";
+            string requestUrl = $"{this.ResourceBaseAddress}{methodName}";
             //Request
             System.Net.Http.HttpResponseMessage httpResponse;
             try
@@ -271,11 +271,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (System.AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(routeUrl), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (System.Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(routeUrl), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
 
             //Response
@@ -315,7 +315,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 else
                 {
                     // An empty or whitespace error body leaves only the response itself to report.
-                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(routeUrl), httpResponse);
+                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponse);
                 }
             }
         }
@@ -328,8 +328,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             System.Net.Http.HttpClient httpClient = this.GetHttpClientInstance();
 
-            string routeUrl = $"LoadProtocolPathParameters";
-            string requestUrl = $"{this.ResourceBaseAddress}{routeUrl}";
+            string methodName = "LoadProtocolPathParameters";
+            string requestUrl = $"{this.ResourceBaseAddress}{methodName}";
             //Request
             System.Net.Http.HttpResponseMessage httpResponse;
             try
@@ -340,11 +340,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (System.AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(routeUrl), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (System.Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(routeUrl), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
 
             //Response
@@ -385,7 +385,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // The response is handed to the exception rather than disposed, so its status
                     // remains readable.
-                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(routeUrl), httpResponse);
+                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponse);
                 }
             }
         }
@@ -398,8 +398,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             System.Net.Http.HttpClient httpClient = this.GetHttpClientInstance();
 
-            string routeUrl = $"OpenProtocolInstance";
-            string requestUrl = $"{this.ResourceBaseAddress}{routeUrl}";
+            string methodName = "OpenProtocolInstance";
+            string requestUrl = $"{this.ResourceBaseAddress}{methodName}";
             //Request
             System.Net.Http.HttpResponseMessage httpResponse;
             try
@@ -410,11 +410,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (System.AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(routeUrl), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (System.Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(routeUrl), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
 
             //Response
@@ -454,7 +454,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // This branch is reached only for an unsuccessful status with an empty,
                     // whitespace or missing body.
-                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(routeUrl), httpResponse);
+                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponse);
                 }
             }
         }
@@ -467,8 +467,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             System.Net.Http.HttpClient httpClient = this.GetHttpClientInstance();
 
-            string routeUrl = $"UpdateProtocolInstance";
-            string requestUrl = $"{this.ResourceBaseAddress}{routeUrl}";
+            string methodName = "UpdateProtocolInstance";
+            string requestUrl = $"{this.ResourceBaseAddress}{methodName}";
             //Request
             System.Net.Http.HttpResponseMessage httpResponse;
             try
@@ -479,11 +479,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (System.AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(routeUrl), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (System.Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(routeUrl), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
 
             //Response
@@ -523,7 +523,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // With no error text, the caller receives the status-bearing response inside
                     // the exception.
-                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(routeUrl), httpResponse);
+                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponse);
                 }
             }
         }
@@ -536,8 +536,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             System.Net.Http.HttpClient httpClient = this.GetHttpClientInstance();
 
-            string routeUrl = $"FullUpdateProtocolInstance";
-            string requestUrl = $"{this.ResourceBaseAddress}{routeUrl}";
+            string methodName = "FullUpdateProtocolInstance";
+            string requestUrl = $"{this.ResourceBaseAddress}{methodName}";
             //Request
             System.Net.Http.HttpResponseMessage httpResponse;
             try
@@ -548,11 +548,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch (System.AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(routeUrl), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (System.Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(routeUrl), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
 
             //Response
@@ -594,7 +594,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // An empty error body produces an HTTP client exception that carries the
                     // undisposed response.
-                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(routeUrl), httpResponse);
+                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), httpResponse);
                 }
             }
         }

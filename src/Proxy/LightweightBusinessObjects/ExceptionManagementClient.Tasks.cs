@@ -83,11 +83,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // This is the fallback for bodies that are a flat JSON object of strings and
                     // carry a "Message" key but do not match the structured fault shape. The order
                     // matters: the structured form is preferred when both could apply.
-                    Dictionary<string, string> resultException = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-                    if (resultException.ContainsKey("Message"))
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
                         // Only the message text is kept. Any other keys in the body are dropped.
-                        throw new FaultException(resultException["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     // When neither shape yields a message, the whole body text becomes the fault
                     // message so nothing from the server is lost.
@@ -151,10 +151,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw torvonixException.GetAsFaultException();
                     }
-                    Dictionary<string, string> resultException = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-                    if (resultException.ContainsKey("Message"))
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(resultException["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     throw new FaultException(content);
                 }
@@ -211,10 +211,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw torvonixException.GetAsFaultException();
                     }
-                    Dictionary<string, string> resultException = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-                    if (resultException.ContainsKey("Message"))
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(resultException["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     throw new FaultException(content);
                 }
@@ -270,10 +270,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw torvonixException.GetAsFaultException();
                     }
-                    Dictionary<string, string> resultException = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-                    if (resultException.ContainsKey("Message"))
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(resultException["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     throw new FaultException(content);
                 }
@@ -329,10 +329,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw torvonixException.GetAsFaultException();
                     }
-                    Dictionary<string, string> resultException = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-                    if (resultException.ContainsKey("Message"))
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(resultException["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     throw new FaultException(content);
                 }
@@ -388,10 +388,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw torvonixException.GetAsFaultException();
                     }
-                    Dictionary<string, string> resultException = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-                    if (resultException.ContainsKey("Message"))
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(resultException["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     throw new FaultException(content);
                 }
@@ -447,10 +447,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw torvonixException.GetAsFaultException();
                     }
-                    Dictionary<string, string> resultException = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-                    if (resultException.ContainsKey("Message"))
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(resultException["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     throw new FaultException(content);
                 }
@@ -506,10 +506,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         throw torvonixException.GetAsFaultException();
                     }
-                    Dictionary<string, string> resultException = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-                    if (resultException.ContainsKey("Message"))
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(resultException["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
                     throw new FaultException(content);
                 }

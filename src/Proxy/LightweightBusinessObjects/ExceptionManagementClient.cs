@@ -99,13 +99,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // This falls back to a flat map of string values. For example, a body of
                 // {"Message":"Protocol not found"} becomes a FaultException with the text
                 // "Protocol not found".
-                var faultExceptionMessage = ReadErrorBody<Dictionary<string, string>>(serializedContent) ?? new Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(serializedContent) ?? new Dictionary<string, string>();
 
                 // The key lookup is case-sensitive, so only an exact "Message" key is used as the
                 // fault text.
-                if (faultExceptionMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(faultExceptionMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 // If the body carries neither known shape, the whole body text becomes the fault
@@ -169,11 +169,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultMessage.GetAsFaultException();
                 }
 
-                var faultExceptionMessage = ReadErrorBody<Dictionary<string, string>>(serializedContent) ?? new Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(serializedContent) ?? new Dictionary<string, string>();
 
-                if (faultExceptionMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(faultExceptionMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(serializedContent);
@@ -231,11 +231,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultMessage.GetAsFaultException();
                 }
 
-                var faultExceptionMessage = ReadErrorBody<Dictionary<string, string>>(serializedContent) ?? new Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(serializedContent) ?? new Dictionary<string, string>();
 
-                if (faultExceptionMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(faultExceptionMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(serializedContent);
@@ -293,11 +293,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultMessage.GetAsFaultException();
                 }
 
-                var faultExceptionMessage = ReadErrorBody<Dictionary<string, string>>(serializedContent) ?? new Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(serializedContent) ?? new Dictionary<string, string>();
 
-                if (faultExceptionMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(faultExceptionMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(serializedContent);
@@ -355,11 +355,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultMessage.GetAsFaultException();
                 }
 
-                var faultExceptionMessage = ReadErrorBody<Dictionary<string, string>>(serializedContent) ?? new Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(serializedContent) ?? new Dictionary<string, string>();
 
-                if (faultExceptionMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(faultExceptionMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(serializedContent);
@@ -417,11 +417,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultMessage.GetAsFaultException();
                 }
 
-                var faultExceptionMessage = ReadErrorBody<Dictionary<string, string>>(serializedContent) ?? new Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(serializedContent) ?? new Dictionary<string, string>();
 
-                if (faultExceptionMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(faultExceptionMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(serializedContent);
@@ -479,11 +479,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultMessage.GetAsFaultException();
                 }
 
-                var faultExceptionMessage = ReadErrorBody<Dictionary<string, string>>(serializedContent) ?? new Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(serializedContent) ?? new Dictionary<string, string>();
 
-                if (faultExceptionMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(faultExceptionMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(serializedContent);
@@ -543,11 +543,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultMessage.GetAsFaultException();
                 }
 
-                var faultExceptionMessage = ReadErrorBody<Dictionary<string, string>>(serializedContent) ?? new Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(serializedContent) ?? new Dictionary<string, string>();
 
-                if (faultExceptionMessage.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(faultExceptionMessage["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 throw new FaultException(serializedContent);

@@ -106,10 +106,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     // This is the fallback for flat bodies such as {"Message":"An error has
                     // occurred."}. The dictionary lookup is case-sensitive, so a key spelled
                     // "message" is not matched.
-                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
-                    if (faultMessage.ContainsKey("Message"))
+                    var errorDictionary = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(faultMessage["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
 
                     // Any other non-empty body is passed to the caller as its raw text.
@@ -170,10 +170,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw faultResult.GetAsFaultException();
                     }
 
-                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
-                    if (faultMessage.ContainsKey("Message"))
+                    var errorDictionary = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(faultMessage["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
 
                     throw new FaultException(fault);
@@ -228,10 +228,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw faultResult.GetAsFaultException();
                     }
 
-                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
-                    if (faultMessage.ContainsKey("Message"))
+                    var errorDictionary = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(faultMessage["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
 
                     throw new FaultException(fault);
@@ -286,10 +286,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw faultResult.GetAsFaultException();
                     }
 
-                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
-                    if (faultMessage.ContainsKey("Message"))
+                    var errorDictionary = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(faultMessage["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
 
                     throw new FaultException(fault);
@@ -345,10 +345,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw faultResult.GetAsFaultException();
                     }
 
-                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
-                    if (faultMessage.ContainsKey("Message"))
+                    var errorDictionary = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(faultMessage["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
 
                     throw new FaultException(fault);
@@ -405,10 +405,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw faultResult.GetAsFaultException();
                     }
 
-                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
-                    if (faultMessage.ContainsKey("Message"))
+                    var errorDictionary = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(faultMessage["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
 
                     throw new FaultException(fault);
@@ -464,10 +464,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw faultResult.GetAsFaultException();
                     }
 
-                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
-                    if (faultMessage.ContainsKey("Message"))
+                    var errorDictionary = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(faultMessage["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
 
                     throw new FaultException(fault);
@@ -523,10 +523,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw faultResult.GetAsFaultException();
                     }
 
-                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
-                    if (faultMessage.ContainsKey("Message"))
+                    var errorDictionary = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(faultMessage["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
 
                     throw new FaultException(fault);
@@ -582,10 +582,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw faultResult.GetAsFaultException();
                     }
 
-                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
-                    if (faultMessage.ContainsKey("Message"))
+                    var errorDictionary = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(faultMessage["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
 
                     throw new FaultException(fault);
@@ -640,10 +640,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw faultResult.GetAsFaultException();
                     }
 
-                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
-                    if (faultMessage.ContainsKey("Message"))
+                    var errorDictionary = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(faultMessage["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
 
                     throw new FaultException(fault);
@@ -698,10 +698,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw faultResult.GetAsFaultException();
                     }
 
-                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
-                    if (faultMessage.ContainsKey("Message"))
+                    var errorDictionary = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(faultMessage["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
 
                     throw new FaultException(fault);
@@ -756,10 +756,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw faultResult.GetAsFaultException();
                     }
 
-                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
-                    if (faultMessage.ContainsKey("Message"))
+                    var errorDictionary = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(faultMessage["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
 
                     throw new FaultException(fault);
@@ -814,10 +814,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw faultResult.GetAsFaultException();
                     }
 
-                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
-                    if (faultMessage.ContainsKey("Message"))
+                    var errorDictionary = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(faultMessage["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
 
                     throw new FaultException(fault);
@@ -872,10 +872,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw faultResult.GetAsFaultException();
                     }
 
-                    var faultMessage = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
-                    if (faultMessage.ContainsKey("Message"))
+                    var errorDictionary = ReadErrorBody<Dictionary<string, string>>(fault) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(faultMessage["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
 
                     throw new FaultException(fault);
