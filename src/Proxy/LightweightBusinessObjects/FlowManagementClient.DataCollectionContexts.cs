@@ -94,13 +94,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				
                 // Each value in this shape must be a string. A nested object or array in the body
                 // counts as a map without a "Message" key.
-                var faultExceptionMessage =  ReadErrorBody<System.Collections.Generic.Dictionary<string,string>>(responseResult) ?? new System.Collections.Generic.Dictionary<string,string>();
+                var errorDictionary =  ReadErrorBody<System.Collections.Generic.Dictionary<string,string>>(responseResult) ?? new System.Collections.Generic.Dictionary<string,string>();
 
 				// For example, {"Message":"Step not found"} becomes FaultException("Step not
 				// found").
-				if (faultExceptionMessage.ContainsKey("Message"))
+				if (errorDictionary.ContainsKey("Message"))
 				{
-					throw new FaultException(faultExceptionMessage["Message"]);
+					throw new FaultException(errorDictionary["Message"]);
 				}
 				// When no known shape matches, the whole body becomes the fault text, so the
 				// server's reply is never lost.
@@ -170,11 +170,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
 				
                 // This is the second shape, a flat JSON object whose values are all strings.
-                var faultExceptionMessage =  ReadErrorBody<System.Collections.Generic.Dictionary<string,string>>(responseResult) ?? new System.Collections.Generic.Dictionary<string,string>();
+                var errorDictionary =  ReadErrorBody<System.Collections.Generic.Dictionary<string,string>>(responseResult) ?? new System.Collections.Generic.Dictionary<string,string>();
 
-				if (faultExceptionMessage.ContainsKey("Message"))
+				if (errorDictionary.ContainsKey("Message"))
 				{
-					throw new FaultException(faultExceptionMessage["Message"]);
+					throw new FaultException(errorDictionary["Message"]);
 				}
 				// This is the last resort: the raw body text becomes the fault message.
 				throw new FaultException(responseResult);
@@ -239,13 +239,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw faultException.GetAsFaultException();
                 }
 				
-                var faultExceptionMessage =  ReadErrorBody<System.Collections.Generic.Dictionary<string,string>>(responseResult) ?? new System.Collections.Generic.Dictionary<string,string>();
+                var errorDictionary =  ReadErrorBody<System.Collections.Generic.Dictionary<string,string>>(responseResult) ?? new System.Collections.Generic.Dictionary<string,string>();
 
 				// The key match is case-sensitive under the default dictionary comparer, so
 				// "message" in lower case falls through to the raw text.
-				if (faultExceptionMessage.ContainsKey("Message"))
+				if (errorDictionary.ContainsKey("Message"))
 				{
-					throw new FaultException(faultExceptionMessage["Message"]);
+					throw new FaultException(errorDictionary["Message"]);
 				}
 				// The raw body becomes the message when neither shape matched.
 				throw new FaultException(responseResult);
@@ -309,12 +309,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw faultException.GetAsFaultException();
                 }
 				
-                var faultExceptionMessage =  ReadErrorBody<System.Collections.Generic.Dictionary<string,string>>(responseResult) ?? new System.Collections.Generic.Dictionary<string,string>();
+                var errorDictionary =  ReadErrorBody<System.Collections.Generic.Dictionary<string,string>>(responseResult) ?? new System.Collections.Generic.Dictionary<string,string>();
 
 				// The text is taken from a "Message" key in a flat JSON object.
-				if (faultExceptionMessage.ContainsKey("Message"))
+				if (errorDictionary.ContainsKey("Message"))
 				{
-					throw new FaultException(faultExceptionMessage["Message"]);
+					throw new FaultException(errorDictionary["Message"]);
 				}
 				// The raw body is used as the fault text.
 				throw new FaultException(responseResult);
@@ -378,12 +378,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw faultException.GetAsFaultException();
                 }
 				
-                var faultExceptionMessage =  ReadErrorBody<System.Collections.Generic.Dictionary<string,string>>(responseResult) ?? new System.Collections.Generic.Dictionary<string,string>();
+                var errorDictionary =  ReadErrorBody<System.Collections.Generic.Dictionary<string,string>>(responseResult) ?? new System.Collections.Generic.Dictionary<string,string>();
 
 				// The second shape is a flat object with a "Message" key.
-				if (faultExceptionMessage.ContainsKey("Message"))
+				if (errorDictionary.ContainsKey("Message"))
 				{
-					throw new FaultException(faultExceptionMessage["Message"]);
+					throw new FaultException(errorDictionary["Message"]);
 				}
 				// The fallback uses the raw body as the message.
 				throw new FaultException(responseResult);
@@ -446,12 +446,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw faultException.GetAsFaultException();
                 }
 				
-                var faultExceptionMessage =  ReadErrorBody<System.Collections.Generic.Dictionary<string,string>>(responseResult) ?? new System.Collections.Generic.Dictionary<string,string>();
+                var errorDictionary =  ReadErrorBody<System.Collections.Generic.Dictionary<string,string>>(responseResult) ?? new System.Collections.Generic.Dictionary<string,string>();
 
 				// The text is taken from the "Message" key.
-				if (faultExceptionMessage.ContainsKey("Message"))
+				if (errorDictionary.ContainsKey("Message"))
 				{
-					throw new FaultException(faultExceptionMessage["Message"]);
+					throw new FaultException(errorDictionary["Message"]);
 				}
 				// The raw body is the fallback message.
 				throw new FaultException(responseResult);
@@ -515,12 +515,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw faultException.GetAsFaultException();
                 }
 				
-                var faultExceptionMessage =  ReadErrorBody<System.Collections.Generic.Dictionary<string,string>>(responseResult) ?? new System.Collections.Generic.Dictionary<string,string>();
+                var errorDictionary =  ReadErrorBody<System.Collections.Generic.Dictionary<string,string>>(responseResult) ?? new System.Collections.Generic.Dictionary<string,string>();
 
 				// The second shape is a flat object with a "Message" key.
-				if (faultExceptionMessage.ContainsKey("Message"))
+				if (errorDictionary.ContainsKey("Message"))
 				{
-					throw new FaultException(faultExceptionMessage["Message"]);
+					throw new FaultException(errorDictionary["Message"]);
 				}
 				// The fallback uses the raw body as the message.
 				throw new FaultException(responseResult);
@@ -584,12 +584,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw faultException.GetAsFaultException();
                 }
 				
-                var faultExceptionMessage =  ReadErrorBody<System.Collections.Generic.Dictionary<string,string>>(responseResult) ?? new System.Collections.Generic.Dictionary<string,string>();
+                var errorDictionary =  ReadErrorBody<System.Collections.Generic.Dictionary<string,string>>(responseResult) ?? new System.Collections.Generic.Dictionary<string,string>();
 
 				// The second shape is a flat object with a "Message" key.
-				if (faultExceptionMessage.ContainsKey("Message"))
+				if (errorDictionary.ContainsKey("Message"))
 				{
-					throw new FaultException(faultExceptionMessage["Message"]);
+					throw new FaultException(errorDictionary["Message"]);
 				}
 				// The fallback uses the raw body as the message.
 				throw new FaultException(responseResult);

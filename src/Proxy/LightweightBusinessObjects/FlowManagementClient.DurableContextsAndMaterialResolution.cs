@@ -26,11 +26,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		/// </summary>
 		public Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects.ResolveChecklistForMaterialOutput ResolveChecklistForMaterial( Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.InputObjects.ResolveChecklistForMaterialInput input)
 		{
-			string requestUrl = "ResolveChecklistForMaterial";
+			string methodName = "ResolveChecklistForMaterial";
 			// The action name is appended with no separator. ResourceBaseAddress must already end
 			// with '/': a base ending in "FlowManagement/" yields
 			// "FlowManagement/ResolveChecklistForMaterial".
-			string address = string.Format("{0}{1}", ResourceBaseAddress, requestUrl);
+			string address = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 
 			// Given a material name, checklist type and the checklist rule context, this method will execute the checklist rules engine and return the resulting checklist items
 
@@ -53,11 +53,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// The endpoint exception carries the inner cause rather than the aggregate
 				// wrapper.
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(requestUrl), aggregateException.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), aggregateException.InnerException);
 			}
 			catch (Exception unknownException)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(requestUrl), unknownException.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), unknownException.InnerException);
 			}
 
 			// Only 2xx statuses are decoded as the output type. Every other status goes through
@@ -113,7 +113,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // An empty or whitespace body carries nothing to decode. The response itself
                     // is attached so the caller can inspect the status code.
-                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(requestUrl),response);
+                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName),response);
                 }
 			}
 
@@ -126,8 +126,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		/// </summary>
 		public Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects.LoadStepProductYieldAndCycleTimeContextsOutput LoadStepProductYieldAndCycleTimeContexts( Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.InputObjects.LoadStepProductYieldAndCycleTimeContextsInput input)
 		{
-			string requestUrl = "LoadStepProductYieldAndCycleTimeContexts";
-			string address = string.Format("{0}{1}", ResourceBaseAddress, requestUrl);
+			string methodName = "LoadStepProductYieldAndCycleTimeContexts";
+			string address = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 
 			// Loads a collection of step product yield and cycle time contexts for a given material, step and checklist contexts
 
@@ -146,11 +146,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch (AggregateException aggregateException)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(requestUrl), aggregateException.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), aggregateException.InnerException);
 			}
 			catch (Exception unknownException)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(requestUrl), unknownException.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), unknownException.InnerException);
 			}
 
 			if (response.IsSuccessStatusCode)
@@ -194,7 +194,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 else
                 {
                     // Reached only when the error body is null, empty or whitespace.
-                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(requestUrl),response);
+                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName),response);
                 }
 			}
 
@@ -207,10 +207,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		/// </summary>
 		public Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.InputObjects.ResolveTimeConstrainstsForMaterialOutput ResolveTimeConstrainstsForMaterial( Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.InputObjects.ResolveTimeConstrainstsForMaterialInput input)
 		{
-			string requestUrl = "ResolveTimeConstrainstsForMaterial";
+			string methodName = "ResolveTimeConstrainstsForMaterial";
 			// ResourceBaseAddress is expected to end with a separator, because the action name is
 			// appended directly.
-			string address = string.Format("{0}{1}", ResourceBaseAddress, requestUrl);
+			string address = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 
 			// Following Method shares the same implementation in Flow Qualification business component Returns a collection of the effective Time constraints for a
 			//given material
@@ -229,11 +229,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch (AggregateException aggregateException)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(requestUrl), aggregateException.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), aggregateException.InnerException);
 			}
 			catch (Exception unknownException)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(requestUrl), unknownException.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), unknownException.InnerException);
 			}
 
 			if (response.IsSuccessStatusCode)
@@ -278,7 +278,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(requestUrl),response);
+                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName),response);
                 }
 			}
 
@@ -291,9 +291,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		/// </summary>
 		public Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects.AddMaterialDurableContextsOutput AddMaterialDurableContexts( Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.InputObjects.AddMaterialDurableContextsInput input)
 		{
-			string requestUrl = "AddMaterialDurableContexts";
+			string methodName = "AddMaterialDurableContexts";
 			// The action name is appended to ResourceBaseAddress, which must end with a separator.
-			string address = string.Format("{0}{1}", ResourceBaseAddress, requestUrl);
+			string address = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 
 			// Given a list of material names and the material collection contexts this method will load any user defined durable data required for material collection
 			//and store the resulting values in the contexst
@@ -312,11 +312,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch (AggregateException aggregateException)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(requestUrl), aggregateException.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), aggregateException.InnerException);
 			}
 			catch (Exception unknownException)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(requestUrl), unknownException.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), unknownException.InnerException);
 			}
 
 			if (response.IsSuccessStatusCode)
@@ -359,7 +359,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // An empty error body leads to the client exception, which carries the
                     // response for inspection.
-                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(requestUrl),response);
+                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName),response);
                 }
 			}
 
@@ -372,8 +372,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		/// </summary>
 		public Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects.LoadMaterialDurableContextsOutput LoadMaterialDurableContexts( Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.InputObjects.LoadMaterialDurableContextsInput input)
 		{
-			string requestUrl = "LoadMaterialDurableContexts";
-			string address = string.Format("{0}{1}", ResourceBaseAddress, requestUrl);
+			string methodName = "LoadMaterialDurableContexts";
+			string address = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 
 			// Given a list of material names and an arrey of durable identifiers, this method will load and populate any related qualification requirements for the
 			//materials and durables
@@ -391,11 +391,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch (AggregateException aggregateException)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(requestUrl), aggregateException.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), aggregateException.InnerException);
 			}
 			catch (Exception unknownException)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(requestUrl), unknownException.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), unknownException.InnerException);
 			}
 
 			if (response.IsSuccessStatusCode)
@@ -439,7 +439,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Attaching the response lets the caller read the status when the server sent
                     // no body.
-                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(requestUrl),response);
+                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName),response);
                 }
 			}
 
@@ -452,8 +452,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		/// </summary>
 		public Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects.RemoveMaterialDurableContextsOutput RemoveMaterialDurableContexts( Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.InputObjects.RemoveMaterialDurableContextsInput input)
 		{
-			string requestUrl = "RemoveMaterialDurableContexts";
-			string address = string.Format("{0}{1}", ResourceBaseAddress, requestUrl);
+			string methodName = "RemoveMaterialDurableContexts";
+			string address = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 
 			// Removes a list of material durable contexts from the material collection context entry
 
@@ -471,11 +471,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch (AggregateException aggregateException)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(requestUrl), aggregateException.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), aggregateException.InnerException);
 			}
 			catch (Exception unknownException)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(requestUrl), unknownException.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), unknownException.InnerException);
 			}
 
 			if (response.IsSuccessStatusCode)
@@ -518,7 +518,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 else
                 {
                     // Used when there is no readable error body.
-                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(requestUrl),response);
+                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName),response);
                 }
 			}
 
@@ -531,8 +531,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		/// </summary>
 		public Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects.UpdateMaterialDurableContextsOutput UpdateMaterialDurableContexts( Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.InputObjects.UpdateMaterialDurableContextsInput input)
 		{
-			string requestUrl = "UpdateMaterialDurableContexts";
-			string address = string.Format("{0}{1}", ResourceBaseAddress, requestUrl);
+			string methodName = "UpdateMaterialDurableContexts";
+			string address = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 
 			// This method receives the contexts containing the reference to an existing material durable entry, removes it, and attempts to replace the removed material
 			//durable with a new context.
@@ -550,11 +550,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch (AggregateException aggregateException)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(requestUrl), aggregateException.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), aggregateException.InnerException);
 			}
 			catch (Exception unknownException)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(requestUrl), unknownException.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), unknownException.InnerException);
 			}
 
 			if (response.IsSuccessStatusCode)
@@ -597,7 +597,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // An empty error body produces the client exception with the response
                     // attached.
-                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(requestUrl),response);
+                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName),response);
                 }
 			}
 
@@ -610,8 +610,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		/// </summary>
 		public Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.OutputObjects.ResolveDurablesBOMForMaterialOutput ResolveDurablesBOMForMaterial( Torvonix.Navigo.BusinessOrchestration.FacilityManagement.FlowManagement.InputObjects.ResolveDurablesBOMForMaterialInput input)
 		{
-			string requestUrl = "ResolveDurablesBOMForMaterial";
-			string address = string.Format("{0}{1}", ResourceBaseAddress, requestUrl);
+			string methodName = "ResolveDurablesBOMForMaterial";
+			string address = string.Format("{0}{1}", ResourceBaseAddress, methodName);
 
 			// Following method shares the same implementation in Flow Qualification business component Retrieve durable requirements given a material and routeStep
 
@@ -629,11 +629,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch (AggregateException aggregateException)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(requestUrl), aggregateException.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), aggregateException.InnerException);
 			}
 			catch (Exception unknownException)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(requestUrl), unknownException.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), unknownException.InnerException);
 			}
 
 			if (response.IsSuccessStatusCode)
@@ -676,7 +676,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 else
                 {
                     // Used when the server gave a non-success status with no body to decode.
-                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(requestUrl),response);
+                    throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName),response);
                 }
 			}
 

@@ -19,7 +19,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             var httpClient = GetHttpClientInstance();
             #region ServiceCall
-            string action = $"UpdateFlowSteps";
+            string action = "UpdateFlowSteps";
             var serviceUrl = $"{this.ResourceBaseAddress}{action}";
             System.Net.Http.HttpResponseMessage httpResponseMessage;
             try
@@ -95,7 +95,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             var httpClient = GetHttpClientInstance();
             #region ServiceCall
-            string action = $"RemoveFlowSteps";
+            string action = "RemoveFlowSteps";
             var serviceUrl = $"{this.ResourceBaseAddress}{action}";
             System.Net.Http.HttpResponseMessage httpResponseMessage;
             try
@@ -152,7 +152,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             var httpClient = GetHttpClientInstance();
             #region ServiceCall
-            string action = $"LoadFlowChilds";
+            string action = "LoadFlowChilds";
             var serviceUrl = $"{this.ResourceBaseAddress}{action}";
             System.Net.Http.HttpResponseMessage httpResponseMessage;
             try
@@ -209,7 +209,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             var httpClient = GetHttpClientInstance();
             #region ServiceCall
-            string action = $"LoadAllFlowChildren";
+            string action = "LoadAllFlowChildren";
             var serviceUrl = $"{this.ResourceBaseAddress}{action}";
             System.Net.Http.HttpResponseMessage httpResponseMessage;
             try
@@ -266,7 +266,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             var httpClient = GetHttpClientInstance();
             #region ServiceCall
-            string action = $"LoadReworkPaths";
+            string action = "LoadReworkPaths";
             var serviceUrl = $"{this.ResourceBaseAddress}{action}";
             System.Net.Http.HttpResponseMessage httpResponseMessage;
             try
@@ -323,7 +323,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             var httpClient = GetHttpClientInstance();
             #region ServiceCall
-            string action = $"AddReworkPaths";
+            string action = "AddReworkPaths";
             var serviceUrl = $"{this.ResourceBaseAddress}{action}";
             System.Net.Http.HttpResponseMessage httpResponseMessage;
             try
@@ -380,7 +380,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             var httpClient = GetHttpClientInstance();
             #region ServiceCall
-            string action = $"RemoveReworkPaths";
+            string action = "RemoveReworkPaths";
             var serviceUrl = $"{this.ResourceBaseAddress}{action}";
             System.Net.Http.HttpResponseMessage httpResponseMessage;
             try
@@ -437,7 +437,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
             var httpClient = GetHttpClientInstance();
             #region ServiceCall
-            string action = $"UpdateReworkPaths";
+            string action = "UpdateReworkPaths";
             var serviceUrl = $"{this.ResourceBaseAddress}{action}";
             System.Net.Http.HttpResponseMessage httpResponseMessage;
             try

@@ -94,12 +94,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					// This catches error payloads that are a flat object of string values with a
 					// "Message" entry, so the caller gets only that text instead of the whole
 					// JSON.
-					Dictionary<string, string> proxyException = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
 					// The key lookup uses the dictionary's default ordinal comparer, so a
 					// lowercase "message" does not match and the raw body is thrown instead.
-					if (proxyException.ContainsKey("Message"))
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(proxyException["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 
 					// This is the last resort for a non-empty body of any other shape. The full
@@ -169,10 +169,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw torvonixException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> proxyException = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
-					if (proxyException.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(proxyException["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 
 					throw new FaultException(responseString);
@@ -235,10 +235,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw torvonixException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> proxyException = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
-					if (proxyException.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(proxyException["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 
 					throw new FaultException(responseString);
@@ -300,10 +300,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw torvonixException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> proxyException = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
-					if (proxyException.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(proxyException["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 
 					throw new FaultException(responseString);
@@ -364,12 +364,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw torvonixException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> proxyException = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
-					if (proxyException.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
 						// Only the "Message" value is kept. Other entries in the error object are
 						// dropped.
-						throw new FaultException(proxyException["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 
 					throw new FaultException(responseString);
@@ -432,10 +432,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw torvonixException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> proxyException = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
-					if (proxyException.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(proxyException["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 
 					throw new FaultException(responseString);
@@ -496,12 +496,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw torvonixException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> proxyException = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
-					if (proxyException.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
 						// The FaultException raised here carries no detail type, so callers can
 						// only catch it as a plain FaultException.
-						throw new FaultException(proxyException["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 
 					throw new FaultException(responseString);
@@ -565,10 +565,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw torvonixException.GetAsFaultException();
 					}
 
-					Dictionary<string, string> proxyException = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
-					if (proxyException.ContainsKey("Message"))
+					Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseString) ?? new Dictionary<string, string>();
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(proxyException["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 
 					// Callers can tell this case from a structured fault only by the exception

@@ -90,11 +90,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         // This fallback handles error bodies in another JSON shape, such as a
                         // plain {"Message": "..."} object. The body must be a JSON object whose
                         // values are all strings; any other body counts as a map without "Message".
-                        var faultExceptionObject = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
                         // If the body has a "Message" key, only that text becomes the fault
                         // message. Otherwise the whole raw body is used, so no error text is lost.
-                        if (faultExceptionObject.ContainsKey("Message"))
-                            throw new FaultException(faultExceptionObject["Message"]);
+                        if (errorDictionary.ContainsKey("Message"))
+                            throw new FaultException(errorDictionary["Message"]);
                         else
                             throw new FaultException(content);
                     }
@@ -157,9 +157,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw exceptionObject.GetAsFaultException();
                     else
                     {
-                        var faultExceptionObject = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-                        if (faultExceptionObject.ContainsKey("Message"))
-                            throw new FaultException(faultExceptionObject["Message"]);
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
+                            throw new FaultException(errorDictionary["Message"]);
                         else
                             throw new FaultException(content);
                     }
@@ -221,9 +221,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw exceptionObject.GetAsFaultException();
                     else
                     {
-                        var faultExceptionObject = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-                        if (faultExceptionObject.ContainsKey("Message"))
-                            throw new FaultException(faultExceptionObject["Message"]);
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
+                            throw new FaultException(errorDictionary["Message"]);
                         else
                             throw new FaultException(content);
                     }
@@ -285,9 +285,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw exceptionObject.GetAsFaultException();
                     else
                     {
-                        var faultExceptionObject = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-                        if (faultExceptionObject.ContainsKey("Message"))
-                            throw new FaultException(faultExceptionObject["Message"]);
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
+                            throw new FaultException(errorDictionary["Message"]);
                         else
                             throw new FaultException(content);
                     }
@@ -349,9 +349,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw exceptionObject.GetAsFaultException();
                     else
                     {
-                        var faultExceptionObject = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-                        if (faultExceptionObject.ContainsKey("Message"))
-                            throw new FaultException(faultExceptionObject["Message"]);
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
+                            throw new FaultException(errorDictionary["Message"]);
                         else
                             throw new FaultException(content);
                     }
@@ -417,9 +417,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw exceptionObject.GetAsFaultException();
                     else
                     {
-                        var faultExceptionObject = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-                        if (faultExceptionObject.ContainsKey("Message"))
-                            throw new FaultException(faultExceptionObject["Message"]);
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
+                            throw new FaultException(errorDictionary["Message"]);
                         else
                             throw new FaultException(content);
                     }
@@ -481,9 +481,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw exceptionObject.GetAsFaultException();
                     else
                     {
-                        var faultExceptionObject = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-                        if (faultExceptionObject.ContainsKey("Message"))
-                            throw new FaultException(faultExceptionObject["Message"]);
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
+                            throw new FaultException(errorDictionary["Message"]);
                         else
                             throw new FaultException(content);
                     }
@@ -545,9 +545,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw exceptionObject.GetAsFaultException();
                     else
                     {
-                        var faultExceptionObject = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
-                        if (faultExceptionObject.ContainsKey("Message"))
-                            throw new FaultException(faultExceptionObject["Message"]);
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(content) ?? new Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
+                            throw new FaultException(errorDictionary["Message"]);
                         else
                             throw new FaultException(content);
                     }

@@ -33,82 +33,82 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// <returns>Output object</returns>   
         public Torvonix.Navigo.BusinessOrchestration.KPIManagement.OutputObjects.GetDataForOEEOutput GetDataForOEE(Torvonix.Navigo.BusinessOrchestration.KPIManagement.InputObjects.GetDataForOEEInput input)
         {
-            var HttpClientInstance = GetHttpClientInstance();
-            var MethodName = "GetDataForOEE";
+            var httpClientInstance = GetHttpClientInstance();
+            var methodName = "GetDataForOEE";
             // The method name is the last URL segment and must match the server action exactly.
             // Here the URL becomes "api/KPI/GetDataForOEE".
-            var RelativeUrl = $"{ResourceBaseAddress}{MethodName}";
+            var relativeUrl = $"{ResourceBaseAddress}{methodName}";
             
-            HttpResponseMessage Response;
+            HttpResponseMessage response;
             try
             {
                 
                 // .Result blocks the calling thread until the POST completes. A failed task
                 // surfaces as an AggregateException, so the first catch below is the normal path
                 // for transport failures.
-                Response = HttpClientInstance.PostAsync(RelativeUrl, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+                response = httpClientInstance.PostAsync(relativeUrl, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch (AggregateException ex)
             {
                 // The real cause of a failed request sits in the AggregateException's
                 // InnerException, so that is what gets attached to the EndpointNotFoundException.
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(MethodName), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (Exception ex)
             {
                 // This reaches exceptions thrown outside the task, for example while setting up
                 // the call. Callers see EndpointNotFoundException whichever catch runs.
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(MethodName), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
-            string Content;
+            string content;
             // Only 2xx statuses take the success path. Every other status goes to the fault
             // handling below.
-            if (Response.IsSuccessStatusCode)
+            if (response.IsSuccessStatusCode)
             {
                 // The body is copied into a string before disposal, so deserializing afterwards
                 // does not touch the disposed response.
-                Content = Response.Content.ReadAsStringAsync().Result;
-                Response.Dispose();
+                content = response.Content.ReadAsStringAsync().Result;
+                response.Dispose();
 
                 // The same serializer settings are used to write the request and read the reply,
                 // so both sides share one JSON format.
-                return JsonConvert.DeserializeObject<GetDataForOEEOutput>(Content, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<GetDataForOEEOutput>(content, ClientConfigurationProvider.ReadSerializerSettings);
             }
             
             // Content may be null on an error response. The ?. then yields null, which the
             // whitespace check treats like an empty body, and control falls through to
             // TorvonixHttpClientException.
-            var Json = Response.Content?.ReadAsStringAsync().Result;
-            if (!string.IsNullOrWhiteSpace(Json))
+            var json = response.Content?.ReadAsStringAsync().Result;
+            if (!string.IsNullOrWhiteSpace(json))
             {
                 // The error body is tried first as a typed fault. A body with no matching Message
                 // field leaves Message null and moves on to the dictionary fallback.
-                var Exception = ReadErrorBody<TorvonixFaultException>(Json);
-                if (Exception?.Message != null)
+                var faultException = ReadErrorBody<TorvonixFaultException>(json);
+                if (faultException?.Message != null)
                 {
                     // A typed fault is rethrown through GetAsFaultException, so callers catch the
                     // fault type it returns rather than TorvonixFaultException itself.
-                    throw Exception.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
                 // As a fallback, the body is read as a flat JSON object of strings. If the body is
                 // not such an object, for example plain text or nested values, it counts as one
                 // without "Message".
-                var KeyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(Json) ?? new System.Collections.Generic.Dictionary<string, string>();
+                var keyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(json) ?? new System.Collections.Generic.Dictionary<string, string>();
                 // The default Dictionary comparer is case-sensitive, so only a key spelled exactly
                 // "Message" matches.
-                if (KeyValues.ContainsKey("Message"))
+                if (keyValues.ContainsKey("Message"))
                 {
-                    throw new FaultException(KeyValues["Message"]);
+                    throw new FaultException(keyValues["Message"]);
                 }
                 // If nothing structured is found, the whole raw body becomes the fault text.
-                throw new FaultException(Json);
+                throw new FaultException(json);
             }
             
-            // Reached only when the error body is null, empty or whitespace. The Response is
+            // Reached only when the error body is null, empty or whitespace. The response is
             // passed along undisposed, so its status and headers are still readable through the
             // exception.
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(MethodName), Response);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
         }
 
 
@@ -117,57 +117,57 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// <returns>Output object</returns>   
         public Torvonix.Navigo.BusinessOrchestration.KPIManagement.OutputObjects.GetDataForEPMOutput GetDataForEPM(Torvonix.Navigo.BusinessOrchestration.KPIManagement.InputObjects.GetDataForEPMInput input)
         {
-            var HttpClientInstance = GetHttpClientInstance();
-            var MethodName = "GetDataForEPM";
+            var httpClientInstance = GetHttpClientInstance();
+            var methodName = "GetDataForEPM";
             // This call follows the same pattern as GetDataForOEE. The URL becomes
             // "api/KPI/GetDataForEPM".
-            var RelativeUrl = $"{ResourceBaseAddress}{MethodName}";
+            var relativeUrl = $"{ResourceBaseAddress}{methodName}";
             
-            HttpResponseMessage Response;
+            HttpResponseMessage response;
             try
             {
                 
                 // Transport failures are rethrown as EndpointNotFoundException, and
                 // server-reported failures as FaultException, as in GetDataForOEE.
-                Response = HttpClientInstance.PostAsync(RelativeUrl, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+                response = httpClientInstance.PostAsync(relativeUrl, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(MethodName), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(MethodName), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
-            string Content;
-            if (Response.IsSuccessStatusCode)
+            string content;
+            if (response.IsSuccessStatusCode)
             {
-                Content = Response.Content.ReadAsStringAsync().Result;
-                Response.Dispose();
+                content = response.Content.ReadAsStringAsync().Result;
+                response.Dispose();
 
-                return JsonConvert.DeserializeObject<GetDataForEPMOutput>(Content, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<GetDataForEPMOutput>(content, ClientConfigurationProvider.ReadSerializerSettings);
             }
             
             // An empty error body ends in TorvonixHttpClientException. A non-empty one ends in a
             // FaultException.
-            var Json = Response.Content?.ReadAsStringAsync().Result;
-            if (!string.IsNullOrWhiteSpace(Json))
+            var json = response.Content?.ReadAsStringAsync().Result;
+            if (!string.IsNullOrWhiteSpace(json))
             {
-                var Exception = ReadErrorBody<TorvonixFaultException>(Json);
-                if (Exception?.Message != null)
+                var faultException = ReadErrorBody<TorvonixFaultException>(json);
+                if (faultException?.Message != null)
                 {
-                    throw Exception.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
-                var KeyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(Json) ?? new System.Collections.Generic.Dictionary<string, string>();
-                if (KeyValues.ContainsKey("Message"))
+                var keyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(json) ?? new System.Collections.Generic.Dictionary<string, string>();
+                if (keyValues.ContainsKey("Message"))
                 {
-                    throw new FaultException(KeyValues["Message"]);
+                    throw new FaultException(keyValues["Message"]);
                 }
-                throw new FaultException(Json);
+                throw new FaultException(json);
             }
             
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(MethodName), Response);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
         }
 
 
@@ -176,57 +176,57 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// <returns>Output object</returns>   
         public Torvonix.Navigo.BusinessOrchestration.KPIManagement.OutputObjects.GetDataForPPMOutput GetDataForPPM(Torvonix.Navigo.BusinessOrchestration.KPIManagement.InputObjects.GetDataForPPMInput input)
         {
-            var HttpClientInstance = GetHttpClientInstance();
-            var MethodName = "GetDataForPPM";
+            var httpClientInstance = GetHttpClientInstance();
+            var methodName = "GetDataForPPM";
             // The URL becomes "api/KPI/GetDataForPPM". Renaming the method name string changes the
             // endpoint called.
-            var RelativeUrl = $"{ResourceBaseAddress}{MethodName}";
+            var relativeUrl = $"{ResourceBaseAddress}{methodName}";
             
-            HttpResponseMessage Response;
+            HttpResponseMessage response;
             try
             {
                 
                 // The input object is serialized as the JSON request body with the shared
                 // settings.
-                Response = HttpClientInstance.PostAsync(RelativeUrl, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+                response = httpClientInstance.PostAsync(relativeUrl, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(MethodName), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(MethodName), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
-            string Content;
-            if (Response.IsSuccessStatusCode)
+            string content;
+            if (response.IsSuccessStatusCode)
             {
-                Content = Response.Content.ReadAsStringAsync().Result;
-                Response.Dispose();
+                content = response.Content.ReadAsStringAsync().Result;
+                response.Dispose();
 
-                return JsonConvert.DeserializeObject<GetDataForPPMOutput>(Content, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<GetDataForPPMOutput>(content, ClientConfigurationProvider.ReadSerializerSettings);
             }
             
             // Error handling here matches GetDataForOEE: typed fault first, then a "Message" key,
             // then the raw body.
-            var Json = Response.Content?.ReadAsStringAsync().Result;
-            if (!string.IsNullOrWhiteSpace(Json))
+            var json = response.Content?.ReadAsStringAsync().Result;
+            if (!string.IsNullOrWhiteSpace(json))
             {
-                var Exception = ReadErrorBody<TorvonixFaultException>(Json);
-                if (Exception?.Message != null)
+                var faultException = ReadErrorBody<TorvonixFaultException>(json);
+                if (faultException?.Message != null)
                 {
-                    throw Exception.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
-                var KeyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(Json) ?? new System.Collections.Generic.Dictionary<string, string>();
-                if (KeyValues.ContainsKey("Message"))
+                var keyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(json) ?? new System.Collections.Generic.Dictionary<string, string>();
+                if (keyValues.ContainsKey("Message"))
                 {
-                    throw new FaultException(KeyValues["Message"]);
+                    throw new FaultException(keyValues["Message"]);
                 }
-                throw new FaultException(Json);
+                throw new FaultException(json);
             }
             
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(MethodName), Response);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
         }
 
 
@@ -235,54 +235,54 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// <returns>Output object</returns>   
         public Torvonix.Navigo.BusinessOrchestration.KPIManagement.OutputObjects.ManageTimeFrameKPIsOutput ManageTimeFrameKPIs(Torvonix.Navigo.BusinessOrchestration.KPIManagement.InputObjects.ManageTimeFrameKPIsInput input)
         {
-            var HttpClientInstance = GetHttpClientInstance();
-            var MethodName = "ManageTimeFrameKPIs";
+            var httpClientInstance = GetHttpClientInstance();
+            var methodName = "ManageTimeFrameKPIs";
             // The URL becomes "api/KPI/ManageTimeFrameKPIs".
-            var RelativeUrl = $"{ResourceBaseAddress}{MethodName}";
+            var relativeUrl = $"{ResourceBaseAddress}{methodName}";
             
-            HttpResponseMessage Response;
+            HttpResponseMessage response;
             try
             {
                 
-                Response = HttpClientInstance.PostAsync(RelativeUrl, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+                response = httpClientInstance.PostAsync(relativeUrl, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(MethodName), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(MethodName), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
-            string Content;
-            if (Response.IsSuccessStatusCode)
+            string content;
+            if (response.IsSuccessStatusCode)
             {
-                Content = Response.Content.ReadAsStringAsync().Result;
-                Response.Dispose();
+                content = response.Content.ReadAsStringAsync().Result;
+                response.Dispose();
 
                 // The output is deserialized from a copy taken before the response was disposed.
-                return JsonConvert.DeserializeObject<ManageTimeFrameKPIsOutput>(Content, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<ManageTimeFrameKPIsOutput>(content, ClientConfigurationProvider.ReadSerializerSettings);
             }
             
             // The same three-step fault decoding as in the other methods applies.
-            var Json = Response.Content?.ReadAsStringAsync().Result;
-            if (!string.IsNullOrWhiteSpace(Json))
+            var json = response.Content?.ReadAsStringAsync().Result;
+            if (!string.IsNullOrWhiteSpace(json))
             {
-                var Exception = ReadErrorBody<TorvonixFaultException>(Json);
-                if (Exception?.Message != null)
+                var faultException = ReadErrorBody<TorvonixFaultException>(json);
+                if (faultException?.Message != null)
                 {
-                    throw Exception.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
-                var KeyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(Json) ?? new System.Collections.Generic.Dictionary<string, string>();
-                if (KeyValues.ContainsKey("Message"))
+                var keyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(json) ?? new System.Collections.Generic.Dictionary<string, string>();
+                if (keyValues.ContainsKey("Message"))
                 {
-                    throw new FaultException(KeyValues["Message"]);
+                    throw new FaultException(keyValues["Message"]);
                 }
-                throw new FaultException(Json);
+                throw new FaultException(json);
             }
             
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(MethodName), Response);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
         }
 
 
@@ -291,54 +291,54 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// <returns>Output object</returns>   
         public Torvonix.Navigo.BusinessOrchestration.KPIManagement.OutputObjects.SpecialManageTimeFrameKPIsOutput SpecialManageTimeFrameKPIs(Torvonix.Navigo.BusinessOrchestration.KPIManagement.InputObjects.SpecialManageTimeFrameKPIsInput input)
         {
-            var HttpClientInstance = GetHttpClientInstance();
-            var MethodName = "SpecialManageTimeFrameKPIs";
+            var httpClientInstance = GetHttpClientInstance();
+            var methodName = "SpecialManageTimeFrameKPIs";
             // The URL becomes "api/KPI/SpecialManageTimeFrameKPIs". The summary requires the time
             // frame's Values to be filled, which this client does not check before sending.
-            var RelativeUrl = $"{ResourceBaseAddress}{MethodName}";
+            var relativeUrl = $"{ResourceBaseAddress}{methodName}";
             
-            HttpResponseMessage Response;
+            HttpResponseMessage response;
             try
             {
                 
-                Response = HttpClientInstance.PostAsync(RelativeUrl, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+                response = httpClientInstance.PostAsync(relativeUrl, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(MethodName), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(MethodName), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
-            string Content;
-            if (Response.IsSuccessStatusCode)
+            string content;
+            if (response.IsSuccessStatusCode)
             {
-                Content = Response.Content.ReadAsStringAsync().Result;
-                Response.Dispose();
+                content = response.Content.ReadAsStringAsync().Result;
+                response.Dispose();
 
                 // The result is built from the response string using the shared settings.
-                return JsonConvert.DeserializeObject<SpecialManageTimeFrameKPIsOutput>(Content, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<SpecialManageTimeFrameKPIsOutput>(content, ClientConfigurationProvider.ReadSerializerSettings);
             }
             
-            var Json = Response.Content?.ReadAsStringAsync().Result;
-            if (!string.IsNullOrWhiteSpace(Json))
+            var json = response.Content?.ReadAsStringAsync().Result;
+            if (!string.IsNullOrWhiteSpace(json))
             {
-                var Exception = ReadErrorBody<TorvonixFaultException>(Json);
-                if (Exception?.Message != null)
+                var faultException = ReadErrorBody<TorvonixFaultException>(json);
+                if (faultException?.Message != null)
                 {
-                    throw Exception.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
-                var KeyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(Json) ?? new System.Collections.Generic.Dictionary<string, string>();
-                if (KeyValues.ContainsKey("Message"))
+                var keyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(json) ?? new System.Collections.Generic.Dictionary<string, string>();
+                if (keyValues.ContainsKey("Message"))
                 {
-                    throw new FaultException(KeyValues["Message"]);
+                    throw new FaultException(keyValues["Message"]);
                 }
-                throw new FaultException(Json);
+                throw new FaultException(json);
             }
             
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(MethodName), Response);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
         }
 
 
@@ -347,54 +347,54 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// <returns>Output object</returns>   
         public Torvonix.Navigo.BusinessOrchestration.KPIManagement.OutputObjects.LoadKPITimeFramesOutput LoadKPITimeFrames(Torvonix.Navigo.BusinessOrchestration.KPIManagement.InputObjects.LoadKPITimeFramesInput input)
         {
-            var HttpClientInstance = GetHttpClientInstance();
-            var MethodName = "LoadKPITimeFrames";
+            var httpClientInstance = GetHttpClientInstance();
+            var methodName = "LoadKPITimeFrames";
             // The URL becomes "api/KPI/LoadKPITimeFrames".
-            var RelativeUrl = $"{ResourceBaseAddress}{MethodName}";
+            var relativeUrl = $"{ResourceBaseAddress}{methodName}";
             
-            HttpResponseMessage Response;
+            HttpResponseMessage response;
             try
             {
                 
-                Response = HttpClientInstance.PostAsync(RelativeUrl, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+                response = httpClientInstance.PostAsync(relativeUrl, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(MethodName), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(MethodName), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
-            string Content;
-            if (Response.IsSuccessStatusCode)
+            string content;
+            if (response.IsSuccessStatusCode)
             {
-                Content = Response.Content.ReadAsStringAsync().Result;
-                Response.Dispose();
+                content = response.Content.ReadAsStringAsync().Result;
+                response.Dispose();
 
-                return JsonConvert.DeserializeObject<LoadKPITimeFramesOutput>(Content, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<LoadKPITimeFramesOutput>(content, ClientConfigurationProvider.ReadSerializerSettings);
             }
             
             // An error body is parsed in the same order as the other methods, so a body that
             // carries a typed fault never reaches the dictionary step.
-            var Json = Response.Content?.ReadAsStringAsync().Result;
-            if (!string.IsNullOrWhiteSpace(Json))
+            var json = response.Content?.ReadAsStringAsync().Result;
+            if (!string.IsNullOrWhiteSpace(json))
             {
-                var Exception = ReadErrorBody<TorvonixFaultException>(Json);
-                if (Exception?.Message != null)
+                var faultException = ReadErrorBody<TorvonixFaultException>(json);
+                if (faultException?.Message != null)
                 {
-                    throw Exception.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
-                var KeyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(Json) ?? new System.Collections.Generic.Dictionary<string, string>();
-                if (KeyValues.ContainsKey("Message"))
+                var keyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(json) ?? new System.Collections.Generic.Dictionary<string, string>();
+                if (keyValues.ContainsKey("Message"))
                 {
-                    throw new FaultException(KeyValues["Message"]);
+                    throw new FaultException(keyValues["Message"]);
                 }
-                throw new FaultException(Json);
+                throw new FaultException(json);
             }
             
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(MethodName), Response);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
         }
 
 
@@ -403,54 +403,54 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// <returns>Output object</returns>   
         public Torvonix.Navigo.BusinessOrchestration.KPIManagement.OutputObjects.FullUpdateKPIOutput FullUpdateKPI(Torvonix.Navigo.BusinessOrchestration.KPIManagement.InputObjects.FullUpdateKPIInput input)
         {
-            var HttpClientInstance = GetHttpClientInstance();
-            var MethodName = "FullUpdateKPI";
+            var httpClientInstance = GetHttpClientInstance();
+            var methodName = "FullUpdateKPI";
             // The URL becomes "api/KPI/FullUpdateKPI". Like every call here, it is sent as a POST.
-            var RelativeUrl = $"{ResourceBaseAddress}{MethodName}";
+            var relativeUrl = $"{ResourceBaseAddress}{methodName}";
             
-            HttpResponseMessage Response;
+            HttpResponseMessage response;
             try
             {
                 
-                Response = HttpClientInstance.PostAsync(RelativeUrl, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+                response = httpClientInstance.PostAsync(relativeUrl, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(MethodName), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(MethodName), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
-            string Content;
-            if (Response.IsSuccessStatusCode)
+            string content;
+            if (response.IsSuccessStatusCode)
             {
-                Content = Response.Content.ReadAsStringAsync().Result;
-                Response.Dispose();
+                content = response.Content.ReadAsStringAsync().Result;
+                response.Dispose();
 
                 // The reply is deserialized after the response is disposed, which works because
-                // Content already holds the text.
-                return JsonConvert.DeserializeObject<FullUpdateKPIOutput>(Content, ClientConfigurationProvider.ReadSerializerSettings);
+                // content already holds the text.
+                return JsonConvert.DeserializeObject<FullUpdateKPIOutput>(content, ClientConfigurationProvider.ReadSerializerSettings);
             }
             
-            var Json = Response.Content?.ReadAsStringAsync().Result;
-            if (!string.IsNullOrWhiteSpace(Json))
+            var json = response.Content?.ReadAsStringAsync().Result;
+            if (!string.IsNullOrWhiteSpace(json))
             {
-                var Exception = ReadErrorBody<TorvonixFaultException>(Json);
-                if (Exception?.Message != null)
+                var faultException = ReadErrorBody<TorvonixFaultException>(json);
+                if (faultException?.Message != null)
                 {
-                    throw Exception.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
-                var KeyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(Json) ?? new System.Collections.Generic.Dictionary<string, string>();
-                if (KeyValues.ContainsKey("Message"))
+                var keyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(json) ?? new System.Collections.Generic.Dictionary<string, string>();
+                if (keyValues.ContainsKey("Message"))
                 {
-                    throw new FaultException(KeyValues["Message"]);
+                    throw new FaultException(keyValues["Message"]);
                 }
-                throw new FaultException(Json);
+                throw new FaultException(json);
             }
             
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(MethodName), Response);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
         }
 
 
@@ -459,54 +459,54 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// <returns>Output object</returns>   
         public Torvonix.Navigo.BusinessOrchestration.KPIManagement.OutputObjects.GetDataForTimeFramesOutput GetDataForTimeFrames(Torvonix.Navigo.BusinessOrchestration.KPIManagement.InputObjects.GetDataForTimeFramesInput input)
         {
-            var HttpClientInstance = GetHttpClientInstance();
-            var MethodName = "GetDataForTimeFrames";
+            var httpClientInstance = GetHttpClientInstance();
+            var methodName = "GetDataForTimeFrames";
             // The URL becomes "api/KPI/GetDataForTimeFrames".
-            var RelativeUrl = $"{ResourceBaseAddress}{MethodName}";
+            var relativeUrl = $"{ResourceBaseAddress}{methodName}";
             
-            HttpResponseMessage Response;
+            HttpResponseMessage response;
             try
             {
                 
-                Response = HttpClientInstance.PostAsync(RelativeUrl, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+                response = httpClientInstance.PostAsync(relativeUrl, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(MethodName), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(MethodName), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
-            string Content;
-            if (Response.IsSuccessStatusCode)
+            string content;
+            if (response.IsSuccessStatusCode)
             {
-                Content = Response.Content.ReadAsStringAsync().Result;
-                Response.Dispose();
+                content = response.Content.ReadAsStringAsync().Result;
+                response.Dispose();
 
-                return JsonConvert.DeserializeObject<GetDataForTimeFramesOutput>(Content, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<GetDataForTimeFramesOutput>(content, ClientConfigurationProvider.ReadSerializerSettings);
             }
             
             // A null or whitespace body skips fault decoding and ends in
             // TorvonixHttpClientException.
-            var Json = Response.Content?.ReadAsStringAsync().Result;
-            if (!string.IsNullOrWhiteSpace(Json))
+            var json = response.Content?.ReadAsStringAsync().Result;
+            if (!string.IsNullOrWhiteSpace(json))
             {
-                var Exception = ReadErrorBody<TorvonixFaultException>(Json);
-                if (Exception?.Message != null)
+                var faultException = ReadErrorBody<TorvonixFaultException>(json);
+                if (faultException?.Message != null)
                 {
-                    throw Exception.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
-                var KeyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(Json) ?? new System.Collections.Generic.Dictionary<string, string>();
-                if (KeyValues.ContainsKey("Message"))
+                var keyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(json) ?? new System.Collections.Generic.Dictionary<string, string>();
+                if (keyValues.ContainsKey("Message"))
                 {
-                    throw new FaultException(KeyValues["Message"]);
+                    throw new FaultException(keyValues["Message"]);
                 }
-                throw new FaultException(Json);
+                throw new FaultException(json);
             }
             
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(MethodName), Response);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
         }
 
 
@@ -515,54 +515,54 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// <returns>Output object</returns>   
         public Torvonix.Navigo.BusinessOrchestration.KPIManagement.OutputObjects.LoadKPITimeFramesAsDataSetOutput LoadKPITimeFramesAsDataSet(Torvonix.Navigo.BusinessOrchestration.KPIManagement.InputObjects.LoadKPITimeFramesAsDataSetInput input)
         {
-            var HttpClientInstance = GetHttpClientInstance();
-            var MethodName = "LoadKPITimeFramesAsDataSet";
+            var httpClientInstance = GetHttpClientInstance();
+            var methodName = "LoadKPITimeFramesAsDataSet";
             // The URL becomes "api/KPI/LoadKPITimeFramesAsDataSet".
-            var RelativeUrl = $"{ResourceBaseAddress}{MethodName}";
+            var relativeUrl = $"{ResourceBaseAddress}{methodName}";
             
-            HttpResponseMessage Response;
+            HttpResponseMessage response;
             try
             {
                 
-                Response = HttpClientInstance.PostAsync(RelativeUrl, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+                response = httpClientInstance.PostAsync(relativeUrl, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(MethodName), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(MethodName), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
-            string Content;
-            if (Response.IsSuccessStatusCode)
+            string content;
+            if (response.IsSuccessStatusCode)
             {
-                Content = Response.Content.ReadAsStringAsync().Result;
-                Response.Dispose();
+                content = response.Content.ReadAsStringAsync().Result;
+                response.Dispose();
 
                 // The DataSet-shaped result arrives as JSON and is deserialized with the shared
                 // settings like the other outputs.
-                return JsonConvert.DeserializeObject<LoadKPITimeFramesAsDataSetOutput>(Content, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<LoadKPITimeFramesAsDataSetOutput>(content, ClientConfigurationProvider.ReadSerializerSettings);
             }
             
-            var Json = Response.Content?.ReadAsStringAsync().Result;
-            if (!string.IsNullOrWhiteSpace(Json))
+            var json = response.Content?.ReadAsStringAsync().Result;
+            if (!string.IsNullOrWhiteSpace(json))
             {
-                var Exception = ReadErrorBody<TorvonixFaultException>(Json);
-                if (Exception?.Message != null)
+                var faultException = ReadErrorBody<TorvonixFaultException>(json);
+                if (faultException?.Message != null)
                 {
-                    throw Exception.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
-                var KeyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(Json) ?? new System.Collections.Generic.Dictionary<string, string>();
-                if (KeyValues.ContainsKey("Message"))
+                var keyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(json) ?? new System.Collections.Generic.Dictionary<string, string>();
+                if (keyValues.ContainsKey("Message"))
                 {
-                    throw new FaultException(KeyValues["Message"]);
+                    throw new FaultException(keyValues["Message"]);
                 }
-                throw new FaultException(Json);
+                throw new FaultException(json);
             }
             
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(MethodName), Response);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
         }
 
 
@@ -571,53 +571,53 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// <returns>Output object</returns>   
         public Torvonix.Navigo.BusinessOrchestration.KPIManagement.OutputObjects.GetKPIValuesOutput GetKPIValues(Torvonix.Navigo.BusinessOrchestration.KPIManagement.InputObjects.GetKPIValuesInput input)
         {
-            var HttpClientInstance = GetHttpClientInstance();
-            var MethodName = "GetKPIValues";
+            var httpClientInstance = GetHttpClientInstance();
+            var methodName = "GetKPIValues";
             // The URL becomes "api/KPI/GetKPIValues".
-            var RelativeUrl = $"{ResourceBaseAddress}{MethodName}";
+            var relativeUrl = $"{ResourceBaseAddress}{methodName}";
             
-            HttpResponseMessage Response;
+            HttpResponseMessage response;
             try
             {
                 
-                Response = HttpClientInstance.PostAsync(RelativeUrl, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+                response = httpClientInstance.PostAsync(relativeUrl, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(MethodName), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(MethodName), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
-            string Content;
-            if (Response.IsSuccessStatusCode)
+            string content;
+            if (response.IsSuccessStatusCode)
             {
-                Content = Response.Content.ReadAsStringAsync().Result;
-                Response.Dispose();
+                content = response.Content.ReadAsStringAsync().Result;
+                response.Dispose();
 
-                return JsonConvert.DeserializeObject<GetKPIValuesOutput>(Content, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<GetKPIValuesOutput>(content, ClientConfigurationProvider.ReadSerializerSettings);
             }
             
-            var Json = Response.Content?.ReadAsStringAsync().Result;
+            var json = response.Content?.ReadAsStringAsync().Result;
             // Only a body containing non-whitespace text is parsed as a fault.
-            if (!string.IsNullOrWhiteSpace(Json))
+            if (!string.IsNullOrWhiteSpace(json))
             {
-                var Exception = ReadErrorBody<TorvonixFaultException>(Json);
-                if (Exception?.Message != null)
+                var faultException = ReadErrorBody<TorvonixFaultException>(json);
+                if (faultException?.Message != null)
                 {
-                    throw Exception.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
-                var KeyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(Json) ?? new System.Collections.Generic.Dictionary<string, string>();
-                if (KeyValues.ContainsKey("Message"))
+                var keyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(json) ?? new System.Collections.Generic.Dictionary<string, string>();
+                if (keyValues.ContainsKey("Message"))
                 {
-                    throw new FaultException(KeyValues["Message"]);
+                    throw new FaultException(keyValues["Message"]);
                 }
-                throw new FaultException(Json);
+                throw new FaultException(json);
             }
             
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(MethodName), Response);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
         }
 
 
@@ -626,53 +626,53 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// <returns>Output object</returns>   
         public Torvonix.Navigo.BusinessOrchestration.KPIManagement.OutputObjects.CreateKPIOutput CreateKPI(Torvonix.Navigo.BusinessOrchestration.KPIManagement.InputObjects.CreateKPIInput input)
         {
-            var HttpClientInstance = GetHttpClientInstance();
-            var MethodName = "CreateKPI";
+            var httpClientInstance = GetHttpClientInstance();
+            var methodName = "CreateKPI";
             // The URL becomes "api/KPI/CreateKPI".
-            var RelativeUrl = $"{ResourceBaseAddress}{MethodName}";
+            var relativeUrl = $"{ResourceBaseAddress}{methodName}";
             
-            HttpResponseMessage Response;
+            HttpResponseMessage response;
             try
             {
                 
-                Response = HttpClientInstance.PostAsync(RelativeUrl, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+                response = httpClientInstance.PostAsync(relativeUrl, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(MethodName), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(MethodName), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
-            string Content;
-            if (Response.IsSuccessStatusCode)
+            string content;
+            if (response.IsSuccessStatusCode)
             {
-                Content = Response.Content.ReadAsStringAsync().Result;
-                Response.Dispose();
+                content = response.Content.ReadAsStringAsync().Result;
+                response.Dispose();
 
                 // The created KPI comes back in the output object parsed from the success body.
-                return JsonConvert.DeserializeObject<CreateKPIOutput>(Content, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<CreateKPIOutput>(content, ClientConfigurationProvider.ReadSerializerSettings);
             }
             
-            var Json = Response.Content?.ReadAsStringAsync().Result;
-            if (!string.IsNullOrWhiteSpace(Json))
+            var json = response.Content?.ReadAsStringAsync().Result;
+            if (!string.IsNullOrWhiteSpace(json))
             {
-                var Exception = ReadErrorBody<TorvonixFaultException>(Json);
-                if (Exception?.Message != null)
+                var faultException = ReadErrorBody<TorvonixFaultException>(json);
+                if (faultException?.Message != null)
                 {
-                    throw Exception.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
-                var KeyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(Json) ?? new System.Collections.Generic.Dictionary<string, string>();
-                if (KeyValues.ContainsKey("Message"))
+                var keyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(json) ?? new System.Collections.Generic.Dictionary<string, string>();
+                if (keyValues.ContainsKey("Message"))
                 {
-                    throw new FaultException(KeyValues["Message"]);
+                    throw new FaultException(keyValues["Message"]);
                 }
-                throw new FaultException(Json);
+                throw new FaultException(json);
             }
             
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(MethodName), Response);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
         }
 
 
@@ -681,54 +681,54 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         /// <returns>Output object</returns>   
         public Torvonix.Navigo.BusinessOrchestration.KPIManagement.OutputObjects.LoadKPIOutput LoadKPI(Torvonix.Navigo.BusinessOrchestration.KPIManagement.InputObjects.LoadKPIInput input)
         {
-            var HttpClientInstance = GetHttpClientInstance();
-            var MethodName = "LoadKPI";
+            var httpClientInstance = GetHttpClientInstance();
+            var methodName = "LoadKPI";
             // The URL becomes "api/KPI/LoadKPI".
-            var RelativeUrl = $"{ResourceBaseAddress}{MethodName}";
+            var relativeUrl = $"{ResourceBaseAddress}{methodName}";
             
-            HttpResponseMessage Response;
+            HttpResponseMessage response;
             try
             {
                 
-                Response = HttpClientInstance.PostAsync(RelativeUrl, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+                response = httpClientInstance.PostAsync(relativeUrl, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
             }
             catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(MethodName), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (Exception ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(MethodName), ex.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             
-            string Content;
-            if (Response.IsSuccessStatusCode)
+            string content;
+            if (response.IsSuccessStatusCode)
             {
-                Content = Response.Content.ReadAsStringAsync().Result;
-                Response.Dispose();
+                content = response.Content.ReadAsStringAsync().Result;
+                response.Dispose();
 
-                return JsonConvert.DeserializeObject<LoadKPIOutput>(Content, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<LoadKPIOutput>(content, ClientConfigurationProvider.ReadSerializerSettings);
             }
             
-            var Json = Response.Content?.ReadAsStringAsync().Result;
+            var json = response.Content?.ReadAsStringAsync().Result;
             // A non-empty error body always ends in a thrown fault here.
-            if (!string.IsNullOrWhiteSpace(Json))
+            if (!string.IsNullOrWhiteSpace(json))
             {
-                var Exception = ReadErrorBody<TorvonixFaultException>(Json);
-                if (Exception?.Message != null)
+                var faultException = ReadErrorBody<TorvonixFaultException>(json);
+                if (faultException?.Message != null)
                 {
-                    throw Exception.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
-                var KeyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(Json) ?? new System.Collections.Generic.Dictionary<string, string>();
-                if (KeyValues.ContainsKey("Message"))
+                var keyValues = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(json) ?? new System.Collections.Generic.Dictionary<string, string>();
+                if (keyValues.ContainsKey("Message"))
                 {
-                    throw new FaultException(KeyValues["Message"]);
+                    throw new FaultException(keyValues["Message"]);
                 }
-                throw new FaultException(Json);
+                throw new FaultException(json);
             }
             
             // The undisposed response is handed to the exception for the caller to inspect.
-            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(MethodName), Response);
+            throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
         }
 
     }
