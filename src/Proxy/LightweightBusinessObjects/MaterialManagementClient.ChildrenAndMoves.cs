@@ -48,12 +48,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				//Post call to web API controller to execute required webservice at server side.
 				response = httpClient.PostAsync(address, input, new System.Net.Http.Formatting.JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
 			}
-			catch (AggregateException Aggregateex)
+			catch (AggregateException ex)
 			{
 				// Unwraps to the first inner exception so the caller sees the transport failure
 				// itself. Any failure to send is reported as an unreachable endpoint, whatever its
 				// cause.
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), Aggregateex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch (Exception ex)
 			{
@@ -103,12 +103,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						// Fallback for error bodies that are a flat JSON object of strings, such
 						// as a plain {"Message": "..."} error. A body that is not such an object
 						// counts as one without "Message".
-						Dictionary<string, string> messageFault = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+						Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
 						// The lookup is by exact key, so "message" in lower case does not match
 						// and the raw body is used instead.
-						if (messageFault.ContainsKey("Message"))
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(messageFault["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 
 						// With no usable message, the whole raw body becomes the fault text, so
@@ -148,9 +148,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				//Post call to web API controller to execute required webservice at server side.
 				response = httpClient.PostAsync(address, input, new System.Net.Http.Formatting.JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
 			}
-			catch (AggregateException Aggregateex)
+			catch (AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), Aggregateex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch (Exception ex)
 			{
@@ -186,10 +186,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						Dictionary<string, string> messageFault = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-						if (messageFault.ContainsKey("Message"))
+						Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(messageFault["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 
 						throw new FaultException(responseData);
@@ -223,9 +223,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				//Post call to web API controller to execute required webservice at server side.
 				response = httpClient.PostAsync(address, input, new System.Net.Http.Formatting.JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
 			}
-			catch (AggregateException Aggregateex)
+			catch (AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), Aggregateex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch (Exception ex)
 			{
@@ -257,10 +257,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						Dictionary<string, string> messageFault = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-						if (messageFault.ContainsKey("Message"))
+						Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(messageFault["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 
 						throw new FaultException(responseData);
@@ -294,9 +294,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				//Post call to web API controller to execute required webservice at server side.
 				response = httpClient.PostAsync(address, input, new System.Net.Http.Formatting.JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
 			}
-			catch (AggregateException Aggregateex)
+			catch (AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), Aggregateex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch (Exception ex)
 			{
@@ -328,10 +328,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						Dictionary<string, string> messageFault = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-						if (messageFault.ContainsKey("Message"))
+						Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(messageFault["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 
 						throw new FaultException(responseData);
@@ -365,9 +365,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				//Post call to web API controller to execute required webservice at server side.
 				response = httpClient.PostAsync(address, input, new System.Net.Http.Formatting.JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
 			}
-			catch (AggregateException Aggregateex)
+			catch (AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), Aggregateex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch (Exception ex)
 			{
@@ -402,10 +402,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						Dictionary<string, string> messageFault = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-						if (messageFault.ContainsKey("Message"))
+						Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(messageFault["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 
 						throw new FaultException(responseData);
@@ -439,9 +439,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				//Post call to web API controller to execute required webservice at server side.
 				response = httpClient.PostAsync(address, input, new System.Net.Http.Formatting.JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
 			}
-			catch (AggregateException Aggregateex)
+			catch (AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), Aggregateex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch (Exception ex)
 			{
@@ -473,10 +473,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						Dictionary<string, string> messageFault = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-						if (messageFault.ContainsKey("Message"))
+						Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(messageFault["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 
 						throw new FaultException(responseData);
@@ -510,9 +510,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				//Post call to web API controller to execute required webservice at server side.
 				response = httpClient.PostAsync(address, input, new System.Net.Http.Formatting.JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
 			}
-			catch (AggregateException Aggregateex)
+			catch (AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), Aggregateex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch (Exception ex)
 			{
@@ -544,10 +544,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						Dictionary<string, string> messageFault = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-						if (messageFault.ContainsKey("Message"))
+						Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(messageFault["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 
 						throw new FaultException(responseData);
@@ -581,11 +581,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				//Post call to web API controller to execute required webservice at server side.
 				response = httpClient.PostAsync(address, input, new System.Net.Http.Formatting.JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
 			}
-			catch (AggregateException Aggregateex)
+			catch (AggregateException ex)
 			{
 				// As in every method here, a send failure is mapped to an unreachable endpoint
 				// with the method name in the message, which tells the operations apart in logs.
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), Aggregateex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch (Exception ex)
 			{
@@ -619,10 +619,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						Dictionary<string, string> messageFault = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
-						if (messageFault.ContainsKey("Message"))
+						Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseData) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(messageFault["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 
 						throw new FaultException(responseData);

@@ -23,13 +23,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // request synchronization context must not call this from code that the continuation
             // also needs.
             System.Net.Http.HttpClient httpClientInstance = this.GetHttpClientInstance();
-            // The router string is both the server action name in the URL and the name put into
-            // every error message below. Renaming it changes the endpoint that is called.
-            string router = "SpecialManageFutureActions";
+            // The methodName string is both the server action name in the URL and the name put into
+            // every error message below. Editing it changes the endpoint that is called.
+            string methodName = "SpecialManageFutureActions";
             // The address is plain concatenation with no separator added, so ResourceBaseAddress
             // must already end with "/". For example, a base of "api/MaterialManagement/" gives
             // "api/MaterialManagement/SpecialManageFutureActions".
-            string url = string.Format("{0}{1}", ResourceBaseAddress, router);
+            string url = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             System.Net.Http.HttpResponseMessage httpResponseMessage;
             try
             {
@@ -39,11 +39,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch(AggregateException ex)
             {
-                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(router), ex.InnerException);
+                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (Exception ex)
             {
-                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(router), ex.InnerException);
+                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             // Only 2xx statuses reach deserialization. Every other status becomes one of three
             // exception kinds, depending on what the body holds.
@@ -93,7 +93,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // With no readable body, the response message itself travels in the exception
                     // so the caller can still inspect the status code and headers.
-                    throw new Torvonix.LightBusinessObjects.Infrastructure.TorvonixHttpClientException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.HttpResponseErrorFormat(router), httpResponseMessage);
+                    throw new Torvonix.LightBusinessObjects.Infrastructure.TorvonixHttpClientException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
                 }
             }
         }
@@ -108,8 +108,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // This follows the same request, status and fault handling as
             // SpecialManageFutureActions. Only the route and the output type differ.
             System.Net.Http.HttpClient httpClientInstance = this.GetHttpClientInstance();
-            string router = "GetFutureActionsToManage";
-            string url = string.Format("{0}{1}", ResourceBaseAddress, router);
+            string methodName = "GetFutureActionsToManage";
+            string url = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             System.Net.Http.HttpResponseMessage httpResponseMessage;
             try
             {
@@ -119,11 +119,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The inner exception is kept as the cause, so a timeout or a refused connection
                 // can still be told apart by the caller.
-                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(router), ex.InnerException);
+                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (Exception ex)
             {
-                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(router), ex.InnerException);
+                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             if (httpResponseMessage.IsSuccessStatusCode)
             {
@@ -160,7 +160,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // This is reached for non-success replies whose body is absent, empty or only
                     // whitespace.
-                    throw new Torvonix.LightBusinessObjects.Infrastructure.TorvonixHttpClientException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.HttpResponseErrorFormat(router), httpResponseMessage);
+                    throw new Torvonix.LightBusinessObjects.Infrastructure.TorvonixHttpClientException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
                 }
             }
         }
@@ -175,10 +175,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // The wizard data request uses the same blocking POST and the same three-way error
             // mapping as the other operations here.
             System.Net.Http.HttpClient httpClientInstance = this.GetHttpClientInstance();
-            string router = "GetDataForMultipleTrackOutAndMoveNextWizard";
+            string methodName = "GetDataForMultipleTrackOutAndMoveNextWizard";
             // The route must match the server action name exactly, since it is appended unchanged
             // to the base address.
-            string url = string.Format("{0}{1}", ResourceBaseAddress, router);
+            string url = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             System.Net.Http.HttpResponseMessage httpResponseMessage;
             try
             {
@@ -186,11 +186,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch(AggregateException ex)
             {
-                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(router), ex.InnerException);
+                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (Exception ex)
             {
-                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(router), ex.InnerException);
+                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             if (httpResponseMessage.IsSuccessStatusCode)
             {
@@ -227,7 +227,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    throw new Torvonix.LightBusinessObjects.Infrastructure.TorvonixHttpClientException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.HttpResponseErrorFormat(router), httpResponseMessage);
+                    throw new Torvonix.LightBusinessObjects.Infrastructure.TorvonixHttpClientException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
                 }
             }
         }
@@ -240,8 +240,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // Material creation posts the input as JSON. The created-material output comes back
             // only on a 2xx reply.
             System.Net.Http.HttpClient httpClientInstance = this.GetHttpClientInstance();
-            string router = "CreateMaterial";
-            string url = string.Format("{0}{1}", ResourceBaseAddress, router);
+            string methodName = "CreateMaterial";
+            string url = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             System.Net.Http.HttpResponseMessage httpResponseMessage;
             try
             {
@@ -251,11 +251,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch(AggregateException ex)
             {
-                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(router), ex.InnerException);
+                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (Exception ex)
             {
-                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(router), ex.InnerException);
+                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             if (httpResponseMessage.IsSuccessStatusCode)
             {
@@ -292,7 +292,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    throw new Torvonix.LightBusinessObjects.Infrastructure.TorvonixHttpClientException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.HttpResponseErrorFormat(router), httpResponseMessage);
+                    throw new Torvonix.LightBusinessObjects.Infrastructure.TorvonixHttpClientException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
                 }
             }
         }
@@ -304,8 +304,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // Sub-product creation follows the same call pattern, with the
             // "CreateMaterialSubProducts" route.
             System.Net.Http.HttpClient httpClientInstance = this.GetHttpClientInstance();
-            string router = "CreateMaterialSubProducts";
-            string url = string.Format("{0}{1}", ResourceBaseAddress, router);
+            string methodName = "CreateMaterialSubProducts";
+            string url = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             System.Net.Http.HttpResponseMessage httpResponseMessage;
             try
             {
@@ -313,11 +313,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch(AggregateException ex)
             {
-                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(router), ex.InnerException);
+                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (Exception ex)
             {
-                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(router), ex.InnerException);
+                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             // Only a successful status leads to a typed result; everything else throws, so this
             // method never returns a partial output.
@@ -354,7 +354,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    throw new Torvonix.LightBusinessObjects.Infrastructure.TorvonixHttpClientException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.HttpResponseErrorFormat(router), httpResponseMessage);
+                    throw new Torvonix.LightBusinessObjects.Infrastructure.TorvonixHttpClientException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
                 }
             }
         }
@@ -366,8 +366,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // Template creation uses the same blocking POST and fault mapping, with the
             // "CreateMaterialTemplate" route.
             System.Net.Http.HttpClient httpClientInstance = this.GetHttpClientInstance();
-            string router = "CreateMaterialTemplate";
-            string url = string.Format("{0}{1}", ResourceBaseAddress, router);
+            string methodName = "CreateMaterialTemplate";
+            string url = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             System.Net.Http.HttpResponseMessage httpResponseMessage;
             try
             {
@@ -375,11 +375,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch(AggregateException ex)
             {
-                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(router), ex.InnerException);
+                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (Exception ex)
             {
-                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(router), ex.InnerException);
+                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             if (httpResponseMessage.IsSuccessStatusCode)
             {
@@ -414,7 +414,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    throw new Torvonix.LightBusinessObjects.Infrastructure.TorvonixHttpClientException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.HttpResponseErrorFormat(router), httpResponseMessage);
+                    throw new Torvonix.LightBusinessObjects.Infrastructure.TorvonixHttpClientException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
                 }
             }
         }
@@ -426,8 +426,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // The material update is posted to the "UpdateMaterial" route; the input object is
             // serialized as the whole request body.
             System.Net.Http.HttpClient httpClientInstance = this.GetHttpClientInstance();
-            string router = "UpdateMaterial";
-            string url = string.Format("{0}{1}", ResourceBaseAddress, router);
+            string methodName = "UpdateMaterial";
+            string url = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             System.Net.Http.HttpResponseMessage httpResponseMessage;
             try
             {
@@ -435,11 +435,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch(AggregateException ex)
             {
-                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(router), ex.InnerException);
+                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (Exception ex)
             {
-                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(router), ex.InnerException);
+                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             if (httpResponseMessage.IsSuccessStatusCode)
             {
@@ -475,7 +475,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    throw new Torvonix.LightBusinessObjects.Infrastructure.TorvonixHttpClientException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.HttpResponseErrorFormat(router), httpResponseMessage);
+                    throw new Torvonix.LightBusinessObjects.Infrastructure.TorvonixHttpClientException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
                 }
             }
         }
@@ -490,8 +490,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // Attribute update and insert share one route. Whether an attribute is added or
             // changed is decided by the server, not here.
             System.Net.Http.HttpClient httpClientInstance = this.GetHttpClientInstance();
-            string router = "UpdateMaterialAttributes";
-            string url = string.Format("{0}{1}", ResourceBaseAddress, router);
+            string methodName = "UpdateMaterialAttributes";
+            string url = string.Format("{0}{1}", ResourceBaseAddress, methodName);
             System.Net.Http.HttpResponseMessage httpResponseMessage;
             try
             {
@@ -501,11 +501,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             }
             catch(AggregateException ex)
             {
-                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(router), ex.InnerException);
+                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             catch (Exception ex)
             {
-                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(router), ex.InnerException);
+                throw new EndpointNotFoundException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
             }
             if (httpResponseMessage.IsSuccessStatusCode)
             {
@@ -540,9 +540,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
                 else
                 {
-                    // The router name is put into the message text so the failing operation can be
+                    // The methodName value is put into the message text so the failing operation can be
                     // identified in logs.
-                    throw new Torvonix.LightBusinessObjects.Infrastructure.TorvonixHttpClientException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.HttpResponseErrorFormat(router), httpResponseMessage);
+                    throw new Torvonix.LightBusinessObjects.Infrastructure.TorvonixHttpClientException(Torvonix.LightBusinessObjects.Infrastructure.ErrorMessages.HttpResponseErrorFormat(methodName), httpResponseMessage);
                 }
             }
         }

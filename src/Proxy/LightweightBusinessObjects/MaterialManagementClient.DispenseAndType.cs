@@ -59,26 +59,26 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The whole body is buffered into a string before the response is disposed.
                 // Deserialization then works from the string and no longer needs the stream.
-                String httpResponse = httpResponseMessage.Content.ReadAsStringAsync().Result;
+                String responseContent = httpResponseMessage.Content.ReadAsStringAsync().Result;
                 httpResponseMessage.Dispose();
                 // The same serializer settings are used for the request and the response, so
                 // property naming and type handling agree in both directions. An empty body
                 // deserializes to null rather than throwing.
-                return JsonConvert.DeserializeObject<GetMaterialBomMaterialsForAssembleOutput>(httpResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<GetMaterialBomMaterialsForAssembleOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
                 // The null-conditional guards against an error response with no content. A null
                 // body then takes the empty-body branch below.
-                String httpResponse = httpResponseMessage.Content?.ReadAsStringAsync().Result;
+                String responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 
                 // An error with an empty or whitespace body gives nothing to parse, so the raw
                 // response is passed in the exception instead.
-                if (!String.IsNullOrWhiteSpace(httpResponse))
+                if (!String.IsNullOrWhiteSpace(responseContent))
                 {
                     // The server's structured fault shape is tried first. If the body does not
                     // match that shape, the object still deserializes but its Message stays null.
-                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(httpResponse);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
 
                     // A non-null Message is taken as proof that the body was a structured fault,
                     // which is then rethrown as a typed fault exception.
@@ -91,7 +91,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         // The fallback reads the body as a flat JSON object of string values. A
                         // body whose values are not all plain strings counts as having no
                         // "Message" key.
-                        var dic = ReadErrorBody<Dictionary<string, string>>(httpResponse) ?? new Dictionary<string, string>();
+                        var dic = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         // The "Message" key matches the error body shape that ASP.NET Web API
                         // produces for unhandled errors.
                         if (dic.ContainsKey("Message"))
@@ -102,7 +102,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         {
                             // With no recognizable message, the raw body text becomes the fault
                             // message so that the server's text is not lost.
-                            throw new FaultException(httpResponse);
+                            throw new FaultException(responseContent);
                         }
                     }
                 }
@@ -147,21 +147,21 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (httpResponseMessage.IsSuccessStatusCode)
             {
-                String httpResponse = httpResponseMessage.Content.ReadAsStringAsync().Result;
+                String responseContent = httpResponseMessage.Content.ReadAsStringAsync().Result;
                 // The body is already buffered as a string, so disposing the response before
                 // deserializing is allowed.
                 httpResponseMessage.Dispose();
-                return JsonConvert.DeserializeObject<UpdateMapsOnMaterialsTerminateOutput>(httpResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<UpdateMapsOnMaterialsTerminateOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
-                String httpResponse = httpResponseMessage.Content?.ReadAsStringAsync().Result;
+                String responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 
                 // A null or blank error body skips parsing and raises the client exception with
                 // the raw response.
-                if (!String.IsNullOrWhiteSpace(httpResponse))
+                if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(httpResponse);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
 
                     // A null Message means the body was not a structured fault, so the flat
                     // dictionary form is tried next.
@@ -171,14 +171,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var dic = ReadErrorBody<Dictionary<string, string>>(httpResponse) ?? new Dictionary<string, string>();
+                        var dic = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message"))
                         {
                             throw new FaultException(dic["Message"]);
                         }
                         else
                         {
-                            throw new FaultException(httpResponse);
+                            throw new FaultException(responseContent);
                         }
                     }
                 }
@@ -219,19 +219,19 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (httpResponseMessage.IsSuccessStatusCode)
             {
-                String httpResponse = httpResponseMessage.Content.ReadAsStringAsync().Result;
+                String responseContent = httpResponseMessage.Content.ReadAsStringAsync().Result;
                 // The body is buffered before disposal; an empty success body yields a null
                 // output.
                 httpResponseMessage.Dispose();
-                return JsonConvert.DeserializeObject<ProcessDispensedMaterialOutput>(httpResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<ProcessDispensedMaterialOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
-                String httpResponse = httpResponseMessage.Content?.ReadAsStringAsync().Result;
+                String responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 
-                if (!String.IsNullOrWhiteSpace(httpResponse))
+                if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(httpResponse);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
 
                     // The structured fault is preferred; otherwise the flat "Message" key is used,
                     // and last of all the raw body.
@@ -241,14 +241,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var dic = ReadErrorBody<Dictionary<string, string>>(httpResponse) ?? new Dictionary<string, string>();
+                        var dic = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message"))
                         {
                             throw new FaultException(dic["Message"]);
                         }
                         else
                         {
-                            throw new FaultException(httpResponse);
+                            throw new FaultException(responseContent);
                         }
                     }
                 }
@@ -289,18 +289,18 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (httpResponseMessage.IsSuccessStatusCode)
             {
-                String httpResponse = httpResponseMessage.Content.ReadAsStringAsync().Result;
+                String responseContent = httpResponseMessage.Content.ReadAsStringAsync().Result;
                 // The body is buffered before disposal, so the string stays usable afterwards.
                 httpResponseMessage.Dispose();
-                return JsonConvert.DeserializeObject<DispenseMaterialOutput>(httpResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<DispenseMaterialOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
-                String httpResponse = httpResponseMessage.Content?.ReadAsStringAsync().Result;
+                String responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 
-                if (!String.IsNullOrWhiteSpace(httpResponse))
+                if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(httpResponse);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
 
                     // The structured fault is preferred; otherwise the flat "Message" key is used,
                     // and last of all the raw body.
@@ -310,14 +310,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var dic = ReadErrorBody<Dictionary<string, string>>(httpResponse) ?? new Dictionary<string, string>();
+                        var dic = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message"))
                         {
                             throw new FaultException(dic["Message"]);
                         }
                         else
                         {
-                            throw new FaultException(httpResponse);
+                            throw new FaultException(responseContent);
                         }
                     }
                 }
@@ -358,18 +358,18 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (httpResponseMessage.IsSuccessStatusCode)
             {
-                String httpResponse = httpResponseMessage.Content.ReadAsStringAsync().Result;
+                String responseContent = httpResponseMessage.Content.ReadAsStringAsync().Result;
                 // The body is buffered before disposal, so the string stays usable afterwards.
                 httpResponseMessage.Dispose();
-                return JsonConvert.DeserializeObject<ChangeMaterialTypeOutput>(httpResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<ChangeMaterialTypeOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
-                String httpResponse = httpResponseMessage.Content?.ReadAsStringAsync().Result;
+                String responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 
-                if (!String.IsNullOrWhiteSpace(httpResponse))
+                if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(httpResponse);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
 
                     // The structured fault is preferred; otherwise the flat "Message" key is used,
                     // and last of all the raw body.
@@ -379,14 +379,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var dic = ReadErrorBody<Dictionary<string, string>>(httpResponse) ?? new Dictionary<string, string>();
+                        var dic = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message"))
                         {
                             throw new FaultException(dic["Message"]);
                         }
                         else
                         {
-                            throw new FaultException(httpResponse);
+                            throw new FaultException(responseContent);
                         }
                     }
                 }
@@ -427,18 +427,18 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (httpResponseMessage.IsSuccessStatusCode)
             {
-                String httpResponse = httpResponseMessage.Content.ReadAsStringAsync().Result;
+                String responseContent = httpResponseMessage.Content.ReadAsStringAsync().Result;
                 // The body is buffered before disposal, so the string stays usable afterwards.
                 httpResponseMessage.Dispose();
-                return JsonConvert.DeserializeObject<ChangeMaterialsTypeOutput>(httpResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<ChangeMaterialsTypeOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
-                String httpResponse = httpResponseMessage.Content?.ReadAsStringAsync().Result;
+                String responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 
-                if (!String.IsNullOrWhiteSpace(httpResponse))
+                if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(httpResponse);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
 
                     // The structured fault is preferred; otherwise the flat "Message" key is used,
                     // and last of all the raw body.
@@ -448,14 +448,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var dic = ReadErrorBody<Dictionary<string, string>>(httpResponse) ?? new Dictionary<string, string>();
+                        var dic = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message"))
                         {
                             throw new FaultException(dic["Message"]);
                         }
                         else
                         {
-                            throw new FaultException(httpResponse);
+                            throw new FaultException(responseContent);
                         }
                     }
                 }
@@ -496,18 +496,18 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (httpResponseMessage.IsSuccessStatusCode)
             {
-                String httpResponse = httpResponseMessage.Content.ReadAsStringAsync().Result;
+                String responseContent = httpResponseMessage.Content.ReadAsStringAsync().Result;
                 // The body is buffered before disposal, so the string stays usable afterwards.
                 httpResponseMessage.Dispose();
-                return JsonConvert.DeserializeObject<TemporaryOffFlowMaterialsOutput>(httpResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<TemporaryOffFlowMaterialsOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
-                String httpResponse = httpResponseMessage.Content?.ReadAsStringAsync().Result;
+                String responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 
-                if (!String.IsNullOrWhiteSpace(httpResponse))
+                if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(httpResponse);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
 
                     // The structured fault is preferred; otherwise the flat "Message" key is used,
                     // and last of all the raw body.
@@ -517,14 +517,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var dic = ReadErrorBody<Dictionary<string, string>>(httpResponse) ?? new Dictionary<string, string>();
+                        var dic = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message"))
                         {
                             throw new FaultException(dic["Message"]);
                         }
                         else
                         {
-                            throw new FaultException(httpResponse);
+                            throw new FaultException(responseContent);
                         }
                     }
                 }
@@ -565,18 +565,18 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             if (httpResponseMessage.IsSuccessStatusCode)
             {
-                String httpResponse = httpResponseMessage.Content.ReadAsStringAsync().Result;
+                String responseContent = httpResponseMessage.Content.ReadAsStringAsync().Result;
                 // The body is buffered before disposal, so the string stays usable afterwards.
                 httpResponseMessage.Dispose();
-                return JsonConvert.DeserializeObject<SpecialCollapseMaterialOutput>(httpResponse, ClientConfigurationProvider.ReadSerializerSettings);
+                return JsonConvert.DeserializeObject<SpecialCollapseMaterialOutput>(responseContent, ClientConfigurationProvider.ReadSerializerSettings);
             }
             else
             {
-                String httpResponse = httpResponseMessage.Content?.ReadAsStringAsync().Result;
+                String responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 
-                if (!String.IsNullOrWhiteSpace(httpResponse))
+                if (!String.IsNullOrWhiteSpace(responseContent))
                 {
-                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(httpResponse);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
 
                     // The structured fault is preferred; otherwise the flat "Message" key is used,
                     // and last of all the raw body.
@@ -586,14 +586,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var dic = ReadErrorBody<Dictionary<string, string>>(httpResponse) ?? new Dictionary<string, string>();
+                        var dic = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
                         if (dic.ContainsKey("Message"))
                         {
                             throw new FaultException(dic["Message"]);
                         }
                         else
                         {
-                            throw new FaultException(httpResponse);
+                            throw new FaultException(responseContent);
                         }
                     }
                 }

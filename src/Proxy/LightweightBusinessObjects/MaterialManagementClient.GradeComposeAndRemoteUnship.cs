@@ -75,10 +75,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // The looser reading takes the body as a flat JSON object of string values
                         // and uses only its "Message" entry.
-                        var degradedFaultException = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultString) ?? new System.Collections.Generic.Dictionary<string, string>();
-                        if (degradedFaultException.ContainsKey("Message"))
+                        var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultString) ?? new System.Collections.Generic.Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(degradedFaultException["Message"]);
+                            throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                         }
                         // When no Message can be found, the whole raw body becomes the fault text,
                         // so the server's content still reaches the caller.
@@ -138,10 +138,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var degradedFaultException = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultString) ?? new System.Collections.Generic.Dictionary<string, string>();
-                        if (degradedFaultException.ContainsKey("Message"))
+                        var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultString) ?? new System.Collections.Generic.Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(degradedFaultException["Message"]);
+                            throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                         }
                         throw new System.ServiceModel.FaultException(faultString);
                     }
@@ -193,10 +193,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var degradedFaultException = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultString) ?? new System.Collections.Generic.Dictionary<string, string>();
-                        if (degradedFaultException.ContainsKey("Message"))
+                        var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultString) ?? new System.Collections.Generic.Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(degradedFaultException["Message"]);
+                            throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                         }
                         throw new System.ServiceModel.FaultException(faultString);
                     }
@@ -248,10 +248,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var degradedFaultException = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultString) ?? new System.Collections.Generic.Dictionary<string, string>();
-                        if (degradedFaultException.ContainsKey("Message"))
+                        var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultString) ?? new System.Collections.Generic.Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(degradedFaultException["Message"]);
+                            throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                         }
                         throw new System.ServiceModel.FaultException(faultString);
                     }
@@ -305,10 +305,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var degradedFaultException = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultString) ?? new System.Collections.Generic.Dictionary<string, string>();
-                        if (degradedFaultException.ContainsKey("Message"))
+                        var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultString) ?? new System.Collections.Generic.Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(degradedFaultException["Message"]);
+                            throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                         }
                         throw new System.ServiceModel.FaultException(faultString);
                     }
@@ -360,10 +360,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var degradedFaultException = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultString) ?? new System.Collections.Generic.Dictionary<string, string>();
-                        if (degradedFaultException.ContainsKey("Message"))
+                        var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultString) ?? new System.Collections.Generic.Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(degradedFaultException["Message"]);
+                            throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                         }
                         throw new System.ServiceModel.FaultException(faultString);
                     }
@@ -415,10 +415,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var degradedFaultException = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultString) ?? new System.Collections.Generic.Dictionary<string, string>();
-                        if (degradedFaultException.ContainsKey("Message"))
+                        var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultString) ?? new System.Collections.Generic.Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(degradedFaultException["Message"]);
+                            throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                         }
                         throw new System.ServiceModel.FaultException(faultString);
                     }
@@ -472,10 +472,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var degradedFaultException = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultString) ?? new System.Collections.Generic.Dictionary<string, string>();
-                        if (degradedFaultException.ContainsKey("Message"))
+                        var errorDictionary = ReadErrorBody<System.Collections.Generic.Dictionary<string, string>>(faultString) ?? new System.Collections.Generic.Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(degradedFaultException["Message"]);
+                            throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                         }
                         throw new System.ServiceModel.FaultException(faultString);
                     }

@@ -79,8 +79,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 // Second try a flat JSON object of strings. The lookup below uses the default
                 // comparer, so only the exact key "Message" matches.
-                var simpleStringException = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
-                if (simpleStringException.ContainsKey("Message")) throw new System.ServiceModel.FaultException(simpleStringException["Message"]);
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
+                if (errorDictionary.ContainsKey("Message")) throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                 // Neither shape matched, so the raw body text becomes the fault message. The
                 // caller still gets the server's words.
                 throw new System.ServiceModel.FaultException(result);
@@ -139,8 +139,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var serviceException = ReadErrorBody<TorvonixFaultException>(result);
                 if (serviceException?.Message != null) throw serviceException.GetAsFaultException();
 
-                var simpleStringException = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
-                if (simpleStringException.ContainsKey("Message")) throw new System.ServiceModel.FaultException(simpleStringException["Message"]);
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
+                if (errorDictionary.ContainsKey("Message")) throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                 throw new System.ServiceModel.FaultException(result);
             }
 
@@ -194,8 +194,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var serviceException = ReadErrorBody<TorvonixFaultException>(result);
                 if (serviceException?.Message != null) throw serviceException.GetAsFaultException();
 
-                var simpleStringException = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
-                if (simpleStringException.ContainsKey("Message")) throw new System.ServiceModel.FaultException(simpleStringException["Message"]);
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
+                if (errorDictionary.ContainsKey("Message")) throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                 throw new System.ServiceModel.FaultException(result);
             }
 
@@ -249,8 +249,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var serviceException = ReadErrorBody<TorvonixFaultException>(result);
                 if (serviceException?.Message != null) throw serviceException.GetAsFaultException();
 
-                var simpleStringException = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
-                if (simpleStringException.ContainsKey("Message")) throw new System.ServiceModel.FaultException(simpleStringException["Message"]);
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
+                if (errorDictionary.ContainsKey("Message")) throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                 throw new System.ServiceModel.FaultException(result);
             }
 
@@ -304,8 +304,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var serviceException = ReadErrorBody<TorvonixFaultException>(result);
                 if (serviceException?.Message != null) throw serviceException.GetAsFaultException();
 
-                var simpleStringException = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
-                if (simpleStringException.ContainsKey("Message")) throw new System.ServiceModel.FaultException(simpleStringException["Message"]);
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
+                if (errorDictionary.ContainsKey("Message")) throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                 throw new System.ServiceModel.FaultException(result);
             }
 
@@ -358,8 +358,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var serviceException = ReadErrorBody<TorvonixFaultException>(result);
                 if (serviceException?.Message != null) throw serviceException.GetAsFaultException();
 
-                var simpleStringException = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
-                if (simpleStringException.ContainsKey("Message")) throw new System.ServiceModel.FaultException(simpleStringException["Message"]);
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
+                if (errorDictionary.ContainsKey("Message")) throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                 throw new System.ServiceModel.FaultException(result);
             }
 
@@ -411,8 +411,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var serviceException = ReadErrorBody<TorvonixFaultException>(result);
                 if (serviceException?.Message != null) throw serviceException.GetAsFaultException();
 
-                var simpleStringException = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
-                if (simpleStringException.ContainsKey("Message")) throw new System.ServiceModel.FaultException(simpleStringException["Message"]);
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
+                if (errorDictionary.ContainsKey("Message")) throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                 throw new System.ServiceModel.FaultException(result);
             }
 
@@ -464,8 +464,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 var serviceException = ReadErrorBody<TorvonixFaultException>(result);
                 if (serviceException?.Message != null) throw serviceException.GetAsFaultException();
 
-                var simpleStringException = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
-                if (simpleStringException.ContainsKey("Message")) throw new System.ServiceModel.FaultException(simpleStringException["Message"]);
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
+                if (errorDictionary.ContainsKey("Message")) throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                 throw new System.ServiceModel.FaultException(result);
             }
 

@@ -28,13 +28,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
       // No separator is inserted between the base address and the resource name, so
       // ResourceBaseAddress must end with '/'. For example, a base of ".../MaterialManagement/"
       // gives ".../MaterialManagement/ComplexDispatchAndTrackInMaterial".
-      var requestUriBuilder = $"{this.ResourceBaseAddress}{resource}";
+      var requestUri = $"{this.ResourceBaseAddress}{resource}";
       HttpResponseMessage result;
       try
       {
         // Reading .Result blocks the calling thread until the response headers arrive. Any failure
         // then surfaces wrapped in an AggregateException rather than as the raw transport error.
-        result = client.PostAsync(requestUriBuilder, input, new JsonMediaTypeFormatter{ SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+        result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter{ SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
 			}catch(AggregateException ex){
 			    // The real cause (DNS, refused connection, timeout) is the inner exception of the
 			    // AggregateException. It is kept as the inner exception so callers can still
@@ -79,12 +79,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
         // Second attempt: a flat JSON object whose "Message" key holds the text. This is the
         // general error shape returned by ASP.NET Web API.
-        var receivedException = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
+        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
 
-        if (receivedException.ContainsKey("Message"))
+        if (errorDictionary.ContainsKey("Message"))
         {
           // Only the message text is kept here; any other keys in the body are dropped.
-          throw new FaultException(receivedException["Message"]);
+          throw new FaultException(errorDictionary["Message"]);
         }
 
         // If neither shape matches, the raw body becomes the fault message, so no server text is
@@ -109,11 +109,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
       // the same exception types.
       var client = this.GetHttpClientInstance();
       const string resource = "ComplexDispatchAndTrackInMaterials";
-      var requestUriBuilder = $"{this.ResourceBaseAddress}{resource}";
+      var requestUri = $"{this.ResourceBaseAddress}{resource}";
       HttpResponseMessage result;
       try
       {
-        result = client.PostAsync(requestUriBuilder, input, new JsonMediaTypeFormatter{ SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+        result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter{ SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
 			}catch(AggregateException ex){
 			    throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resource), ex.InnerException);
       }
@@ -143,11 +143,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
           throw fault.GetAsFaultException();
         }
 
-        var receivedException = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
+        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
 
-        if (receivedException.ContainsKey("Message"))
+        if (errorDictionary.ContainsKey("Message"))
         {
-          throw new FaultException(receivedException["Message"]);
+          throw new FaultException(errorDictionary["Message"]);
         }
 
         throw new FaultException(error);
@@ -167,11 +167,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
       // else into a fault.
       var client = this.GetHttpClientInstance();
       const string resource = "TransferSubMaterials";
-      var requestUriBuilder = $"{this.ResourceBaseAddress}{resource}";
+      var requestUri = $"{this.ResourceBaseAddress}{resource}";
       HttpResponseMessage result;
       try
       {
-        result = client.PostAsync(requestUriBuilder, input, new JsonMediaTypeFormatter{ SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+        result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter{ SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
 			}catch(AggregateException ex){
 			    throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resource), ex.InnerException);
       }
@@ -200,11 +200,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
           throw fault.GetAsFaultException();
         }
 
-        var receivedException = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
+        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
 
-        if (receivedException.ContainsKey("Message"))
+        if (errorDictionary.ContainsKey("Message"))
         {
-          throw new FaultException(receivedException["Message"]);
+          throw new FaultException(errorDictionary["Message"]);
         }
 
         throw new FaultException(error);
@@ -223,11 +223,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
       // The lookup is sent as a POST so the criteria can travel in the JSON body.
       var client = this.GetHttpClientInstance();
       const string resource = "GetMaterialsForTransfer";
-      var requestUriBuilder = $"{this.ResourceBaseAddress}{resource}";
+      var requestUri = $"{this.ResourceBaseAddress}{resource}";
       HttpResponseMessage result;
       try
       {
-        result = client.PostAsync(requestUriBuilder, input, new JsonMediaTypeFormatter{ SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+        result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter{ SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
 			}catch(AggregateException ex){
 			    throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resource), ex.InnerException);
       }
@@ -255,11 +255,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
           throw fault.GetAsFaultException();
         }
 
-        var receivedException = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
+        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
 
-        if (receivedException.ContainsKey("Message"))
+        if (errorDictionary.ContainsKey("Message"))
         {
-          throw new FaultException(receivedException["Message"]);
+          throw new FaultException(errorDictionary["Message"]);
         }
 
         throw new FaultException(error);
@@ -279,11 +279,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
       // and site, not from the query string.
       var client = this.GetHttpClientInstance();
       const string resource = "GetMaterialsForReceive";
-      var requestUriBuilder = $"{this.ResourceBaseAddress}{resource}";
+      var requestUri = $"{this.ResourceBaseAddress}{resource}";
       HttpResponseMessage result;
       try
       {
-        result = client.PostAsync(requestUriBuilder, input, new JsonMediaTypeFormatter{ SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+        result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter{ SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
 			}catch(AggregateException ex){
 			    throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resource), ex.InnerException);
       }
@@ -310,11 +310,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
           throw fault.GetAsFaultException();
         }
 
-        var receivedException = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
+        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
 
-        if (receivedException.ContainsKey("Message"))
+        if (errorDictionary.ContainsKey("Message"))
         {
-          throw new FaultException(receivedException["Message"]);
+          throw new FaultException(errorDictionary["Message"]);
         }
 
         throw new FaultException(error);
@@ -333,11 +333,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
       // The call follows the same request and error handling as the other methods in this class.
       var client = this.GetHttpClientInstance();
       const string resource = "GetRemoteMaterialSubMaterials";
-      var requestUriBuilder = $"{this.ResourceBaseAddress}{resource}";
+      var requestUri = $"{this.ResourceBaseAddress}{resource}";
       HttpResponseMessage result;
       try
       {
-        result = client.PostAsync(requestUriBuilder, input, new JsonMediaTypeFormatter{ SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+        result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter{ SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
 			}catch(AggregateException ex){
 			    throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resource), ex.InnerException);
       }
@@ -364,11 +364,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
           throw fault.GetAsFaultException();
         }
 
-        var receivedException = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
+        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
 
-        if (receivedException.ContainsKey("Message"))
+        if (errorDictionary.ContainsKey("Message"))
         {
-          throw new FaultException(receivedException["Message"]);
+          throw new FaultException(errorDictionary["Message"]);
         }
 
         throw new FaultException(error);
@@ -388,11 +388,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
       // data-set types must be present in ReadSerializerSettings.
       var client = this.GetHttpClientInstance();
       const string resource = "GetMaterialsForTransferAsDataSet";
-      var requestUriBuilder = $"{this.ResourceBaseAddress}{resource}";
+      var requestUri = $"{this.ResourceBaseAddress}{resource}";
       HttpResponseMessage result;
       try
       {
-        result = client.PostAsync(requestUriBuilder, input, new JsonMediaTypeFormatter{ SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+        result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter{ SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
 			}catch(AggregateException ex){
 			    throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resource), ex.InnerException);
       }
@@ -418,11 +418,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
           throw fault.GetAsFaultException();
         }
 
-        var receivedException = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
+        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
 
-        if (receivedException.ContainsKey("Message"))
+        if (errorDictionary.ContainsKey("Message"))
         {
-          throw new FaultException(receivedException["Message"]);
+          throw new FaultException(errorDictionary["Message"]);
         }
 
         throw new FaultException(error);
@@ -442,11 +442,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
       // from the other methods.
       var client = this.GetHttpClientInstance();
       const string resource = "GetMaterialGenealogy";
-      var requestUriBuilder = $"{this.ResourceBaseAddress}{resource}";
+      var requestUri = $"{this.ResourceBaseAddress}{resource}";
       HttpResponseMessage result;
       try
       {
-        result = client.PostAsync(requestUriBuilder, input, new JsonMediaTypeFormatter{ SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
+        result = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter{ SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings}).Result;
 			}catch(AggregateException ex){
 			    throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resource), ex.InnerException);
       }
@@ -473,11 +473,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
           throw fault.GetAsFaultException();
         }
 
-        var receivedException = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
+        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
 
-        if (receivedException.ContainsKey("Message"))
+        if (errorDictionary.ContainsKey("Message"))
         {
-          throw new FaultException(receivedException["Message"]);
+          throw new FaultException(errorDictionary["Message"]);
         }
 
         throw new FaultException(error);

@@ -33,7 +33,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // The resource name is appended directly to the base address with no separator.
             // ResourceBaseAddress must therefore already end with "/"; a base ending in "api/"
             // plus "GetMaterialProducts" gives "api/GetMaterialProducts".
-            string hostAddress = string.Format("{0}{1}", this.ResourceBaseAddress, resourceName);
+            string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, resourceName);
 
             HttpResponseMessage response;
             try
@@ -42,14 +42,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // in an AggregateException. The catch below unwraps it and passes on the inner
                 // exception. The formatter uses the same serializer settings that are later used
                 // to read the reply, so requests and replies follow one JSON convention.
-                response = httpClient.PostAsync(hostAddress, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = httpClient.PostAsync(requestUri, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException httpRequestException)
+            catch (AggregateException exception)
             {
                 // Every failure to complete the request is reported as an
                 // EndpointNotFoundException naming the resource, whatever the underlying cause.
                 // The real cause travels as the inner exception.
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceName), httpRequestException.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceName), exception.InnerException);
             }
             catch (Exception exception)
             {
@@ -87,10 +87,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                     // Falls back to a plain JSON object and uses its "Message" entry as the fault
                     // text when present.
-                    Dictionary<string, string> fault = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                    if (fault.ContainsKey("Message"))
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(fault["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
 
                     // When neither shape yields a message, the raw body becomes the fault text, so
@@ -115,16 +115,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string resourceName = "GetMaterialBasicInformation";
             // As in every method here, the base address must end with a separator because none is
             // inserted.
-            string hostAddress = string.Format("{0}{1}", this.ResourceBaseAddress, resourceName);
+            string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, resourceName);
 
             HttpResponseMessage response;
             try
             {
-                response = httpClient.PostAsync(hostAddress, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = httpClient.PostAsync(requestUri, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException httpRequestException)
+            catch (AggregateException exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceName), httpRequestException.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceName), exception.InnerException);
             }
             catch (Exception exception)
             {
@@ -152,10 +152,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
 
                     // This is reached only when the structured fault had no Message.
-                    Dictionary<string, string> fault = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                    if (fault.ContainsKey("Message"))
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(fault["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
 
                     throw new FaultException(responseContent);
@@ -174,16 +174,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpClient httpClient = this.GetHttpClientInstance();
 
             string resourceName = "GetMaterialsBasicInformation";
-            string hostAddress = string.Format("{0}{1}", this.ResourceBaseAddress, resourceName);
+            string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, resourceName);
 
             HttpResponseMessage response;
             try
             {
-                response = httpClient.PostAsync(hostAddress, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = httpClient.PostAsync(requestUri, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException httpRequestException)
+            catch (AggregateException exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceName), httpRequestException.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceName), exception.InnerException);
             }
             catch (Exception exception)
             {
@@ -211,10 +211,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
 
                     // This is reached only when the structured fault had no Message.
-                    Dictionary<string, string> fault = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                    if (fault.ContainsKey("Message"))
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(fault["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
 
                     throw new FaultException(responseContent);
@@ -232,16 +232,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpClient httpClient = this.GetHttpClientInstance();
 
             string resourceName = "GetDataForTrackInWizard";
-            string hostAddress = string.Format("{0}{1}", this.ResourceBaseAddress, resourceName);
+            string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, resourceName);
 
             HttpResponseMessage response;
             try
             {
-                response = httpClient.PostAsync(hostAddress, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = httpClient.PostAsync(requestUri, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException httpRequestException)
+            catch (AggregateException exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceName), httpRequestException.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceName), exception.InnerException);
             }
             catch (Exception exception)
             {
@@ -269,10 +269,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
 
                     // This is reached only when the structured fault had no Message.
-                    Dictionary<string, string> fault = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                    if (fault.ContainsKey("Message"))
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(fault["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
 
                     throw new FaultException(responseContent);
@@ -290,16 +290,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpClient httpClient = this.GetHttpClientInstance();
 
             string resourceName = "GetDataForMultipleTrackInWizard";
-            string hostAddress = string.Format("{0}{1}", this.ResourceBaseAddress, resourceName);
+            string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, resourceName);
 
             HttpResponseMessage response;
             try
             {
-                response = httpClient.PostAsync(hostAddress, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = httpClient.PostAsync(requestUri, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException httpRequestException)
+            catch (AggregateException exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceName), httpRequestException.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceName), exception.InnerException);
             }
             catch (Exception exception)
             {
@@ -327,10 +327,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
 
                     // This is reached only when the structured fault had no Message.
-                    Dictionary<string, string> fault = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                    if (fault.ContainsKey("Message"))
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(fault["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
 
                     throw new FaultException(responseContent);
@@ -348,16 +348,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpClient httpClient = this.GetHttpClientInstance();
 
             string resourceName = "GetDataForMoveNextWizard";
-            string hostAddress = string.Format("{0}{1}", this.ResourceBaseAddress, resourceName);
+            string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, resourceName);
 
             HttpResponseMessage response;
             try
             {
-                response = httpClient.PostAsync(hostAddress, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = httpClient.PostAsync(requestUri, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException httpRequestException)
+            catch (AggregateException exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceName), httpRequestException.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceName), exception.InnerException);
             }
             catch (Exception exception)
             {
@@ -385,10 +385,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
 
                     // This is reached only when the structured fault had no Message.
-                    Dictionary<string, string> fault = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                    if (fault.ContainsKey("Message"))
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(fault["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
 
                     throw new FaultException(responseContent);
@@ -406,16 +406,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpClient httpClient = this.GetHttpClientInstance();
 
             string resourceName = "GetDataForMultipleMoveNextWizard";
-            string hostAddress = string.Format("{0}{1}", this.ResourceBaseAddress, resourceName);
+            string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, resourceName);
 
             HttpResponseMessage response;
             try
             {
-                response = httpClient.PostAsync(hostAddress, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = httpClient.PostAsync(requestUri, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException httpRequestException)
+            catch (AggregateException exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceName), httpRequestException.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceName), exception.InnerException);
             }
             catch (Exception exception)
             {
@@ -443,10 +443,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
 
                     // This is reached only when the structured fault had no Message.
-                    Dictionary<string, string> fault = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                    if (fault.ContainsKey("Message"))
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(fault["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
 
                     throw new FaultException(responseContent);
@@ -464,16 +464,16 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             HttpClient httpClient = this.GetHttpClientInstance();
 
             string resourceName = "GetDataForReworkWizard";
-            string hostAddress = string.Format("{0}{1}", this.ResourceBaseAddress, resourceName);
+            string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, resourceName);
 
             HttpResponseMessage response;
             try
             {
-                response = httpClient.PostAsync(hostAddress, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                response = httpClient.PostAsync(requestUri, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException httpRequestException)
+            catch (AggregateException exception)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceName), httpRequestException.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(resourceName), exception.InnerException);
             }
             catch (Exception exception)
             {
@@ -501,10 +501,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
 
                     // This is reached only when the structured fault had no Message.
-                    Dictionary<string, string> fault = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-                    if (fault.ContainsKey("Message"))
+                    Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+                    if (errorDictionary.ContainsKey("Message"))
                     {
-                        throw new FaultException(fault["Message"]);
+                        throw new FaultException(errorDictionary["Message"]);
                     }
 
                     throw new FaultException(responseContent);

@@ -50,9 +50,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(relativeAddress), aggregateException.InnerException);
             } 
-            catch (Exception innerException) 
+            catch (Exception ex) 
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(relativeAddress), innerException.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(relativeAddress), ex.InnerException);
             }
  
             if (httpResponse.IsSuccessStatusCode)
@@ -114,9 +114,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(relativeAddress), aggregateException.InnerException);
             } 
-            catch (Exception innerException) 
+            catch (Exception ex) 
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(relativeAddress), innerException.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(relativeAddress), ex.InnerException);
             }
  
             if (httpResponse.IsSuccessStatusCode)
@@ -175,11 +175,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(relativeAddress), aggregateException.InnerException);
             } 
-            catch (Exception innerException) 
+            catch (Exception ex) 
             {
                 // The second catch passes on the inner exception of a non-aggregate failure, not
                 // the failure itself.
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(relativeAddress), innerException.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(relativeAddress), ex.InnerException);
             }
  
             if (httpResponse.IsSuccessStatusCode)

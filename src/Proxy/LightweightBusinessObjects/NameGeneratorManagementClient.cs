@@ -103,13 +103,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         // This covers flat error objects such as the {"Message":"..."} replies
                         // produced by ASP.NET Web API. If the object holds a nested value, it
                         // counts as having no "Message" entry.
-                        var errorMessage = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
+                        var errorDictionary = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
                         // The key lookup is case sensitive, so "message" does not match. For
                         // example, {"Message":"Generator not found"} becomes a FaultException with
                         // the text "Generator not found". Any other flat object becomes a
                         // FaultException whose text is the whole raw body.
-                        if (errorMessage.ContainsKey("Message"))
-                            throw new FaultException(errorMessage["Message"]);
+                        if (errorDictionary.ContainsKey("Message"))
+                            throw new FaultException(errorDictionary["Message"]);
                         else
                             throw new FaultException(messageContent);
                     }
@@ -161,9 +161,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw faultException.GetAsFaultException();
                     else
                     {
-                        var errorMessage = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
-                        if (errorMessage.ContainsKey("Message"))
-                            throw new FaultException(errorMessage["Message"]);
+                        var errorDictionary = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
+                        if (errorDictionary.ContainsKey("Message"))
+                            throw new FaultException(errorDictionary["Message"]);
                         else
                             throw new FaultException(messageContent);
                     }
@@ -219,9 +219,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw faultException.GetAsFaultException();
                     else
                     {
-                        var errorMessage = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
-                        if (errorMessage.ContainsKey("Message"))
-                            throw new FaultException(errorMessage["Message"]);
+                        var errorDictionary = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
+                        if (errorDictionary.ContainsKey("Message"))
+                            throw new FaultException(errorDictionary["Message"]);
                         else
                             throw new FaultException(messageContent);
                     }
@@ -273,9 +273,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw faultException.GetAsFaultException();
                     else
                     {
-                        var errorMessage = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
-                        if (errorMessage.ContainsKey("Message"))
-                            throw new FaultException(errorMessage["Message"]);
+                        var errorDictionary = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
+                        if (errorDictionary.ContainsKey("Message"))
+                            throw new FaultException(errorDictionary["Message"]);
                         else
                             throw new FaultException(messageContent);
                     }
@@ -328,9 +328,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw faultException.GetAsFaultException();
                     else
                     {
-                        var errorMessage = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
-                        if (errorMessage.ContainsKey("Message"))
-                            throw new FaultException(errorMessage["Message"]);
+                        var errorDictionary = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
+                        if (errorDictionary.ContainsKey("Message"))
+                            throw new FaultException(errorDictionary["Message"]);
                         else
                             throw new FaultException(messageContent);
                     }
@@ -382,9 +382,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw faultException.GetAsFaultException();
                     else
                     {
-                        var errorMessage = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
-                        if (errorMessage.ContainsKey("Message"))
-                            throw new FaultException(errorMessage["Message"]);
+                        var errorDictionary = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
+                        if (errorDictionary.ContainsKey("Message"))
+                            throw new FaultException(errorDictionary["Message"]);
                         else
                             throw new FaultException(messageContent);
                     }
@@ -436,9 +436,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw faultException.GetAsFaultException();
                     else
                     {
-                        var errorMessage = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
-                        if (errorMessage.ContainsKey("Message"))
-                            throw new FaultException(errorMessage["Message"]);
+                        var errorDictionary = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
+                        if (errorDictionary.ContainsKey("Message"))
+                            throw new FaultException(errorDictionary["Message"]);
                         else
                             throw new FaultException(messageContent);
                     }
@@ -491,9 +491,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw faultException.GetAsFaultException();
                     else
                     {
-                        var errorMessage = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
-                        if (errorMessage.ContainsKey("Message"))
-                            throw new FaultException(errorMessage["Message"]);
+                        var errorDictionary = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
+                        if (errorDictionary.ContainsKey("Message"))
+                            throw new FaultException(errorDictionary["Message"]);
                         else
                             throw new FaultException(messageContent);
                     }
@@ -545,9 +545,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw faultException.GetAsFaultException();
                     else
                     {
-                        var errorMessage = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
-                        if (errorMessage.ContainsKey("Message"))
-                            throw new FaultException(errorMessage["Message"]);
+                        var errorDictionary = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
+                        if (errorDictionary.ContainsKey("Message"))
+                            throw new FaultException(errorDictionary["Message"]);
                         else
                             throw new FaultException(messageContent);
                     }
@@ -599,9 +599,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw faultException.GetAsFaultException();
                     else
                     {
-                        var errorMessage = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
-                        if (errorMessage.ContainsKey("Message"))
-                            throw new FaultException(errorMessage["Message"]);
+                        var errorDictionary = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
+                        if (errorDictionary.ContainsKey("Message"))
+                            throw new FaultException(errorDictionary["Message"]);
                         else
                             throw new FaultException(messageContent);
                     }
@@ -653,9 +653,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw faultException.GetAsFaultException();
                     else
                     {
-                        var errorMessage = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
-                        if (errorMessage.ContainsKey("Message"))
-                            throw new FaultException(errorMessage["Message"]);
+                        var errorDictionary = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
+                        if (errorDictionary.ContainsKey("Message"))
+                            throw new FaultException(errorDictionary["Message"]);
                         else
                             throw new FaultException(messageContent);
                     }
@@ -707,9 +707,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         throw faultException.GetAsFaultException();
                     else
                     {
-                        var errorMessage = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
-                        if (errorMessage.ContainsKey("Message"))
-                            throw new FaultException(errorMessage["Message"]);
+                        var errorDictionary = ReadErrorBody<Dictionary<String, String>>(messageContent) ?? new Dictionary<String, String>();
+                        if (errorDictionary.ContainsKey("Message"))
+                            throw new FaultException(errorDictionary["Message"]);
                         else
                             throw new FaultException(messageContent);
                     }
