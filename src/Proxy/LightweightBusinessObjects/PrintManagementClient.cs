@@ -87,17 +87,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else
             {
                 
-                // Content can be null. The null-conditional then leaves faultException null, and
+                // Content can be null. The null-conditional then leaves errorContent null, and
                 // the check below treats that like an empty body.
-                string faultException = response.Content?.ReadAsStringAsync().Result;
+                string errorContent = response.Content?.ReadAsStringAsync().Result;
                 
                 // Null, empty or whitespace-only bodies carry no fault to parse. They go straight
                 // to TorvonixHttpClientException with the response attached.
-                if (!string.IsNullOrWhiteSpace(faultException))
+                if (!string.IsNullOrWhiteSpace(errorContent))
                 {
 				    // First attempt reads the body as the service's own fault shape. A body that
 				    // is not JSON at all, such as an HTML error page, skips this attempt.
-				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(errorContent);
 				
 					// A null Message means the body did not match that shape, so it is parsed a
 					// second time as a plain name/value object.
@@ -110,7 +110,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					    // Fallback for flat JSON objects. For example, {"Message":"Layout not
 					    // found"} becomes FaultException("Layout not found"). An object with
 					    // nested objects counts as having no "Message" key.
-					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
 						
 						// The lookup is case-sensitive, so a "message" key does not match and the
 						// whole body is used instead.
@@ -123,7 +123,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						    // With no usable message, the raw body text becomes the fault reason.
 						    // For example, {"error":"x"} gives a fault whose text is that whole
 						    // JSON string.
-						    throw new FaultException(faultException);
+						    throw new FaultException(errorContent);
 						}
 					}
                 }
@@ -178,11 +178,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else
             {
                 
-                string faultException = response.Content?.ReadAsStringAsync().Result;
+                string errorContent = response.Content?.ReadAsStringAsync().Result;
                 
-                if (!string.IsNullOrWhiteSpace(faultException))
+                if (!string.IsNullOrWhiteSpace(errorContent))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(errorContent);
 				
 					if (faultExceptionDeserialized?.Message != null)
                     {
@@ -190,7 +190,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -198,7 +198,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						}
 						else
 						{
-						    throw new FaultException(faultException);
+						    throw new FaultException(errorContent);
 						}
 					}
                 }
@@ -252,11 +252,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else
             {
                 
-                string faultException = response.Content?.ReadAsStringAsync().Result;
+                string errorContent = response.Content?.ReadAsStringAsync().Result;
                 
-                if (!string.IsNullOrWhiteSpace(faultException))
+                if (!string.IsNullOrWhiteSpace(errorContent))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(errorContent);
 				
 					if (faultExceptionDeserialized?.Message != null)
                     {
@@ -264,7 +264,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -272,7 +272,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						}
 						else
 						{
-						    throw new FaultException(faultException);
+						    throw new FaultException(errorContent);
 						}
 					}
                 }
@@ -323,11 +323,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else
             {
                 
-                string faultException = response.Content?.ReadAsStringAsync().Result;
+                string errorContent = response.Content?.ReadAsStringAsync().Result;
                 
-                if (!string.IsNullOrWhiteSpace(faultException))
+                if (!string.IsNullOrWhiteSpace(errorContent))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(errorContent);
 				
 					if (faultExceptionDeserialized?.Message != null)
                     {
@@ -335,7 +335,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -343,7 +343,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						}
 						else
 						{
-						    throw new FaultException(faultException);
+						    throw new FaultException(errorContent);
 						}
 					}
                 }
@@ -394,11 +394,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else
             {
                 
-                string faultException = response.Content?.ReadAsStringAsync().Result;
+                string errorContent = response.Content?.ReadAsStringAsync().Result;
                 
-                if (!string.IsNullOrWhiteSpace(faultException))
+                if (!string.IsNullOrWhiteSpace(errorContent))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(errorContent);
 				
 					if (faultExceptionDeserialized?.Message != null)
                     {
@@ -406,7 +406,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -414,7 +414,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						}
 						else
 						{
-						    throw new FaultException(faultException);
+						    throw new FaultException(errorContent);
 						}
 					}
                 }
@@ -465,11 +465,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else
             {
                 
-                string faultException = response.Content?.ReadAsStringAsync().Result;
+                string errorContent = response.Content?.ReadAsStringAsync().Result;
                 
-                if (!string.IsNullOrWhiteSpace(faultException))
+                if (!string.IsNullOrWhiteSpace(errorContent))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(errorContent);
 				
 					if (faultExceptionDeserialized?.Message != null)
                     {
@@ -477,7 +477,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -485,7 +485,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						}
 						else
 						{
-						    throw new FaultException(faultException);
+						    throw new FaultException(errorContent);
 						}
 					}
                 }
@@ -537,11 +537,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else
             {
                 
-                string faultException = response.Content?.ReadAsStringAsync().Result;
+                string errorContent = response.Content?.ReadAsStringAsync().Result;
                 
-                if (!string.IsNullOrWhiteSpace(faultException))
+                if (!string.IsNullOrWhiteSpace(errorContent))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(errorContent);
 				
 					if (faultExceptionDeserialized?.Message != null)
                     {
@@ -549,7 +549,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -557,7 +557,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						}
 						else
 						{
-						    throw new FaultException(faultException);
+						    throw new FaultException(errorContent);
 						}
 					}
                 }
@@ -608,11 +608,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else
             {
                 
-                string faultException = response.Content?.ReadAsStringAsync().Result;
+                string errorContent = response.Content?.ReadAsStringAsync().Result;
                 
-                if (!string.IsNullOrWhiteSpace(faultException))
+                if (!string.IsNullOrWhiteSpace(errorContent))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(errorContent);
 				
 					if (faultExceptionDeserialized?.Message != null)
                     {
@@ -620,7 +620,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -628,7 +628,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						}
 						else
 						{
-						    throw new FaultException(faultException);
+						    throw new FaultException(errorContent);
 						}
 					}
                 }
@@ -679,11 +679,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else
             {
                 
-                string faultException = response.Content?.ReadAsStringAsync().Result;
+                string errorContent = response.Content?.ReadAsStringAsync().Result;
                 
-                if (!string.IsNullOrWhiteSpace(faultException))
+                if (!string.IsNullOrWhiteSpace(errorContent))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(errorContent);
 				
 					if (faultExceptionDeserialized?.Message != null)
                     {
@@ -691,7 +691,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -699,7 +699,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						}
 						else
 						{
-						    throw new FaultException(faultException);
+						    throw new FaultException(errorContent);
 						}
 					}
                 }
@@ -750,11 +750,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else
             {
                 
-                string faultException = response.Content?.ReadAsStringAsync().Result;
+                string errorContent = response.Content?.ReadAsStringAsync().Result;
                 
-                if (!string.IsNullOrWhiteSpace(faultException))
+                if (!string.IsNullOrWhiteSpace(errorContent))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(errorContent);
 				
 					if (faultExceptionDeserialized?.Message != null)
                     {
@@ -762,7 +762,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -770,7 +770,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						}
 						else
 						{
-						    throw new FaultException(faultException);
+						    throw new FaultException(errorContent);
 						}
 					}
                 }
@@ -822,11 +822,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else
             {
                 
-                string faultException = response.Content?.ReadAsStringAsync().Result;
+                string errorContent = response.Content?.ReadAsStringAsync().Result;
                 
-                if (!string.IsNullOrWhiteSpace(faultException))
+                if (!string.IsNullOrWhiteSpace(errorContent))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(errorContent);
 				
 					if (faultExceptionDeserialized?.Message != null)
                     {
@@ -834,7 +834,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -842,7 +842,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						}
 						else
 						{
-						    throw new FaultException(faultException);
+						    throw new FaultException(errorContent);
 						}
 					}
                 }
@@ -893,11 +893,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else
             {
                 
-                string faultException = response.Content?.ReadAsStringAsync().Result;
+                string errorContent = response.Content?.ReadAsStringAsync().Result;
                 
-                if (!string.IsNullOrWhiteSpace(faultException))
+                if (!string.IsNullOrWhiteSpace(errorContent))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(errorContent);
 				
 					if (faultExceptionDeserialized?.Message != null)
                     {
@@ -905,7 +905,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -913,7 +913,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						}
 						else
 						{
-						    throw new FaultException(faultException);
+						    throw new FaultException(errorContent);
 						}
 					}
                 }
@@ -964,11 +964,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else
             {
                 
-                string faultException = response.Content?.ReadAsStringAsync().Result;
+                string errorContent = response.Content?.ReadAsStringAsync().Result;
                 
-                if (!string.IsNullOrWhiteSpace(faultException))
+                if (!string.IsNullOrWhiteSpace(errorContent))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(errorContent);
 				
 					if (faultExceptionDeserialized?.Message != null)
                     {
@@ -976,7 +976,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -984,7 +984,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						}
 						else
 						{
-						    throw new FaultException(faultException);
+						    throw new FaultException(errorContent);
 						}
 					}
                 }
@@ -1036,11 +1036,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else
             {
                 
-                string faultException = response.Content?.ReadAsStringAsync().Result;
+                string errorContent = response.Content?.ReadAsStringAsync().Result;
                 
-                if (!string.IsNullOrWhiteSpace(faultException))
+                if (!string.IsNullOrWhiteSpace(errorContent))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(errorContent);
 				
 					if (faultExceptionDeserialized?.Message != null)
                     {
@@ -1048,7 +1048,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -1056,7 +1056,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						}
 						else
 						{
-						    throw new FaultException(faultException);
+						    throw new FaultException(errorContent);
 						}
 					}
                 }
@@ -1107,11 +1107,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             else
             {
                 
-                string faultException = response.Content?.ReadAsStringAsync().Result;
+                string errorContent = response.Content?.ReadAsStringAsync().Result;
                 
-                if (!string.IsNullOrWhiteSpace(faultException))
+                if (!string.IsNullOrWhiteSpace(errorContent))
                 {
-				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(faultException);
+				    TorvonixFaultException faultExceptionDeserialized = ReadErrorBody<TorvonixFaultException>(errorContent);
 				
 					if (faultExceptionDeserialized?.Message != null)
                     {
@@ -1119,7 +1119,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
 					else
 					{
-					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(faultException) ?? new Dictionary<string, string>();
+					    Dictionary<string, string> faultResult = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
 						
 						if (faultResult.ContainsKey("Message"))
 						{
@@ -1127,7 +1127,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						}
 						else
 						{
-						    throw new FaultException(faultException);
+						    throw new FaultException(errorContent);
 						}
 					}
                 }

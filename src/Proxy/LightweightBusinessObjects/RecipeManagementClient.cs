@@ -105,10 +105,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				// means the server sent its own typed fault, and GetAsFaultException turns it back
 				// into a fault for the caller. This check must stay ahead of the dictionary
 				// fallback, or typed faults would reach callers only as plain FaultExceptions.
-				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
-				if (responseBody?.Message != null)
+				var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (torvonixFaultException?.Message != null)
 				{
-					throw responseBody.GetAsFaultException();
+					throw torvonixFaultException.GetAsFaultException();
 				}
 				
 				// This is the fallback for error bodies that are not a typed fault but do carry a
@@ -173,10 +173,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// Typed server faults are checked before the "Message" dictionary fallback. This
 				// order matters in each method for the same reason as in FullUpdateRecipe.
-				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
-				if (responseBody?.Message != null)
+				var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (torvonixFaultException?.Message != null)
 				{
-					throw responseBody.GetAsFaultException();
+					throw torvonixFaultException.GetAsFaultException();
 				}
 				
 				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
@@ -224,10 +224,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if(!string.IsNullOrWhiteSpace(responseContent))
 			{
-				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
-				if (responseBody?.Message != null)
+				var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (torvonixFaultException?.Message != null)
 				{
-					throw responseBody.GetAsFaultException();
+					throw torvonixFaultException.GetAsFaultException();
 				}
 				
 				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
@@ -275,10 +275,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if(!string.IsNullOrWhiteSpace(responseContent))
 			{
-				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
-				if (responseBody?.Message != null)
+				var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (torvonixFaultException?.Message != null)
 				{
-					throw responseBody.GetAsFaultException();
+					throw torvonixFaultException.GetAsFaultException();
 				}
 				
 				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
@@ -326,10 +326,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if(!string.IsNullOrWhiteSpace(responseContent))
 			{
-				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
-				if (responseBody?.Message != null)
+				var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (torvonixFaultException?.Message != null)
 				{
-					throw responseBody.GetAsFaultException();
+					throw torvonixFaultException.GetAsFaultException();
 				}
 				
 				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
@@ -377,10 +377,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if(!string.IsNullOrWhiteSpace(responseContent))
 			{
-				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
-				if (responseBody?.Message != null)
+				var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (torvonixFaultException?.Message != null)
 				{
-					throw responseBody.GetAsFaultException();
+					throw torvonixFaultException.GetAsFaultException();
 				}
 				
 				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
@@ -428,10 +428,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if(!string.IsNullOrWhiteSpace(responseContent))
 			{
-				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
-				if (responseBody?.Message != null)
+				var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (torvonixFaultException?.Message != null)
 				{
-					throw responseBody.GetAsFaultException();
+					throw torvonixFaultException.GetAsFaultException();
 				}
 				
 				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
@@ -479,10 +479,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if(!string.IsNullOrWhiteSpace(responseContent))
 			{
-				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
-				if (responseBody?.Message != null)
+				var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (torvonixFaultException?.Message != null)
 				{
-					throw responseBody.GetAsFaultException();
+					throw torvonixFaultException.GetAsFaultException();
 				}
 				
 				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
@@ -530,10 +530,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if(!string.IsNullOrWhiteSpace(responseContent))
 			{
-				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
-				if (responseBody?.Message != null)
+				var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (torvonixFaultException?.Message != null)
 				{
-					throw responseBody.GetAsFaultException();
+					throw torvonixFaultException.GetAsFaultException();
 				}
 				
 				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
@@ -581,10 +581,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if(!string.IsNullOrWhiteSpace(responseContent))
 			{
-				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
-				if (responseBody?.Message != null)
+				var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (torvonixFaultException?.Message != null)
 				{
-					throw responseBody.GetAsFaultException();
+					throw torvonixFaultException.GetAsFaultException();
 				}
 				
 				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
@@ -632,10 +632,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if(!string.IsNullOrWhiteSpace(responseContent))
 			{
-				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
-				if (responseBody?.Message != null)
+				var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (torvonixFaultException?.Message != null)
 				{
-					throw responseBody.GetAsFaultException();
+					throw torvonixFaultException.GetAsFaultException();
 				}
 				
 				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
@@ -683,10 +683,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if(!string.IsNullOrWhiteSpace(responseContent))
 			{
-				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
-				if (responseBody?.Message != null)
+				var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (torvonixFaultException?.Message != null)
 				{
-					throw responseBody.GetAsFaultException();
+					throw torvonixFaultException.GetAsFaultException();
 				}
 				
 				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
@@ -734,10 +734,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if(!string.IsNullOrWhiteSpace(responseContent))
 			{
-				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
-				if (responseBody?.Message != null)
+				var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (torvonixFaultException?.Message != null)
 				{
-					throw responseBody.GetAsFaultException();
+					throw torvonixFaultException.GetAsFaultException();
 				}
 				
 				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
@@ -785,10 +785,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if(!string.IsNullOrWhiteSpace(responseContent))
 			{
-				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
-				if (responseBody?.Message != null)
+				var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (torvonixFaultException?.Message != null)
 				{
-					throw responseBody.GetAsFaultException();
+					throw torvonixFaultException.GetAsFaultException();
 				}
 				
 				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
@@ -836,10 +836,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			var responseContent = httpResponseMessage.Content?.ReadAsStringAsync().Result;
 			if(!string.IsNullOrWhiteSpace(responseContent))
 			{
-				var responseBody = ReadErrorBody<TorvonixFaultException>(responseContent);
-				if (responseBody?.Message != null)
+				var torvonixFaultException = ReadErrorBody<TorvonixFaultException>(responseContent);
+				if (torvonixFaultException?.Message != null)
 				{
-					throw responseBody.GetAsFaultException();
+					throw torvonixFaultException.GetAsFaultException();
 				}
 				
 				var responsedictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();

@@ -71,13 +71,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		 
 			// The error body may have no content object, so the null-conditional gives null. That
 			// null is then treated like an empty body.
-			var responseObject = response.Content?.ReadAsStringAsync().Result;
+			var errorContent = response.Content?.ReadAsStringAsync().Result;
 			// A null, empty or whitespace body skips all fault parsing and goes straight to the
 			// TorvonixHttpClientException at the end.
-			if (!string.IsNullOrWhiteSpace(responseObject))
+			if (!string.IsNullOrWhiteSpace(errorContent))
 			{
 				// The typed fault is tried first. A body that is not valid JSON for it gives null.
-				var faultException = ReadErrorBody<TorvonixFaultException>(responseObject);
+				var faultException = ReadErrorBody<TorvonixFaultException>(errorContent);
 				// A null Message means the body did not match the TorvonixFaultException shape, so
 				// the generic forms below are tried next.
 				if (faultException?.Message != null) //This happens when it was thrown by our TorvonixFaultException class.
@@ -87,14 +87,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				// This second parse reads the same string again. It expects a flat JSON object. A
 				// body whose values are not strings, or that is an array, counts as one without the
 				// key.
-				var dictionary = ReadErrorBody<Dictionary<string, string>>(responseObject) ?? new Dictionary<string, string>();
+				var dictionary = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
 				// If the key is missing, the whole raw body becomes the fault message.
 				if (dictionary.ContainsKey("Message")) //This happens in exceptions thrown by the WebApi code.
 				{
 					throw new System.ServiceModel.FaultException(dictionary["Message"]);
 				}
 				//This happens in case Newtonsoft cannot decompose the exception on our FaultException class.
-				throw new System.ServiceModel.FaultException(responseObject);
+				throw new System.ServiceModel.FaultException(errorContent);
 			}
 			// Reached only when the status is not a success and there is no usable body. The
 			// response is passed along, so the caller can still inspect the status code.
@@ -130,21 +130,21 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				return JsonConvert.DeserializeObject<GetResourcesBasicInformationOutput>(responseObjectString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
 			}
 		 
-			var responseObject = response.Content?.ReadAsStringAsync().Result;
-			if (!string.IsNullOrWhiteSpace(responseObject))
+			var errorContent = response.Content?.ReadAsStringAsync().Result;
+			if (!string.IsNullOrWhiteSpace(errorContent))
 			{
-				var faultException = ReadErrorBody<TorvonixFaultException>(responseObject);
+				var faultException = ReadErrorBody<TorvonixFaultException>(errorContent);
 				if (faultException?.Message != null) //This happens when it was thrown by our TorvonixFaultException class.
 				{
 					throw faultException.GetAsFaultException();
 				}
-				var dictionary = ReadErrorBody<Dictionary<string, string>>(responseObject) ?? new Dictionary<string, string>();
+				var dictionary = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
 				if (dictionary.ContainsKey("Message")) //This happens in exceptions thrown by the WebApi code.
 				{
 					throw new System.ServiceModel.FaultException(dictionary["Message"]);
 				}
 				//This happens in case Newtonsoft cannot decompose the exception on our FaultException class.
-				throw new System.ServiceModel.FaultException(responseObject);
+				throw new System.ServiceModel.FaultException(errorContent);
 			}
 			throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
 		}
@@ -177,21 +177,21 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				return JsonConvert.DeserializeObject<GetTopMostResourcesOutput>(responseObjectString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
 			}
 		 
-			var responseObject = response.Content?.ReadAsStringAsync().Result;
-			if (!string.IsNullOrWhiteSpace(responseObject))
+			var errorContent = response.Content?.ReadAsStringAsync().Result;
+			if (!string.IsNullOrWhiteSpace(errorContent))
 			{
-				var faultException = ReadErrorBody<TorvonixFaultException>(responseObject);
+				var faultException = ReadErrorBody<TorvonixFaultException>(errorContent);
 				if (faultException?.Message != null) //This happens when it was thrown by our TorvonixFaultException class.
 				{
 					throw faultException.GetAsFaultException();
 				}
-				var dictionary = ReadErrorBody<Dictionary<string, string>>(responseObject) ?? new Dictionary<string, string>();
+				var dictionary = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
 				if (dictionary.ContainsKey("Message")) //This happens in exceptions thrown by the WebApi code.
 				{
 					throw new System.ServiceModel.FaultException(dictionary["Message"]);
 				}
 				//This happens in case Newtonsoft cannot decompose the exception on our FaultException class.
-				throw new System.ServiceModel.FaultException(responseObject);
+				throw new System.ServiceModel.FaultException(errorContent);
 			}
 			throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
 		}
@@ -225,21 +225,21 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				return JsonConvert.DeserializeObject<GetTopMostResourcesAsDataSetOutput>(responseObjectString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
 			}
 		 
-			var responseObject = response.Content?.ReadAsStringAsync().Result;
-			if (!string.IsNullOrWhiteSpace(responseObject))
+			var errorContent = response.Content?.ReadAsStringAsync().Result;
+			if (!string.IsNullOrWhiteSpace(errorContent))
 			{
-				var faultException = ReadErrorBody<TorvonixFaultException>(responseObject);
+				var faultException = ReadErrorBody<TorvonixFaultException>(errorContent);
 				if (faultException?.Message != null) //This happens when it was thrown by our TorvonixFaultException class.
 				{
 					throw faultException.GetAsFaultException();
 				}
-				var dictionary = ReadErrorBody<Dictionary<string, string>>(responseObject) ?? new Dictionary<string, string>();
+				var dictionary = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
 				if (dictionary.ContainsKey("Message")) //This happens in exceptions thrown by the WebApi code.
 				{
 					throw new System.ServiceModel.FaultException(dictionary["Message"]);
 				}
 				//This happens in case Newtonsoft cannot decompose the exception on our FaultException class.
-				throw new System.ServiceModel.FaultException(responseObject);
+				throw new System.ServiceModel.FaultException(errorContent);
 			}
 			throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
 		}
@@ -272,21 +272,21 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				return JsonConvert.DeserializeObject<GetDataForResourceStateChangeWizardOutput>(responseObjectString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
 			}
 		 
-			var responseObject = response.Content?.ReadAsStringAsync().Result;
-			if (!string.IsNullOrWhiteSpace(responseObject))
+			var errorContent = response.Content?.ReadAsStringAsync().Result;
+			if (!string.IsNullOrWhiteSpace(errorContent))
 			{
-				var faultException = ReadErrorBody<TorvonixFaultException>(responseObject);
+				var faultException = ReadErrorBody<TorvonixFaultException>(errorContent);
 				if (faultException?.Message != null) //This happens when it was thrown by our TorvonixFaultException class.
 				{
 					throw faultException.GetAsFaultException();
 				}
-				var dictionary = ReadErrorBody<Dictionary<string, string>>(responseObject) ?? new Dictionary<string, string>();
+				var dictionary = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
 				if (dictionary.ContainsKey("Message")) //This happens in exceptions thrown by the WebApi code.
 				{
 					throw new System.ServiceModel.FaultException(dictionary["Message"]);
 				}
 				//This happens in case Newtonsoft cannot decompose the exception on our FaultException class.
-				throw new System.ServiceModel.FaultException(responseObject);
+				throw new System.ServiceModel.FaultException(errorContent);
 			}
 			throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
 		}
@@ -321,21 +321,21 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				return JsonConvert.DeserializeObject<CreateResourceOutput>(responseObjectString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
 			}
 		 
-			var responseObject = response.Content?.ReadAsStringAsync().Result;
-			if (!string.IsNullOrWhiteSpace(responseObject))
+			var errorContent = response.Content?.ReadAsStringAsync().Result;
+			if (!string.IsNullOrWhiteSpace(errorContent))
 			{
-				var faultException = ReadErrorBody<TorvonixFaultException>(responseObject);
+				var faultException = ReadErrorBody<TorvonixFaultException>(errorContent);
 				if (faultException?.Message != null) //This happens when it was thrown by our TorvonixFaultException class.
 				{
 					throw faultException.GetAsFaultException();
 				}
-				var dictionary = ReadErrorBody<Dictionary<string, string>>(responseObject) ?? new Dictionary<string, string>();
+				var dictionary = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
 				if (dictionary.ContainsKey("Message")) //This happens in exceptions thrown by the WebApi code.
 				{
 					throw new System.ServiceModel.FaultException(dictionary["Message"]);
 				}
 				//This happens in case Newtonsoft cannot decompose the exception on our FaultException class.
-				throw new System.ServiceModel.FaultException(responseObject);
+				throw new System.ServiceModel.FaultException(errorContent);
 			}
 			throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
 		}
@@ -369,21 +369,21 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				return JsonConvert.DeserializeObject<CreateResourcesOutput>(responseObjectString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
 			}
 		 
-			var responseObject = response.Content?.ReadAsStringAsync().Result;
-			if (!string.IsNullOrWhiteSpace(responseObject))
+			var errorContent = response.Content?.ReadAsStringAsync().Result;
+			if (!string.IsNullOrWhiteSpace(errorContent))
 			{
-				var faultException = ReadErrorBody<TorvonixFaultException>(responseObject);
+				var faultException = ReadErrorBody<TorvonixFaultException>(errorContent);
 				if (faultException?.Message != null) //This happens when it was thrown by our TorvonixFaultException class.
 				{
 					throw faultException.GetAsFaultException();
 				}
-				var dictionary = ReadErrorBody<Dictionary<string, string>>(responseObject) ?? new Dictionary<string, string>();
+				var dictionary = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
 				if (dictionary.ContainsKey("Message")) //This happens in exceptions thrown by the WebApi code.
 				{
 					throw new System.ServiceModel.FaultException(dictionary["Message"]);
 				}
 				//This happens in case Newtonsoft cannot decompose the exception on our FaultException class.
-				throw new System.ServiceModel.FaultException(responseObject);
+				throw new System.ServiceModel.FaultException(errorContent);
 			}
 			throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
 		}
@@ -416,21 +416,21 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				return JsonConvert.DeserializeObject<CreateResourceTemplateOutput>(responseObjectString, Torvonix.LightBusinessObjects.Infrastructure.ClientConfigurationProvider.ReadSerializerSettings);
 			}
 		 
-			var responseObject = response.Content?.ReadAsStringAsync().Result;
-			if (!string.IsNullOrWhiteSpace(responseObject))
+			var errorContent = response.Content?.ReadAsStringAsync().Result;
+			if (!string.IsNullOrWhiteSpace(errorContent))
 			{
-				var faultException = ReadErrorBody<TorvonixFaultException>(responseObject);
+				var faultException = ReadErrorBody<TorvonixFaultException>(errorContent);
 				if (faultException?.Message != null) //This happens when it was thrown by our TorvonixFaultException class.
 				{
 					throw faultException.GetAsFaultException();
 				}
-				var dictionary = ReadErrorBody<Dictionary<string, string>>(responseObject) ?? new Dictionary<string, string>();
+				var dictionary = ReadErrorBody<Dictionary<string, string>>(errorContent) ?? new Dictionary<string, string>();
 				if (dictionary.ContainsKey("Message")) //This happens in exceptions thrown by the WebApi code.
 				{
 					throw new System.ServiceModel.FaultException(dictionary["Message"]);
 				}
 				//This happens in case Newtonsoft cannot decompose the exception on our FaultException class.
-				throw new System.ServiceModel.FaultException(responseObject);
+				throw new System.ServiceModel.FaultException(errorContent);
 			}
 			throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
 		}

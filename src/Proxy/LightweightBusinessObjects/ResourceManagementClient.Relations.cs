@@ -34,13 +34,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // thread until the response arrives.
                 response = client.PostAsync<LoadResourceAttributesInput>(url, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException torvonixServiceException)
+            catch (AggregateException ex)
             {
                 // Blocking on .Result wraps any failure of the send in an AggregateException, so
                 // the underlying cause is taken from InnerException and passed on as the inner
                 // exception. A timeout or an unreachable host therefore reaches callers as an
                 // EndpointNotFoundException carrying that cause.
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(serviceName), torvonixServiceException.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(serviceName), ex.InnerException);
             }
             catch (Exception exception)
             {
@@ -117,9 +117,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // service must accept the same conventions.
                 response = client.PostAsync<AddSubResourcesInput>(url, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException torvonixServiceException)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(serviceName), torvonixServiceException.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(serviceName), ex.InnerException);
             }
             catch (Exception exception)
             {
@@ -176,9 +176,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 response = client.PostAsync<GetAscendentResourcesInput>(url, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException torvonixServiceException)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(serviceName), torvonixServiceException.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(serviceName), ex.InnerException);
             }
             catch (Exception exception)
             {
@@ -234,9 +234,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 response = client.PostAsync<GetDescendentResourcesInput>(url, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException torvonixServiceException)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(serviceName), torvonixServiceException.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(serviceName), ex.InnerException);
             }
             catch (Exception exception)
             {
@@ -288,9 +288,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 response = client.PostAsync<RemoveSubResourcesInput>(url, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException torvonixServiceException)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(serviceName), torvonixServiceException.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(serviceName), ex.InnerException);
             }
             catch (Exception exception)
             {
@@ -345,9 +345,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 response = client.PostAsync<LoadResourceRelationsInput>(url, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException torvonixServiceException)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(serviceName), torvonixServiceException.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(serviceName), ex.InnerException);
             }
             catch (Exception exception)
             {
@@ -400,9 +400,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 response = client.PostAsync<AddResourceRelationsInput>(url, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException torvonixServiceException)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(serviceName), torvonixServiceException.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(serviceName), ex.InnerException);
             }
             catch (Exception exception)
             {
@@ -456,9 +456,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 response = client.PostAsync<RemoveResourceRelationsInput>(url, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException torvonixServiceException)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(serviceName), torvonixServiceException.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(serviceName), ex.InnerException);
             }
             catch (Exception exception)
             {
@@ -513,9 +513,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // serializer settings, so serialization behaves the same on every request.
                 response = client.PostAsync<UpdateResourceRelationsInput>(url, input, new JsonMediaTypeFormatter { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
-            catch (AggregateException torvonixServiceException)
+            catch (AggregateException ex)
             {
-                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(serviceName), torvonixServiceException.InnerException);
+                throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(serviceName), ex.InnerException);
             }
             catch (Exception exception)
             {

@@ -52,7 +52,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
 			var httpClientInstance = GetHttpClientInstance();
 			string methodName = "FullUpdateSamplingPlan";
-			string httpRequest = $"{ResourceBaseAddress}{methodName}";
+			string requestUri = $"{ResourceBaseAddress}{methodName}";
 			HttpResponseMessage httpResponseMessage;
 			string jsonResponse;
 
@@ -63,7 +63,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				// AggregateException. The catch below unwraps them, so callers see the real cause
 				// as the inner exception of an EndpointNotFoundException. A new formatter is built
 				// per call so the current serializer settings are read each time.
-				httpResponseMessage = httpClientInstance.PostAsync(httpRequest, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+				httpResponseMessage = httpClientInstance.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
 			}
 			catch (AggregateException ae)
 			{
@@ -137,7 +137,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
 			var httpClientInstance = GetHttpClientInstance();
 			string methodName = "LoadSamplingPlanContextInformation";
-			string httpRequest = $"{ResourceBaseAddress}{methodName}";
+			string requestUri = $"{ResourceBaseAddress}{methodName}";
 			HttpResponseMessage httpResponseMessage;
 			string jsonResponse;
 
@@ -146,7 +146,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// Same request pattern as FullUpdateSamplingPlan: a blocking post whose
 				// AggregateException is unwrapped into an EndpointNotFoundException.
-				httpResponseMessage = httpClientInstance.PostAsync(httpRequest, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+				httpResponseMessage = httpClientInstance.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
 			}
 			catch (AggregateException ae)
 			{
@@ -207,7 +207,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
 			var httpClientInstance = GetHttpClientInstance();
 			string methodName = "LoadSamplingPlanInstances";
-			string httpRequest = $"{ResourceBaseAddress}{methodName}";
+			string requestUri = $"{ResourceBaseAddress}{methodName}";
 			HttpResponseMessage httpResponseMessage;
 			string jsonResponse;
 
@@ -216,7 +216,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// Blocking post. Transport failures come wrapped in an AggregateException and are
 				// rethrown as EndpointNotFoundException.
-				httpResponseMessage = httpClientInstance.PostAsync(httpRequest, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+				httpResponseMessage = httpClientInstance.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
 			}
 			catch (AggregateException ae)
 			{
@@ -277,7 +277,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
 			var httpClientInstance = GetHttpClientInstance();
 			string methodName = "GetSamplingPlanSteps";
-			string httpRequest = $"{ResourceBaseAddress}{methodName}";
+			string requestUri = $"{ResourceBaseAddress}{methodName}";
 			HttpResponseMessage httpResponseMessage;
 			string jsonResponse;
 
@@ -285,7 +285,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			try
 			{
 				// Blocking post with the same AggregateException unwrapping as the other methods.
-				httpResponseMessage = httpClientInstance.PostAsync(httpRequest, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+				httpResponseMessage = httpClientInstance.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
 			}
 			catch (AggregateException ae)
 			{
@@ -345,7 +345,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
         {
 			var httpClientInstance = GetHttpClientInstance();
 			string methodName = "ApplySamplingPattern";
-			string httpRequest = $"{ResourceBaseAddress}{methodName}";
+			string requestUri = $"{ResourceBaseAddress}{methodName}";
 			HttpResponseMessage httpResponseMessage;
 			string jsonResponse;
 
@@ -354,7 +354,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			{
 				// Blocking post. Failures are unwrapped from AggregateException into
 				// EndpointNotFoundException.
-				httpResponseMessage = httpClientInstance.PostAsync(httpRequest, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+				httpResponseMessage = httpClientInstance.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
 			}
 			catch (AggregateException ae)
 			{

@@ -91,11 +91,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 // leaves Message null do the looser shapes below get a chance. Moving the
                 // dictionary check ahead of this would reduce every structured fault to its
                 // message text.
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
                 // A null Message means the body carried no fault in this shape.
-                if (faultExceptionMessage?.Message != null)
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 // Second shape: a flat JSON object with a "Message" entry, which is the form
@@ -155,10 +155,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
@@ -206,10 +206,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 // Only a "Message" key with that exact casing is taken from this dictionary. Other
@@ -261,10 +261,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // not a FaultException.
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
@@ -312,10 +312,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
@@ -365,10 +365,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
@@ -418,10 +418,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             {
                 // The typed fault shape is checked before the dictionary shape, and that order
                 // decides which exception the caller gets.
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
@@ -470,10 +470,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
@@ -524,10 +524,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
@@ -576,10 +576,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
@@ -630,10 +630,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
@@ -682,12 +682,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
                     // A body that parses as a typed fault with a Message is rethrown through
                     // GetAsFaultException, not as a plain FaultException.
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
@@ -736,10 +736,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
@@ -789,10 +789,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
@@ -840,10 +840,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
@@ -895,10 +895,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
@@ -946,10 +946,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
@@ -997,10 +997,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 // Reached only when the typed fault parse left Message null.
@@ -1048,10 +1048,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
@@ -1101,10 +1101,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
@@ -1154,10 +1154,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
@@ -1206,10 +1206,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
@@ -1258,10 +1258,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
@@ -1308,10 +1308,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
@@ -1359,10 +1359,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
@@ -1412,10 +1412,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
@@ -1463,10 +1463,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
@@ -1514,10 +1514,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();
@@ -1565,10 +1565,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             var errorResponseContent = response.Content?.ReadAsStringAsync().Result;
             if (!string.IsNullOrWhiteSpace(errorResponseContent))
             {
-                var faultExceptionMessage = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
-                if (faultExceptionMessage?.Message != null)
+                var faultException = ReadErrorBody<Torvonix.LightBusinessObjects.Infrastructure.TorvonixFaultException>(errorResponseContent);
+                if (faultException?.Message != null)
                 {
-                    throw faultExceptionMessage.GetAsFaultException();
+                    throw faultException.GetAsFaultException();
                 }
 
                 var errorMessageAsDictionary = ReadErrorBody<Dictionary<string,string>>(errorResponseContent) ?? new Dictionary<string,string>();

@@ -87,15 +87,15 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					throw customException.GetAsFaultException();
 				}
 				//this code handles all other exceptions
-				Dictionary<string, string> serializedException = ReadErrorBody<Dictionary<string,string>>(responseRaw) ?? new Dictionary<string,string>();
+				Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string,string>>(responseRaw) ?? new Dictionary<string,string>();
 				// Fallback for other error bodies: a flat JSON object whose values read as
 				// strings. A body whose values are nested objects or arrays counts as one
 				// without a Message key.
-				if (serializedException.ContainsKey("Message"))
+				if (errorDictionary.ContainsKey("Message"))
 				{
 					// Only the server's Message text is kept; any other keys in the body are
 					// dropped.
-					throw new FaultException(serializedException["Message"]);
+					throw new FaultException(errorDictionary["Message"]);
 				}
 				else
 				{
@@ -152,10 +152,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					throw customException.GetAsFaultException();
 				}
 				//this code handles all other exceptions
-				Dictionary<string, string> serializedException = ReadErrorBody<Dictionary<string,string>>(responseRaw) ?? new Dictionary<string,string>();
-				if (serializedException.ContainsKey("Message"))
+				Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string,string>>(responseRaw) ?? new Dictionary<string,string>();
+				if (errorDictionary.ContainsKey("Message"))
 				{
-					throw new FaultException(serializedException["Message"]);
+					throw new FaultException(errorDictionary["Message"]);
 				}
 				else
 				{
@@ -209,10 +209,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					throw customException.GetAsFaultException();
 				}
 				//this code handles all other exceptions
-				Dictionary<string, string> serializedException = ReadErrorBody<Dictionary<string,string>>(responseRaw) ?? new Dictionary<string,string>();
-				if (serializedException.ContainsKey("Message"))
+				Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string,string>>(responseRaw) ?? new Dictionary<string,string>();
+				if (errorDictionary.ContainsKey("Message"))
 				{
-					throw new FaultException(serializedException["Message"]);
+					throw new FaultException(errorDictionary["Message"]);
 				}
 				else
 				{
@@ -266,10 +266,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					throw customException.GetAsFaultException();
 				}
 				//this code handles all other exceptions
-				Dictionary<string, string> serializedException = ReadErrorBody<Dictionary<string,string>>(responseRaw) ?? new Dictionary<string,string>();
-				if (serializedException.ContainsKey("Message"))
+				Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string,string>>(responseRaw) ?? new Dictionary<string,string>();
+				if (errorDictionary.ContainsKey("Message"))
 				{
-					throw new FaultException(serializedException["Message"]);
+					throw new FaultException(errorDictionary["Message"]);
 				}
 				else
 				{
@@ -323,10 +323,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					throw customException.GetAsFaultException();
 				}
 				//this code handles all other exceptions
-				Dictionary<string, string> serializedException = ReadErrorBody<Dictionary<string,string>>(responseRaw) ?? new Dictionary<string,string>();
-				if (serializedException.ContainsKey("Message"))
+				Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string,string>>(responseRaw) ?? new Dictionary<string,string>();
+				if (errorDictionary.ContainsKey("Message"))
 				{
-					throw new FaultException(serializedException["Message"]);
+					throw new FaultException(errorDictionary["Message"]);
 				}
 				else
 				{
@@ -380,10 +380,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					throw customException.GetAsFaultException();
 				}
 				//this code handles all other exceptions
-				Dictionary<string, string> serializedException = ReadErrorBody<Dictionary<string,string>>(responseRaw) ?? new Dictionary<string,string>();
-				if (serializedException.ContainsKey("Message"))
+				Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string,string>>(responseRaw) ?? new Dictionary<string,string>();
+				if (errorDictionary.ContainsKey("Message"))
 				{
-					throw new FaultException(serializedException["Message"]);
+					throw new FaultException(errorDictionary["Message"]);
 				}
 				else
 				{
@@ -437,10 +437,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					throw customException.GetAsFaultException();
 				}
 				//this code handles all other exceptions
-				Dictionary<string, string> serializedException = ReadErrorBody<Dictionary<string,string>>(responseRaw) ?? new Dictionary<string,string>();
-				if (serializedException.ContainsKey("Message"))
+				Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string,string>>(responseRaw) ?? new Dictionary<string,string>();
+				if (errorDictionary.ContainsKey("Message"))
 				{
-					throw new FaultException(serializedException["Message"]);
+					throw new FaultException(errorDictionary["Message"]);
 				}
 				else
 				{
@@ -496,10 +496,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					throw customException.GetAsFaultException();
 				}
 				//this code handles all other exceptions
-				Dictionary<string, string> serializedException = ReadErrorBody<Dictionary<string,string>>(responseRaw) ?? new Dictionary<string,string>();
-				if (serializedException.ContainsKey("Message"))
+				Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string,string>>(responseRaw) ?? new Dictionary<string,string>();
+				if (errorDictionary.ContainsKey("Message"))
 				{
-					throw new FaultException(serializedException["Message"]);
+					throw new FaultException(errorDictionary["Message"]);
 				}
 				else
 				{

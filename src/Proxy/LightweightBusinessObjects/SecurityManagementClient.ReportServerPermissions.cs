@@ -90,13 +90,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 // Second fallback: the body is read as a flat JSON object of string values, for
                 // error bodies that are not in the server's fault format.
-                var responseLowerCaseContent = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
 
                 // The lookup uses the default case-sensitive comparer, so only a key spelled
                 // exactly "Message" matches.
-                if (responseLowerCaseContent.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new System.ServiceModel.FaultException(responseLowerCaseContent["Message"]);
+                    throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                 }
 
                 // Last fallback: the whole raw body becomes the fault message, so no error text
@@ -173,11 +173,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
                 // Runs only when the body lacked a fault Message, so a "Message" key found here
                 // comes from a plain JSON error object.
-                var responseLowerCaseContent = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
 
-                if (responseLowerCaseContent.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new System.ServiceModel.FaultException(responseLowerCaseContent["Message"]);
+                    throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                 }
 
                 throw new System.ServiceModel.FaultException(responseAsString);
@@ -246,11 +246,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var responseLowerCaseContent = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
 
-                if (responseLowerCaseContent.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new System.ServiceModel.FaultException(responseLowerCaseContent["Message"]);
+                    throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                 }
 
                 // Keeps the whole raw body as the message when no known field is present.
@@ -320,11 +320,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
 
                 // Read as string-to-string pairs, so only a flat JSON object fits this fallback.
-                var responseLowerCaseContent = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
 
-                if (responseLowerCaseContent.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new System.ServiceModel.FaultException(responseLowerCaseContent["Message"]);
+                    throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                 }
 
                 throw new System.ServiceModel.FaultException(responseAsString);
@@ -392,12 +392,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var responseLowerCaseContent = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
 
-                if (responseLowerCaseContent.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
                     // The value of the exact "Message" key becomes the fault message.
-                    throw new System.ServiceModel.FaultException(responseLowerCaseContent["Message"]);
+                    throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                 }
 
                 throw new System.ServiceModel.FaultException(responseAsString);
@@ -464,11 +464,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var responseLowerCaseContent = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
 
-                if (responseLowerCaseContent.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new System.ServiceModel.FaultException(responseLowerCaseContent["Message"]);
+                    throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                 }
 
                 throw new System.ServiceModel.FaultException(responseAsString);
@@ -532,11 +532,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var responseLowerCaseContent = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
 
-                if (responseLowerCaseContent.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new System.ServiceModel.FaultException(responseLowerCaseContent["Message"]);
+                    throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                 }
 
                 throw new System.ServiceModel.FaultException(responseAsString);
@@ -603,11 +603,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     throw torvonixFaultException.GetAsFaultException();
                 }
 
-                var responseLowerCaseContent = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
+                var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseAsString) ?? new Dictionary<string, string>();
 
-                if (responseLowerCaseContent.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new System.ServiceModel.FaultException(responseLowerCaseContent["Message"]);
+                    throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                 }
 
                 throw new System.ServiceModel.FaultException(responseAsString);

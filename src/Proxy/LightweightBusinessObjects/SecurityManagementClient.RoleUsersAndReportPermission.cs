@@ -21,12 +21,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		{
 			HttpClient client = GetHttpClientInstance();
 			var methodName = "RemoveUsersFromRole";
-			var absoluteUri = $"{ResourceBaseAddress}{methodName}";
+			var requestUri = $"{ResourceBaseAddress}{methodName}";
 			HttpResponseMessage response;
 
 			try
 			{
-				response = client.PostAsync(absoluteUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+				response = client.PostAsync(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
 			}
 			catch (AggregateException ae)
 			{
@@ -66,11 +66,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 					// Fallback for error bodies shaped like a flat string map. A body with nested
 					// objects or arrays counts as one without "Message".
-					var exceptionContent = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
 
-					if (exceptionContent.ContainsKey("Message"))
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(exceptionContent["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 
 					// If no message field is found, the raw body becomes the fault text.
@@ -85,7 +85,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		{
 			HttpClient client = GetHttpClientInstance();
 			var methodName = "HasReportPermission";
-			var absoluteUri = $"{ResourceBaseAddress}{methodName}";
+			var requestUri = $"{ResourceBaseAddress}{methodName}";
 			HttpResponseMessage response;
 			string queryString;
 			HttpRequestMessage request;
@@ -95,7 +95,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				// Serialization is inside the try, so a serializer failure is also reported as
 				// EndpointNotFoundException.
 				queryString = BaseInputToUrlSerializer.SerializeToQueryString(input);
-				request = new HttpRequestMessage(HttpMethod.Get, absoluteUri + "?" + queryString);
+				request = new HttpRequestMessage(HttpMethod.Get, requestUri + "?" + queryString);
 				response = client.SendAsync(request).Result;
 			}
 			catch (AggregateException ae)
@@ -126,11 +126,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						throw faultException.GetAsFaultException();
 					}
 
-					var exceptionContent = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
+					var errorDictionary = ReadErrorBody<Dictionary<string, string>>(result) ?? new Dictionary<string, string>();
 
-					if (exceptionContent.ContainsKey("Message"))
+					if (errorDictionary.ContainsKey("Message"))
 					{
-						throw new FaultException(exceptionContent["Message"]);
+						throw new FaultException(errorDictionary["Message"]);
 					}
 
 					throw new FaultException(result);

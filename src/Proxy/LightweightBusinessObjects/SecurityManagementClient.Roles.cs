@@ -37,8 +37,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			HttpClient httpClientInstance = GetHttpClientInstance();
 			// This one value is both the route segment appended to the base address and the name
 			// reported in error messages. Renaming it changes both at once.
-			string localPath = "LogoutUser";
-			string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, localPath);
+			string methodName = "LogoutUser";
+			string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
 	
 			
 			HttpResponseMessage response;
@@ -54,11 +54,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 				// A failure inside the blocked task comes back wrapped in an AggregateException.
 				// Its inner exception is passed on so the real cause stays visible under the
 				// EndpointNotFoundException.
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(localPath), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch (Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(localPath), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 		    
 			
@@ -108,7 +108,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
 				// This is reached only when the error body is null, empty or whitespace. The
 				// response itself is attached so the caller can still inspect the status code.
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(localPath), response);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
 			}
 		}
 		
@@ -119,8 +119,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public GetUsersByUserAccountFilterOutput GetUsersByUserAccountFilter(GetUsersByUserAccountFilterInput input)
 		{
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string localPath = "GetUsersByUserAccountFilter";
-			string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, localPath);
+			string methodName = "GetUsersByUserAccountFilter";
+			string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
 	
 			
 			HttpResponseMessage response;
@@ -132,11 +132,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch (AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(localPath), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch (Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(localPath), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 		    
 			
@@ -172,7 +172,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(localPath), response);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
 			}
 		}
 		
@@ -183,8 +183,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public GetAllServiceRolesForContextOutput GetAllServiceRolesForContext(GetAllServiceRolesForContextInput input)
 		{
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string localPath = "GetAllServiceRolesForContext";
-			string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, localPath);
+			string methodName = "GetAllServiceRolesForContext";
+			string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
 	
 			
 			HttpResponseMessage response;
@@ -194,11 +194,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch (AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(localPath), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch (Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(localPath), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 		    
 			
@@ -234,7 +234,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(localPath), response);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
 			}
 		}
 		
@@ -245,8 +245,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public CreateRoleOutput CreateRole(CreateRoleInput input)
 		{
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string localPath = "CreateRole";
-			string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, localPath);
+			string methodName = "CreateRole";
+			string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
 	
 			
 			HttpResponseMessage response;
@@ -256,11 +256,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch (AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(localPath), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch (Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(localPath), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 		    
 			
@@ -296,7 +296,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(localPath), response);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
 			}
 		}
 		
@@ -307,8 +307,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public GetRoleByIdOutput GetRoleById(GetRoleByIdInput input)
 		{
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string localPath = "GetRoleById";
-			string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, localPath);
+			string methodName = "GetRoleById";
+			string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
 	
 			
 			HttpResponseMessage response;
@@ -318,11 +318,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch (AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(localPath), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch (Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(localPath), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 		    
 			
@@ -359,7 +359,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(localPath), response);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
 			}
 		}
 		
@@ -370,8 +370,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public GetRoleByNameOutput GetRoleByName(GetRoleByNameInput input)
 		{
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string localPath = "GetRoleByName";
-			string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, localPath);
+			string methodName = "GetRoleByName";
+			string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
 	
 			
 			HttpResponseMessage response;
@@ -381,11 +381,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch (AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(localPath), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch (Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(localPath), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 		    
 			
@@ -421,7 +421,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(localPath), response);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
 			}
 		}
 		
@@ -432,8 +432,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public UpdateRoleOutput UpdateRole(UpdateRoleInput input)
 		{
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string localPath = "UpdateRole";
-			string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, localPath);
+			string methodName = "UpdateRole";
+			string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
 	
 			
 			HttpResponseMessage response;
@@ -445,11 +445,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch (AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(localPath), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch (Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(localPath), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 		    
 			
@@ -483,7 +483,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(localPath), response);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
 			}
 		}
 		
@@ -494,8 +494,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public RemoveRoleOutput RemoveRole(RemoveRoleInput input)
 		{
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string localPath = "RemoveRole";
-			string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, localPath);
+			string methodName = "RemoveRole";
+			string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
 	
 			
 			HttpResponseMessage response;
@@ -505,11 +505,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch (AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(localPath), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch (Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(localPath), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 		    
 			
@@ -546,7 +546,7 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 				}
 
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(localPath), response);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
 			}
 		}
 		
@@ -557,8 +557,8 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 		public GetAllRolesOutput GetAllRoles(GetAllRolesInput input)
 		{
 			HttpClient httpClientInstance = GetHttpClientInstance();
-			string localPath = "GetAllRoles";
-			string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, localPath);
+			string methodName = "GetAllRoles";
+			string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
 	
 			
 			HttpResponseMessage response;
@@ -568,11 +568,11 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 			}
 			catch (AggregateException ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(localPath), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 			catch (Exception ex)
 			{
-				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(localPath), ex.InnerException);
+				throw new EndpointNotFoundException(ErrorMessages.UnknownErrorInHttpRequestFormat(methodName), ex.InnerException);
 			}
 		    
 			
@@ -608,9 +608,9 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 				}
 
-				// The localPath value is passed into the message format, so the error names the
+				// The methodName value is passed into the message format, so the error names the
 				// route that failed, here "GetAllRoles".
-				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(localPath), response);
+				throw new TorvonixHttpClientException(ErrorMessages.HttpResponseErrorFormat(methodName), response);
 			}
 		}
 	}

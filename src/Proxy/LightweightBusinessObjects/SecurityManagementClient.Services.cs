@@ -48,14 +48,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             // slash. A base ending in "/SecurityManagement/" gives
             // ".../SecurityManagement/RemoveService"; without the slash the name runs into the
             // last segment.
-            string absoluteAddress = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
+            string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
 
             try
             {
                 // .Result blocks the calling thread until the reply arrives. The formatter uses
                 // the same serializer settings as the response parsing below, so the request and
                 // reply agree on type and name handling.
-                postResult = httpClient.PostAsync<Torvonix.Foundation.BusinessOrchestration.SecurityManagement.InputObjects.RemoveServiceInput>(absoluteAddress, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                postResult = httpClient.PostAsync<Torvonix.Foundation.BusinessOrchestration.SecurityManagement.InputObjects.RemoveServiceInput>(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aggregateException)
             {
@@ -105,12 +105,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     {
                         // The fallback reads the body as a flat string map to find a plain
                         // "Message" field, for error bodies that are not the platform fault shape.
-                        var exceptionObject = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                         // The default dictionary comparer is case-sensitive, so only the exact key
                         // "Message" matches here.
-                        if (exceptionObject.ContainsKey("Message"))
+                        if (errorDictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(exceptionObject["Message"]);
+                            throw new FaultException(errorDictionary["Message"]);
                         }
                         else
                         {
@@ -150,13 +150,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             // ResourceBaseAddress must end with a slash, or "GetAllServices" joins the last path
             // segment instead of being a new one.
-            string absoluteAddress = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
+            string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
 
             try
             {
                 // The call blocks on .Result, so any transport failure comes back wrapped in an
                 // AggregateException.
-                postResult = httpClient.PostAsync<Torvonix.Foundation.BusinessOrchestration.SecurityManagement.InputObjects.GetAllServicesInput>(absoluteAddress, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                postResult = httpClient.PostAsync<Torvonix.Foundation.BusinessOrchestration.SecurityManagement.InputObjects.GetAllServicesInput>(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aggregateException)
             {
@@ -194,10 +194,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     else
                     {
                         // The fallback for error bodies that are a flat JSON object of strings.
-                        var exceptionObject = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
-                        if (exceptionObject.ContainsKey("Message"))
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(exceptionObject["Message"]);
+                            throw new FaultException(errorDictionary["Message"]);
                         }
                         else
                         {
@@ -236,12 +236,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
             string result;
 
             // No separator is inserted, so a trailing slash on ResourceBaseAddress is required.
-            string absoluteAddress = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
+            string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
 
             try
             {
                 // The same serializer settings are used for the request and for reading the reply.
-                postResult = httpClient.PostAsync<Torvonix.Foundation.BusinessOrchestration.SecurityManagement.InputObjects.GetRolesForServiceInput>(absoluteAddress, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                postResult = httpClient.PostAsync<Torvonix.Foundation.BusinessOrchestration.SecurityManagement.InputObjects.GetRolesForServiceInput>(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aggregateException)
             {
@@ -275,12 +275,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var exceptionObject = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                         // The lookup is case-sensitive, so a lowercase "message" key falls through
                         // to the raw-body fault.
-                        if (exceptionObject.ContainsKey("Message"))
+                        if (errorDictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(exceptionObject["Message"]);
+                            throw new FaultException(errorDictionary["Message"]);
                         }
                         else
                         {
@@ -318,12 +318,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             // This yields ResourceBaseAddress followed directly by "AddRolesToService", so the
             // base must end with a slash.
-            string absoluteAddress = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
+            string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
 
             try
             {
                 // The call blocks the caller until the server replies or the send fails.
-                postResult = httpClient.PostAsync<Torvonix.Foundation.BusinessOrchestration.SecurityManagement.InputObjects.AddRolesToServiceInput>(absoluteAddress, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                postResult = httpClient.PostAsync<Torvonix.Foundation.BusinessOrchestration.SecurityManagement.InputObjects.AddRolesToServiceInput>(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aggregateException)
             {
@@ -358,12 +358,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var exceptionObject = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
-                        if (exceptionObject.ContainsKey("Message"))
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
                         {
                             // The fault reason is taken from the "Message" field of a plain JSON
                             // error object.
-                            throw new FaultException(exceptionObject["Message"]);
+                            throw new FaultException(errorDictionary["Message"]);
                         }
                         else
                         {
@@ -400,13 +400,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             // The method name is appended with no separator, so the base address must end with a
             // slash.
-            string absoluteAddress = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
+            string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
 
             try
             {
                 // The same JSON serializer settings are used here as in every other call, so the
                 // payload shape stays consistent.
-                postResult = httpClient.PostAsync<Torvonix.Foundation.BusinessOrchestration.SecurityManagement.InputObjects.AddRolesToServicesInput>(absoluteAddress, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                postResult = httpClient.PostAsync<Torvonix.Foundation.BusinessOrchestration.SecurityManagement.InputObjects.AddRolesToServicesInput>(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aggregateException)
             {
@@ -440,12 +440,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var exceptionObject = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                         // Only the exact, case-sensitive key "Message" is used as the fault
                         // reason.
-                        if (exceptionObject.ContainsKey("Message"))
+                        if (errorDictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(exceptionObject["Message"]);
+                            throw new FaultException(errorDictionary["Message"]);
                         }
                         else
                         {
@@ -482,13 +482,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             // This relies on ResourceBaseAddress ending with a slash, because the name is appended
             // directly.
-            string absoluteAddress = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
+            string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
 
             try
             {
                 // The call blocks on .Result, and any send failure surfaces as an
                 // AggregateException.
-                postResult = httpClient.PostAsync<Torvonix.Foundation.BusinessOrchestration.SecurityManagement.InputObjects.RemoveRolesFromServiceInput>(absoluteAddress, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                postResult = httpClient.PostAsync<Torvonix.Foundation.BusinessOrchestration.SecurityManagement.InputObjects.RemoveRolesFromServiceInput>(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aggregateException)
             {
@@ -523,10 +523,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var exceptionObject = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
-                        if (exceptionObject.ContainsKey("Message"))
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(exceptionObject["Message"]);
+                            throw new FaultException(errorDictionary["Message"]);
                         }
                         else
                         {
@@ -564,12 +564,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             // The method name is appended with no separator, so the base address needs a trailing
             // slash.
-            string absoluteAddress = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
+            string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
 
             try
             {
                 // The input is posted as JSON using the shared serializer settings.
-                postResult = httpClient.PostAsync<Torvonix.Foundation.BusinessOrchestration.SecurityManagement.InputObjects.RemoveRolesFromServicesInput>(absoluteAddress, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                postResult = httpClient.PostAsync<Torvonix.Foundation.BusinessOrchestration.SecurityManagement.InputObjects.RemoveRolesFromServicesInput>(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aggregateException)
             {
@@ -603,12 +603,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var exceptionObject = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
                         // The plain JSON error object is searched for the exact, case-sensitive
                         // "Message" key.
-                        if (exceptionObject.ContainsKey("Message"))
+                        if (errorDictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(exceptionObject["Message"]);
+                            throw new FaultException(errorDictionary["Message"]);
                         }
                         else
                         {
@@ -646,13 +646,13 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             // The name is appended directly, so a base address without a trailing slash gives a
             // wrong path.
-            string absoluteAddress = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
+            string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
 
             try
             {
                 // The call blocks until the reply arrives, and serializer settings are shared with
                 // response parsing.
-                postResult = httpClient.PostAsync<Torvonix.Foundation.BusinessOrchestration.SecurityManagement.InputObjects.GetFunctionalitiesByNameFilterInput>(absoluteAddress, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                postResult = httpClient.PostAsync<Torvonix.Foundation.BusinessOrchestration.SecurityManagement.InputObjects.GetFunctionalitiesByNameFilterInput>(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aggregateException)
             {
@@ -686,10 +686,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var exceptionObject = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
-                        if (exceptionObject.ContainsKey("Message"))
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(exceptionObject["Message"]);
+                            throw new FaultException(errorDictionary["Message"]);
                         }
                         else
                         {
@@ -726,12 +726,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 
             // ResourceBaseAddress must end with a slash, because "GetAllFunctionalities" is
             // appended with no separator.
-            string absoluteAddress = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
+            string requestUri = string.Format("{0}{1}", this.ResourceBaseAddress, methodName);
 
             try
             {
                 // The call blocks the caller while the JSON post completes.
-                postResult = httpClient.PostAsync<Torvonix.Foundation.BusinessOrchestration.SecurityManagement.InputObjects.GetAllFunctionalitiesInput>(absoluteAddress, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
+                postResult = httpClient.PostAsync<Torvonix.Foundation.BusinessOrchestration.SecurityManagement.InputObjects.GetAllFunctionalitiesInput>(requestUri, input, new JsonMediaTypeFormatter() { SerializerSettings = ClientConfigurationProvider.ReadSerializerSettings }).Result;
             }
             catch (AggregateException aggregateException)
             {
@@ -764,12 +764,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        var exceptionObject = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
-                        if (exceptionObject.ContainsKey("Message"))
+                        var errorDictionary = ReadErrorBody<Dictionary<string, string>>(error) ?? new Dictionary<string, string>();
+                        if (errorDictionary.ContainsKey("Message"))
                         {
                             // A plain JSON error object supplies its "Message" value as the fault
                             // reason.
-                            throw new FaultException(exceptionObject["Message"]);
+                            throw new FaultException(errorDictionary["Message"]);
                         }
                         else
                         {

@@ -102,14 +102,14 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
 
                 // ...If failed, Meybe is in a simple Dictionary format with Message inside...
-                Dictionary<string, string> exceptionHTTPResponse = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
+                Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
                 // This catches replies shaped like {"Message": "..."}. The key lookup is
                 // case-sensitive, so a reply using "message" falls through to the raw-text fault.
-                if (exceptionHTTPResponse.ContainsKey("Message"))
+                if (errorDictionary.ContainsKey("Message"))
                 {
                     // Only the text under "Message" is kept. Any other keys in the reply are
                     // dropped.
-                    throw new FaultException(exceptionHTTPResponse["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 // ...If failed, Let's raise a Fault Excpetion with the Response Content.
@@ -171,10 +171,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
 
                 // ...If failed, Meybe is in a simple Dictionary format with Message inside...
-                Dictionary<string, string> exceptionHTTPResponse = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
-                if (exceptionHTTPResponse.ContainsKey("Message"))
+                Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionHTTPResponse["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 // ...If failed, Let's raise a Fault Excpetion with the Response Content.
@@ -232,10 +232,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
 
                 // ...If failed, Meybe is in a simple Dictionary format with Message inside...
-                Dictionary<string, string> exceptionHTTPResponse = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
-                if (exceptionHTTPResponse.ContainsKey("Message"))
+                Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionHTTPResponse["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 // ...If failed, Let's raise a Fault Excpetion with the Response Content.
@@ -292,10 +292,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
 
                 // ...If failed, Meybe is in a simple Dictionary format with Message inside...
-                Dictionary<string, string> exceptionHTTPResponse = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
-                if (exceptionHTTPResponse.ContainsKey("Message"))
+                Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionHTTPResponse["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 // ...If failed, Let's raise a Fault Excpetion with the Response Content.
@@ -351,10 +351,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
 
                 // ...If failed, Meybe is in a simple Dictionary format with Message inside...
-                Dictionary<string, string> exceptionHTTPResponse = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
-                if (exceptionHTTPResponse.ContainsKey("Message"))
+                Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionHTTPResponse["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 // ...If failed, Let's raise a Fault Excpetion with the Response Content.
@@ -410,10 +410,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
 
                 // ...If failed, Meybe is in a simple Dictionary format with Message inside...
-                Dictionary<string, string> exceptionHTTPResponse = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
-                if (exceptionHTTPResponse.ContainsKey("Message"))
+                Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionHTTPResponse["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 // ...If failed, Let's raise a Fault Excpetion with the Response Content.
@@ -469,10 +469,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
 
                 // ...If failed, Meybe is in a simple Dictionary format with Message inside...
-                Dictionary<string, string> exceptionHTTPResponse = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
-                if (exceptionHTTPResponse.ContainsKey("Message"))
+                Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionHTTPResponse["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 // ...If failed, Let's raise a Fault Excpetion with the Response Content.
@@ -530,10 +530,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
 
                 // ...If failed, Meybe is in a simple Dictionary format with Message inside...
-                Dictionary<string, string> exceptionHTTPResponse = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
-                if (exceptionHTTPResponse.ContainsKey("Message"))
+                Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionHTTPResponse["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 // ...If failed, Let's raise a Fault Excpetion with the Response Content.
@@ -592,10 +592,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 }
 
                 // ...If failed, Meybe is in a simple Dictionary format with Message inside...
-                Dictionary<string, string> exceptionHTTPResponse = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
-                if (exceptionHTTPResponse.ContainsKey("Message"))
+                Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(errorResponseJsonString) ?? new Dictionary<string, string>();
+                if (errorDictionary.ContainsKey("Message"))
                 {
-                    throw new FaultException(exceptionHTTPResponse["Message"]);
+                    throw new FaultException(errorDictionary["Message"]);
                 }
 
                 // ...If failed, Let's raise a Fault Excpetion with the Response Content.

@@ -73,26 +73,26 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // Service faults are tried first as the product's own fault shape. A body of
                     // literal JSON null, or one that is not JSON of that shape, gives null here.
-                    TorvonixFaultException torvonixFaultSerialized = ReadErrorBody<TorvonixFaultException>(rawDataResult);
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(rawDataResult);
                     // A null Message means the body did not match that shape, so the standard
                     // error format is tried instead.
-                    if(torvonixFaultSerialized?.Message != null)
+                    if(torvonixFaultException?.Message != null)
                     {
                         // Converts the deserialized fault into a WCF fault so callers can catch
                         // the same exception types they would get from a service contract.
-                        throw torvonixFaultSerialized.GetAsFaultException();
+                        throw torvonixFaultException.GetAsFaultException();
                     }
                     else
                     {
                         // Handles the usual Web API error object, such as {"Message":"..."}. A
                         // body that is not a flat JSON object of strings, or that contains nested
                         // values, counts as one without a "Message" key.
-                        Dictionary<string, string> defaultFaultSerialized = ReadErrorBody<Dictionary<string, string>>(rawDataResult) ?? new Dictionary<string, string>();
-                        if(defaultFaultSerialized.ContainsKey("Message"))
+                        Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(rawDataResult) ?? new Dictionary<string, string>();
+                        if(errorDictionary.ContainsKey("Message"))
                         {
                             // Key lookup is case-sensitive, so a "message" key falls through to
                             // the raw-body fault.
-                            throw new System.ServiceModel.FaultException(defaultFaultSerialized["Message"]);
+                            throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                         }
                         else
                         {
@@ -148,17 +148,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // An error body is parsed first as the product fault, then as a Web API error
                     // dictionary, then used raw.
-                    TorvonixFaultException torvonixFaultSerialized = ReadErrorBody<TorvonixFaultException>(rawDataResult);
-                    if(torvonixFaultSerialized?.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(rawDataResult);
+                    if(torvonixFaultException?.Message != null)
                     {
-                        throw torvonixFaultSerialized.GetAsFaultException();
+                        throw torvonixFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> defaultFaultSerialized = ReadErrorBody<Dictionary<string, string>>(rawDataResult) ?? new Dictionary<string, string>();
-                        if(defaultFaultSerialized.ContainsKey("Message"))
+                        Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(rawDataResult) ?? new Dictionary<string, string>();
+                        if(errorDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(defaultFaultSerialized["Message"]);
+                            throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                         }
                         else
                         {
@@ -209,17 +209,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // An error body is parsed first as the product fault, then as a Web API error
                     // dictionary, then used raw.
-                    TorvonixFaultException torvonixFaultSerialized = ReadErrorBody<TorvonixFaultException>(rawDataResult);
-                    if(torvonixFaultSerialized?.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(rawDataResult);
+                    if(torvonixFaultException?.Message != null)
                     {
-                        throw torvonixFaultSerialized.GetAsFaultException();
+                        throw torvonixFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> defaultFaultSerialized = ReadErrorBody<Dictionary<string, string>>(rawDataResult) ?? new Dictionary<string, string>();
-                        if(defaultFaultSerialized.ContainsKey("Message"))
+                        Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(rawDataResult) ?? new Dictionary<string, string>();
+                        if(errorDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(defaultFaultSerialized["Message"]);
+                            throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                         }
                         else
                         {
@@ -269,17 +269,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // An error body is parsed first as the product fault, then as a Web API error
                     // dictionary, then used raw.
-                    TorvonixFaultException torvonixFaultSerialized = ReadErrorBody<TorvonixFaultException>(rawDataResult);
-                    if(torvonixFaultSerialized?.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(rawDataResult);
+                    if(torvonixFaultException?.Message != null)
                     {
-                        throw torvonixFaultSerialized.GetAsFaultException();
+                        throw torvonixFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> defaultFaultSerialized = ReadErrorBody<Dictionary<string, string>>(rawDataResult) ?? new Dictionary<string, string>();
-                        if(defaultFaultSerialized.ContainsKey("Message"))
+                        Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(rawDataResult) ?? new Dictionary<string, string>();
+                        if(errorDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(defaultFaultSerialized["Message"]);
+                            throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                         }
                         else
                         {
@@ -329,17 +329,17 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                 {
                     // An error body is parsed first as the product fault, then as a Web API error
                     // dictionary, then used raw.
-                    TorvonixFaultException torvonixFaultSerialized = ReadErrorBody<TorvonixFaultException>(rawDataResult);
-                    if(torvonixFaultSerialized?.Message != null)
+                    TorvonixFaultException torvonixFaultException = ReadErrorBody<TorvonixFaultException>(rawDataResult);
+                    if(torvonixFaultException?.Message != null)
                     {
-                        throw torvonixFaultSerialized.GetAsFaultException();
+                        throw torvonixFaultException.GetAsFaultException();
                     }
                     else
                     {
-                        Dictionary<string, string> defaultFaultSerialized = ReadErrorBody<Dictionary<string, string>>(rawDataResult) ?? new Dictionary<string, string>();
-                        if(defaultFaultSerialized.ContainsKey("Message"))
+                        Dictionary<string, string> errorDictionary = ReadErrorBody<Dictionary<string, string>>(rawDataResult) ?? new Dictionary<string, string>();
+                        if(errorDictionary.ContainsKey("Message"))
                         {
-                            throw new System.ServiceModel.FaultException(defaultFaultSerialized["Message"]);
+                            throw new System.ServiceModel.FaultException(errorDictionary["Message"]);
                         }
                         else
                         {

@@ -120,12 +120,12 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 						// the {"Message": "..."} object that ASP.NET Web API writes for errors. It
 						// needs a JSON object whose values convert to strings. A JSON array, a
 						// nested object or plain text goes on to the raw-body fault.
-						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+						var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
 						// The key lookup is case-sensitive, so a lower-case "message" is not
 						// picked up and the whole body becomes the fault text instead.
-						if (content.ContainsKey("Message"))
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(content["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 						else
 						{
@@ -189,10 +189,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-						if (content.ContainsKey("Message"))
+						var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(content["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 						else
 						{
@@ -251,10 +251,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-						if (content.ContainsKey("Message"))
+						var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(content["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 						else
 						{
@@ -313,10 +313,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-						if (content.ContainsKey("Message"))
+						var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(content["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 						else
 						{
@@ -375,10 +375,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-						if (content.ContainsKey("Message"))
+						var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(content["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 						else
 						{
@@ -437,10 +437,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-						if (content.ContainsKey("Message"))
+						var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(content["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 						else
 						{
@@ -499,10 +499,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-						if (content.ContainsKey("Message"))
+						var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(content["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 						else
 						{
@@ -561,10 +561,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-						if (content.ContainsKey("Message"))
+						var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(content["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 						else
 						{
@@ -623,10 +623,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-						if (content.ContainsKey("Message"))
+						var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(content["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 						else
 						{
@@ -685,10 +685,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-						if (content.ContainsKey("Message"))
+						var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(content["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 						else
 						{
@@ -747,10 +747,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-						if (content.ContainsKey("Message"))
+						var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(content["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 						else
 						{
@@ -809,10 +809,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-						if (content.ContainsKey("Message"))
+						var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(content["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 						else
 						{
@@ -871,10 +871,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-						if (content.ContainsKey("Message"))
+						var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(content["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 						else
 						{
@@ -933,10 +933,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-						if (content.ContainsKey("Message"))
+						var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(content["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 						else
 						{
@@ -994,10 +994,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-						if (content.ContainsKey("Message"))
+						var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(content["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 						else
 						{
@@ -1056,10 +1056,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-						if (content.ContainsKey("Message"))
+						var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(content["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 						else
 						{
@@ -1118,10 +1118,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-						if (content.ContainsKey("Message"))
+						var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(content["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 						else
 						{
@@ -1179,10 +1179,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-						if (content.ContainsKey("Message"))
+						var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(content["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 						else
 						{
@@ -1241,10 +1241,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-						if (content.ContainsKey("Message"))
+						var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(content["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 						else
 						{
@@ -1303,10 +1303,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-						if (content.ContainsKey("Message"))
+						var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(content["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 						else
 						{
@@ -1365,10 +1365,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-						if (content.ContainsKey("Message"))
+						var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(content["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 						else
 						{
@@ -1427,10 +1427,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-						if (content.ContainsKey("Message"))
+						var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(content["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 						else
 						{
@@ -1489,10 +1489,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
 					}
 					else
 					{
-						var content = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
-						if (content.ContainsKey("Message"))
+						var errorDictionary = ReadErrorBody<Dictionary<string, string>>(responseContent) ?? new Dictionary<string, string>();
+						if (errorDictionary.ContainsKey("Message"))
 						{
-							throw new FaultException(content["Message"]);
+							throw new FaultException(errorDictionary["Message"]);
 						}
 						else
 						{
