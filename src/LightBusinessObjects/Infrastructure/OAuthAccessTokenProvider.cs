@@ -110,9 +110,9 @@ namespace Torvonix.LightBusinessObjects.Infrastructure
                     // empty when the output lacks a SessionId field.
                     if (!string.IsNullOrEmpty(_responseMessage.Output))
                     {
-                        var reponseOutput = JObject.Parse(_responseMessage.Output);
+                        var responseOutput = JObject.Parse(_responseMessage.Output);
 
-                        _sessionId = reponseOutput["SessionId"]?.Value<string>() ?? string.Empty;
+                        _sessionId = responseOutput["SessionId"]?.Value<string>() ?? string.Empty;
                     }
 
                 }

@@ -101,10 +101,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                         // This parse expects a flat object whose values are all strings, for
                         // example {"Message":"Lot not found"}, which yields a FaultException with
                         // the text "Lot not found".
-                        Dictionary<string, string> faultDicitionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
-                        if (faultDicitionary.ContainsKey("Message"))
+                        Dictionary<string, string> faultDictionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
+                        if (faultDictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(faultDicitionary["Message"]);
+                            throw new FaultException(faultDictionary["Message"]);
                         }
                         // The raw body is used as the message when no "Message" key exists, so the
                         // caller still sees whatever the server sent.
@@ -166,10 +166,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        Dictionary<string, string> faultDicitionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
-                        if (faultDicitionary.ContainsKey("Message"))
+                        Dictionary<string, string> faultDictionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
+                        if (faultDictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(faultDicitionary["Message"]);
+                            throw new FaultException(faultDictionary["Message"]);
                         }
                         throw new FaultException(output);
                     }
@@ -225,10 +225,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        Dictionary<string, string> faultDicitionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
-                        if (faultDicitionary.ContainsKey("Message"))
+                        Dictionary<string, string> faultDictionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
+                        if (faultDictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(faultDicitionary["Message"]);
+                            throw new FaultException(faultDictionary["Message"]);
                         }
                         throw new FaultException(output);
                     }
@@ -284,10 +284,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        Dictionary<string, string> faultDicitionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
-                        if (faultDicitionary.ContainsKey("Message"))
+                        Dictionary<string, string> faultDictionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
+                        if (faultDictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(faultDicitionary["Message"]);
+                            throw new FaultException(faultDictionary["Message"]);
                         }
                         throw new FaultException(output);
                     }
@@ -343,10 +343,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        Dictionary<string, string> faultDicitionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
-                        if (faultDicitionary.ContainsKey("Message"))
+                        Dictionary<string, string> faultDictionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
+                        if (faultDictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(faultDicitionary["Message"]);
+                            throw new FaultException(faultDictionary["Message"]);
                         }
                         throw new FaultException(output);
                     }
@@ -402,10 +402,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        Dictionary<string, string> faultDicitionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
-                        if (faultDicitionary.ContainsKey("Message"))
+                        Dictionary<string, string> faultDictionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
+                        if (faultDictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(faultDicitionary["Message"]);
+                            throw new FaultException(faultDictionary["Message"]);
                         }
                         throw new FaultException(output);
                     }
@@ -461,10 +461,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        Dictionary<string, string> faultDicitionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
-                        if (faultDicitionary.ContainsKey("Message"))
+                        Dictionary<string, string> faultDictionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
+                        if (faultDictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(faultDicitionary["Message"]);
+                            throw new FaultException(faultDictionary["Message"]);
                         }
                         throw new FaultException(output);
                     }
@@ -520,10 +520,10 @@ namespace Torvonix.Proxy.LightweightBusinessObjects
                     }
                     else
                     {
-                        Dictionary<string, string> faultDicitionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
-                        if (faultDicitionary.ContainsKey("Message"))
+                        Dictionary<string, string> faultDictionary = ReadErrorBody<Dictionary<string, string>>(output) ?? new Dictionary<string, string>();
+                        if (faultDictionary.ContainsKey("Message"))
                         {
-                            throw new FaultException(faultDicitionary["Message"]);
+                            throw new FaultException(faultDictionary["Message"]);
                         }
                         throw new FaultException(output);
                     }
