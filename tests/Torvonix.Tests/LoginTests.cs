@@ -38,6 +38,21 @@ namespace Torvonix.Tests
         }
 
         [Fact]
+        public void Logging_in_again_is_used_by_the_next_call()
+        {
+            _fixture.Configure();
+            new CreateReasonInput { Reason = new Reason { Name = "First" } }.CreateReasonSync();
+            _fixture.Configure(tenant: "Plant 2");
+            new CreateReasonInput { Reason = new Reason { Name = "Second" } }.CreateReasonSync();
+
+            Assert.Equal("Plant 2", _fixture.LastRequest.Headers["Torvonix_ClientTenantName"]);
+
+            _fixture.Configure("wrong");
+
+            Assert.Throws<EndpointNotFoundException>(() => new CreateReasonInput { Reason = new Reason { Name = "Third" } }.CreateReasonSync());
+        }
+
+        [Fact]
         public void Wrong_password_is_refused_by_the_token_provider()
         {
             _fixture.Configure("wrong");

@@ -40,7 +40,7 @@ namespace Torvonix.Tests
         /// Hands the library a configuration for the stand-in, as a caller does; the next client
         /// call logs in with it.
         /// </summary>
-        public void Configure(string password = Password)
+        public void Configure(string password = Password, string tenant = null)
         {
             ClientConfigurationProvider.Configure(new ClientConfiguration
             {
@@ -48,6 +48,7 @@ namespace Torvonix.Tests
                 UseSsl = false,
                 UserName = User,
                 Password = password,
+                ClientTenantName = tenant,
             });
         }
 

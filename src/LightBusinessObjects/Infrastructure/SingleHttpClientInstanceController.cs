@@ -16,10 +16,10 @@ namespace Torvonix.LightBusinessObjects.Infrastructure
         /// </summary>
         private static volatile SingleHttpClientInstanceController instance;
         /// <summary>
-        /// Keyed by absolute URI, so one client per endpoint lives for the whole process with the
-        /// headers fixed at creation.
+        /// Keyed by absolute URI, configuration and access token, so one client per endpoint lives for
+        /// each configuration and login with the headers fixed at creation.
         /// </summary>
-        private Dictionary<string, HttpClient> httpClient;
+        private Dictionary<Tuple<string, ClientConfiguration, string>, HttpClient> httpClient;
         private readonly IClientConfigurationProvider clientConfigurationProvider;
 
         /// <summary>
@@ -61,27 +61,29 @@ namespace Torvonix.LightBusinessObjects.Infrastructure
         private SingleHttpClientInstanceController(IClientConfigurationProvider configurationProvider)
         {
             clientConfigurationProvider = configurationProvider;
-            httpClient = new Dictionary<string, HttpClient>();
+            httpClient = new Dictionary<Tuple<string, ClientConfiguration, string>, HttpClient>();
         }
 
         /// <summary>
         ///  Get an exsiting HTTP client instance, created for the Torvonix.ApplicationServer authority component
         /// </summary>
         /// <param name="endpoint">The address of a declared server from the load balancer component</param>
+        /// <param name="configuration">The calling client's configuration; when null, this controller's.</param>
         /// <returns>Cached HttpClient instance</returns>
-        public HttpClient GetHttpClient(Uri endpoint)
+        public HttpClient GetHttpClient(Uri endpoint, ClientConfiguration configuration = null)
         {
             HttpClient result = null;
+            configuration = configuration ?? ClientConfiguration;
 
             // The dictionary is locked so concurrent first calls for the same endpoint share one client.
             lock (padlock)
             {
-                if (!httpClient.TryGetValue(endpoint.AbsoluteUri, out result))
+                // Headers are set only once, at creation, so a new login's token gets a new client.
+                var key = Tuple.Create(endpoint.AbsoluteUri, configuration, ClientConfigurationProvider.DiscoverAccessTokenProvider().AccessToken);
+                if (!httpClient.TryGetValue(key, out result))
                 {
-                    result = CreateClient(endpoint);
-                    // Clients cached before login keep no Authorization header, since headers are set
-                    // only once here.
-                    httpClient.Add(endpoint.AbsoluteUri, result);
+                    result = CreateClient(endpoint, configuration);
+                    httpClient.Add(key, result);
                 }
             }
 
@@ -92,10 +94,10 @@ namespace Torvonix.LightBusinessObjects.Infrastructure
         /// Creates the client.
         /// </summary>
         /// <param name="hostAddress">Address host.</param>
-        protected HttpClient CreateClient(Uri hostAddress)
+        /// <param name="configuration">Configuration giving the handler, tenant and timeout.</param>
+        protected HttpClient CreateClient(Uri hostAddress, ClientConfiguration configuration)
         {
             // ensure the user has configured a client config instance.
-            var configuration = ClientConfiguration;
             if (configuration == null)
             {
                 throw new OAuthClientException(ErrorMessages.ClientConfigurationNotProvided);
@@ -126,11 +128,10 @@ namespace Torvonix.LightBusinessObjects.Infrastructure
             httpClient.DefaultRequestHeaders.Add("Torvonix_CurrentCulture", "en-US");
             httpClient.DefaultRequestHeaders.Add("Torvonix_HostName", System.Environment.MachineName);
 
-            // Same check as the other builder, but read through the property; configuration was
-            // already checked for null above.
-            if (!string.IsNullOrEmpty(ClientConfiguration.ClientTenantName))
+            // Same check as the other builder; configuration was already checked for null above.
+            if (!string.IsNullOrEmpty(configuration.ClientTenantName))
             {
-                httpClient.DefaultRequestHeaders.Add("Torvonix_ClientTenantName", ClientConfiguration.ClientTenantName);
+                httpClient.DefaultRequestHeaders.Add("Torvonix_ClientTenantName", configuration.ClientTenantName);
             }
 
             var accessTokenProvider = ClientConfigurationProvider.DiscoverAccessTokenProvider();

@@ -55,10 +55,10 @@ namespace Torvonix.LightBusinessObjects.Infrastructure
             Uri endpoint = null;
 
             // Each call asks the endpoint provider for its next endpoint, then reuses the cached
-            // client for that address.
+            // client for that address and this client's configuration.
             endpoint = endpointProvider.GetNextEndpoint();
 
-            return SingleHttpClientInstanceController.Instance.GetHttpClient(endpoint);
+            return SingleHttpClientInstanceController.Instance.GetHttpClient(endpoint, ClientConfiguration);
         }
 
         /// <summary>
