@@ -79,6 +79,8 @@ namespace Torvonix.LightBusinessObjects.Infrastructure
             lock (padlock)
             {
                 // Headers are set only once, at creation, so a new login's token gets a new client.
+                // Reading AccessToken triggers a login when none has happened yet, so this can block
+                // on the network.
                 var key = Tuple.Create(endpoint.AbsoluteUri, configuration, ClientConfigurationProvider.DiscoverAccessTokenProvider().AccessToken);
                 if (!httpClient.TryGetValue(key, out result))
                 {
@@ -134,9 +136,8 @@ namespace Torvonix.LightBusinessObjects.Infrastructure
                 httpClient.DefaultRequestHeaders.Add("Torvonix_ClientTenantName", configuration.ClientTenantName);
             }
 
+            // GetHttpClient has already logged in to read the token for its key.
             var accessTokenProvider = ClientConfigurationProvider.DiscoverAccessTokenProvider();
-            // Reading AccessToken triggers a login when none has happened yet, so creating the
-            // first client can block on the network.
             if (!string.IsNullOrWhiteSpace(accessTokenProvider.AccessToken))
             {
                 // TryAddWithoutValidation accepts a null session id or user name without throwing.
